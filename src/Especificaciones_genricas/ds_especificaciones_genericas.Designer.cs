@@ -1,0 +1,8 @@
+namespace Galnelin.WorkShop.Especificaciones_genricas{
+    public class ds_especificaciones_genericas {
+        
+        
+        public ds_especificaciones_genericas() {
+        }
+    }
+}
