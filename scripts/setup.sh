@@ -1,0 +1,18 @@
+#!/bin/bash
+# Installs what is missing on a new machine (Mono, Xvfb, PostgreSQL 15), starts PostgreSQL and
+# Xvfb on :99, and creates the workshop database. Safe to run again.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v pg_ctlcluster >/dev/null; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb postgresql >/dev/null
+fi
+pg_lsclusters -h | grep -q '^15 *main' || pg_createcluster 15 main >/dev/null
+pg_ctlcluster 15 main start 2>/dev/null || true
+for i in $(seq 1 30); do pg_isready -h 127.0.0.1 -q && break; sleep 1; done
+su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD 'workshop'\""
+if ! pgrep -f 'Xvfb :99' >/dev/null; then
+  (Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &)
+  sleep 1
+fi
+bash db/create.sh

@@ -1,0 +1,36 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace Galnelin.WorkShop
+{
+    /// <summary>Start of the workshop module: reads the settings and opens the main window.</summary>
+    public static class Program
+    {
+        /// <summary>Connection string of the workshop database (App.config, "WorkShop").</summary>
+        public static string ConnectionString
+        {
+            get { return ConfigurationManager.ConnectionStrings["WorkShop"].ConnectionString; }
+        }
+
+        /// <summary>Branch the screens work for (App.config, "sucursal").</summary>
+        public static string Sucursal
+        {
+            get { return ConfigurationManager.AppSettings["sucursal"]; }
+        }
+
+        /// <summary>User the screens work as (App.config, "usuario"): sign-in is not part of this module.</summary>
+        public static string Usuario
+        {
+            get { return ConfigurationManager.AppSettings["usuario"]; }
+        }
+
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmPrincipal());
+        }
+    }
+}
