@@ -17,6 +17,12 @@ namespace Galnelin.WorkShop
             Controls.Add(mnuPrincipal);
             mnuPrincipal.Items.Add(new ToolStripMenuItem("Ventanas") { Name = "mnuVentanas" });
             mnuPrincipal.MdiWindowListItem = (ToolStripMenuItem)mnuPrincipal.Items["mnuVentanas"];
+            AgregarPantallas();
+        }
+
+        /// <summary>The menu: one entry for each top-level screen, opened the way its constructor asks.</summary>
+        private void AgregarPantallas()
+        {
         }
 
         /// <summary>Adds a menu entry under <paramref name="menu"/> that opens the screen made by <paramref name="crear"/> as an MDI child.</summary>
@@ -29,6 +35,19 @@ namespace Galnelin.WorkShop
                 mnuPrincipal.Items.Insert(mnuPrincipal.Items.Count - 1, grupo);
             }
             grupo.DropDownItems.Add(new ToolStripMenuItem(texto, null, (s, e) => Abrir(crear())) { Name = texto });
+        }
+
+        /// <summary>Adds a menu entry that opens a control that nothing else hosts, in a window of its own.</summary>
+        private void AgregarControl(string menu, string texto, Func<Control> crear)
+        {
+            Agregar(menu, texto, () =>
+            {
+                Control control = crear();
+                Form frm = new Form { Text = texto, ClientSize = control.Size };
+                control.Dock = DockStyle.Fill;
+                frm.Controls.Add(control);
+                return frm;
+            });
         }
 
         /// <summary>Shows a screen as a child of this window.</summary>

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The screens run on one UI thread: no two tests at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WorkShop.Tests
+{
+    /// <summary>
+    /// Answers the modal dialogs (message boxes, pickers) that a screen opens while a test runs it,
+    /// the way a user would: each one is closed with <see cref="Respuesta"/>, and its caption and
+    /// text are kept in <see cref="Vistos"/> for the test to check.
+    /// </summary>
+    public sealed class Dialogos : IDisposable
+    {
+        private readonly Timer reloj = new Timer { Interval = 50 };
+        private readonly HashSet<Form> abiertos;
+        public readonly List<string> Vistos = new List<string>();
+        public DialogResult Respuesta;
+        /// <summary>Called with each dialog before it is answered (to fill it in, as a user would).</summary>
+        public Action<Form> AlAbrir;
+
+        public Dialogos(DialogResult respuesta = DialogResult.OK)
+        {
+            Respuesta = respuesta;
+            abiertos = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            reloj.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (abiertos.Contains(f) || !f.Modal) continue;
+                    abiertos.Add(f);
+                    Vistos.Add(f.Text + ": " + Texto(f));
+                    AlAbrir?.Invoke(f);
+                    if (!f.IsDisposed && f.Visible) { f.DialogResult = Respuesta; f.Close(); }
+                }
+            };
+            reloj.Start();
+        }
+
+        /// <summary>The message of a message box (kept in a private field by Mono), else the form's labels.</summary>
+        private static string Texto(Form f)
+        {
+            FieldInfo campo = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (campo != null) return Convert.ToString(campo.GetValue(f));
+            return string.Join(" ", f.Controls.OfType<Label>().Select(l => l.Text));
+        }
+
+        public void Dispose()
+        {
+            reloj.Stop();
+            reloj.Dispose();
+        }
+    }
+}
