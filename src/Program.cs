@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
 using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.Core.Users_Login;
 
 namespace Galnelin.WorkShop
 {
@@ -23,6 +25,27 @@ namespace Galnelin.WorkShop
         public static string Usuario
         {
             get { return ConfigurationManager.AppSettings["usuario"]; }
+        }
+
+        private static UsersLogin usuarioActual;
+
+        /// <summary>The signed-in user, read from the database for the user of the settings.</summary>
+        public static UsersLogin UsuarioActual
+        {
+            get
+            {
+                if (usuarioActual == null)
+                    usuarioActual = UsersLogin.Cargar(Conexion(), Usuario, Sucursal);
+                return usuarioActual;
+            }
+        }
+
+        /// <summary>An open connection to the workshop database, for the screens that ask for one.</summary>
+        public static PgSqlConnection Conexion()
+        {
+            PgSqlConnection conexion = new PgSqlConnection(ConnectionString);
+            conexion.Open();
+            return conexion;
         }
 
         [STAThread]

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
-using Galnelin.Facturacion;
 using Galnelin.Bodega;
 
 using Devart.Data.PostgreSql;

@@ -94,7 +94,7 @@ namespace Galnelin.WorkShop
 		{
 			Galnelin.Core.Factura foFactura = new Galnelin.Core.Factura( ref pscConnection );
 			Galnelin.Core.ClienteCredito oClienteCredito = new ClienteCredito(pscConnection);
-			Galnelin.Core.Cliente oCliente = new Cliente(pscConnection);
+			Galnelin.Core.Taller.Cliente oCliente = new Galnelin.Core.Taller.Cliente(pscConnection);
 			// Only the first order row is used, and at least one must be loaded. The same holds
 			// for the customer row below.
 			Galnelin.WorkShop.DataSets.dsOrdenTrabajo.ordentrabajoRow oRowOrden = (Galnelin.WorkShop.DataSets.dsOrdenTrabajo.ordentrabajoRow) dsOrdenTrabajo1.ordentrabajo.Rows[0];

@@ -6,8 +6,6 @@ using System.Drawing.Design;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Galnelin.WorkShop.DataSets;
-using Galnelin.WorkShop.DataSets.dsCatalogosTableAdapters;
-using Galnelin.WorkShop.UIEntities.Catalogos;
 
 
 namespace Galnelin.WorkShop

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using Devart.Data.PostgreSql;
-using Galnelin.WorkShop.BD;
 
 namespace Galnelin.WorkShop
 {

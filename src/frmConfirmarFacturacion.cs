@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using Galnelin.Bodega;
 using Galnelin.Core;
 using Galnelin.Core.Cache;
-using Galnelin.Core.CambiosFiscales.Facturacion;
-using Galnelin.Core.CuentaPorCobrar;
 using Galnelin.Core.Custom_classes;
 using Galnelin.Core.Emisor_TC;
 using Galnelin.Core.Taller;

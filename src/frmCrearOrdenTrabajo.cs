@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Galnelin.WorkShop.CrearOrdenTrabajo;
 using Galnelin.Core;
 using Devart.Data.PostgreSql;
 using Galnelin.Bodega;
@@ -684,7 +683,7 @@ namespace Galnelin.WorkShop
                         cConfirmacionDatos1.LoadCliente(sCliente, iVehiculo);
                         dsCliente1 = cConfirmacionDatos1.DsCliente;
                         cCrearOT1.cEncabezadoFactura1.ClienteCredito = new ClienteCredito(pscConnection);
-                        cCrearOT1.cEncabezadoFactura1.Cliente = new Cliente(pscConnection);
+                        cCrearOT1.cEncabezadoFactura1.Cliente = new Galnelin.Core.Taller.Cliente(pscConnection);
                         // The credit account is cleared and the header objects are recreated so
                         // that nothing from an earlier selection carries into this order.
                         cCrearOT1.cEncabezadoFactura1.txtCuentaCredito.Value = DBNull.Value;

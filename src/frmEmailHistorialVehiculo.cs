@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Drawing.Printing;
 
 using Core.Clases;
-using Core.Db;
 
 ////////////////////// Activas Reports Added References
 using GrapeCity.ActiveReports;
@@ -20,7 +19,6 @@ using GrapeCity.ActiveReports.Export.Pdf.Section;
 ///////
 using Devart.Data.PostgreSql;
 using System.IO;
-using GrapeCity.ActiveReports.Extensibility;
 using GrapeCity.ActiveReports.Export.Image;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Export.Image.Tiff.Section;

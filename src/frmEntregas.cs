@@ -3,13 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Data;
-using Galnelin.ClubLealtad;
 using Devart.Data.PostgreSql;
 using Galnelin.WorkShop.DataSets;
 using Galnelin.Bodega;
 using Galnelin;
 using Galnelin.Core;
-using Galnelin.WorkShop.ListaPrecios;
 using Galnelin.Core.Taller;
 
 namespace Galnelin.WorkShop

@@ -10,7 +10,6 @@ using Galnelin.WorkShop.DataSets;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Utils.Drawing;
 using System.Data.Common;
 
 using Galnelin.Bodega;

@@ -11,7 +11,6 @@ using Galnelin.Core;
 using Galnelin.Core.Taller;
 using Galnelin.WorkShop.Reportes;
 using Galnelin.Reportes;
-using Galnelin.Core.Mensajes;
 using Galnelin.WorkShop.COrdenTrabajo;
 using Galnelin.WorkShop.ExploradorInternet;
 using System.Configuration;

@@ -10,11 +10,8 @@ using Infragistics.Win.UltraWinEditors;
 using Devart.Data.PostgreSql;
 using Galnelin.Core.Taller;
 using Infragistics.Win.Misc;
-using Galnelin.Core.Funciones;
 using System.Globalization;
 using Galnelin.WorkShop.DataSets;
-using Galnelin.WorkShop.DataSets.dsOrdenTrabajoTableAdapters;
-using Galnelin.WorkShop.DataSets.dsReportesTableAdapters;
 using Infragistics.Win.UltraWinSchedule;
 
 namespace Galnelin.WorkShop

@@ -851,7 +851,7 @@ namespace Galnelin.WorkShop
                         // The price is calculated against this branch's inventory using the
                         // Descuento00_100 price type. lSuspendido is filled by the call, but
                         // nothing here reads it.
-                        e.Cell.Row.Cells["precio"].Value = oProducto.CalcularPrecio(oInventario1, ref lSuspendido, 0, (int) Core.Producto.TipoPrecio.Descuento00_100);
+                        e.Cell.Row.Cells["precio"].Value = oProducto.CalcularPrecio(oInventario1, ref lSuspendido, 0, (int) Core.TipoPrecio.Descuento00_100);
                         e.Cell.Row.Cells["subtotal"].Value = e.Cell.Row.Cells["precio"].Value;
                     }
                     break;

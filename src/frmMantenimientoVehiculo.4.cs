@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Core.Clases.Ui.GridHandling;
 using System.Data;
 using Devart.Data.PostgreSql;
 using Core.Clases;
-using CuentasxCobrar.BusquedaSimple;
-using Core.BusquedaSimple;
 using Core.Clases.CajaDialogo;
 
 namespace Galnelin.WorkShop

@@ -12,7 +12,7 @@ using Galnelin.Core;
 using Galnelin.WorkShop.DataSets;
 using Sucursal = Galnelin.Core.Sucursal;
 using Devart.Data.PostgreSql;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Core.Lealtad.Clases;
 using Galnelin.Bodega.V2.Facturacion.Components;
 using Galnelin.WorkShop.COrdenTrabajo;

@@ -1,21 +1,16 @@
 using System;
 using Galnelin.Core.Taller;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Bodega;
 using Galnelin.WorkShop.DataSets;
 using Galnelin.WorkShop.COrdenTrabajo;
 using Galnelin.Reportes;
-using Galnelin.Facturacion;
-using Galnelin.Core.Contabilidad.Datos;
 using GrapeCity.ActiveReports;
 using System.Data.Common;
 using Devart.Data.PostgreSql;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Menu;
 using Galnelin.Core.Users_Login;
-using Galnelin.Bodega.Movimientos;
-using Galnelin.Bodega.Facturacion;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Galnelin.WorkShop

@@ -18,21 +18,13 @@ using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinTree;
 
 using Core = Galnelin.Core;
-using Core.Tools;
-using Galnelin.Core.Controls;
-
-using Galnelin.SistemaLealtad.Items;
-using Galnelin.SistemaLealtad.Tools;
 
 
-using Galnelin.SistemaLealtad.Reports;
-using Galnelin.SistemaLealtad.Forms;
 
 
-using prndocument = Reportes;
+
 using Empresa = Galnelin.Core.Tools.PropertiesApp;
 using Galnelin.WorkShop.COrdenTrabajo;
-using Galnelin.WorkShop.Rep;
 using reefactura = GrapeCity.ActiveReports.PageReport;
 using System.Collections.Generic;
 using Galnelin.Core;

@@ -5,7 +5,6 @@ namespace Galnelin.WorkShop
     using System.Windows.Forms;
     using Infragistics.Win.UltraWinSchedule;
     using Infragistics.Win.UltraWinEditors;
-    using Core.App;
     using System.Data;
 
     using DataSets;

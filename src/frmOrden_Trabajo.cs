@@ -9,7 +9,7 @@ using Galnelin.Bodega;
 using Galnelin.Bodega.V2.Busqueda;
 using Galnelin.Core;
 using Galnelin.Core.Area_Servicio;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Core.Users_Login;
 using Galnelin.Reportes;
 using Galnelin.WorkShop.COrdenTrabajo;
@@ -33,7 +33,6 @@ namespace Galnelin.WorkShop
     {
         private readonly ConnectionPool cpPool;
         private readonly bool usaPool;
-        public TiposPago TipoPagoOT { get; set; }
 
         private TiposPago vTipoPagoOT = TiposPago.Efectivo;
         public SistemaLealtad.Clases.BolsonProductoEnPromocionalesGeneral ListaProductoEnPromocionGeneralSinTarjeta

@@ -1,6 +1,6 @@
 using Galnelin.Core;
 using Galnelin.Core.Taller;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using System;
 using System.Collections.Generic;
 using Devart.Data.PostgreSql;

@@ -23,6 +23,25 @@ namespace Galnelin.WorkShop
         /// <summary>The menu: one entry for each top-level screen, opened the way its constructor asks.</summary>
         private void AgregarPantallas()
         {
+            // Clientes y vehículos
+
+            // Crear y buscar órdenes, conos, terminados
+
+            // Orden de trabajo
+
+            // Pestañas de la orden de trabajo
+
+            // Facturación y entregas
+
+            // Catálogos y datos maestros
+
+            // Catálogo de inspecciones
+
+            // Historial de vehículos, pruebas, medidas, fotos, VIN
+
+            // Reportes y estadísticas
+
+            // Promociones, combos y listas de precios
         }
 
         /// <summary>Adds a menu entry under <paramref name="menu"/> that opens the screen made by <paramref name="crear"/> as an MDI child.</summary>

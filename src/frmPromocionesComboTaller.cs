@@ -392,7 +392,7 @@ namespace Galnelin.WorkShop
             String NIT = "";
             try
             {
-                core.Cliente DatosCliente = new core.Cliente(psConnection);
+                taller.Cliente DatosCliente = new taller.Cliente(psConnection);
                 // The client is read back from the code shown in txtCodigoCliente, which the
                 // constructor filled from the client record.
                 DatosCliente.RecuperarRegistro(txtCodigoCliente.Text.Trim());

@@ -9,7 +9,6 @@ using Core.Clases.CajaDialogo;
 using Devart.Data.PostgreSql;
 using Galnelin.WorkShop.Clases;
 using Infragistics.Win.UltraWinGrid;
-using ClientesLocales.Clases;
 
 namespace Galnelin.WorkShop
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using Devart.Data.PostgreSql;
 
-using Core.Tools;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

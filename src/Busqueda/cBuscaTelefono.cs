@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTree;
-using Galnelin.WorkShop.Variables;
 
 
 namespace Galnelin.WorkShop.Busqueda

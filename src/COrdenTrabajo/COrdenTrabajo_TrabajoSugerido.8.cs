@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Core.Clases.CajaDialogo;
 using Galnelin.Core;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Core.Area_Servicio;
 using Galnelin.Core.Taller;
 using Galnelin.Bodega;

@@ -7,34 +7,22 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using Galnelin.Core.Forms;
-using Galnelin.Core.Reports;
-using Galnelin.Bodega.Frms;
-using Galnelin.Core.BaseForms;
-using Galnelin.Bodega.BaseForms;
 
-using ControlDisenoBdatos.Tools.Clases;
 
 using Galnelin.Bodega.DataSets;
-using Galnelin.Bodega.Frms.Cotizacion;
 using Galnelin.Core;
 using Galnelin.Core.Cache;
 using Galnelin.Core.Facturacion;
-using Galnelin.Core.Generic;
-using Galnelin.Core.Sri.Offline;
 using Galnelin.Core.Taller;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.WorkShop.DataSets;
 using CheckBoxState = Infragistics.Win.UltraWinGrid.CheckBoxState;
 using Pair = System.Collections.Generic.KeyValuePair<string, string>;
-using Core.UI.Forms;
-using Core.Reports;
 using Devart.Data.PostgreSql;
 using System.Linq;
 using SistemaLealtad.Clases;
 using System.Data.Common;
 using Core.BarcodeReader;
-using Core.Tools;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
 {

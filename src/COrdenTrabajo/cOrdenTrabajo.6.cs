@@ -11,13 +11,11 @@ using Galnelin.WorkShop.DataSets;
 using Galnelin.Core.Taller;
 using Galnelin.Core;
 using Devart.Data.PostgreSql;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using System.Configuration;
 using Galnelin.Core.Cache;
-using Galnelin.Core.Motor;
 using Core.Clases;
 using Core.Clases.CajaDialogo;
-using Galnelin.Core.Chequera;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
 {

@@ -10,27 +10,15 @@ using Galnelin.Core.Users_Login;
 using System.ComponentModel;
 using Galnelin.Core;
 using Infragistics.Win.UltraWinGrid;
-using Galnelin.Core.Common.Forms;
-using Galnelin.Core.Common.Tools;
-using Galnelin.Core.Common.Search;
 using Galnelin.Core.Cache;
-using Galnelin.Core.Sucursales.Config;
 using Galnelin.Core.Facturacion;
 using Infragistics.Win;
-using Galnelin.Bodega.AlertasUsuario.Forms;
 using SistemaLealtad.Clases;
 using Galnelin.WorkShop.Clases;
-using Galnelin.Core.Empleados;
 using Galnelin.Core.Utilidades;
 using Galnelin.WorkShop.COrdenTrabajo;
 using Infragistics.Win.UltraWinTabs;
-using Galnelin.WorkShop.Clases_Temporales;
-using Galnelin.Core.Images.Forms;
-using Galnelin.Core.Images;
-using Galnelin.Core.Tools;
-using Galnelin.Bodega.EstandarEnums;
-using Galnelin.Core.Facturacion.Clases_Datos;
-using Galnelin.Bodega.V2.Facturacion.Clases;
+using static Galnelin.Core.Tools;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
 {

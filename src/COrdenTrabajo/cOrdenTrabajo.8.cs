@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using Galnelin.Core;
 using Galnelin.Core.Cache;
 using Galnelin.Core.Caja;
-using Galnelin.Core.Cliente;
-using Galnelin.Core.Contabilidad;
-using Galnelin.Core.Inventario;
 using Galnelin.Core.Taller;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Bodega;
 
 using Devart.Data.PostgreSql;
@@ -21,10 +18,8 @@ using DevExpress.XtraPrinting;
 
 using Infragistics.Win.UltraWinGrid;
 
-using AxWMPLib;
 
 using SistemaLealtad.Clases;
-using Galnelin.Core.Taller.Objetos;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
 {
@@ -47,7 +42,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
         /// Pairs a product code with a quantity for both the _B and the _R side of an associated
         /// service.
         /// </summary>
-        struct ServicioAsociado
+        internal struct ServicioAsociado
         {
             public string CodigoProducto_B;
             public int Cantidad_B;

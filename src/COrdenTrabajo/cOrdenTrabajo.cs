@@ -10,9 +10,9 @@ using SistemaLealtad.Clases;
 using Galnelin.Bodega.V2.Busqueda;
 using Galnelin.Core;
 using Galnelin.Core.Cache;
-using Galnelin.Core.Factura;
+using static Galnelin.Core.Factura;
 using Galnelin.Core.Taller;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Core.Users_Login;
 
 namespace Galnelin.WorkShop.COrdenTrabajo

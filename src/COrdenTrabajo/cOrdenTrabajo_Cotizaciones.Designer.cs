@@ -7,17 +7,9 @@ using Infragistics.Win.UltraWinSchedule.CalendarCombo;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Galnelin.Invetarios;
-using Galnelin.WorkShop.Administracion;
 using Galnelin.WorkShop.DataSets;
-using Galnelin.WorkShop.Popups;
-using Galnelin.WorkShop.Reports;
-using Galnelin.WorkShop.Reports.ReportesSistema;
-using Galnelin.WorkShop.StaticSystemClases;
-using Galnelin.WorkShop._IU.cOrdenTrabajo;
 using Galnelin.Bodega;
 using Galnelin.Core.Users_Login;
-using Galnelin.Libreria.Vehiculos;
 using Galnelin.WorkShop.COrdenTrabajo;
 
 namespace Galnelin.WorkShop.COrdenTrabajo

@@ -16,7 +16,6 @@ using System.Net.Sockets;
 using Galnelin.Core.Users_Login;
 using Galnelin.WorkShop.COrdenTrabajo;
 using Galnelin.Bodega;
-using FacturacionCambios.Core;
 using Core.Clases.CajaDialogo;
 
 #endregion

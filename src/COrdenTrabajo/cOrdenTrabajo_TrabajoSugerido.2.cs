@@ -6,16 +6,12 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Galnelin.WorkShop.DataSets.dsOrdenTrabajoTableAdapters;
 
-using Galnelin.Constantes;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Drawing2D;
 using Galnelin.Core;
 using Galnelin.Core.Area_Servicio;
 using System.Text;
-using SistemaLealtad.Clases.BolsonProductoEnPromocion;
-using Galnelin.Core.AgendaDespachos;
 using SistemaLealtad.Clases;
 
 #endregion

@@ -2,10 +2,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 {
 	using System;
 	using Reportes;
-	using Galnelin.GalnelinExeption;
-	using BodegaDS;
 	using Galnelin.Bodega;
-	using Galnelin.Core.Inventario;	
 	using System.Data;
 	using System.Configuration;
 

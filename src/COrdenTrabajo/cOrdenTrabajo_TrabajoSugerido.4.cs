@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 
 using Galnelin.Core;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Galnelin.Bodega;

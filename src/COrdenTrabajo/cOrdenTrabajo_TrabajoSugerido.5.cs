@@ -9,10 +9,9 @@ using Galnelin.Core;
 using Galnelin.Bodega;
 using Galnelin.Core.Ventas;
 using System.Data;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using SistemaLealtad.Clases;
 using Galnelin.Core.Cache;
-using Galnelin.Core.CXC;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
 {

@@ -3,23 +3,17 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Galnelin.Bodega;
-using Galnelin.Bodega.Documentos;
 using Galnelin.Bodega.V2.Busqueda.CotizadorRapido;
 using Galnelin.Core;
-using Galnelin.Core.BD;
-using Galnelin.Core.DE;
-using Galnelin.Core.Formatos;
 using Galnelin.Core.Taller;
 using Galnelin.Core.Users_Login;
 using Galnelin.Core.Utilidades;
 using Galnelin.WorkShop.DataSets;
 using Core.BarcodeReader;
 using Devart.Data.PostgreSql;
-using Facturacion;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using SistemaLealtad;
-using Reportes;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
 {
@@ -127,7 +121,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 					Galnelin.Core.Utilidades.MailUserConfiguration oMail = new MailUserConfiguration(ref pscConnection);
 					oMail.Recuperar(oMail.ObtenerCorreoSalida(soSucursal.NumSucursal));
 
-					string saBodyMail = CorreoElectronico.GetMailBodyV2(ref pscConnection, cCliente.Saludo + " " + cCliente.Nombre1 + " " + cCliente.Apellido1, vVendedor.Nombre.ToUpper(), soSucursal.Descripcion, CorreoElectronico.TipoDocumento_Correo.OrdenTrabajo, oMail.Email);
+					string saBodyMail = Galnelin.Core.Utilidades.CorreoElectronico.GetMailBodyV2(ref pscConnection, cCliente.Saludo + " " + cCliente.Nombre1 + " " + cCliente.Apellido1, vVendedor.Nombre.ToUpper(), soSucursal.Descripcion, Galnelin.Core.Utilidades.CorreoElectronico.TipoDocumento_Correo.OrdenTrabajo, oMail.Email);
 
 					frmEmailHistorialVehiculo frmEmailHistorial = new frmEmailHistorialVehiculo
 					(

@@ -11,7 +11,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 	using Infragistics.Win.UltraWinToolTip;
 
 	using Galnelin.Core;
-	using Galnelin.Core.Tools;
+	using static Galnelin.Core.Tools;
 
 	using Devart;
 	using Devart.Data;

@@ -1,7 +1,7 @@
 using System;
 using Infragistics.Win.UltraWinGrid;
 using Galnelin.Bodega.V2.Facturacion.Components;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Bodega;
 using Devart.Data.PostgreSql;
 using Core.BarcodeReader;

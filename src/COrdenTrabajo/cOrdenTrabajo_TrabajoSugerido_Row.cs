@@ -9,7 +9,7 @@ using Core.BarcodeReader;
 using Galnelin.Core;
 using Galnelin.Core.Cache;
 using Galnelin.Bodega;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using SistemaLealtad.Clases;
 
 namespace Galnelin.WorkShop.COrdenTrabajo
@@ -114,7 +114,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 while (Datos.Read())
                 {
                     bHayCombo = true;
-                    Bodega.V2.Facturacion.Components.cDetalleFactura.ServicioAsociado sa = new Bodega.V2.Facturacion.Components.cDetalleFactura.ServicioAsociado();
+                    cOrdenTrabajo.ServicioAsociado sa = new cOrdenTrabajo.ServicioAsociado();
 
                     sa.CodigoProducto_B = sCodigoProducto.Trim();
                     // Each component is defined per single unit of the bundle product.
@@ -234,7 +234,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                     Combos = Combo((string)uCell.Value);
                 }
 
-                foreach (Bodega.V2.Facturacion.Components.cDetalleFactura.ServicioAsociado servicio in Combos)
+                foreach (cOrdenTrabajo.ServicioAsociado servicio in Combos)
                 {
                     // The parent row is saved only on the first component. A product with no
                     // components is never marked or saved here.
@@ -337,7 +337,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
         {
             if (hCombos.ContainsKey(sCodigoProducto_B))
             {
-                foreach (Bodega.V2.Facturacion.Components.cDetalleFactura.ServicioAsociado sa in (ArrayList)hCombos[sCodigoProducto_B])
+                foreach (cOrdenTrabajo.ServicioAsociado sa in (ArrayList)hCombos[sCodigoProducto_B])
                 {
                     if (sCodigoProducto_R == sa.CodigoProducto_R)
                         return true;

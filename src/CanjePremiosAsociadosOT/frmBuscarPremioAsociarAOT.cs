@@ -7,12 +7,12 @@ namespace Galnelin.WorkShop.CanjePremiosAsociadosOT
 {
     public partial class frmBuscarPremioAsociarAOT : Form
     {
-        private Core.Lealtad.Clases.ClienteLealtad Cliente;
+        private global::Core.Lealtad.Clases.ClienteLealtad Cliente;
         private Devart.Data.PostgreSql.PgSqlConnection psConnection;
         private string sSucursal;
         public ArrayList Canjes;
 
-        public frmBuscarPremioAsociarAOT(Core.Lealtad.Clases.ClienteLealtad Cliente1, Devart.Data.PostgreSql.PgSqlConnection pscConnection, string sucursal)
+        public frmBuscarPremioAsociarAOT(global::Core.Lealtad.Clases.ClienteLealtad Cliente1, Devart.Data.PostgreSql.PgSqlConnection pscConnection, string sucursal)
         {
             InitializeComponent();
             psConnection = pscConnection;

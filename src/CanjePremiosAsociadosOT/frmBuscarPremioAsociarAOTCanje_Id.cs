@@ -4,7 +4,6 @@ using Devart.Data.PostgreSql;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Facturacion.Clases;
 using System;
 using System.ComponentModel;
 using System.Drawing;

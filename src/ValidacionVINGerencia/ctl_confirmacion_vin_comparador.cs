@@ -192,20 +192,20 @@ namespace Galnelin.WorkShop.ValidacionVINGerencia
             // The checks run in this order: empty, contains spaces, then length. The designer
             // already caps input at 17 characters and converts it to upper case.
             if (String.IsNullOrEmpty(this.txtVin.Text)) {
-            Core.Clases.CajaDialogo.CajaDialogo.Error("Tiene que Seleccionar un vin o Escribirlo antes de Continuar!");
+            global::Core.Clases.CajaDialogo.CajaDialogo.Error("Tiene que Seleccionar un vin o Escribirlo antes de Continuar!");
 
             }
             else
             {
                 if (this.txtVin.Text.Contains(" "))
                 {
-                    Core.Clases.CajaDialogo.CajaDialogo.Error("El Vin no puede Contener espacios entre las letras, Rellene los espacios para Continuar!");
+                    global::Core.Clases.CajaDialogo.CajaDialogo.Error("El Vin no puede Contener espacios entre las letras, Rellene los espacios para Continuar!");
                 }
                 else
                 {
                     if (this.txtVin.Text.Replace(" ", "").Length != 17)
                     {
-                        Core.Clases.CajaDialogo.CajaDialogo.Error("El Vin no puede Contener menos de 17 Caracteres, Escriba el Vin o seleccione el vin Correcto para Continuar!");
+                        global::Core.Clases.CajaDialogo.CajaDialogo.Error("El Vin no puede Contener menos de 17 Caracteres, Escriba el Vin o seleccione el vin Correcto para Continuar!");
                     }
                     else
                     {

@@ -2,7 +2,6 @@ using Devart.Data.PostgreSql;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.Data;
@@ -10,7 +9,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas;
-using Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionalesTaller.Formularios;
 using Galnelin.WorkShop.Properties;
 
 namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles

@@ -1,5 +1,3 @@
-using Core.Clases.Recepciones;
-using Core.Extends;
 using Devart.Data.PostgreSql;
 using System;
 using System.Windows.Forms;
@@ -43,7 +41,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
 
         private void CargarDatos()
         {
-            Core.Clases.Taller.Vehiculos_Taller _ClVehiculo = new Core.Clases.Taller.Vehiculos_Taller(Pro_Conexion);
+            global::Core.Clases.Taller.Vehiculos_Taller _ClVehiculo = new global::Core.Clases.Taller.Vehiculos_Taller(Pro_Conexion);
             if (_ClVehiculo.recuperarVehiculo(Pro_ID_Vehiculo))
             {
                 // Expects an English color name such as "Red"; an unknown name gives a color with

@@ -8,7 +8,6 @@ using Devart.Data;
 using Devart.Data.PostgreSql;
 using System.Data;
 using Core.Clases.CajaDialogo;
-using Core.Clases.Encriptar;
 
 
 namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases

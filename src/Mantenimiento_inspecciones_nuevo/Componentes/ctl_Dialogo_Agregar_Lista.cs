@@ -2,7 +2,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes {
     using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases;
     using System;
     using System.Windows.Forms;
-    using Core.Clases.CajaDialogo;
+    using global::Core.Clases.CajaDialogo;
     using DevExpress.XtraEditors;
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Core.Clases.DataBaseManager;
 using Core.Clases.CajaDialogo;
 using Galnelin.Core.Users_Login;
 using Devart.Data.PostgreSql;

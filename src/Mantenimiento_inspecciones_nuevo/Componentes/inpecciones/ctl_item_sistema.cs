@@ -141,12 +141,12 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
                 DialogResult pregunta;
                 if (System.Convert.ToBoolean(e.NewValue))
                 {
-                    pregunta = Core.Clases.CajaDialogo.CajaDialogo.Question("¿Esta seguro que desea activar la supervision de calidad para esta inspeccion?");
+                    pregunta = global::Core.Clases.CajaDialogo.CajaDialogo.Question("¿Esta seguro que desea activar la supervision de calidad para esta inspeccion?");
 
                 }
                 else
                 {
-                    pregunta = Core.Clases.CajaDialogo.CajaDialogo.Question("¿Esta seguro que desea desactivar la supervision de calidad para esta inspeccion?");
+                    pregunta = global::Core.Clases.CajaDialogo.CajaDialogo.Question("¿Esta seguro que desea desactivar la supervision de calidad para esta inspeccion?");
                 }
                 
 
@@ -167,7 +167,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
                         // On a failed save the change is cancelled, so the check keeps matching
                         // the stored value.
                         e.Cancel = true;
-                        Core.Clases.CajaDialogo.CajaDialogo.Error("Error al intentar actualiza si la inspeccion es supervisada o no, Error: ", ex);
+                        global::Core.Clases.CajaDialogo.CajaDialogo.Error("Error al intentar actualiza si la inspeccion es supervisada o no, Error: ", ex);
                     }
                 }
                 else

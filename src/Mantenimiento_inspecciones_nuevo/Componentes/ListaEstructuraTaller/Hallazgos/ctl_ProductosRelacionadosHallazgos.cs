@@ -4,8 +4,6 @@ using Devart.Data.PostgreSql;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Galnelin.WorkShop.Componentes;
-using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes._260_electric_shop;
 using Core.Clases.CajaDialogo;
 
 namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Hallazgos

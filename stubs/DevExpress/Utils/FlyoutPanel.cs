@@ -1,0 +1,198 @@
+// Stands in for DevExpress.Utils.FlyoutPanel / FlyoutPanelControl and their options, event args and
+// DevExpress.Utils.Win anchor/animation enums, as the screens in src/ use them: a panel kept hidden
+// until ShowPopup() places it over its OwnerControl and shows it; HidePopup() hides it again.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils.Win;
+
+namespace DevExpress.Utils.Win
+{
+    public enum PopupToolWindowAnchor { Manual, Top, Bottom, Left, Right, Center, TopRight, TopLeft, LeftTopCorner, Control }
+    public enum PopupToolWindowAnimation { None, Slide, Fade }
+}
+
+namespace DevExpress.Utils
+{
+    public enum FlyoutPanelButtonPanelContentAlignment { Default, Near, Center, Far }
+
+    public class FlyoutPanelOptions
+    {
+        public PopupToolWindowAnchor AnchorType { get; set; } = PopupToolWindowAnchor.Top;
+        public PopupToolWindowAnimation AnimationType { get; set; }
+        public bool CloseOnOuterClick { get; set; }
+        public Point Location { get; set; }
+    }
+
+    public class FlyoutPanelButtonOptions
+    {
+        public ContentAlignment ButtonPanelContentAlignment { get; set; }
+    }
+
+    public class FlyoutPanelBeakOptions
+    {
+        public Color BackColor { get; set; }
+    }
+
+    public class FlyoutPanelEventArgs : EventArgs
+    {
+        public bool Cancel { get; set; }
+    }
+
+    public delegate void FlyoutPanelEventHandler(object sender, FlyoutPanelEventArgs e);
+
+    /// <summary>What GetCurrentObjectInfo reports of a shown flyout: it is no separate window here.</summary>
+    public class ToolFormObjectInfo
+    {
+        public Form Form { get; set; }
+    }
+
+    /// <summary>A hidden panel that pops up over its owner control.</summary>
+    public class FlyoutPanel : Panel
+    {
+        private bool inicializado;
+
+        public FlyoutPanel()
+        {
+            base.Visible = false;
+        }
+
+        public Control OwnerControl { get; set; }
+        public FlyoutPanelOptions Options { get; } = new FlyoutPanelOptions();
+        public FlyoutPanelButtonOptions OptionsButtonPanel { get; } = new FlyoutPanelButtonOptions();
+        public FlyoutPanelBeakOptions OptionsBeakPanel { get; } = new FlyoutPanelBeakOptions();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public bool IsPopupOpen { get { return Visible; } }
+
+        public event FlyoutPanelEventHandler Showing;
+        public event FlyoutPanelEventHandler Shown;
+        public event FlyoutPanelEventHandler Hiding;
+        public event FlyoutPanelEventHandler Hidden;
+
+        public ToolFormObjectInfo GetCurrentObjectInfo() { return new ToolFormObjectInfo(); }
+
+        public void ShowPopup()
+        {
+            var e = new FlyoutPanelEventArgs();
+            Showing?.Invoke(this, e);
+            if (e.Cancel) return;
+            if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            Colocar();
+            Visible = true;
+            BringToFront();
+            if (Options.CloseOnOuterClick && filtro == null)
+            {
+                filtro = new FiltroClicFuera(this);
+                Application.AddMessageFilter(filtro);
+            }
+            Shown?.Invoke(this, new FlyoutPanelEventArgs());
+        }
+
+        public void HidePopup()
+        {
+            if (!Visible) return;
+            var e = new FlyoutPanelEventArgs();
+            Hiding?.Invoke(this, e);
+            if (e.Cancel) return;
+            Visible = false;
+            QuitarFiltro();
+            Hidden?.Invoke(this, new FlyoutPanelEventArgs());
+        }
+
+        private FiltroClicFuera filtro;
+
+        private void QuitarFiltro()
+        {
+            if (filtro == null) return;
+            Application.RemoveMessageFilter(filtro);
+            filtro = null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) QuitarFiltro();
+            base.Dispose(disposing);
+        }
+
+        /// <summary>Hides the panel when the mouse is pressed outside it (CloseOnOuterClick).</summary>
+        private class FiltroClicFuera : IMessageFilter
+        {
+            private readonly FlyoutPanel panel;
+            public FiltroClicFuera(FlyoutPanel panel) { this.panel = panel; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204;
+                if ((m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN) && panel.Visible && panel.IsHandleCreated)
+                {
+                    var r = panel.RectangleToScreen(panel.ClientRectangle);
+                    if (!r.Contains(Control.MousePosition)) panel.BeginInvoke(new Action(panel.HidePopup));
+                }
+                return false;
+            }
+        }
+
+        /// <summary>Places the panel against the owner's bounds, in the parent's coordinates.</summary>
+        private void Colocar()
+        {
+            Control owner = OwnerControl ?? Parent;
+            if (Parent == null)
+            {
+                if (owner == null) return;
+                Control destino = owner is Form || owner.Parent == null ? owner : owner.Parent;
+                if (destino == this) return;
+                destino.Controls.Add(this);
+            }
+            if (owner == null) return;
+            Rectangle r;
+            if (owner == Parent)
+                r = Parent.ClientRectangle;
+            else if (owner.Parent == Parent)
+                r = owner.Bounds;
+            else if (owner.IsHandleCreated && Parent.IsHandleCreated)
+                r = new Rectangle(Parent.PointToClient(owner.PointToScreen(Point.Empty)), owner.Size);
+            else
+                r = owner.Bounds;
+            Point p;
+            switch (Options.AnchorType)
+            {
+                case PopupToolWindowAnchor.Center:
+                    p = new Point(r.Left + (r.Width - Width) / 2, r.Top + (r.Height - Height) / 2); break;
+                case PopupToolWindowAnchor.TopRight:
+                    p = new Point(r.Right - Width, r.Top); break;
+                case PopupToolWindowAnchor.TopLeft:
+                case PopupToolWindowAnchor.LeftTopCorner:
+                    p = new Point(r.Left, r.Top); break;
+                case PopupToolWindowAnchor.Bottom:
+                    p = new Point(r.Left + (r.Width - Width) / 2, r.Bottom - Height); break;
+                case PopupToolWindowAnchor.Left:
+                    p = new Point(r.Left, r.Top + (r.Height - Height) / 2); break;
+                case PopupToolWindowAnchor.Right:
+                    p = new Point(r.Right - Width, r.Top + (r.Height - Height) / 2); break;
+                case PopupToolWindowAnchor.Manual:
+                    p = Parent.IsHandleCreated ? Parent.PointToClient(Options.Location) : Options.Location; break;
+                case PopupToolWindowAnchor.Control:
+                    p = Location; break;
+                default:
+                    p = new Point(r.Left + (r.Width - Width) / 2, r.Top); break;
+            }
+            p.X = Math.Max(0, p.X); p.Y = Math.Max(0, p.Y);
+            Location = p;
+        }
+    }
+
+    /// <summary>The content area of a FlyoutPanel.</summary>
+    public class FlyoutPanelControl : Panel
+    {
+        public FlyoutPanel FlyoutPanel { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public enum ToolTipAnchor { Default, Cursor, Object }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogon }
+}

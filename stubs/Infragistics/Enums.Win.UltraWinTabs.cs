@@ -1,0 +1,6 @@
+// Stand-in for the enumerations of the vendor namespace Infragistics.Win.UltraWinTabs (Infragistics control suite):
+// only the enumerations and members that the files of src/ name, written from those callers.
+namespace Infragistics.Win.UltraWinTabs
+{
+    public enum TabLayoutStyle { Default, SingleRowCompressed, SingleRowFixed, SingleRowSizeToFit }
+}

@@ -1,0 +1,242 @@
+// Stand-in for the vendor controls Infragistics.Win.UltraWinGrid.UltraCombo and UltraDropDown
+// (Infragistics control suite): a combo whose list is the rows of its DataSource (shown in a
+// ComboBox by DisplayMember, giving back the ValueMember as Value), and an invisible drop-down
+// that serves a grid column as its value list.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public abstract class UltraDropDownBase : UltraGridBase, IValueList
+    {
+        string valueMember, displayMember;
+        public string ValueMember { get => valueMember; set { valueMember = value; OnMembersChanged(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value; OnMembersChanged(); } }
+        public Size PreferredDropDownSize { get; set; }
+        public int DropDownWidth { get; set; }
+        public int MaxDropDownItems { get; set; }
+        public event RowSelectedEventHandler RowSelected;
+        internal void FireRowSelected(UltraGridRow row) { if (EventManager.IsEnabled(ComboEventIds.RowSelected)) RowSelected?.Invoke(this, new RowSelectedEventArgs(row)); }
+        internal virtual void OnMembersChanged() { }
+
+        internal UltraGridColumn ValueColumn => Find(valueMember) ?? Find(displayMember);
+        internal UltraGridColumn DisplayColumn => Find(displayMember) ?? Find(valueMember);
+        UltraGridColumn Find(string key) => string.IsNullOrEmpty(key) || DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0].Columns.Find(key);
+
+        internal object ValueOf(UltraGridRow r) { var c = ValueColumn; return r == null ? null : c == null ? r.ListObject : r.ReadValue(c); }
+        internal string TextOf(UltraGridRow r)
+        {
+            if (r == null) return "";
+            var c = DisplayColumn;
+            var v = c == null ? r.ListObject : r.ReadValue(c);
+            return v == null || v is DBNull ? "" : v.ToString();
+        }
+        internal UltraGridRow RowByValue(object value)
+        {
+            if (value == null || value is DBNull) return null;
+            foreach (var r in Rows) if (ValueList.SameValue(ValueOf(r), value)) return r;
+            return null;
+        }
+        internal UltraGridRow RowByText(string text)
+        {
+            foreach (var r in Rows) if (string.Equals(TextOf(r), text, StringComparison.CurrentCultureIgnoreCase)) return r;
+            return null;
+        }
+
+        string IValueList.GetText(object dataValue, ref int index)
+        {
+            var r = RowByValue(dataValue);
+            index = r == null ? -1 : r.Index;
+            return r == null ? null : TextOf(r);
+        }
+        IList<KeyValuePair<object, string>> IValueList.GetPairs()
+        {
+            var l = new List<KeyValuePair<object, string>>();
+            foreach (var r in Rows) if (!r.Hidden && !r.IsFilteredOut) l.Add(new KeyValuePair<object, string>(ValueOf(r), TextOf(r)));
+            return l;
+        }
+    }
+
+    /// <summary>Drop-down of rows used as a grid column's value list; not shown by itself.</summary>
+    public class UltraDropDown : UltraDropDownBase
+    {
+        public UltraDropDown() { base.Visible = false; }
+        public new bool Visible { get => false; set { } }
+        public UltraComboStyle DropDownStyle { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+        public override string Text { get; set; }
+    }
+
+    /// <summary>Combo of rows: a ComboBox listing the bound rows by DisplayMember; Value is the ValueMember.</summary>
+    public class UltraCombo : UltraDropDownBase
+    {
+        readonly ComboBox combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
+        readonly List<UltraGridRow> shown = new List<UltraGridRow>();
+        object value; bool filling;
+        UltraGridRow selectedRow;
+        public UltraCombo()
+        {
+            Size = new Size(144, 21);
+            Controls.Add(combo);
+            combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (filling) return;
+                var r = combo.SelectedIndex >= 0 && combo.SelectedIndex < shown.Count ? shown[combo.SelectedIndex] : null;
+                if (r != null) Select(r, true);
+            };
+            combo.TextChanged += (s, e) =>
+            {
+                if (filling) return;
+                base.Text = combo.Text;
+                OnTextChanged(e);
+                if (combo.SelectedIndex < 0 && combo.DropDownStyle != ComboBoxStyle.DropDownList)
+                {
+                    var r = RowByText(combo.Text);
+                    if (r != null) Select(r, false);
+                    else if (selectedRow != null || !ValueList.SameValue(value, combo.Text))
+                    {
+                        selectedRow = null;
+                        SetValue(combo.Text.Length == 0 ? null : combo.Text);
+                    }
+                }
+            };
+            combo.KeyDown += (s, e) => OnKeyDown(e);
+            combo.KeyUp += (s, e) => OnKeyUp(e);
+            combo.KeyPress += (s, e) => OnKeyPress(e);
+            combo.Enter += (s, e) => OnEnter(e);
+            combo.Leave += (s, e) => OnLeave(e);
+            combo.Click += (s, e) => OnClick(e);
+            combo.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
+            combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
+        }
+
+        public event EventHandler ValueChanged, AfterCloseUp;
+        public event CancelEventHandler BeforeDropDown;
+
+        protected override void OnDataBound() { Fill(); }
+        protected override void OnRowsChanged() { Fill(); }
+        internal override void OnMembersChanged() { Fill(); }
+        internal override void FiltersChanged() { Fill(); }
+        internal override void RowHiddenChanged(UltraGridRow row) { Fill(); }
+
+        void Fill()
+        {
+            filling = true;
+            try
+            {
+                combo.BeginUpdate();
+                combo.Items.Clear(); shown.Clear();
+                foreach (var r in Rows) if (!r.Hidden && !r.IsFilteredOut) { shown.Add(r); combo.Items.Add(TextOf(r)); }
+                combo.EndUpdate();
+                var keep = value;
+                var row = RowByValue(keep);
+                selectedRow = row;
+                int i = row == null ? -1 : shown.IndexOf(row);
+                combo.SelectedIndex = i;
+                if (i < 0 && combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = keep == null || keep is DBNull ? "" : (row != null ? TextOf(row) : keep.ToString());
+            }
+            finally { filling = false; }
+        }
+
+        void Select(UltraGridRow r, bool fromList)
+        {
+            selectedRow = r;
+            SetActiveRowField(r);
+            if (!fromList)
+            {
+                filling = true;
+                try { int i = shown.IndexOf(r); if (combo.SelectedIndex != i) combo.SelectedIndex = i; } finally { filling = false; }
+            }
+            SetValue(ValueOf(r));
+            FireRowSelected(r);
+        }
+
+        void SetValue(object v)
+        {
+            bool changed = !ValueList.SameValue(v, value) || (v == null) != (value == null);
+            value = v;
+            if (changed && EventManager.IsEnabled(ComboEventIds.ValueChanged)) ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public object Value
+        {
+            get => value;
+            set
+            {
+                var r = RowByValue(value);
+                if (r != null) { Select(r, false); return; }
+                selectedRow = null; SetActiveRowField(null);
+                filling = true;
+                try
+                {
+                    combo.SelectedIndex = -1;
+                    combo.Text = value == null || value is DBNull ? "" : value.ToString();
+                }
+                finally { filling = false; }
+                SetValue(value is DBNull ? null : value);
+                FireRowSelected(null);
+            }
+        }
+
+        public override string Text
+        {
+            get => combo.Text;
+            set
+            {
+                var r = RowByText(value);
+                if (r != null) { Select(r, false); return; }
+                filling = true;
+                try { combo.SelectedIndex = -1; if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = value ?? ""; } finally { filling = false; }
+                selectedRow = null;
+                SetValue(string.IsNullOrEmpty(value) ? null : value);
+            }
+        }
+
+        public UltraGridRow SelectedRow
+        {
+            get => selectedRow;
+            set { if (value == null) Value = null; else Select(value, false); }
+        }
+        internal override UltraGridRow GetActiveRow() => selectedRow;
+        internal override void ShowActiveRow() { var r = base.GetActiveRow(); if (r != null && r != selectedRow) Select(r, false); }
+
+        public bool IsItemInList() => RowByText(combo.Text) != null;
+        public bool IsItemInList(string text) => RowByText(text) != null;
+
+        public UltraComboStyle DropDownStyle
+        {
+            get => combo.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown;
+            set { combo.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; Fill(); }
+        }
+        public bool ReadOnly { get => !combo.Enabled; set => combo.Enabled = !value; }
+        public bool DroppedDown { get => combo.DroppedDown; set => combo.DroppedDown = value; }
+        public CharacterCasing CharacterCasing { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public CheckedListSettings CheckedListSettings { get; } = new CheckedListSettings();
+        public string NullText { get; set; }
+        public int SelectionStart { get => combo.SelectionStart; set => combo.SelectionStart = value; }
+        public int SelectionLength { get => combo.SelectionLength; set => combo.SelectionLength = value; }
+        public void SelectAll() => combo.SelectAll();
+        public new bool Focus() => combo.Focus();
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); combo.Enabled = Enabled; }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); combo.Font = Font; }
+
+        public bool PerformAction(UltraComboAction action)
+        {
+            if (action == UltraComboAction.Enter) { combo.DroppedDown = false; return true; }
+            if (action == UltraComboAction.Dropdown) { combo.DroppedDown = true; return true; }
+            return false;
+        }
+    }
+
+    public class CheckedListSettings
+    {
+        public string CheckStateMember { get; set; }
+    }
+}

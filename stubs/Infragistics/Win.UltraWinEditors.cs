@@ -1,0 +1,440 @@
+// Stand-in for the vendor namespace Infragistics.Win.UltraWinEditors (Infragistics control suite):
+// the editors built on the nearest Windows Forms controls (text box, numeric text box, date box,
+// combo box of value-list items, check box, option buttons, picture box, colour button). Value and
+// Text hold and return what the code and the user put in; looks-only settings are stored.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class EditorButtonEventArgs : EventArgs
+    {
+        public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
+        public EditorButton Button { get; }
+        public object Context { get; }
+    }
+    public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
+
+    public class EditorButtonsCollection : IEnumerable<EditorButton>
+    {
+        readonly List<EditorButton> l = new List<EditorButton>();
+        internal event Action<EditorButton> Added;
+        public int Count => l.Count;
+        public EditorButton this[int i] => l[i];
+        public EditorButton this[string key] => l.Find(b => b.Key == key);
+        public void Add(EditorButton b) { l.Add(b); Added?.Invoke(b); }
+        public void AddRange(EditorButton[] bs) { foreach (var b in bs) Add(b); }
+        public IEnumerator<EditorButton> GetEnumerator() => l.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
+    }
+
+    /// <summary>Text editor: a TextBox with Value and optional editor buttons.</summary>
+    public class UltraTextEditor : TextBox, ISupportInitialize
+    {
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public UltraTextEditor()
+        {
+            ButtonsRight.Added += b => AddButton(b, DockStyle.Right);
+            ButtonsLeft.Added += b => AddButton(b, DockStyle.Left);
+        }
+        void AddButton(EditorButton b, DockStyle dock)
+        {
+            var btn = new Button { Text = string.IsNullOrEmpty(b.Text) ? "..." : b.Text, Dock = dock, Width = 22, Cursor = System.Windows.Forms.Cursors.Default, TabStop = false };
+            btn.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, null));
+            Controls.Add(btn);
+        }
+        public object Value
+        {
+            get => Text;
+            set => Text = value == null || value is DBNull ? "" : value.ToString();
+        }
+        public event EventHandler ValueChanged;
+        public event EditorButtonEventHandler EditorButtonClick;
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
+        public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
+        public Appearance Appearance { get; set; } = new Appearance();
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public bool AlwaysInEditMode { get; set; }
+        public string NullText { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>Numeric editor: a TextBox that takes numbers and gives them back as Value.</summary>
+    public class UltraNumericEditorBase : TextBox, ISupportInitialize
+    {
+        public IFormatProvider FormatProvider { get; set; }
+        public string NullText { get; set; }
+        internal virtual Type ValueType => typeof(int);
+        public UltraNumericEditorBase() { TextAlign = HorizontalAlignment.Right; base.Text = "0"; }
+        public object MinValue { get; set; }
+        public object MaxValue { get; set; }
+        public bool Nullable { get; set; }
+        public object NullValue { get; set; }
+        public string FormatString { get; set; }
+        public string MaskInput { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public string PromptChar { get; set; }
+        public event EventHandler ValueChanged;
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
+            var nf = CultureInfo.CurrentCulture.NumberFormat;
+            var s = e.KeyChar.ToString();
+            if (s == "-" || (ValueType != typeof(int) && (s == nf.NumberDecimalSeparator || s == "."))) return;
+            e.Handled = true;
+        }
+        protected override void OnLeave(EventArgs e)
+        {
+            var v = Value;
+            if (!(v is DBNull) && v != null) ShowValue(v);
+            base.OnLeave(e);
+        }
+        void ShowValue(object v)
+        {
+            var f = v as IFormattable;
+            base.Text = f != null && !string.IsNullOrEmpty(FormatString) ? f.ToString(FormatString, CultureInfo.CurrentCulture) : Convert.ToString(v, CultureInfo.CurrentCulture);
+        }
+        internal decimal? Number
+        {
+            get
+            {
+                var t = (base.Text ?? "").Trim();
+                var nf = CultureInfo.CurrentCulture.NumberFormat;
+                t = t.Replace(nf.CurrencySymbol, "").Replace(nf.NumberGroupSeparator == "." ? "\u0000" : nf.NumberGroupSeparator, "").Trim();
+                if (t.Length == 0 || t == "-") return null;
+                if (decimal.TryParse(t, NumberStyles.Number, CultureInfo.CurrentCulture, out var d)) return d;
+                if (decimal.TryParse(t, NumberStyles.Number, CultureInfo.InvariantCulture, out d)) return d;
+                return null;
+            }
+        }
+        public object Value
+        {
+            get
+            {
+                var n = Number;
+                if (n == null) return Nullable ? (NullValue ?? DBNull.Value) : Convert.ChangeType(0, ValueType);
+                return Convert.ChangeType(ValueType == typeof(int) ? Math.Round(n.Value) : n.Value, ValueType);
+            }
+            set
+            {
+                if (value == null || value is DBNull || (value is string s && s.Trim().Length == 0)) { base.Text = Nullable ? "" : "0"; return; }
+                ShowValue(Convert.ChangeType(value is string str ? decimal.Parse(str, CultureInfo.CurrentCulture) : value, ValueType, CultureInfo.CurrentCulture));
+            }
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraNumericEditor : UltraNumericEditorBase
+    {
+        NumericType numericType = NumericType.Integer;
+        internal override Type ValueType => numericType == NumericType.Double ? typeof(double) : numericType == NumericType.Decimal ? typeof(decimal) : typeof(int);
+        public NumericType NumericType { get => numericType; set { var v = Value; numericType = value; Value = v; } }
+    }
+
+    public class UltraCurrencyEditor : UltraNumericEditorBase
+    {
+        internal override Type ValueType => typeof(decimal);
+        public UltraCurrencyEditor() { base.Text = "0.00"; FormatString = "N2"; }
+    }
+
+    /// <summary>Combo editor: a ComboBox of ValueListItems (or of a bound list's rows).</summary>
+    public class UltraComboEditor : Control, ISupportInitialize
+    {
+        public DefaultableBoolean UseFlatMode { get; set; }
+        internal readonly ValueCombo combo = new ValueCombo { Dock = DockStyle.Fill };
+        readonly ValueList list = new ValueList();
+        object dataSource; string displayMember, valueMember, dataMember;
+        object pendingValue; bool hasPending;
+        public UltraComboEditor()
+        {
+            Size = new Size(144, 21);
+            Controls.Add(combo);
+            list.ValueListItems.Changed += (s, e) => Refill();
+            combo.SelectedIndexChanged += (s, e) => { hasPending = false; SelectionChanged?.Invoke(this, EventArgs.Empty); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); OnValueChanged(); };
+            combo.TextChanged += (s, e) => { base.Text = combo.Text; if (combo.SelectedIndex < 0) { hasPending = false; OnValueChanged(); } OnTextChanged(e); };
+            combo.KeyDown += (s, e) => OnKeyDown(e);
+            combo.KeyUp += (s, e) => OnKeyUp(e);
+            combo.KeyPress += (s, e) => OnKeyPress(e);
+            combo.Enter += (s, e) => OnEnter(e);
+            combo.Leave += (s, e) => OnLeave(e);
+            combo.Click += (s, e) => OnClick(e);
+            combo.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
+            combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
+        }
+        void Refill()
+        {
+            var items = new List<ValueListItem>(list.ValueListItems);
+            if (SortStyle == ValueListSortStyle.Ascending) items.Sort((a, b) => string.Compare(a.DisplayText, b.DisplayText, StringComparison.CurrentCulture));
+            else if (SortStyle == ValueListSortStyle.Descending) items.Sort((a, b) => string.Compare(b.DisplayText, a.DisplayText, StringComparison.CurrentCulture));
+            combo.Fill(items);
+            if (hasPending) { var v = pendingValue; Value = v; }
+        }
+        object lastValue;
+        void OnValueChanged()
+        {
+            var v = Value;
+            if (ValueList.SameValue(v, lastValue) && (v == null) == (lastValue == null)) return;
+            lastValue = v;
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+        public event EventHandler ValueChanged, SelectionChanged, SelectedIndexChanged, AfterCloseUp;
+        public event CancelEventHandler BeforeDropDown;
+        public ValueListItemsCollection Items => list.ValueListItems;
+        public ValueList ValueList => list;
+        ValueListSortStyle sortStyle;
+        public ValueListSortStyle SortStyle { get => sortStyle; set { sortStyle = value; Refill(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
+        public string DataMember { get => dataMember; set { dataMember = value; Rebind(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value; Rebind(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value; Rebind(); } }
+        void Rebind()
+        {
+            if (dataSource == null) return;
+            list.ValueListItems.Clear();
+            list.ValueListItems.AddRange(BindingItems.From(dataSource, dataMember, valueMember, displayMember).ToArray());
+            if (dataSource is IBindingList bl && !hookedLists.Contains(bl)) { hookedLists.Add(bl); bl.ListChanged += (s, e) => { if (s == ListBindingHelper.GetList(dataSource, dataMember ?? "")) Rebind(); }; }
+        }
+        readonly List<IBindingList> hookedLists = new List<IBindingList>();
+        public DropDownStyle DropDownStyle
+        {
+            get => combo.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown;
+            set => combo.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+        }
+        public int SelectedIndex { get => combo.SelectedIndex; set => combo.SelectedIndex = value; }
+        public ValueListItem SelectedItem { get => combo.SelectedItem as ValueListItem; set { if (value == null) combo.SelectedIndex = -1; else combo.SelectedItem = value; } }
+        public object Value
+        {
+            get
+            {
+                if (combo.SelectedItem is ValueListItem i) return i.DataValue;
+                if (hasPending) return pendingValue;
+                if (combo.DropDownStyle != ComboBoxStyle.DropDownList && combo.Text.Length > 0)
+                {
+                    var t = combo.FindText(combo.Text);
+                    return t != null ? t.DataValue : combo.Text;
+                }
+                return null;
+            }
+            set
+            {
+                var i = combo.FindValue(value);
+                if (i != null) { hasPending = false; combo.SelectedItem = i; return; }
+                combo.SelectedIndex = -1;
+                bool empty = value == null || value is DBNull;
+                if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = empty ? "" : value.ToString();
+                // a value that is not (yet) in the list is kept, as the items may come later
+                pendingValue = empty ? null : value; hasPending = !empty;
+                OnValueChanged();
+            }
+        }
+        public override string Text
+        {
+            get => combo.Text;
+            set
+            {
+                var i = combo.FindText(value);
+                if (i != null) combo.SelectedItem = i;
+                else if (combo.DropDownStyle != ComboBoxStyle.DropDownList) { combo.SelectedIndex = -1; combo.Text = value ?? ""; }
+                else combo.SelectedIndex = -1;
+            }
+        }
+        public bool ReadOnly { get => !combo.Enabled; set => combo.Enabled = !value; }
+        public bool IsItemInList() => combo.FindText(combo.Text) != null;
+        public bool IsItemInList(string text) => combo.FindText(text) != null;
+        public bool DroppedDown { get => combo.DroppedDown; set => combo.DroppedDown = value; }
+        public int SelectionStart { get => combo.SelectionStart; set => combo.SelectionStart = value; }
+        public int SelectionLength { get => combo.SelectionLength; set => combo.SelectionLength = value; }
+        public void SelectAll() => combo.SelectAll();
+        public new bool Focus() => combo.Focus();
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); combo.Enabled = Enabled; }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); combo.Font = Font; }
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public bool AutoComplete { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+        public int MaxDropDownItems { get => combo.MaxDropDownItems; set => combo.MaxDropDownItems = Math.Max(1, value); }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ItemAppearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public Size PreferredDropDownSize { get; set; }
+        public string NullText { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>Check editor: a CheckBox.</summary>
+    public class UltraCheckEditor : CheckBox
+    {
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public bool CheckedValue { get => Checked; set => Checked = value; }
+        public UltraCheckEditor() { CheckedChanged += (s, e) => CheckedValueChanged?.Invoke(this, EventArgs.Empty); }
+        public event EventHandler CheckedValueChanged;
+        public Appearance Appearance { get; set; } = new Appearance();
+        public new UIElementButtonStyle FlatStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public object Value { get => Checked; set => Checked = value is bool b ? b : value != null && !(value is DBNull) && Convert.ToBoolean(value); }
+    }
+
+    /// <summary>Option set: one radio button per item; Value is the checked item's data value.</summary>
+    public class UltraOptionSet : Panel, ISupportInitialize
+    {
+        public int ItemSpacingHorizontal { get; set; }
+        public int ItemSpacingVertical { get; set; }
+        public bool FlatMode { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        readonly ValueList list = new ValueList();
+        readonly List<RadioButton> buttons = new List<RadioButton>();
+        int checkedIndex = -1;
+        public UltraOptionSet() { list.ValueListItems.Changed += (s, e) => Rebuild(); }
+        void Rebuild()
+        {
+            foreach (var b in buttons) { Controls.Remove(b); b.Dispose(); }
+            buttons.Clear();
+            int x = 2, y = 2;
+            for (int i = 0; i < list.ValueListItems.Count; i++)
+            {
+                var item = list.ValueListItems[i];
+                var rb = new RadioButton { Text = item.DisplayText, AutoSize = true, Location = new Point(x, y), Tag = i, Checked = i == checkedIndex };
+                int idx = i;
+                rb.CheckedChanged += (s, e) => { if (rb.Checked && checkedIndex != idx) { checkedIndex = idx; ValueChanged?.Invoke(this, EventArgs.Empty); } };
+                Controls.Add(rb); buttons.Add(rb);
+                if (ItemOrigin == 0 && Width > Height * 2) x += rb.PreferredSize.Width + 8; else y += rb.PreferredSize.Height + 2;
+            }
+        }
+        internal int ItemOrigin = 0;
+        public event EventHandler ValueChanged;
+        public ValueListItemsCollection Items => list.ValueListItems;
+        public int CheckedIndex
+        {
+            get => checkedIndex;
+            set
+            {
+                if (value == checkedIndex) return;
+                checkedIndex = value;
+                for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = i == value;
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        public ValueListItem CheckedItem { get => checkedIndex >= 0 && checkedIndex < Items.Count ? Items[checkedIndex] : null; set => CheckedIndex = value == null ? -1 : Items.IndexOf(value); }
+        public object Value
+        {
+            get => CheckedItem?.DataValue;
+            set
+            {
+                int idx = -1;
+                for (int i = 0; i < Items.Count; i++) if (ValueList.SameValue(Items[i].DataValue, value)) { idx = i; break; }
+                CheckedIndex = idx;
+            }
+        }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ItemAppearance { get; set; } = new Appearance();
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>Picture box: its Image is an object, as the Designer code sets it.</summary>
+    public class UltraPictureBox : PictureBox
+    {
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public UltraPictureBox() { SizeMode = PictureBoxSizeMode.Zoom; }
+        public new object Image { get => base.Image; set => base.Image = value as Image; }
+        public Color BorderShadowColor { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public ScaleImage ScaleImage { get; set; }
+        public bool UseAppStyling { get; set; }
+        public bool AutoSize { get; set; }
+    }
+
+    /// <summary>Colour picker: a button showing the colour that opens a ColorDialog.</summary>
+    public class UltraColorPicker : Control, ISupportInitialize
+    {
+        public bool AllowEmpty { get; set; }
+        public Color DefaultColor { get; set; }
+        readonly Button button = new Button { Dock = DockStyle.Fill, FlatStyle = System.Windows.Forms.FlatStyle.Flat };
+        Color color = Color.Empty;
+        public UltraColorPicker()
+        {
+            Size = new Size(100, 21);
+            Controls.Add(button);
+            button.Click += (s, e) =>
+            {
+                if (ReadOnly) return;
+                using (var d = new ColorDialog { Color = color })
+                    if (d.ShowDialog(FindForm()) == DialogResult.OK) Color = d.Color;
+            };
+        }
+        public Color Color
+        {
+            get => color;
+            set { color = value; button.BackColor = value.IsEmpty ? SystemColors.Control : value; button.Text = value.IsEmpty ? "" : value.Name; ColorChanged?.Invoke(this, EventArgs.Empty); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public object Value { get => color; set => Color = value is Color c ? c : value is int argb ? Color.FromArgb(argb) : Color.Empty; }
+        public event EventHandler ColorChanged, ValueChanged;
+        public bool ReadOnly { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public bool UseAppStyling { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>Date editor: a date box whose Value may also be empty.</summary>
+    public class UltraDateTimeEditor : Control, ISupportInitialize
+    {
+        public IFormatProvider FormatProvider { get; set; }
+        public void SelectAll() { box.Focus(); }
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        readonly DateBox box = new DateBox { Dock = DockStyle.Fill };
+        public UltraDateTimeEditor()
+        {
+            Size = new Size(144, 21);
+            Controls.Add(box);
+            box.ValueObjectChanged += (s, e) => { ValueChanged?.Invoke(this, EventArgs.Empty); OnTextChanged(e); };
+            box.KeyDown += (s, e) => OnKeyDown(e);
+            box.Leave += (s, e) => OnLeave(e);
+        }
+        public event EventHandler ValueChanged;
+        public object Value { get => box.ValueObject; set => box.ValueObject = value; }
+        public DateTime DateTime { get => box.ValueObject is DateTime d ? d : DateTime.Today; set => box.ValueObject = value; }
+        public override string Text { get => box.ValueObject == null ? "" : box.Text; set => box.ValueObject = value; }
+        public string FormatString { get => box.DisplayFormat; set => box.DisplayFormat = value; }
+        public string MaskInput { get; set; }
+        public bool ReadOnly { get => !box.Enabled; set => box.Enabled = !value; }
+        public DateTime MinDate { get => box.MinDate; set => box.MinDate = value; }
+        public DateTime MaxDate { get => box.MaxDate; set => box.MaxDate = value; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,252 @@
+// Stand-in for the vendor namespaces Infragistics.Win.UltraWinTabControl and .UltraWinTabs
+// (Infragistics control suite): a tab control built on the Windows Forms TabControl whose tabs
+// (UltraTab) each show one page (UltraTabPageControl); selecting a tab raises the selection events.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+    public class UltraTabPageControl : TabPage
+    {
+        public UltraTab Tab { get; internal set; }
+    }
+
+    /// <summary>The page whose controls every tab shares: kept off the tab strip.</summary>
+    public class UltraTabSharedControlsPage : TabPage { }
+
+    public class SharedControlsCollection
+    {
+        internal readonly List<Control> l = new List<Control>();
+        public void AddRange(Control[] controls) { foreach (var c in controls) Add(c); }
+        public void Add(Control c) { if (!l.Contains(c)) l.Add(c); }
+    }
+
+    public class UltraTab
+    {
+        internal UltraTabControl owner;
+        string text; bool visible = true, enabled = true;
+        public UltraTab() { }
+        public UltraTab(string key) { Key = key; }
+        public UltraTab(string key, string text) { Key = key; this.text = text; }
+        public string Key { get; set; }
+        public object Tag { get; set; }
+        public string Text { get => text; set { text = value; if (TabPage != null) TabPage.Text = value; } }
+        UltraTabPageControl page;
+        public UltraTabPageControl TabPage { get => page; set { page = value; if (page != null) { page.Tab = this; if (text != null) page.Text = text; } owner?.Sync(); } }
+        public bool Visible { get => visible; set { visible = value; owner?.Sync(); } }
+        public bool Enabled { get => enabled; set { enabled = value; if (page != null) page.Enabled = value; } }
+        public int Index => owner == null ? -1 : owner.Tabs.IndexOf(this);
+        public int VisibleIndex => Index;
+        public bool Selected { get => owner != null && owner.SelectedTab == this; set { if (value && owner != null) owner.SelectedTab = this; } }
+        public bool Active { get => Selected; set => Selected = value; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ActiveAppearance { get; set; } = new Appearance();
+        public Appearance SelectedAppearance { get; set; } = new Appearance();
+        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        public Appearance HotTrackAppearance { get; set; } = new Appearance();
+        public string ToolTipText { get; set; }
+        public int FixedWidth { get; set; }
+        public UltraTabControl TabControl => owner;
+    }
+
+    public class UltraTabsCollection : IEnumerable<UltraTab>
+    {
+        readonly UltraTabControl owner;
+        readonly List<UltraTab> l = new List<UltraTab>();
+        internal UltraTabsCollection(UltraTabControl owner) { this.owner = owner; }
+        public int Count => l.Count;
+        public UltraTab this[int i] => l[i];
+        public UltraTab this[string key] => l.Find(t => t.Key == key);
+        public int IndexOf(UltraTab t) => l.IndexOf(t);
+        public bool Exists(string key) => this[key] != null;
+        public void AddRange(UltraTab[] tabs) { foreach (var t in tabs) { t.owner = owner; l.Add(t); } owner.Sync(); }
+        public UltraTab Add(string key, string text)
+        {
+            var t = new UltraTab(key, text) { owner = owner };
+            var page = new UltraTabPageControl();
+            owner.Controls.Add(page);
+            l.Add(t);
+            t.TabPage = page;
+            owner.Sync();
+            return t;
+        }
+        public UltraTab Add(string key) => Add(key, key);
+        public void Remove(UltraTab t) { l.Remove(t); owner.Sync(); }
+        public void Clear() { l.Clear(); owner.Sync(); }
+        public IEnumerator<UltraTab> GetEnumerator() => new List<UltraTab>(l).GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class UltraTabControl : TabControl, ISupportInitialize
+    {
+
+        public DefaultableBoolean UseHotTracking { get; set; }
+
+        public DefaultableBoolean UseFlatMode { get; set; }
+        bool syncing;
+        UltraTab current;
+        public UltraTabControl() { Tabs = new UltraTabsCollection(this); }
+        public UltraTabsCollection Tabs { get; }
+        public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+        /// <summary>Controls shown on every tab: they move to the page of the selected tab.</summary>
+        public SharedControlsCollection SharedControls { get; } = new SharedControlsCollection();
+
+        void PlaceShared()
+        {
+            var page = base.SelectedTab;
+            if (page == null) return;
+            var all = new List<Control>(SharedControls.l);
+            if (SharedControlsPage != null) foreach (Control c in SharedControlsPage.Controls) if (!all.Contains(c)) all.Add(c);
+            foreach (var c in all) if (c.Parent != page) { SharedControls.Add(c); c.Parent = page; c.BringToFront(); }
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is UltraTabSharedControlsPage sp) { SharedControlsPage = sp; if (!syncing) BeginInvokeSafe(() => TabPages.Remove(sp)); }
+        }
+        void BeginInvokeSafe(Action a) { syncing = true; try { a(); } catch { } finally { syncing = false; } }
+
+        /// <summary>Puts the pages of the visible tabs on the strip, in the tabs' order.</summary>
+        internal void Sync()
+        {
+            if (syncing) return;
+            syncing = true;
+            try
+            {
+                var sel = current;
+                var want = new List<TabPage>();
+                foreach (var t in Tabs) if (t.Visible && t.TabPage != null) want.Add(t.TabPage);
+                bool same = want.Count == TabPages.Count;
+                for (int i = 0; same && i < want.Count; i++) same = TabPages[i] == want[i];
+                if (!same)
+                {
+                    SuspendLayout();
+                    TabPages.Clear();
+                    foreach (var p in want) TabPages.Add(p);
+                    ResumeLayout();
+                    if (sel != null && sel.Visible && sel.TabPage != null && TabPages.Contains(sel.TabPage)) base.SelectedTab = sel.TabPage;
+                }
+            }
+            finally { syncing = false; }
+            UpdateCurrent();
+        }
+
+        void UpdateCurrent()
+        {
+            PlaceShared();
+            var now = (base.SelectedTab as UltraTabPageControl)?.Tab;
+            if (now == current) return;
+            var prev = current;
+            current = now;
+            if (!syncing) SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(now, prev));
+            ActiveTabChanged?.Invoke(this, new ActiveTabChangedEventArgs(now, prev));
+        }
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (syncing || e.Cancel) return;
+            var tab = (e.TabPage as UltraTabPageControl)?.Tab;
+            if (tab != null && !tab.Enabled) { e.Cancel = true; return; }
+            if (tab != null && SelectedTabChanging != null)
+            {
+                var ce = new SelectedTabChangingEventArgs(tab);
+                SelectedTabChanging(this, ce);
+                if (ce.Cancel) { e.Cancel = true; return; }
+            }
+            if (tab != null && ActiveTabChanging != null)
+            {
+                var ce = new ActiveTabChangingEventArgs(tab);
+                ActiveTabChanging(this, ce);
+                if (ce.Cancel) e.Cancel = true;
+            }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (!syncing) UpdateCurrent(); }
+
+        public new UltraTab SelectedTab
+        {
+            get => (base.SelectedTab as UltraTabPageControl)?.Tab ?? current;
+            set
+            {
+                if (value?.TabPage == null || !TabPages.Contains(value.TabPage)) return;
+                base.SelectedTab = value.TabPage;
+                UpdateCurrent();
+            }
+        }
+        public UltraTab ActiveTab { get => SelectedTab; set => SelectedTab = value; }
+
+        public bool PerformAction(UltraTabControlAction action)
+        {
+            if (TabPages.Count == 0) return false;
+            int i = SelectedIndex;
+            if ((action == UltraTabControlAction.SelectNextTab || action == UltraTabControlAction.GoNextTab) && i < TabPages.Count - 1) { SelectedIndex = i + 1; return true; }
+            if ((action == UltraTabControlAction.SelectPreviousTab || action == UltraTabControlAction.GoPrevTab) && i > 0) { SelectedIndex = i - 1; return true; }
+            return false;
+        }
+
+        public event SelectedTabChangedEventHandler SelectedTabChanged;
+        public event SelectedTabChangingEventHandler SelectedTabChanging;
+        public event ActiveTabChangingEventHandler ActiveTabChanging;
+        public event ActiveTabChangedEventHandler ActiveTabChanged;
+
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
+        public Appearance SelectedTabAppearance { get; set; } = new Appearance();
+        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        public Appearance HotTrackAppearance { get; set; } = new Appearance();
+        public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
+        public UltraTabControlStyle Style { get; set; }
+        public ViewStyle ViewStyle { get; set; }
+        public Infragistics.Win.UltraWinTabs.TabLayoutStyle TabLayoutStyle { get; set; }
+        public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
+        public UIElementButtonStyle TabButtonStyle { get; set; }
+        public bool UseAppStyling { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public bool ShowTabListButton { get; set; }
+        public Size MinTabWidth { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { Sync(); }
+    }
+
+    public class SelectedTabChangedEventArgs : EventArgs
+    {
+        public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previous) { Tab = tab; PreviousSelectedTab = previous; }
+        public UltraTab Tab { get; }
+        public UltraTab PreviousSelectedTab { get; }
+    }
+    public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
+
+    public class SelectedTabChangingEventArgs : CancelEventArgs
+    {
+        public SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; }
+        public UltraTab Tab { get; }
+    }
+    public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
+
+    public class ActiveTabChangingEventArgs : CancelEventArgs
+    {
+        public ActiveTabChangingEventArgs(UltraTab tab) { Tab = tab; }
+        public UltraTab Tab { get; }
+    }
+    public delegate void ActiveTabChangingEventHandler(object sender, ActiveTabChangingEventArgs e);
+
+    public class ActiveTabChangedEventArgs : EventArgs
+    {
+        public ActiveTabChangedEventArgs(UltraTab tab, UltraTab previous) { Tab = tab; PreviousActiveTab = previous; }
+        public UltraTab Tab { get; }
+        public UltraTab PreviousActiveTab { get; }
+    }
+    public delegate void ActiveTabChangedEventHandler(object sender, ActiveTabChangedEventArgs e);
+}
+
+namespace Infragistics.Win.UltraWinTabs
+{
+    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, RightTop }
+}
