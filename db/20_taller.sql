@@ -368,7 +368,7 @@ CREATE TABLE IF NOT EXISTS taller.ordentrabajodetalle (
     trabajosugeridoid                integer,
     es_facturado                     boolean NOT NULL DEFAULT false,
     es_agregado                      boolean NOT NULL DEFAULT false,
-    numerofactura                    integer,
+    numerofactura                    varchar(20),
     mecanicoid                       integer,
     sucursal                         varchar(10),
     tipoprecioacordado               integer NOT NULL DEFAULT 0,
@@ -639,4 +639,41 @@ BEGIN
         RAISE EXCEPTION 'La orden de trabajo % no tiene el vehiculo %', p_ordentrabajoid, p_vehiculoid_viejo;
     END IF;
     UPDATE taller.vehiculo SET clienteid = p_clienteid_nuevo WHERE vehiculoid = p_vehiculoid_nuevo;
+END $$;
+
+-- Closes a work order (estado 7 = closed; the screens treat every other state as open, and a
+-- closed order frees its cone).
+CREATE OR REPLACE FUNCTION taller.tools_sp_cerrar_ordentrabajo(p_ordentrabajoid integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE taller.ordentrabajo SET estado = 7 WHERE ordentrabajoid = p_ordentrabajoid;
+    IF NOT FOUND THEN
+        RAISE EXCEPTION 'No existe la orden de trabajo %', p_ordentrabajoid;
+    END IF;
+    RETURN p_ordentrabajoid;
+END $$;
+
+-- Turns the authorized suggested work of an order that is not yet in it into lines of the
+-- order (the authorized quantity, price and discount), and marks it as moved. Returns how many
+-- lines it made.
+CREATE OR REPLACE FUNCTION taller.sp_crear_detalle_orden_trabajo_desde_trabajos_sugeridos(p_ordentrabajoid integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    v_lineas integer;
+BEGIN
+    INSERT INTO taller.ordentrabajodetalle
+           (ordentrabajoid, codigoproducto, descripcion, cantidad, precio, precio_original, descuento, tipo, servicio,
+            trabajosugeridoid, es_agregado, sucursal, tipoprecioacordado, permitir_cambio_precio, permitir_cambio_descuento,
+            porcentaje_descuento_obligatorio, fila_padre_ordentrabajodetalleid, costo_producto_especial)
+    SELECT ts.ordentrabajoid, ts.codigoproducto, ts.descripcion, ts.cantidadautorizada, ts.precio, ts.precio, ts.descuento,
+           ts.tipo, ts.servicio, ts.trabajosugeridoid, true, ot.sucursal, ts.tipoprecioacordado, ts.permitir_cambio_precio,
+           ts.permitir_cambio_descuento, ts.porcentaje_descuento_obligatorio, NULL, ts.costo_producto_especial
+      FROM taller.trabajosugerido ts JOIN taller.ordentrabajo ot ON ot.ordentrabajoid = ts.ordentrabajoid
+     WHERE ts.ordentrabajoid = p_ordentrabajoid AND ts.autorizado AND NOT ts.cancelado
+       AND NOT ts.en_ordentrabajo AND ts.cantidadautorizada > 0;
+    GET DIAGNOSTICS v_lineas = ROW_COUNT;
+    UPDATE taller.trabajosugerido
+       SET en_ordentrabajo = true
+     WHERE ordentrabajoid = p_ordentrabajoid AND autorizado AND NOT cancelado AND NOT en_ordentrabajo AND cantidadautorizada > 0;
+    RETURN v_lineas;
 END $$;

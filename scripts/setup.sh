@@ -16,3 +16,10 @@ if ! pgrep -f 'Xvfb :99' >/dev/null; then
   sleep 1
 fi
 bash db/create.sh
+# The mail server and the web pages of the larger program, replaced on this machine (stubs/).
+if ! pgrep -f receptor_smtp.py >/dev/null; then
+  (setsid python3 stubs/smtp/receptor_smtp.py --port 2525 --carpeta stubs/smtp/outbox >/dev/null 2>&1 &)
+fi
+if ! pgrep -f servidor_paginas.py >/dev/null; then
+  (setsid python3 stubs/web/servidor_paginas.py --port 8025 --db workshop >/dev/null 2>&1 &)
+fi

@@ -8,6 +8,7 @@ using Devart.Data.PostgreSql;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors; 
+using Infragistics.Win.Misc;
 
 using Galnelin.Bodega;
 using Galnelin.WorkShop.DataSets;

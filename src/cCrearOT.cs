@@ -75,7 +75,7 @@ namespace Galnelin.WorkShop
             this.grdOT.DisplayLayout.Bands[0].Columns["vehiculoid"].ValueList = this.ddVehiculo;
             this.grdOT.DisplayLayout.Bands[0].Columns["contactoid"].ValueList = this.ddContacto;
             
-            this.grdOT.DisplayLayout.Bands[0].Columns["contactoid"].Style = ColumnStyle.EditButton;
+            this.grdOT.DisplayLayout.Bands[0].Columns["contactoid"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
         }
 
         [Category("Key"), Description("Se ejecuta cuando se presiona cualquier tecla.")]

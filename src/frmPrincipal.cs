@@ -26,14 +26,33 @@ namespace Galnelin.WorkShop
             // Clientes y vehículos
 
             // Crear y buscar órdenes, conos, terminados
+            Agregar("Órdenes", "Mantenimiento de conos", () => new frmConitosMantenimiento(Program.ConnectionString));
+            Agregar("Órdenes", "Liberar cono", () => new frmliberarcono(Program.ConnectionString, Program.Sucursal));
+            Agregar("Órdenes", "Terminar órdenes", () => new frmTerminado(Program.ConnectionString, Program.Sucursal));
 
             // Orden de trabajo
 
             // Pestañas de la orden de trabajo
 
             // Facturación y entregas
+            Agregar("Facturación", "Entregas a mecánicos", () => new frmEntregas(Program.ConnectionString, Program.Sucursal, Program.Usuario));
 
             // Catálogos y datos maestros
+            Agregar("Catálogos", "Catálogo de productos por vehículo", () => new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario));
+            Agregar("Catálogos", "Crear catálogo desde las ventas", () => new frmCrearCatalogo(Program.ConnectionString, Program.Sucursal));
+            Agregar("Catálogos", "Marcas", () => new frmMarcaMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Modelos", () => new frmModeloMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Áreas de servicio", () => new frmAreaServicioMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Razones de queja y sus síntomas", () => new frmRazonMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Servicios", () => new frmServicioMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Síntomas", () => new frmSintomaMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Plantillas de mantenimiento", () => new frmPlantillasMantenimiento(Program.ConnectionString, Program.Usuario));
+            Agregar("Catálogos", "Especificaciones de vehículos", () => new frmEspecificacionMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Tipos de propiedades", () => new frmMantenimientoTiposPropiedades(Program.Conexion()));
+            Agregar("Catálogos", "Inspecciones y sus tareas", () => new frmInspeccionMantenimiento(Program.ConnectionString));
+            Agregar("Catálogos", "Mecánicos del taller", () => new frmMantenimiento_Mecanicos_Taller(Program.Conexion(), Program.Sucursal));
+            Agregar("Catálogos", "Tiempos y mano de obra por subclase", () => new Mantenimiento_Tiempo_Operacion_Taller.frmMantenimientoTiempoOperacionTaller(Program.Conexion()));
+            AgregarControl("Catálogos", "Criterios de búsqueda", () => new Monitoreo.cCriterioBusqueda());
 
             // Catálogo de inspecciones
 

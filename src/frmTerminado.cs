@@ -190,9 +190,9 @@ namespace Galnelin.WorkShop
 
 		private void llenar_ot()
 		{
-			// Only orders in estado '5' are listed, sorted by cone, so these are the only orders
-			// this dialog offers to finish.
-			PgSqlCommand Command = new PgSqlCommand( "SELECT ordentrabajoid,conito from taller.ordentrabajo where estado = '5' order by conito", pscConection );
+			// Only the branch's orders in estado '5' are listed, sorted by cone, so these are the
+			// only orders this dialog offers to finish.
+			PgSqlCommand Command = new PgSqlCommand( "SELECT ordentrabajoid,conito from taller.ordentrabajo where estado = '5' and sucursal = :sucursal order by conito", pscConection );
 			Command.Parameters.Add( "sucursal", PgSqlType.Char ).Value = sSucursal;
 
 			System.Data.DataTable tabla = ((System.Data.DataSet)ultraCombo1.DataSource).Tables["O/T"];

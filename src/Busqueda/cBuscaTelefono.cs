@@ -440,6 +440,13 @@ namespace Galnelin.WorkShop.Busqueda
             cmdClientesPostgreSql.SelectCommand.Parameters.Add("celular", PgSqlType.VarChar).Value = celular;
             cmdClientesPostgreSql.Fill(dsCliente1, "contacto");
 
+            // No customer has the number: the grid stays empty and nothing is selected.
+            if (dsCliente1.cliente.Rows.Count == 0)
+            {
+                sClienteSeleccionado = "";
+                return;
+            }
+
             Galnelin.WorkShop.DataSets.dsCliente.clienteRow rowActive = (Galnelin.WorkShop.DataSets.dsCliente.clienteRow)dsCliente1.cliente.Rows[0];
 
             // The grid sorts by nombre ascending, so Rows[0] may differ from the first SQL row.
@@ -459,11 +466,15 @@ namespace Galnelin.WorkShop.Busqueda
         }
 
         /// <summary>
-        /// Expects fBuscarTelefono to have filled the grid already, because it reads Rows[0]
-        /// directly.
+        /// When fBuscarTelefono has already filled the grid, the first customer is selected;
+        /// an empty grid (no search yet) leaves the selection empty.
         /// </summary>
         private void cBuscaTelefono_Load(object sender, System.EventArgs e)
         {
+            if (ultraGrid1.Rows.Count == 0)
+            {
+                return;
+            }
             ultraGrid1.ActiveRow = ultraGrid1.Rows[0];
             // Cells[0] is clienteid, the first column added to the cliente band.
             sClienteSeleccionado = ultraGrid1.Rows[0].Cells[0].Value.ToString();

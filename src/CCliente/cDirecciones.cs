@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Galnelin.Bodega;
 using Devart.Data.PostgreSql;
 using Galnelin.WorkShop.DataSets;

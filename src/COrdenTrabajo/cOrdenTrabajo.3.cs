@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Shared;
 using Galnelin.Core;
 using static Galnelin.Core.Tools;

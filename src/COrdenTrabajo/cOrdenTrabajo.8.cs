@@ -36,6 +36,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             Ninguno=0,
             DescuentoObligatorio=1,
             DescuentoClienteCredito=2,
+            Libre=3,
         }
 
         /// <summary>

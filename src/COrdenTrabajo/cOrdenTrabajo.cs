@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using SistemaLealtad.Clases;
 using Galnelin.Bodega.V2.Busqueda;
 using Galnelin.Core;

@@ -181,6 +181,9 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             // The DataAdapter in LoadData opens and closes the connection by itself, but commands
             // here need it open. If the connection string has gone empty, the string and password
             // saved by the Connection setter are restored before opening.
+            // The connection is shared by the whole work-order form: it is closed at the end only
+            // when this handler opened it.
+            bool bAbiertaPorHost = this.pscConnection.State == System.Data.ConnectionState.Open;
             if (this.pscConnection.State != System.Data.ConnectionState.Open)
             {
                 if (this.pscConnection.ConnectionString != "")
@@ -231,11 +234,14 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 }
             }
 
-            // The connection is closed whether or not an invoice was added.
-            this.pscConnection.Close();
+            if (!bAbiertaPorHost)
+                this.pscConnection.Close();
         }
         private void cmdEliminarFactura_Click(object sender, EventArgs e)
         {
+            // The connection is shared by the whole work-order form: it is closed at the end only
+            // when this handler opened it.
+            bool bAbiertaPorHost = this.pscConnection.State == System.Data.ConnectionState.Open;
             if (this.pscConnection.State != System.Data.ConnectionState.Open)
             {
                 if (this.pscConnection.ConnectionString != "")
@@ -306,7 +312,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 }
             }
 
-            this.pscConnection.Close();
+            if (!bAbiertaPorHost)
+                this.pscConnection.Close();
         }
 
         private void DeleteFactura()
@@ -360,6 +367,9 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
         private void cmdAnularFactura_Click(object sender, EventArgs e)
         {
+            // The connection is shared by the whole work-order form: it is closed at the end only
+            // when this handler opened it.
+            bool bAbiertaPorHost = this.pscConnection.State == System.Data.ConnectionState.Open;
             if (this.pscConnection.State != System.Data.ConnectionState.Open)
             {
                 if (this.pscConnection.ConnectionString != "")
@@ -442,7 +452,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 objControl.Refresh();
             }
 
-            this.pscConnection.Close();
+            if (!bAbiertaPorHost)
+                this.pscConnection.Close();
         }
 
         /// <summary>

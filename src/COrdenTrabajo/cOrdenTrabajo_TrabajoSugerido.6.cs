@@ -7,6 +7,7 @@ using Galnelin.Bodega;
 using Galnelin.Bodega.V2;
 using static Galnelin.Core.Tools;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 

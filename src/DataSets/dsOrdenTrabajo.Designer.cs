@@ -762,7 +762,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public OrdenTrabajoDetalleFacturarRow AddOrdenTrabajoDetalleFacturarRow(int ordentrabajodetalleid, int ordentrabajoid, string codigoproducto, int cantidad, decimal precio, decimal descuento, string descripcion, int estado, bool servicio, int trabajosugeridoid, decimal subtotal, bool es_facturado, bool facturar, int cantidadentregada, bool es_agregado, string tipo, int numerofactura, int mecanicoid, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, string unidadventa, decimal porcentaje_descuento_obligatorio, bool pre_autorizado, string objeto_promocion, int fila_padre_ordentrabajodetalleid, int canje_id, decimal costo_producto_especial, string hrs, decimal precio_original, string sucursal) {
+            public OrdenTrabajoDetalleFacturarRow AddOrdenTrabajoDetalleFacturarRow(int ordentrabajodetalleid, int ordentrabajoid, string codigoproducto, int cantidad, decimal precio, decimal descuento, string descripcion, int estado, bool servicio, int trabajosugeridoid, decimal subtotal, bool es_facturado, bool facturar, int cantidadentregada, bool es_agregado, string tipo, string numerofactura, int mecanicoid, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, string unidadventa, decimal porcentaje_descuento_obligatorio, bool pre_autorizado, string objeto_promocion, int fila_padre_ordentrabajodetalleid, int canje_id, decimal costo_producto_especial, string hrs, decimal precio_original, string sucursal) {
                 OrdenTrabajoDetalleFacturarRow rowOrdenTrabajoDetalleFacturarRow = ((OrdenTrabajoDetalleFacturarRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ordentrabajodetalleid,
@@ -878,7 +878,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnes_agregado);
                 this.columntipo = new global::System.Data.DataColumn("tipo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo);
-                this.columnnumerofactura = new global::System.Data.DataColumn("numerofactura", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnnumerofactura = new global::System.Data.DataColumn("numerofactura", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnumerofactura);
                 this.columnmecanicoid = new global::System.Data.DataColumn("mecanicoid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmecanicoid);
@@ -1460,7 +1460,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public entrega_tipoRow Addentrega_tipoRow(int tipoid, string descripcion) {
+            public entrega_tipoRow Addentrega_tipoRow(string tipoid, string descripcion) {
                 entrega_tipoRow rowentrega_tipoRow = ((entrega_tipoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         tipoid,
@@ -1486,7 +1486,7 @@ namespace Galnelin.WorkShop.DataSets {
             }
             
             private void InitClass() {
-                this.columntipoid = new global::System.Data.DataColumn("tipoid", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columntipoid = new global::System.Data.DataColumn("tipoid", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipoid);
                 this.columndescripcion = new global::System.Data.DataColumn("descripcion", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndescripcion);
@@ -2726,7 +2726,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public ordentrabajodetalleRow AddordentrabajodetalleRow(int ordentrabajodetalleid, ordentrabajoRow parentordentrabajoRowByordentrabajoordentrabajodetalle, string codigoproducto, int cantidad, decimal precio, decimal descuento, string descripcion, int estado, bool servicio, int trabajosugeridoid, decimal subtotal, bool es_facturado, bool facturar, int cantidadentregada, bool es_agregado, string tipo, int numerofactura, int mecanicoid, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, string unidadventa, decimal porcentaje_descuento_obligatorio, bool pre_autorizado, string objeto_promocion, int fila_padre_ordentrabajodetalleid, int canje_id, decimal costo_producto_especial, string hrs, decimal precio_original, string sucursal) {
+            public ordentrabajodetalleRow AddordentrabajodetalleRow(int ordentrabajodetalleid, ordentrabajoRow parentordentrabajoRowByordentrabajoordentrabajodetalle, string codigoproducto, int cantidad, decimal precio, decimal descuento, string descripcion, int estado, bool servicio, int trabajosugeridoid, decimal subtotal, bool es_facturado, bool facturar, int cantidadentregada, bool es_agregado, string tipo, string numerofactura, int mecanicoid, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, string unidadventa, decimal porcentaje_descuento_obligatorio, bool pre_autorizado, string objeto_promocion, int fila_padre_ordentrabajodetalleid, int canje_id, decimal costo_producto_especial, string hrs, decimal precio_original, string sucursal) {
                 ordentrabajodetalleRow rowordentrabajodetalleRow = ((ordentrabajodetalleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ordentrabajodetalleid,
@@ -2845,7 +2845,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnes_agregado);
                 this.columntipo = new global::System.Data.DataColumn("tipo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo);
-                this.columnnumerofactura = new global::System.Data.DataColumn("numerofactura", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnnumerofactura = new global::System.Data.DataColumn("numerofactura", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnumerofactura);
                 this.columnmecanicoid = new global::System.Data.DataColumn("mecanicoid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmecanicoid);
@@ -4891,10 +4891,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public int numerofactura {
+            public string numerofactura {
                 get {
                     try {
-                        return ((int)(this[this.tableOrdenTrabajoDetalleFacturar.numerofacturaColumn]));
+                        return ((string)(this[this.tableOrdenTrabajoDetalleFacturar.numerofacturaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'numerofactura\' de la tabla \'OrdenTrabajoDetalleFacturar\' es DBNull.", e);
@@ -5952,10 +5952,10 @@ namespace Galnelin.WorkShop.DataSets {
                 this.tableentrega_tipo = ((entrega_tipoDataTable)(this.Table));
             }
             
-            public int tipoid {
+            public string tipoid {
                 get {
                     try {
-                        return ((int)(this[this.tableentrega_tipo.tipoidColumn]));
+                        return ((string)(this[this.tableentrega_tipo.tipoidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'tipoid\' de la tabla \'entrega_tipo\' es DBNull.", e);
@@ -7340,10 +7340,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public int numerofactura {
+            public string numerofactura {
                 get {
                     try {
-                        return ((int)(this[this.tableordentrabajodetalle.numerofacturaColumn]));
+                        return ((string)(this[this.tableordentrabajodetalle.numerofacturaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'numerofactura\' de la tabla \'ordentrabajodetalle\' es DBNull.", e);

@@ -18,8 +18,6 @@ using DevExpress.Utils;
 
 using System.Drawing;
 
-using Galnelin.WorkShop.TablasAuxiliares;
-using Galnelin.WorkShop.Operaciones_Taller;
 
 
 namespace Galnelin.WorkShop.Mantenimiento_Tiempo_Operacion_Taller

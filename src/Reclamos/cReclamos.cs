@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Galnelin.Core.Taller;
 using Galnelin.Bodega;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Devart.Data.PostgreSql;
 
 namespace Galnelin.WorkShop.Reclamos

@@ -8,6 +8,7 @@ namespace Galnelin.WorkShop.VIP
     using Devart.Data.PostgreSql;
     using Infragistics.Win.UltraWinGrid;
     using Galnelin.WorkShop.DataSets;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     public class cServicioActual : UserControl, IVipGrid
     {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Galnelin.WorkShop.DataSets;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galnelin.WorkShop.VIP
 {

@@ -25,6 +25,17 @@ namespace Devart.Data.PostgreSql
             Connection = connection;
         }
 
+        public PgSqlCommand(string commandText, PgSqlTransaction transaction)
+            : this(commandText, transaction.Connection, transaction)
+        {
+        }
+
+        public PgSqlCommand(string commandText, PgSqlConnection connection, PgSqlTransaction transaction)
+            : this(commandText, connection)
+        {
+            Transaction = transaction;
+        }
+
         public override string CommandText
         {
             get { return interno.CommandText; }
@@ -130,7 +141,10 @@ namespace Devart.Data.PostgreSql
             Preparar();
             try
             {
-                return new PgSqlDataReader(interno.ExecuteReader(behavior));
+                PgSqlDataReader lector = new PgSqlDataReader(interno.ExecuteReader(behavior));
+                if (conexion != null)
+                    conexion.LectorAbierto = lector;
+                return lector;
             }
             catch (NpgsqlException ex)
             {
@@ -150,6 +164,9 @@ namespace Devart.Data.PostgreSql
         /// <summary>Hands the connection, transaction and parameters on to the NpgsqlCommand.</summary>
         private void Preparar()
         {
+            // A reader that the code left open is closed before the next command runs on its connection.
+            if (conexion != null && conexion.LectorAbierto != null && !conexion.LectorAbierto.IsClosed)
+                conexion.LectorAbierto.Close();
             interno.Connection = conexion?.Interna;
             interno.Transaction = transaccion?.Interna;
             interno.Parameters.Clear();

@@ -10,6 +10,7 @@ namespace Devart.Data.PostgreSql
     public class PgSqlConnection : DbConnection
     {
         internal readonly NpgsqlConnection Interna = new NpgsqlConnection();
+        internal PgSqlDataReader LectorAbierto;
         private DbConnectionStringBuilder datos = new DbConnectionStringBuilder();
         private string texto = "";
         private string charset;

@@ -75,6 +75,12 @@ namespace Devart.Data.PostgreSql
         public override int GetInt32(int ordinal) { return Convert.ToInt32(Valor(ordinal), CultureInfo.CurrentCulture); }
         public override long GetInt64(int ordinal) { return Convert.ToInt64(Valor(ordinal), CultureInfo.CurrentCulture); }
         public override string GetString(int ordinal) { return Convert.ToString(Valor(ordinal), CultureInfo.CurrentCulture); }
+        public string GetString(string name) { return GetString(GetOrdinal(name)); }
+        public int GetInt32(string name) { return GetInt32(GetOrdinal(name)); }
+        public bool GetBoolean(string name) { return GetBoolean(GetOrdinal(name)); }
+        public DateTime GetDateTime(string name) { return GetDateTime(GetOrdinal(name)); }
+        public double GetDouble(string name) { return GetDouble(GetOrdinal(name)); }
+        public TimeSpan GetTimeSpan(int ordinal) { return (TimeSpan)Valor(ordinal); }
 
         public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length)
         {

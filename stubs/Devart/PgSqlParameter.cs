@@ -146,6 +146,14 @@ namespace Devart.Data.PostgreSql
                 enviado.Value = v;
                 return enviado;
             }
+            // A number (or other non-text value) given for a text type is sent as its text,
+            // untyped, for PostgreSQL to read as the column or argument it meets.
+            if (PgSqlTypeMap.EsTexto(t) && !(v is string) && !(v is char) && v is IConvertible)
+            {
+                enviado.NpgsqlDbType = NpgsqlDbType.Unknown;
+                enviado.Value = Convert.ToString(v, CultureInfo.InvariantCulture);
+                return enviado;
+            }
             enviado.NpgsqlDbType = PgSqlTypeMap.ANpgsql(t);
             Type destino = PgSqlTypeMap.TipoClr(t);
             if (destino != null && v.GetType() != destino && !(destino == typeof(string) && v is char))
@@ -211,6 +219,11 @@ namespace Devart.Data.PostgreSql
         public PgSqlParameter Add(string parameterName, PgSqlType dbType, int size)
         {
             return Add(new PgSqlParameter(parameterName, dbType, size));
+        }
+
+        public PgSqlParameter Add(string parameterName, object value)
+        {
+            return Add(new PgSqlParameter(parameterName, value));
         }
 
         public PgSqlParameter AddWithValue(string parameterName, object value)

@@ -33,11 +33,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Selected Selected { get; } = new Selected();
         public object DataSource { get => dataSource; set { dataSource = value; Bind(); } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; Bind(); } }
-        public void SetDataBinding(object dataSource, string dataMember) { this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind(); }
-        public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns) => SetDataBinding(dataSource, dataMember);
-        public void DataBind() => Bind();
         public RowsCollection Rows => rows ?? (rows = new RowsCollection(DisplayLayout.Bands[0], null, null));
-        public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
@@ -45,7 +41,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit() { initializing = false; if (dataSource != null) Bind(); }
 
         public event InitializeLayoutEventHandler InitializeLayout;
-        public event InitializeRowEventHandler InitializeRow;
 
         internal bool EvOn(GridEventIds id) => EventManager.IsEnabled(id);
 
@@ -112,11 +107,10 @@ namespace Infragistics.Win.UltraWinGrid
             watched = boundList as IBindingList;
             if (watched != null) watched.ListChanged += OnListChanged;
             OnDataBound();
-            if (boundList != null || dataSource == null)
+            if (boundList != null)
             {
                 if (EvOn(GridEventIds.InitializeLayout)) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(l));
                 LayoutChanged();
-                if (InitializeRow != null) foreach (var r in Rows) FireInitializeRow(r, false);
             }
         }
 
@@ -162,24 +156,21 @@ namespace Infragistics.Win.UltraWinGrid
                 case ListChangedType.PropertyDescriptorDeleted:
                 case ListChangedType.PropertyDescriptorChanged:
                     BeginInvokeRebind(); break;
-                case ListChangedType.ItemChanged:
-                    if (InitializeRow != null && e.NewIndex >= 0 && e.NewIndex < Rows.Count) FireInitializeRow(Rows[e.NewIndex], true);
-                    break;
                 default:
                     Rows.Invalidate();
-                    if (e.ListChangedType == ListChangedType.ItemAdded && InitializeRow != null && e.NewIndex >= 0 && e.NewIndex < Rows.Count)
-                        FireInitializeRow(Rows[e.NewIndex], false);
                     OnRowsChanged();
                     break;
             }
         }
 
-        void BeginInvokeRebind() { Bind(); }
-
-        internal void FireInitializeRow(UltraGridRow row, bool reInitialize)
+        bool rebindQueued;
+        /// <summary>Columns of the data changed: build the bands again once the change is through.</summary>
+        void BeginInvokeRebind()
         {
-            if (suppressEvents > 0 || !EvOn(GridEventIds.InitializeRow)) return;
-            InitializeRow?.Invoke(this, new InitializeRowEventArgs(row, reInitialize));
+            if (!IsHandleCreated) { Bind(); return; }
+            if (rebindQueued) return;
+            rebindQueued = true;
+            BeginInvoke((Action)(() => { rebindQueued = false; Bind(); }));
         }
 
         // ---------------------------------------------------------------- what each control shows
@@ -194,7 +185,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual object EditorValue(UltraGridCell cell) => cell.Row.ReadValue(cell.Column);
         internal virtual void EndGridEdit() { }
         internal virtual void CancelGridEdit() { }
-        internal virtual void AutoResizeColumn(UltraGridColumn c) { }
         internal virtual void ShowActiveRow() { }
         internal virtual void ShowSelection() { }
 
@@ -210,7 +200,7 @@ namespace Infragistics.Win.UltraWinGrid
             var item = bl.AddNew();
             Rows.Invalidate();
             var r = Rows.RowFor(item);
-            if (r != null) { r.IsAddRow = true; ActiveRow = r; }
+            if (r != null) { r.IsAddRow = true; r.ApplyTemplate(Rows.TemplateAddRow); ActiveRow = r; }
             return r;
         }
 
@@ -236,6 +226,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         internal virtual UltraGridRow GetActiveRow()
         {
+            if (activeRow != null && activeRow.IsTemplate) return activeRow;
             if (activeRow != null && activeRow.ParentCollection != null && activeRow.ParentCollection != Rows) return activeRow;
             return activeRow != null && Rows.Contains(activeRow) ? activeRow : null;
         }
@@ -267,9 +258,8 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetEnabled(GridEventIds id, bool enabled) { if (enabled) disabled.Remove(id); else disabled.Add(id); }
         public void SetEnabled(ComboEventIds id, bool enabled) { if (enabled) disabled.Remove(id); else disabled.Add(id); }
         public void SetEnabled(EventGroups group, bool enabled) { allDisabled = !enabled; if (enabled) disabled.Clear(); }
-        public bool IsEnabled(GridEventIds id) => !allDisabled && !disabled.Contains(id);
-        public bool IsEnabled(ComboEventIds id) => !allDisabled && !disabled.Contains(id);
-        public bool IsEnabled(EventGroups group) => !allDisabled;
+        internal bool IsEnabled(GridEventIds id) => !allDisabled && !disabled.Contains(id);
+        internal bool IsEnabled(ComboEventIds id) => !allDisabled && !disabled.Contains(id);
         public bool AllEventsEnabled { get => !allDisabled && disabled.Count == 0; set => SetEnabled(EventGroups.AllEvents, value); }
     }
 }

@@ -18,13 +18,13 @@ namespace Infragistics.Win.UltraWinGrid
         public string DisplayMember { get => displayMember; set { displayMember = value; OnMembersChanged(); } }
         public Size PreferredDropDownSize { get; set; }
         public int DropDownWidth { get; set; }
-        public int MaxDropDownItems { get; set; }
         public event RowSelectedEventHandler RowSelected;
         internal void FireRowSelected(UltraGridRow row) { if (EventManager.IsEnabled(ComboEventIds.RowSelected)) RowSelected?.Invoke(this, new RowSelectedEventArgs(row)); }
         internal virtual void OnMembersChanged() { }
 
-        internal UltraGridColumn ValueColumn => Find(valueMember) ?? Find(displayMember);
-        internal UltraGridColumn DisplayColumn => Find(displayMember) ?? Find(valueMember);
+        internal UltraGridColumn ValueColumn => Find(valueMember) ?? Find(displayMember) ?? FirstColumn;
+        internal UltraGridColumn DisplayColumn => Find(displayMember) ?? Find(valueMember) ?? FirstColumn;
+        UltraGridColumn FirstColumn => DisplayLayout.Bands.Count == 0 || DisplayLayout.Bands[0].Columns.Count == 0 ? null : DisplayLayout.Bands[0].Columns[0];
         UltraGridColumn Find(string key) => string.IsNullOrEmpty(key) || DisplayLayout.Bands.Count == 0 ? null : DisplayLayout.Bands[0].Columns.Find(key);
 
         internal object ValueOf(UltraGridRow r) { var c = ValueColumn; return r == null ? null : c == null ? r.ListObject : r.ReadValue(c); }
@@ -74,6 +74,7 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Combo of rows: a ComboBox listing the bound rows by DisplayMember; Value is the ValueMember.</summary>
     public class UltraCombo : UltraDropDownBase
     {
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); combo.Focus(); }
         readonly ComboBox combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
         readonly List<UltraGridRow> shown = new List<UltraGridRow>();
         object value; bool filling;
@@ -204,8 +205,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal override UltraGridRow GetActiveRow() => selectedRow;
         internal override void ShowActiveRow() { var r = base.GetActiveRow(); if (r != null && r != selectedRow) Select(r, false); }
 
-        public bool IsItemInList() => RowByText(combo.Text) != null;
-        public bool IsItemInList(string text) => RowByText(text) != null;
 
         public UltraComboStyle DropDownStyle
         {
@@ -213,15 +212,12 @@ namespace Infragistics.Win.UltraWinGrid
             set { combo.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; Fill(); }
         }
         public bool ReadOnly { get => !combo.Enabled; set => combo.Enabled = !value; }
-        public bool DroppedDown { get => combo.DroppedDown; set => combo.DroppedDown = value; }
         public CharacterCasing CharacterCasing { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public CheckedListSettings CheckedListSettings { get; } = new CheckedListSettings();
         public string NullText { get; set; }
-        public int SelectionStart { get => combo.SelectionStart; set => combo.SelectionStart = value; }
-        public int SelectionLength { get => combo.SelectionLength; set => combo.SelectionLength = value; }
         public void SelectAll() => combo.SelectAll();
         public new bool Focus() => combo.Focus();
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); combo.Enabled = Enabled; }

@@ -12,14 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
 
-    public class InitializeRowEventArgs : EventArgs
-    {
-        public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
-        public UltraGridRow Row { get; }
-        public bool ReInitialize { get; }
-    }
-    public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
-
     public class CellEventArgs : EventArgs
     {
         public CellEventArgs(UltraGridCell cell) { Cell = cell; }
@@ -41,13 +33,6 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void ClickCellEventHandler(object sender, ClickCellEventArgs e);
 
-    public class DoubleClickCellEventArgs : EventArgs
-    {
-        public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
-        public UltraGridCell Cell { get; }
-    }
-    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
-
     public class BeforeCellUpdateEventArgs : CancelEventArgs
     {
         public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) { Cell = cell; NewValue = newValue; }
@@ -62,13 +47,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow Row { get; }
     }
     public delegate void RowEventHandler(object sender, RowEventArgs e);
-
-    public class DoubleClickRowEventArgs : EventArgs
-    {
-        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
-    }
-    public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
 
     public class CancelableRowEventArgs : CancelEventArgs
     {
@@ -95,41 +73,25 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class BeforeExitEditModeEventArgs : CancelEventArgs
     {
-        public BeforeExitEditModeEventArgs(bool cancellingEditOperation) { CancellingEditOperation = cancellingEditOperation; }
-        public bool CancellingEditOperation { get; }
+        public BeforeExitEditModeEventArgs() { }
     }
     public delegate void BeforeExitEditModeEventHandler(object sender, BeforeExitEditModeEventArgs e);
 
     public class ErrorEventArgs : CancelEventArgs
     {
-        public ErrorEventArgs(ErrorType type, string text, Exception ex) { ErrorType = type; ErrorText = text; DataErrorInfo = new DataErrorInfo(ex); }
+        public ErrorEventArgs(ErrorType type, string text, Exception ex) { ErrorType = type; ErrorText = text; }
         public ErrorType ErrorType { get; }
         public string ErrorText { get; set; }
-        public DataErrorInfo DataErrorInfo { get; }
-    }
-    public class DataErrorInfo
-    {
-        internal DataErrorInfo(Exception ex) { Exception = ex; }
-        public Exception Exception { get; }
     }
     public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
 
     public class CellDataErrorEventArgs : EventArgs
     {
-        public CellDataErrorEventArgs(bool forceExit) { ForceExit = forceExit; }
-        public bool ForceExit { get; }
+        public CellDataErrorEventArgs() { }
         public bool RaiseErrorEvent { get; set; } = true;
         public bool RestoreOriginalValue { get; set; } = true;
-        public bool StayInEditMode { get; set; } = true;
     }
     public delegate void CellDataErrorEventHandler(object sender, CellDataErrorEventArgs e);
-
-    public class AfterSelectChangeEventArgs : EventArgs
-    {
-        public AfterSelectChangeEventArgs(Type type) { Type = type; }
-        public Type Type { get; }
-    }
-    public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
 
     public class RowSelectedEventArgs : EventArgs
     {

@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public TabNavigation TabNavigation { get; set; }
         public int InterBandSpacing { get; set; }
-        internal UltraGridLayout(UltraGridBase grid) { Grid = grid; Bands = new BandsCollection(this); BandsSerializer = new BandsSerializer(this); }
+        internal UltraGridLayout(UltraGridBase grid) { Grid = grid; Bands = new BandsCollection(this); BandsSerializer = new BandsSerializer(this); Override.Changed += (s, e) => Grid?.LayoutChanged(); }
         internal UltraGridBase Grid { get; }
         public BandsCollection Bands { get; }
         public BandsSerializer BandsSerializer { get; }
@@ -55,7 +55,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class AddNewBox
     {
-
         public UIElementButtonStyle ButtonStyle { get; set; }
         public string Prompt { get; set; }
         public bool Hidden { get; set; } = true;
@@ -96,7 +95,8 @@ namespace Infragistics.Win.UltraWinGrid
         public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
         internal event EventHandler Changed;
         void Change() => Changed?.Invoke(this, EventArgs.Empty);
-        DefaultableBoolean allowUpdate, allowDelete, allowAddNewDef;
+        DefaultableBoolean allowUpdate, allowDelete, rowSelectors;
+        int maxSelectedRows;
         AllowAddNew allowAddNew;
         CellClickAction cellClickAction;
         public DefaultableBoolean AllowUpdate { get => allowUpdate; set { allowUpdate = value; Change(); } }
@@ -105,8 +105,8 @@ namespace Infragistics.Win.UltraWinGrid
         public CellClickAction CellClickAction { get => cellClickAction; set { cellClickAction = value; Change(); } }
         public HeaderClickAction HeaderClickAction { get; set; }
         public string NullText { get; set; }
-        public int MaxSelectedRows { get; set; }
-        public DefaultableBoolean RowSelectors { get; set; }
+        public int MaxSelectedRows { get => maxSelectedRows; set { maxSelectedRows = value; Change(); } }
+        public DefaultableBoolean RowSelectors { get => rowSelectors; set { rowSelectors = value; Change(); } }
         public int CellPadding { get; set; }
         public int RowSpacingAfter { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
@@ -164,13 +164,11 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridBand
     {
-
         /// <summary>The rows of this band (all of them, under every parent row for a child band).</summary>
 
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType type)
 
         {
-
         var grid = Layout?.Grid;
 
         if (grid == null || type == GridRowType.GroupByRow) yield break;
@@ -182,11 +180,9 @@ namespace Infragistics.Win.UltraWinGrid
         static IEnumerable<UltraGridRow> Walk(RowsCollection rows)
 
         {
-
         foreach (var r in rows)
 
         {
-
         yield return r;
 
         if (r.Band != null && r.Band.Layout != null && r.Band.Layout.Bands.Count > 1)
@@ -219,12 +215,11 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; internal set; }
         internal UltraGridLayout Layout { get; set; }
         public int Index => Layout == null ? 0 : Layout.Bands.list.IndexOf(this);
-        public UltraGridBand ParentBand => parentIndex >= 0 && Layout != null && parentIndex < Layout.Bands.Count ? Layout.Bands[parentIndex] : null;
+        internal UltraGridBand ParentBand => parentIndex >= 0 && Layout != null && parentIndex < Layout.Bands.Count ? Layout.Bands[parentIndex] : null;
         public ColumnsCollection Columns { get; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupsCollection Groups { get; } = new GroupsCollection();
         public SummarySettingsCollection Summaries { get; } = new SummarySettingsCollection();
-        public SortedColumnsCollection SortedColumns { get; } = new SortedColumnsCollection();
         public UltraGridColumnFilters ColumnFilters { get; }
         public RowLayoutStyle RowLayoutStyle { get; set; }
         public RowLayoutLabelStyle RowLayoutLabelStyle { get; set; }
@@ -233,13 +228,10 @@ namespace Infragistics.Win.UltraWinGrid
         public bool CardView { get; set; }
         public bool HeaderVisible { get; set; }
         public bool ColHeadersVisible { get; set; } = true;
-        public int IndentationGroupByRow { get; set; }
         public string SummaryFooterCaption { get; set; }
         public Header Header { get; } = new Header();
-        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType type) { foreach (var c in Columns) c.PerformAutoResize(); }
     }
 
-    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
 
     public class CardSettings
     {
@@ -268,16 +260,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void AddRange(RowLayout[] a) => l.AddRange(a);
     }
 
-    public class SortedColumnsCollection : IEnumerable<UltraGridColumn>
-    {
-        readonly List<UltraGridColumn> l = new List<UltraGridColumn>();
-        public int Count => l.Count;
-        public void Add(UltraGridColumn c, bool descending) { c.SortIndicator = descending ? SortIndicator.Descending : SortIndicator.Ascending; l.Add(c); c.Band?.Layout?.Grid?.LayoutChanged(); }
-        public void Add(UltraGridColumn c, bool descending, bool groupBy) => Add(c, descending);
-        public void Clear() { foreach (var c in l) c.SortIndicator = 0; l.Clear(); }
-        public IEnumerator<UltraGridColumn> GetEnumerator() => l.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
-    }
 
     /// <summary>Per-column row filters: rows whose cells do not meet them are filtered out (hidden).</summary>
     public class UltraGridColumnFilters
@@ -308,7 +290,6 @@ namespace Infragistics.Win.UltraWinGrid
         readonly UltraGridColumnFilters owner; internal readonly string key;
         internal ColumnFilter(UltraGridColumnFilters owner, string key) { this.owner = owner; this.key = key; FilterConditions = new FilterConditionsCollection(owner); }
         public FilterConditionsCollection FilterConditions { get; }
-        public void ClearFilterConditions() { FilterConditions.l.Clear(); owner.Changed(); }
     }
 
     public class FilterConditionsCollection
@@ -324,8 +305,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class FilterCondition
     {
         public FilterCondition(FilterComparisionOperator op, object value) { ComparisionOperator = op; CompareValue = value; }
-        public FilterComparisionOperator ComparisionOperator { get; }
-        public object CompareValue { get; }
+        internal readonly FilterComparisionOperator ComparisionOperator;
+        internal readonly object CompareValue;
         internal bool Meets(object v)
         {
             if (ComparisionOperator == FilterComparisionOperator.Equals) return Infragistics.Win.ValueList.SameValue(v, CompareValue);
@@ -337,7 +318,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class ColumnsCollection : IEnumerable<UltraGridColumn>
     {
-
         public UltraGridColumn Add(UltraGridColumn c) { c.Band = band; c.designed = true; if (Find(c.Key) == null) list.Add(c); band.Layout?.Grid?.LayoutChanged(); return c; }
         readonly UltraGridBand band;
         internal readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
@@ -369,7 +349,6 @@ namespace Infragistics.Win.UltraWinGrid
             return c;
         }
         public void Remove(string key) { list.RemoveAll(c => c.Key == key); band.Layout?.Grid?.LayoutChanged(); }
-        public void ClearUnbound() { list.RemoveAll(c => c.unbound); band.Layout?.Grid?.LayoutChanged(); }
         public ColumnEnumerator GetEnumerator() => new ColumnEnumerator(list.ToList());
         IEnumerator<UltraGridColumn> IEnumerable<UltraGridColumn>.GetEnumerator() => GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -407,7 +386,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class RowLayoutColumnInfo
     {
-
         public RowLayoutColumnInfo(RowLayoutColumnInfoContext context, string key, int index, DefaultableBoolean allowCellSizing) { }
 
         public RowLayoutSizing AllowCellSizing { get; set; }
@@ -417,36 +395,22 @@ namespace Infragistics.Win.UltraWinGrid
         public int SpanY { get; set; }
         public Size PreferredCellSize { get; set; }
         public Size PreferredLabelSize { get; set; }
-        public Size MinimumCellSize { get; set; }
-        public Size MinimumLabelSize { get; set; }
-        public Size ActualCellSize => PreferredCellSize;
-        public Size ActualLabelSize => PreferredLabelSize;
-        public LabelPosition LabelPosition { get; set; }
-        public UltraGridGroup ParentGroup { get; set; }
-        public object ParentGroupKeyResolved { get; set; }
-        public int ParentGroupIndex { get; set; }
-        public bool WeightX { get; set; }
-        public bool WeightY { get; set; }
         public RowLayoutColumnInfo() { }
         public RowLayoutColumnInfo(RowLayoutColumnInfoContext context, string key) { }
     }
 
-    public enum LabelPosition { Default, None, Top, Bottom, Left, Right, LabelOnly }
 
     public class UltraGridGroup
     {
-
         public Appearance CellAppearance { get; set; } = new Appearance();
         public UltraGridGroup() { }
         public UltraGridGroup(string key, int index) { Key = key; }
         public string Key { get; set; }
         public Header Header { get; } = new Header();
-        public RowLayoutColumnInfo RowLayoutGroupInfo { get; } = new RowLayoutColumnInfo();
     }
 
     public class GroupsCollection : IEnumerable<UltraGridGroup>
     {
-
         public UltraGridGroup Add(UltraGridGroup g) { l.Add(g); return g; }
         readonly List<UltraGridGroup> l = new List<UltraGridGroup>();
         public void AddRange(UltraGridGroup[] g) => l.AddRange(g);
@@ -458,39 +422,23 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
     }
 
+    /// <summary>A footer total of a column: stored (the screens compute their totals from the rows).</summary>
     public class SummarySettings
     {
-        public SummarySettings(string key, SummaryType type, object customSummaryCalculator, UltraGridColumn sourceColumn, SummaryPosition position, UltraGridColumn summaryPositionColumn)
-        { Key = key; SummaryType = type; SourceColumn = sourceColumn; SummaryPositionColumn = summaryPositionColumn; }
-        public string Key { get; set; }
-        public SummaryType SummaryType { get; set; }
-        public UltraGridColumn SourceColumn { get; set; }
-        public UltraGridColumn SummaryPositionColumn { get; set; }
+        internal SummarySettings(SummaryType type, UltraGridColumn column) { SummaryType = type; }
+        public SummaryType SummaryType { get; }
         public string DisplayFormat { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public int GroupBySummaryValueAppearance { get; set; }
     }
 
-    public enum SummaryPosition { Left, Right, Center, UseSummaryPositionColumn }
-
-    public class SummarySettingsCollection : IEnumerable<SummarySettings>
+    public class SummarySettingsCollection
     {
         readonly List<SummarySettings> l = new List<SummarySettings>();
-        public SummarySettings Add(SummarySettings s) { l.Add(s); return s; }
-        public SummarySettings Add(string key, SummaryType type, UltraGridColumn col) => Add(new SummarySettings(key, type, null, col, SummaryPosition.UseSummaryPositionColumn, col));
-        public SummarySettings Add(SummaryType type, UltraGridColumn col) => Add(null, type, col);
-        public void AddRange(SummarySettings[] s) => l.AddRange(s);
-        public void Clear() => l.Clear();
-        public int Count => l.Count;
-        public SummarySettings this[int i] => l[i];
-        public SummarySettings this[string k] => l.Find(s => s.Key == k);
-        public IEnumerator<SummarySettings> GetEnumerator() => l.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
+        public SummarySettings Add(SummaryType type, UltraGridColumn column) { var s = new SummarySettings(type, column); l.Add(s); return s; }
     }
 
     public class UltraGridColumn
     {
-
         public UltraGridColumn(string key, int index) : this(key) { }
 
         public UltraGridColumn(string key, int index, object valueList) : this(key) { valueListKey = valueList; }
@@ -528,14 +476,18 @@ namespace Infragistics.Win.UltraWinGrid
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public Type DataType { get => prop != null ? prop.PropertyType : dataType ?? typeof(string); set => dataType = value; }
         Type dataType;
-        public bool IsBound => prop != null;
+        internal bool IsBound => prop != null;
         bool hidden; int width; IValueList valueList; ColumnStyle style; Activation activation; string format; Case charCase; object nullText; int maxLength;
         DefaultableBoolean allowEdit;
         public bool Hidden { get => hidden; set { hidden = value; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
         public IValueList ValueList
         {
-            get { if (valueList == null && valueListKey != null) valueList = ResolveValueList(); return valueList; }
+            get
+            {
+                if (valueList == null && valueListKey != null) valueList = ResolveValueList();
+                return valueList ?? editorComponent as IValueList ?? (editorComponent as Infragistics.Win.UltraWinEditors.UltraComboEditor)?.ValueList;
+            }
             set { valueList = value; valueListKey = null; Changed(); }
         }
 
@@ -584,16 +536,10 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
-        public bool LockedWidth { get; set; }
-        public DefaultableBoolean AllowRowFiltering { get; set; }
-        public DefaultableBoolean AllowGroupBy { get; set; }
-        public bool AutoEdit { get; set; }
-        public object Editor { get; set; }
-        public object EditorComponent { get; set; }
+        object editorComponent;
+        /// <summary>A combo put on the column as its editor: its list becomes the column's value list.</summary>
+        public object EditorComponent { get => editorComponent; set { editorComponent = value; Changed(); } }
         public object EditorControl { get => EditorComponent; set => EditorComponent = value; }
-        public bool IsVisibleInLayout => !Hidden;
-        public void PerformAutoResize() { Band?.Layout?.Grid?.AutoResizeColumn(this); }
-        public void PerformAutoResize(PerformAutoSizeType type) => PerformAutoResize();
         public override string ToString() => Key;
     }
 }

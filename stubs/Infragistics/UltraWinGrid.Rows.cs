@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow(UltraGridBand band, object listObject, RowsCollection parentCollection)
         { Band = band; ListObject = listObject; ParentCollection = parentCollection; }
         public UltraGridBand Band { get; }
-        public object ListObject { get; internal set; }
+        internal object ListObject { get; set; }
         internal RowsCollection ParentCollection { get; }
         internal UltraGridBase Grid => Band?.Layout?.Grid;
         public UltraGridRow ParentRow => ParentCollection?.parentRow;
@@ -27,16 +27,11 @@ namespace Infragistics.Win.UltraWinGrid
         public int VisibleIndex => Index;
         bool isAddRow;
         public bool IsAddRow { get => isAddRow || (ListObject as DataRowView)?.IsNew == true; internal set => isAddRow = value; }
-        public bool IsTemplateAddRow => false;
-        public bool IsGroupByRow => false;
-        public bool IsDataRow => true;
-        public bool IsActiveRow => Grid != null && Grid.ActiveRow == this;
-        public bool DataChanged => (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
+        internal bool DataChanged => (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
         public object Tag { get; set; }
         public string Description { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CellAppearance { get; set; } = new Appearance();
-        public Appearance RowSelectorAppearance { get; set; } = new Appearance();
         public int Height { get; set; }
         bool hidden;
         public bool Hidden { get => hidden; set { hidden = value; Grid?.RowHiddenChanged(this); } }
@@ -55,8 +50,6 @@ namespace Infragistics.Win.UltraWinGrid
             return cell;
         }
         public ChildBandsCollection ChildBands => new ChildBandsCollection(this);
-        public bool HasChild() => ChildBands.Count > 0 && ChildBands.HasRows();
-        public bool HasChild(bool includeHidden) => HasChild();
 
         public bool Activate() { if (Grid == null) return false; Grid.ActiveRow = this; return Grid.ActiveRow == this; }
         public bool Update()
@@ -85,25 +78,25 @@ namespace Infragistics.Win.UltraWinGrid
             else ParentCollection?.list?.Remove(ListObject);
         }
         public void Refresh() => Grid?.RefreshView();
-        public void Refresh(RefreshRow action) { if (action == RefreshRow.FireInitializeRow) Grid?.FireInitializeRow(this, true); Grid?.RefreshView(); }
         public void ExpandAll() { Expanded = true; }
-        public void CollapseAll() { Expanded = false; }
-        public UltraGridRow GetSibling(SiblingRow which)
+        /// <summary>The template add row: its cells hold the values a new row starts with.</summary>
+        internal bool IsTemplate { get; set; }
+
+        /// <summary>Gives a row just added to the data the values put in the template add row.</summary>
+        internal void ApplyTemplate(UltraGridRow template)
         {
-            var pc = ParentCollection; if (pc == null) return null; int i = Index;
-            switch (which)
+            if (template == null) return;
+            foreach (var kv in template.unboundValues)
             {
-                case SiblingRow.First: return pc.Count > 0 ? pc[0] : null;
-                case SiblingRow.Last: return pc.Count > 0 ? pc[pc.Count - 1] : null;
-                case SiblingRow.Next: return i + 1 < pc.Count ? pc[i + 1] : null;
-                default: return i > 0 ? pc[i - 1] : null;
+                var c = Band.Columns.Find(kv.Key);
+                if (c != null) { try { WriteValue(c, kv.Value); } catch { } }
             }
+            template.unboundValues.Clear();
         }
-        public object GetCellValue(UltraGridColumn column) => GetCell(column).Value;
-        public string GetCellText(UltraGridColumn column) => GetCell(column).Text;
 
         internal object ReadValue(UltraGridColumn c)
         {
+            if (IsTemplate) return unboundValues.TryGetValue(c.Key, out var t) ? t : c.DefaultCellValue;
             if (c.unbound || c.prop == null)
             {
                 if (unboundValues.TryGetValue(c.Key, out var v)) return v;
@@ -115,6 +108,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         internal void WriteValue(UltraGridColumn c, object value)
         {
+            if (IsTemplate) { unboundValues[c.Key] = value; return; }
             var p = c.prop ?? (c.unbound ? null : FindProp(c.Key));
             if (p == null) { unboundValues[c.Key] = value; return; }
             if (value == null) value = DBNull.Value;
@@ -135,8 +129,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public enum SiblingRow { First, Last, Next, Previous }
-    public enum RefreshRow { FireInitializeRow, RefreshDisplay, ReloadData }
 
     public class UltraGridGroupByRow : UltraGridRow
     {
@@ -168,7 +160,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridCell
     {
-
         public void CancelUpdate() { Row.Grid?.CancelGridEdit(); }
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
         public UltraGridRow Row { get; }
@@ -219,24 +210,15 @@ namespace Infragistics.Win.UltraWinGrid
                 return Row.ReadValue(Column);
             }
         }
-        public bool DataChanged => !ValueList_Same(OriginalValue, Row.ReadValue(Column));
-        static bool ValueList_Same(object a, object b) => Infragistics.Win.ValueList.SameValue(a, b);
         public Activation Activation { get; set; } = Activation.AllowEdit;
         public ColumnStyle Style { get; set; }
         public IValueList ValueList { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ButtonAppearance { get; set; } = new Appearance();
         public object Tag { get; set; }
         public string ToolTipText { get; set; }
         public bool Selected { get; set; }
-        public bool IsInEditMode => Row.Grid != null && Row.Grid.IsEditing(this);
         public bool Hidden => Column.Hidden;
-        public int SelStart { get; set; }
-        public int SelLength { get; set; }
-        public string SelText { get; set; }
-        public bool DroppedDown { get; set; }
         public bool Activate() { var g = Row.Grid; if (g == null) return false; g.ActiveCell = this; return g.ActiveCell == this; }
-        public void SetValue(object value, bool storeInUndoStack) => Value = value;
         public void Refresh() => Row.Grid?.RefreshView();
         public override string ToString() => Text;
     }
@@ -279,32 +261,23 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (item == null) return null;
             var k = KeyOf(item);
-            foreach (var r in Rows) if (Equals(KeyOf(r.ListObject), k)) return r;
-            return null;
+            var all = Rows; // builds the rows (and their index by item) when the list changed
+            return cache.TryGetValue(k, out var r) ? r : null;
         }
         public UltraGridBand Band => band;
         public UltraGridRow ParentRow => parentRow;
         public int Count => Rows.Count;
-        public int VisibleRowCount { get { int n = 0; foreach (var r in Rows) if (!r.Hidden && !r.IsFilteredOut) n++; return n; } }
-        public int FilteredInRowCount => VisibleRowCount;
         public UltraGridRow this[int index] => Rows[index];
         public int IndexOf(UltraGridRow row) => Rows.IndexOf(row);
         public bool Contains(UltraGridRow row) => Rows.Contains(row);
-        public UltraGridRow TemplateAddRow => null;
+        UltraGridRow template;
+        /// <summary>The row where a new row is typed; values put in its cells go to the next row added.</summary>
+        public UltraGridRow TemplateAddRow => template ?? (template = new UltraGridRow(band, null, this) { IsTemplate = true });
         public IEnumerator<UltraGridRow> GetEnumerator() => new List<UltraGridRow>(Rows).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public UltraGridRow[] All => Rows.ToArray();
         public UltraGridRow[] GetFilteredInNonGroupByRows() => Rows.FindAll(r => !r.IsFilteredOut).ToArray();
-        public UltraGridRow[] GetAllNonGroupByRows() => Rows.ToArray();
         public void ExpandAll(bool recursive) { foreach (var r in Rows) r.Expanded = true; }
-        public void CollapseAll(bool recursive) { foreach (var r in Rows) r.Expanded = false; }
-        public void Refresh(RefreshRow action)
-        {
-            var g = band?.Layout?.Grid;
-            if (action == RefreshRow.FireInitializeRow && g != null) foreach (var r in Rows) g.FireInitializeRow(r, true);
-            g?.RefreshView();
-        }
-        public UltraGridRow GetRowWithListIndex(int listIndex) => listIndex >= 0 && listIndex < Count ? Rows[listIndex] : null;
     }
 
     public class ChildBandsCollection : IEnumerable<UltraGridChildBand>

@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGrid : UltraGridBase
     {
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view.Focus(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutChanged(); }
         public bool SupportThemes { get; set; }
         public bool FlatMode { get; set; }
@@ -53,7 +54,6 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditingControlShowing += View_EditingControlShowing;
             view.CellContentClick += View_CellContentClick;
             view.CellClick += View_CellClick;
-            view.CellDoubleClick += View_CellDoubleClick;
             view.SelectionChanged += View_SelectionChanged;
             view.UserDeletingRow += View_UserDeletingRow;
             view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
@@ -88,9 +88,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event AfterRowFilterChangedEventHandler AfterRowFilterChanged;
         public event EventHandler AfterRowActivate, AfterRowsDeleted, AfterCellActivate, AfterExitEditMode, AfterEnterEditMode;
         public event CancelEventHandler BeforeEnterEditMode, BeforeCellDeactivate, BeforeRowDeactivate;
-        public event DoubleClickRowEventHandler DoubleClickRow;
-        public event DoubleClickCellEventHandler DoubleClickCell;
-        public event AfterSelectChangeEventHandler AfterSelectChange;
 
         // ---------------------------------------------------------------- model <-> view
         UltraGridBand Band0 => DisplayLayout.Bands[0];
@@ -98,6 +95,7 @@ namespace Infragistics.Win.UltraWinGrid
         UltraGridRow RowAt(int viewRow)
         {
             if (viewRow < 0 || viewRow >= view.Rows.Count) return null;
+            if (view.Rows[viewRow].IsNewRow) return Rows.TemplateAddRow;
             var item = view.Rows[viewRow].DataBoundItem;
             return item == null ? null : Rows.RowFor(item);
         }
@@ -112,6 +110,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         int ViewRowOf(UltraGridRow row)
         {
+            if (row != null && row.IsTemplate) return view.NewRowIndex;
             if (row == null || boundList == null || row.ParentCollection != Rows) return -1;
             int i = boundList.IndexOf(row.ListObject);
             return i < view.Rows.Count ? i : -1;
@@ -169,20 +168,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (c.ValueList != null && c.Style != ColumnStyle.Button && c.Style != ColumnStyle.EditButton)
             {
                 var cb = new DataGridViewComboBoxColumn { DisplayMember = "Text", ValueMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
-                var pairs = new List<Pair>();
-                foreach (var kv in c.ValueList.GetPairs())
-                {
-                    object v = kv.Key;
-                    try { if (v != null && !(v is DBNull) && type != typeof(object) && !type.IsInstanceOfType(v)) v = Convert.ChangeType(v, type, CultureInfo.InvariantCulture); } catch { }
-                    pairs.Add(new Pair { Value = v, Text = kv.Value });
-                }
-                cb.DataSource = pairs;
+                cb.DataSource = PairsOf(c);
                 vc = cb;
             }
             else if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton)
                 vc = new DataGridViewButtonColumn { UseColumnTextForButtonValue = false };
             else if (c.Style == ColumnStyle.CheckBox || type == typeof(bool))
-                vc = new DataGridViewCheckBoxColumn();
+            {
+                var ck = new DataGridViewCheckBoxColumn();
+                // a number held as a check: 1 is checked, 0 is not
+                if (type != typeof(bool) && type.IsPrimitive) { ck.TrueValue = Convert.ChangeType(1, type); ck.FalseValue = Convert.ChangeType(0, type); }
+                vc = ck;
+            }
             else
                 vc = new DataGridViewTextBoxColumn();
             vc.Name = c.Key;
@@ -190,6 +187,30 @@ namespace Infragistics.Win.UltraWinGrid
             if (c.IsBound) vc.DataPropertyName = c.Key;
             vc.SortMode = type == typeof(byte[]) ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             return vc;
+        }
+
+        /// <summary>The value list's items as the drop-down of a column shows them, values in the column's type.</summary>
+        static List<Pair> PairsOf(UltraGridColumn c)
+        {
+            var type = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
+            var pairs = new List<Pair>();
+            foreach (var kv in c.ValueList.GetPairs())
+            {
+                object v = kv.Key;
+                try { if (v != null && !(v is DBNull) && type != typeof(object) && !type.IsInstanceOfType(v)) v = Convert.ChangeType(v, type, CultureInfo.InvariantCulture); } catch { }
+                pairs.Add(new Pair { Value = v, Text = kv.Value });
+            }
+            return pairs;
+        }
+
+        /// <summary>A value list can change after its column was made (a drop-down bound later): take its items again.</summary>
+        static void RefreshPairs(DataGridViewComboBoxColumn cb, UltraGridColumn c)
+        {
+            var now = PairsOf(c);
+            var old = cb.DataSource as List<Pair>;
+            bool same = old != null && old.Count == now.Count;
+            for (int i = 0; same && i < now.Count; i++) same = Equals(old[i].Value, now[i].Value) && old[i].Text == now[i].Text;
+            if (!same) cb.DataSource = now;
         }
 
         void BuildViewColumns()
@@ -206,7 +227,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         bool ColumnTypeMatches(DataGridViewColumn vc, UltraGridColumn c)
         {
-            if (WantsCombo(c)) return vc is DataGridViewComboBoxColumn cb && cb.Tag == c && ((List<Pair>)cb.DataSource).Count == c.ValueList.GetPairs().Count;
+            if (WantsCombo(c)) return vc is DataGridViewComboBoxColumn cb && cb.Tag == c;
             if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton) return vc is DataGridViewButtonColumn;
             var type = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
             if (c.Style == ColumnStyle.CheckBox || type == typeof(bool)) return vc is DataGridViewCheckBoxColumn;
@@ -233,7 +254,6 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (var c in want)
                     if (ViewColOf(c) < 0 && !(c.DataType == typeof(byte[]) && c.Style == ColumnStyle.Default)) view.Columns.Add(MakeViewColumn(c));
                 ApplyColumnSettings();
-                ApplySort();
             }
             finally { syncing = false; }
             ApplyRowStates();
@@ -246,7 +266,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.ReadOnly = false;
             view.AllowUserToDeleteRows = ov.AllowDelete != DefaultableBoolean.False && bo.AllowDelete != DefaultableBoolean.False && allowUpdate;
             var addNew = bo.AllowAddNew != 0 ? bo.AllowAddNew : ov.AllowAddNew;
-            bool allowAdd = addNew != 0 && addNew != AllowAddNew.No && allowUpdate && boundList is IBindingList bl && bl.AllowNew;
+            var tpl = Rows.TemplateAddRow;
+            bool allowAdd = addNew != 0 && addNew != AllowAddNew.No && allowUpdate && boundList is IBindingList bl && bl.AllowNew
+                && !tpl.Hidden && tpl.Activation == Activation.AllowEdit;
             if (view.AllowUserToAddRows != allowAdd) { try { view.AllowUserToAddRows = allowAdd; } catch { } }
             var click = bo.CellClickAction != 0 ? bo.CellClickAction : ov.CellClickAction;
             var mode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
@@ -271,50 +293,55 @@ namespace Infragistics.Win.UltraWinGrid
                 if (vc is DataGridViewTextBoxColumn tb && c.MaxLength > 0) tb.MaxInputLength = c.MaxLength;
                 ordered.Add(vc);
             }
-            ordered.Sort((a, b) => ((UltraGridColumn)a.Tag).Header.VisiblePosition.CompareTo(((UltraGridColumn)b.Tag).Header.VisiblePosition) != 0
-                ? ((UltraGridColumn)a.Tag).Header.VisiblePosition.CompareTo(((UltraGridColumn)b.Tag).Header.VisiblePosition) : a.Index.CompareTo(b.Index));
+            // a band laid out by rows and columns orders its cells by their place in that layout
+            bool byLayout = Band0.RowLayoutStyle != RowLayoutStyle.None || Band0.UseRowLayout;
+            Func<DataGridViewColumn, long> place = vc =>
+            {
+                var c = (UltraGridColumn)vc.Tag;
+                if (!byLayout) return c.Header.VisiblePosition;
+                return c.designed ? (long)c.RowLayoutColumnInfo.OriginY * 100000 + c.RowLayoutColumnInfo.OriginX : long.MaxValue / 2;
+            };
+            ordered.Sort((a, b) => place(a) != place(b) ? place(a).CompareTo(place(b)) : a.Index.CompareTo(b.Index));
             for (int i = 0; i < ordered.Count; i++) if (ordered[i].DisplayIndex != i) ordered[i].DisplayIndex = i;
         }
 
-        void ApplySort()
-        {
-            if (!(boundList is DataView dv) || Band0.SortedColumns.Count == 0) return;
-            var parts = new List<string>();
-            foreach (var c in Band0.SortedColumns) if (c.IsBound) parts.Add("[" + c.Key + "]" + (c.SortIndicator == SortIndicator.Descending ? " DESC" : " ASC"));
-            var sort = string.Join(", ", parts);
-            if (dv.Sort != sort) dv.Sort = sort;
-        }
 
         void ApplyRowStates()
         {
             if (boundList == null) return;
-            CurrencyManager cm = null;
-            try { cm = BindingContext?[boundList] as CurrencyManager; } catch { }
-            for (int i = 0; i < view.Rows.Count; i++)
+            var want = new bool[view.Rows.Count];
+            for (int i = 0; i < want.Length; i++)
             {
                 var r = RowAt(i);
-                if (r == null) continue;
-                bool visible = !r.Hidden && !r.IsFilteredOut;
-                if (view.Rows[i].Visible == visible) continue;
+                want[i] = r == null || r.IsTemplate || (!r.Hidden && !r.IsFilteredOut);
+            }
+            // the view cannot hide the row its data position stands on: move to the first row that stays
+            CurrencyManager cm = null;
+            try { cm = view.DataSource == null ? null : BindingContext?[view.DataSource] as CurrencyManager; } catch { }
+            int pos = cm != null && cm.Position >= 0 ? cm.Position : view.CurrentCell?.RowIndex ?? -1;
+            if (pos >= 0 && pos < want.Length && !want[pos])
+            {
+                int to = -1;
+                for (int i = 0; i < want.Length; i++) if (want[i] && !view.Rows[i].IsNewRow) { to = i; break; }
                 try
                 {
-                    if (!visible && cm != null && cm.Position == i) { cm.SuspendBinding(); view.Rows[i].Visible = false; cm.ResumeBinding(); }
-                    else view.Rows[i].Visible = visible;
+                    if (to >= 0 && view.CurrentCell != null) view.CurrentCell = view.Rows[to].Cells[view.CurrentCell.ColumnIndex];
+                    else if (to >= 0 && cm != null) cm.Position = to;
                 }
                 catch { }
+            }
+            for (int i = 0; i < want.Length; i++)
+            {
+                if (view.Rows[i].Visible == want[i]) continue;
+                try { view.Rows[i].Visible = want[i]; } catch { }
             }
             ShowSelection();
         }
 
         internal override void FiltersChanged() { ApplyRowStates(); if (EvOn(GridEventIds.AfterRowFilterChanged)) AfterRowFilterChanged?.Invoke(this, new AfterRowFilterChangedEventArgs()); }
-        internal override void RowHiddenChanged(UltraGridRow row) => ApplyRowStates();
+        internal override void RowHiddenChanged(UltraGridRow row) { if (row.IsTemplate) LayoutChanged(); else ApplyRowStates(); }
         internal override void RefreshView() => view.Invalidate();
 
-        internal override void AutoResizeColumn(UltraGridColumn c)
-        {
-            int i = ViewColOf(c);
-            if (i >= 0) view.AutoResizeColumn(i, DataGridViewAutoSizeColumnMode.AllCells);
-        }
 
         internal override bool IsEditing(UltraGridCell cell)
         {
@@ -391,6 +418,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void SetCellValue(UltraGridCell cell, object value, bool byUser)
         {
+            if (cell.Row.IsTemplate) { cell.Row.WriteValue(cell.Column, value); return; }
             if (suppressEvents == 0 && EvOn(GridEventIds.BeforeCellUpdate) && BeforeCellUpdate != null)
             {
                 var be = new BeforeCellUpdateEventArgs(cell, value);
@@ -460,6 +488,8 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeEnterEditMode(this, ce);
                 if (ce.Cancel) { e.Cancel = true; return; }
             }
+            // the list as it stands now (a handler above may have filtered the drop-down)
+            if (view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cb && cell.Column.ValueList != null) RefreshPairs(cb, cell.Column);
             if (EvOn(GridEventIds.AfterEnterEditMode)) AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
         }
 
@@ -490,7 +520,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (!view.IsCurrentCellDirty && Equals(Convert.ToString(shown), Convert.ToString(e.FormattedValue))) return;
             if (EvOn(GridEventIds.BeforeExitEditMode) && BeforeExitEditMode != null)
             {
-                var bx = new BeforeExitEditModeEventArgs(false);
+                var bx = new BeforeExitEditModeEventArgs();
                 BeforeExitEditMode(this, bx);
                 if (bx.Cancel) { e.Cancel = true; return; }
             }
@@ -501,9 +531,8 @@ namespace Infragistics.Win.UltraWinGrid
                 bool stay = true;
                 if (CellDataError != null && EvOn(GridEventIds.CellDataError))
                 {
-                    var ce = new CellDataErrorEventArgs(false);
+                    var ce = new CellDataErrorEventArgs();
                     CellDataError(this, ce);
-                    stay = ce.StayInEditMode;
                     if (!ce.RaiseErrorEvent) { if (stay) e.Cancel = true; else view.CancelEdit(); return; }
                 }
                 var ee = new ErrorEventArgs(ErrorType.Data, ex.Message, ex);
@@ -617,15 +646,6 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell != null && EvOn(GridEventIds.ClickCell)) ClickCell?.Invoke(this, new ClickCellEventArgs(cell));
         }
 
-        void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex < 0) return;
-            var row = RowAt(e.RowIndex);
-            if (row != null && EvOn(GridEventIds.DoubleClickRow)) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(row));
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
-            if (cell != null && EvOn(GridEventIds.DoubleClickCell)) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(cell));
-        }
-
         void View_SelectionChanged(object sender, EventArgs e)
         {
             if (syncing) return;
@@ -633,7 +653,6 @@ namespace Infragistics.Win.UltraWinGrid
             l.Clear();
             foreach (DataGridViewRow vr in view.SelectedRows) { var r = RowAt(vr.Index); if (r != null) l.Add(r); }
             l.Sort((a, b) => a.Index.CompareTo(b.Index));
-            if (EvOn(GridEventIds.AfterSelectChange)) AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
         }
 
         void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
@@ -655,8 +674,15 @@ namespace Infragistics.Win.UltraWinGrid
             int i = e.Row.Index - 1;
             Rows.Invalidate();
             var r = RowAt(i);
-            if (r == null) return;
+            if (r == null || r.IsTemplate) return;
+            if (EvOn(GridEventIds.BeforeRowInsert) && BeforeRowInsert != null)
+            {
+                var be = new BeforeRowInsertEventArgs(Band0, null);
+                BeforeRowInsert(this, be);
+                if (be.Cancel) { BeginInvoke((Action)(() => { try { view.CancelEdit(); (r.ListObject as IEditableObject)?.CancelEdit(); } catch { } })); return; }
+            }
             r.IsAddRow = true;
+            r.ApplyTemplate(Rows.TemplateAddRow);
             if (EvOn(GridEventIds.AfterRowInsert)) AfterRowInsert?.Invoke(this, new RowEventArgs(r));
         }
 
@@ -788,6 +814,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null) return null;
             r.IsAddRow = true;
             foreach (var c in Band0.Columns) if (c.DefaultCellValue != null) r.WriteValue(c, c.DefaultCellValue);
+            r.ApplyTemplate(Rows.TemplateAddRow);
             if (EvOn(GridEventIds.AfterRowInsert)) AfterRowInsert?.Invoke(this, new RowEventArgs(r));
             ActiveRow = r;
             return r;

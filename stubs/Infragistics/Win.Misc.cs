@@ -17,14 +17,11 @@ namespace Infragistics.Win.Misc
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
-        public bool UseAppStyling { get; set; }
         public Size ImageSize { get; set; }
-        public bool WrapText { get; set; } = true;
     }
 
     public class UltraButton : Button
     {
-
         public DefaultableBoolean UseFlatMode { get; set; }
 
         public bool FlatMode { get; set; }
@@ -34,43 +31,26 @@ namespace Infragistics.Win.Misc
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance PressedAppearance { get; set; } = new Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
-        public bool ShowFocusRect { get; set; }
-        public bool ShowOutline { get; set; }
-        public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public DefaultableBoolean UseHotTracking { get; set; }
         public Size ImageSize { get; set; }
-        public bool WrapText { get; set; }
     }
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
-
         public void BeginInit() { }
-
         public void EndInit() { }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance HeaderAppearance { get; set; } = new Appearance();
-        public Appearance ContentAreaAppearance { get; set; } = new Appearance();
-        public GroupBoxViewStyle ViewStyle { get; set; }
-        public GroupBoxBorderStyle BorderStyle { get; set; }
-        public GroupBoxHeaderPosition HeaderPosition { get; set; }
-        public bool UseAppStyling { get; set; }
         public bool SupportThemes { get; set; }
     }
-
-    public enum GroupBoxViewStyle { Default }
-    public enum GroupBoxBorderStyle { Default }
-    public enum GroupBoxHeaderPosition { Default }
 
     public class UltraPanel : Panel
     {
         public UltraPanel() { ClientArea = new Panel { Dock = DockStyle.Fill }; Controls.Add(ClientArea); }
         public Panel ClientArea { get; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; }
     }
 
     public class UltraValidator : Component

@@ -19,12 +19,6 @@ namespace Infragistics.Win.UltraWinDock
         public DockAreasCollection DockAreas { get; } = new DockAreasCollection();
         public Control HostControl { get; set; }
         public bool CompressUnpinnedTabs { get; set; }
-        public DockWindowStyle WindowStyle { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool ShowPinButton { get; set; }
-        public bool ShowMaximizeButton { get; set; }
-        public bool AnimationEnabled { get; set; }
-        public Appearance DefaultPaneSettings { get; set; } = new Appearance();
         internal readonly List<Control> windows = new List<Control>();
         /// <summary>Hides every pane's window.</summary>
         public void HideAll()
@@ -36,7 +30,6 @@ namespace Infragistics.Win.UltraWinDock
         public void EndInit() { }
     }
 
-    public enum DockWindowStyle { Standard, Wireframe, VisualStudio2005, Office2007, WindowsVista }
 
     public class DockAreasCollection : IEnumerable<DockAreaPane>
     {
@@ -69,10 +62,8 @@ namespace Infragistics.Win.UltraWinDock
         public DockedLocation DockedLocation { get; }
         public DockablePanesCollection Panes { get; } = new DockablePanesCollection();
         public DockedState DockedState { get; set; }
-        public ChildPaneStyle ChildPaneStyle { get; set; }
     }
 
-    public enum ChildPaneStyle { HorizontalSplit, VerticalSplit, TabGroup, SlidingGroup }
 
     public class DockablePanesCollection : IEnumerable<DockablePaneBase>
     {

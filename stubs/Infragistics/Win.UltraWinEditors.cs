@@ -13,58 +13,21 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class EditorButtonEventArgs : EventArgs
-    {
-        public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
-        public EditorButton Button { get; }
-        public object Context { get; }
-    }
-    public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
-
-    public class EditorButtonsCollection : IEnumerable<EditorButton>
-    {
-        readonly List<EditorButton> l = new List<EditorButton>();
-        internal event Action<EditorButton> Added;
-        public int Count => l.Count;
-        public EditorButton this[int i] => l[i];
-        public EditorButton this[string key] => l.Find(b => b.Key == key);
-        public void Add(EditorButton b) { l.Add(b); Added?.Invoke(b); }
-        public void AddRange(EditorButton[] bs) { foreach (var b in bs) Add(b); }
-        public IEnumerator<EditorButton> GetEnumerator() => l.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
-    }
-
-    /// <summary>Text editor: a TextBox with Value and optional editor buttons.</summary>
+    /// <summary>Text editor: a TextBox with Value.</summary>
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public UltraTextEditor()
-        {
-            ButtonsRight.Added += b => AddButton(b, DockStyle.Right);
-            ButtonsLeft.Added += b => AddButton(b, DockStyle.Left);
-        }
-        void AddButton(EditorButton b, DockStyle dock)
-        {
-            var btn = new Button { Text = string.IsNullOrEmpty(b.Text) ? "..." : b.Text, Dock = dock, Width = 22, Cursor = System.Windows.Forms.Cursors.Default, TabStop = false };
-            btn.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b, null));
-            Controls.Add(btn);
-        }
         public object Value
         {
             get => Text;
             set => Text = value == null || value is DBNull ? "" : value.ToString();
         }
         public event EventHandler ValueChanged;
-        public event EditorButtonEventHandler EditorButtonClick;
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
-        public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
-        public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public Appearance Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool UseAppStyling { get; set; }
-        public bool AlwaysInEditMode { get; set; }
         public string NullText { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -79,15 +42,11 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraNumericEditorBase() { TextAlign = HorizontalAlignment.Right; base.Text = "0"; }
         public object MinValue { get; set; }
         public object MaxValue { get; set; }
-        public bool Nullable { get; set; }
-        public object NullValue { get; set; }
         public string FormatString { get; set; }
         public string MaskInput { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool UseAppStyling { get; set; }
-        public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public string PromptChar { get; set; }
         public event EventHandler ValueChanged;
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
@@ -129,12 +88,12 @@ namespace Infragistics.Win.UltraWinEditors
             get
             {
                 var n = Number;
-                if (n == null) return Nullable ? (NullValue ?? DBNull.Value) : Convert.ChangeType(0, ValueType);
+                if (n == null) return Convert.ChangeType(0, ValueType);
                 return Convert.ChangeType(ValueType == typeof(int) ? Math.Round(n.Value) : n.Value, ValueType);
             }
             set
             {
-                if (value == null || value is DBNull || (value is string s && s.Trim().Length == 0)) { base.Text = Nullable ? "" : "0"; return; }
+                if (value == null || value is DBNull || (value is string s && s.Trim().Length == 0)) { base.Text = "0"; return; }
                 ShowValue(Convert.ChangeType(value is string str ? decimal.Parse(str, CultureInfo.CurrentCulture) : value, ValueType, CultureInfo.CurrentCulture));
             }
         }
@@ -158,6 +117,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Combo editor: a ComboBox of ValueListItems (or of a bound list's rows).</summary>
     public class UltraComboEditor : Control, ISupportInitialize
     {
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); combo.Focus(); }
         public DefaultableBoolean UseFlatMode { get; set; }
         internal readonly ValueCombo combo = new ValueCombo { Dock = DockStyle.Fill };
         readonly ValueList list = new ValueList();
@@ -257,11 +217,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
         public bool ReadOnly { get => !combo.Enabled; set => combo.Enabled = !value; }
-        public bool IsItemInList() => combo.FindText(combo.Text) != null;
-        public bool IsItemInList(string text) => combo.FindText(text) != null;
-        public bool DroppedDown { get => combo.DroppedDown; set => combo.DroppedDown = value; }
-        public int SelectionStart { get => combo.SelectionStart; set => combo.SelectionStart = value; }
-        public int SelectionLength { get => combo.SelectionLength; set => combo.SelectionLength = value; }
         public void SelectAll() => combo.SelectAll();
         public new bool Focus() => combo.Focus();
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); combo.Enabled = Enabled; }
@@ -269,14 +224,12 @@ namespace Infragistics.Win.UltraWinEditors
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public bool AutoComplete { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
-        public int MaxDropDownItems { get => combo.MaxDropDownItems; set => combo.MaxDropDownItems = Math.Max(1, value); }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ItemAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
-        public bool UseAppStyling { get; set; }
         public Size PreferredDropDownSize { get; set; }
         public string NullText { get; set; }
         public void BeginInit() { }
@@ -295,15 +248,15 @@ namespace Infragistics.Win.UltraWinEditors
         public new UIElementButtonStyle FlatStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public bool UseAppStyling { get; set; }
         public object Value { get => Checked; set => Checked = value is bool b ? b : value != null && !(value is DBNull) && Convert.ToBoolean(value); }
     }
 
     /// <summary>Option set: one radio button per item; Value is the checked item's data value.</summary>
     public class UltraOptionSet : Panel, ISupportInitialize
     {
-        public int ItemSpacingHorizontal { get; set; }
-        public int ItemSpacingVertical { get; set; }
+        int spacingH, spacingV;
+        public int ItemSpacingHorizontal { get => spacingH; set { spacingH = value; Relayout(); } }
+        public int ItemSpacingVertical { get => spacingV; set { spacingV = value; Relayout(); } }
         public bool FlatMode { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         readonly ValueList list = new ValueList();
@@ -314,18 +267,31 @@ namespace Infragistics.Win.UltraWinEditors
         {
             foreach (var b in buttons) { Controls.Remove(b); b.Dispose(); }
             buttons.Clear();
-            int x = 2, y = 2;
             for (int i = 0; i < list.ValueListItems.Count; i++)
             {
                 var item = list.ValueListItems[i];
-                var rb = new RadioButton { Text = item.DisplayText, AutoSize = true, Location = new Point(x, y), Tag = i, Checked = i == checkedIndex };
+                var rb = new RadioButton { Text = item.DisplayText, AutoSize = true, Tag = i, Checked = i == checkedIndex };
                 int idx = i;
                 rb.CheckedChanged += (s, e) => { if (rb.Checked && checkedIndex != idx) { checkedIndex = idx; ValueChanged?.Invoke(this, EventArgs.Empty); } };
                 Controls.Add(rb); buttons.Add(rb);
-                if (ItemOrigin == 0 && Width > Height * 2) x += rb.PreferredSize.Width + 8; else y += rb.PreferredSize.Height + 2;
+            }
+            Relayout();
+        }
+
+        /// <summary>Buttons side by side in a wide set, one under another in a tall one.</summary>
+        void Relayout()
+        {
+            bool across = Width > Height * 2;
+            int x = 0, y = 0;
+            foreach (var rb in buttons)
+            {
+                var size = rb.PreferredSize;
+                rb.AutoSize = false;
+                rb.Bounds = new Rectangle(x, y, size.Width, across ? Math.Max(Height, 1) : size.Height);
+                if (across) x += size.Width + Math.Max(ItemSpacingHorizontal, 4); else y += size.Height + ItemSpacingVertical;
             }
         }
-        internal int ItemOrigin = 0;
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); Relayout(); }
         public event EventHandler ValueChanged;
         public ValueListItemsCollection Items => list.ValueListItems;
         public int CheckedIndex
@@ -353,7 +319,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ItemAppearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
-        public bool UseAppStyling { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -370,7 +335,6 @@ namespace Infragistics.Win.UltraWinEditors
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public ScaleImage ScaleImage { get; set; }
-        public bool UseAppStyling { get; set; }
         public bool AutoSize { get; set; }
     }
 
@@ -401,7 +365,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ColorChanged, ValueChanged;
         public bool ReadOnly { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -409,6 +372,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Date editor: a date box whose Value may also be empty.</summary>
     public class UltraDateTimeEditor : Control, ISupportInitialize
     {
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
         public IFormatProvider FormatProvider { get; set; }
         public void SelectAll() { box.Focus(); }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
@@ -428,12 +392,9 @@ namespace Infragistics.Win.UltraWinEditors
         public string FormatString { get => box.DisplayFormat; set => box.DisplayFormat = value; }
         public string MaskInput { get; set; }
         public bool ReadOnly { get => !box.Enabled; set => box.Enabled = !value; }
-        public DateTime MinDate { get => box.MinDate; set => box.MinDate = value; }
-        public DateTime MaxDate { get => box.MaxDate; set => box.MaxDate = value; }
         public Appearance Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public bool UseAppStyling { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -13,7 +13,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
 {
     public class UltraExplorerBarItemSettings
     {
-        public DefaultableBoolean Enabled { get; set; }
+        internal Action changed;
+        DefaultableBoolean enabled;
+        public DefaultableBoolean Enabled { get => enabled; set { enabled = value; changed?.Invoke(); } }
         public AppearancesSettings AppearancesSmall { get; } = new AppearancesSettings();
         public AppearancesSettings AppearancesLarge { get; } = new AppearancesSettings();
     }
@@ -25,8 +27,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
     public class UltraExplorerBarItem
     {
-        public UltraExplorerBarItem() { }
-        public UltraExplorerBarItem(string key) { Key = key; }
+        public UltraExplorerBarItem() { Settings.changed = () => Group?.owner?.Render(); }
         public string Key { get; set; }
         public string Text { get; set; }
         public string ToolTipText { get; set; }
@@ -41,7 +42,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
     {
         internal UltraExplorerBar owner;
         public UltraExplorerBarGroup() { Items = new ItemsCollection(this); }
-        public UltraExplorerBarGroup(string key) : this() { Key = key; }
         public string Key { get; set; }
         public string Text { get; set; }
         public string ToolTipText { get; set; }
@@ -59,7 +59,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarItem this[int i] => l[i];
         public UltraExplorerBarItem this[string key] => l.Find(x => x.Key == key);
         public void AddRange(UltraExplorerBarItem[] items) { foreach (var i in items) { i.Group = group; l.Add(i); } group.owner?.Render(); }
-        public UltraExplorerBarItem Add(string key, string text) { var i = new UltraExplorerBarItem(key) { Text = text, Group = group }; l.Add(i); group.owner?.Render(); return i; }
+        public UltraExplorerBarItem Add(UltraExplorerBarItem i) { i.Group = group; l.Add(i); group.owner?.Render(); return i; }
         public void Clear() { l.Clear(); group.owner?.Render(); }
         public IEnumerator<UltraExplorerBarItem> GetEnumerator() => l.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
@@ -74,8 +74,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarGroup this[int i] => l[i];
         public UltraExplorerBarGroup this[string key] => l.Find(x => x.Key == key);
         public void AddRange(UltraExplorerBarGroup[] gs) { foreach (var g in gs) { g.owner = owner; l.Add(g); } owner.Render(); }
-        public UltraExplorerBarGroup Add(string key, string text) { var g = new UltraExplorerBarGroup(key) { Text = text, owner = owner }; l.Add(g); owner.Render(); return g; }
-        public void Clear() { l.Clear(); owner.Render(); }
         public IEnumerator<UltraExplorerBarGroup> GetEnumerator() => l.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
     }
@@ -92,10 +90,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
     public class UltraExplorerBar : Control, ISupportInitialize
     {
-
         public ImageList ImageListLarge { get; set; }
 
-        public ImageList ImageListSmall { get; set; }
         readonly FlowLayoutPanel flow = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true };
         readonly ToolTip tips = new ToolTip();
         bool initializing;

@@ -44,8 +44,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set => Text = value == null || value is DBNull ? "" : value.ToString();
         }
         public MaskMode DataMode { get; set; }
-        public MaskMode DisplayMode { get; set; }
-        public MaskMode ClipMode { get; set; }
         public char PromptChar { get; set; } = '_';
         public string NullText { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();

@@ -13,6 +13,7 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class UltraCalendarCombo : Control, ISupportInitialize
     {
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
         public event CancelEventHandler BeforeDropDown;
         readonly DateBox box = new DateBox { Dock = DockStyle.Fill };
         public UltraCalendarCombo()
@@ -30,13 +31,10 @@ namespace Infragistics.Win.UltraWinSchedule
         public override string Text { get => box.ValueObject == null ? "" : box.Text; set => box.ValueObject = value; }
         public string Format { get => box.DisplayFormat; set => box.DisplayFormat = value; }
         public bool ReadOnly { get => !box.Enabled; set => box.Enabled = !value; }
-        public bool AllowNull { get; set; } = true;
-        public string NullDateLabel { get; set; }
         public int NonAutoSizeHeight { get; set; }
         public CalendarCombo.DateButtonsCollection DateButtons { get; } = new CalendarCombo.DateButtonsCollection();
         public Appearance Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
-        public bool UseAppStyling { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -46,12 +44,9 @@ namespace Infragistics.Win.UltraWinSchedule.CalendarCombo
 {
     public class DateButton
     {
-        public DateButtonType Type { get; set; }
         public string Caption { get; set; }
         public string Key { get; set; }
     }
-
-    public enum DateButtonType { Today, None, Custom }
 
     public class DateButtonsCollection : IEnumerable<DateButton>
     {

@@ -1,4 +1,4 @@
-// Stand-in for the vendor namespaces Infragistics.Win.UltraWinTabControl and .UltraWinTabs
+// Stand-in for the vendor namespace Infragistics.Win.UltraWinTabControl
 // (Infragistics control suite): a tab control built on the Windows Forms TabControl whose tabs
 // (UltraTab) each show one page (UltraTabPageControl); selecting a tab raises the selection events.
 using System;
@@ -43,15 +43,10 @@ namespace Infragistics.Win.UltraWinTabControl
         public int Index => owner == null ? -1 : owner.Tabs.IndexOf(this);
         public int VisibleIndex => Index;
         public bool Selected { get => owner != null && owner.SelectedTab == this; set { if (value && owner != null) owner.SelectedTab = this; } }
-        public bool Active { get => Selected; set => Selected = value; }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
-        public int FixedWidth { get; set; }
-        public UltraTabControl TabControl => owner;
     }
 
     public class UltraTabsCollection : IEnumerable<UltraTab>
@@ -84,7 +79,6 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class UltraTabControl : TabControl, ISupportInitialize
     {
-
         public DefaultableBoolean UseHotTracking { get; set; }
 
         public DefaultableBoolean UseFlatMode { get; set; }
@@ -145,7 +139,6 @@ namespace Infragistics.Win.UltraWinTabControl
             var prev = current;
             current = now;
             if (!syncing) SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(now, prev));
-            ActiveTabChanged?.Invoke(this, new ActiveTabChangedEventArgs(now, prev));
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
@@ -194,32 +187,23 @@ namespace Infragistics.Win.UltraWinTabControl
         public event SelectedTabChangedEventHandler SelectedTabChanged;
         public event SelectedTabChangingEventHandler SelectedTabChanging;
         public event ActiveTabChangingEventHandler ActiveTabChanging;
-        public event ActiveTabChangedEventHandler ActiveTabChanged;
 
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
-        public Appearance SelectedTabAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
         public UltraTabControlStyle Style { get; set; }
         public ViewStyle ViewStyle { get; set; }
         public Infragistics.Win.UltraWinTabs.TabLayoutStyle TabLayoutStyle { get; set; }
-        public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
         public UIElementButtonStyle TabButtonStyle { get; set; }
-        public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool ShowTabListButton { get; set; }
-        public Size MinTabWidth { get; set; }
         public void BeginInit() { }
         public void EndInit() { Sync(); }
     }
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previous) { Tab = tab; PreviousSelectedTab = previous; }
+        public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previous) { Tab = tab; }
         public UltraTab Tab { get; }
-        public UltraTab PreviousSelectedTab { get; }
     }
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
 
@@ -236,17 +220,4 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTab Tab { get; }
     }
     public delegate void ActiveTabChangingEventHandler(object sender, ActiveTabChangingEventArgs e);
-
-    public class ActiveTabChangedEventArgs : EventArgs
-    {
-        public ActiveTabChangedEventArgs(UltraTab tab, UltraTab previous) { Tab = tab; PreviousActiveTab = previous; }
-        public UltraTab Tab { get; }
-        public UltraTab PreviousActiveTab { get; }
-    }
-    public delegate void ActiveTabChangedEventHandler(object sender, ActiveTabChangedEventArgs e);
-}
-
-namespace Infragistics.Win.UltraWinTabs
-{
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, RightTop }
 }

@@ -58,7 +58,6 @@ namespace Infragistics.Win.UltraWinTree
 
     public class Override
     {
-
         public TipStyleNode TipStyleNode { get; set; }
 
         public int NodeSpacingAfter { get; set; }
@@ -69,8 +68,6 @@ namespace Infragistics.Win.UltraWinTree
         public NodeStyle NodeStyle { get => nodeStyle; set { nodeStyle = value; changed?.Invoke(); } }
         public Appearance ActiveNodeAppearance { get; set; } = new Appearance();
         public Appearance NodeAppearance { get; set; } = new Appearance();
-        public Appearance SelectedNodeAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackingNodeAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleNode { get; set; }
         public int ItemHeight { get; set; }
         public NodeDoubleClickAction NodeDoubleClickAction { get; set; }
@@ -85,7 +82,6 @@ namespace Infragistics.Win.UltraWinTree
 
     public class UltraTree : TreeView, ISupportInitialize
     {
-
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
         bool refusing;
         public UltraTree() { Nodes = new TreeNodesCollection(base.Nodes, this); HideSelection = false; }

@@ -37,17 +37,10 @@ namespace Infragistics.Win
         public object Image { get; set; }
         public HAlign ImageHAlign { get; set; }
         public VAlign ImageVAlign { get; set; }
-        public object ImageBackground { get; set; }
-        public Alpha ImageBackgroundAlpha { get; set; }
-        public Alpha BackColorAlpha { get; set; }
-        public Alpha ImageAlpha { get; set; }
-        public int AlphaLevel { get; set; }
-        public Color ThemedElementAlpha { get; set; }
     }
 
     public class FontData
     {
-
         public string StrikeoutAsString { get => Strikeout.ToString(); set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Strikeout = b; } }
         public DefaultableBoolean Bold { get; set; }
         public DefaultableBoolean Italic { get; set; }
@@ -55,7 +48,6 @@ namespace Infragistics.Win
         public DefaultableBoolean Strikeout { get; set; }
         public string BoldAsString { get => Bold.ToString(); set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Bold = b; } }
         public string ItalicAsString { get => Italic.ToString(); set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Italic = b; } }
-        public string UnderlineAsString { get => Underline.ToString(); set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Underline = b; } }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
     }
@@ -71,7 +63,6 @@ namespace Infragistics.Win
 
     public class ValueListItem
     {
-
         public System.Windows.Forms.CheckState CheckState { get; set; }
         object dataValue; string displayText;
         public ValueListItem() { }
@@ -88,7 +79,6 @@ namespace Infragistics.Win
 
     public class ValueListItemsCollection : IEnumerable<ValueListItem>, IList
     {
-
         public void AddRange(object[] range) { foreach (var o in range) { var i = o as ValueListItem ?? new ValueListItem(o); i.ValueList = owner; items.Add(i); } OnChanged(); }
         readonly List<ValueListItem> items = new List<ValueListItem>();
         readonly ValueList owner;
@@ -124,7 +114,6 @@ namespace Infragistics.Win
 
     public class ValueList : IValueList
     {
-
         public Size PreferredDropDownSize { get; set; }
         public ValueList() { ValueListItems = new ValueListItemsCollection(this); }
         public ValueList(int id) : this() { }
@@ -135,15 +124,8 @@ namespace Infragistics.Win
         public ValueListSortStyle SortStyle { get; set; }
         public ValueListDisplayStyle DisplayStyle { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public int MaxDropDownItems { get; set; }
         public int SelectedIndex { get; set; } = -1;
         public ValueListItem SelectedItem { get => SelectedIndex >= 0 && SelectedIndex < ValueListItems.Count ? ValueListItems[SelectedIndex] : null; set => SelectedIndex = value == null ? -1 : ValueListItems.IndexOf(value); }
-
-        public ValueListItem FindByDataValue(object dataValue)
-        {
-            foreach (var i in ValueListItems) if (SameValue(i.DataValue, dataValue)) return i;
-            return null;
-        }
 
         internal static bool SameValue(object a, object b)
         {
@@ -178,7 +160,6 @@ namespace Infragistics.Win
 
     public class ValueListsCollection : IEnumerable<ValueList>
     {
-
         public void AddRange(object[] range) { foreach (var o in range) lists.Add((ValueList)o); }
         readonly List<ValueList> lists = new List<ValueList>();
         public int Count => lists.Count;
@@ -202,20 +183,7 @@ namespace Infragistics.Win
         public UIElement ElementFromPoint(Point p) => this;
         public object GetContext(Type type) => type != null && context != null && type.IsInstanceOfType(context) ? context : null;
         public object GetContext(Type type, bool checkParentElementContexts) => GetContext(type);
-        public UIElement GetAncestor(Type type) => null;
         public UIElement Parent => null;
     }
 
-    public class EditorButton
-    {
-        public EditorButton() { }
-        public EditorButton(string key) { Key = key; }
-        public string Key { get; set; }
-        public string Text { get; set; }
-        public object Tag { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public Appearance Appearance { get; set; } = new Appearance();
-        public UIElementButtonStyle ButtonStyle { get; set; }
-    }
 }

@@ -5,7 +5,7 @@ using System.Drawing;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum }
 
     public static class CurrencyDataController
     {
@@ -31,9 +31,9 @@ namespace DevExpress.Data.Camera
     /// </summary>
     public class CameraDevice : IDisposable
     {
-        public CameraDevice(CameraDeviceInfo info) { DeviceInfo = info; }
-        public CameraDeviceInfo DeviceInfo { get; }
-        public bool IsRunning { get; private set; }
+        private readonly CameraDeviceInfo info;
+        public CameraDevice(CameraDeviceInfo info) { this.info = info; }
+        internal bool IsRunning { get; private set; }
         public void Start() { IsRunning = true; }
         public void Stop() { IsRunning = false; }
         public Bitmap TakeSnapshot() { return null; }

@@ -9,10 +9,9 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Center }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric, Custom }
 
     /// <summary>Which of the appearance's settings are in use.</summary>
     public class AppearanceOptions
@@ -30,7 +29,6 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
     }
 
     /// <summary>Font, colours, image and text layout of an element.</summary>
@@ -40,7 +38,7 @@ namespace DevExpress.Utils
         private Color backColor = Color.Empty, foreColor = Color.Empty;
         private Image image;
 
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
@@ -50,7 +48,6 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BorderColor { get; set; }
-        public LinearGradientMode GradientMode { get; set; }
         public LinearGradientMode BackGradientStyle { get; set; }
         public Image Image { get { return image; } set { image = value; Options.UseImage = value != null; OnChanged(); } }
 

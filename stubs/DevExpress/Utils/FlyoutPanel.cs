@@ -10,17 +10,15 @@ using DevExpress.Utils.Win;
 
 namespace DevExpress.Utils.Win
 {
-    public enum PopupToolWindowAnchor { Manual, Top, Bottom, Left, Right, Center, TopRight, TopLeft, LeftTopCorner, Control }
-    public enum PopupToolWindowAnimation { None, Slide, Fade }
+    public enum PopupToolWindowAnchor { Manual, Center, TopRight, LeftTopCorner, Control }
+    public enum PopupToolWindowAnimation { None, Slide }
 }
 
 namespace DevExpress.Utils
 {
-    public enum FlyoutPanelButtonPanelContentAlignment { Default, Near, Center, Far }
-
     public class FlyoutPanelOptions
     {
-        public PopupToolWindowAnchor AnchorType { get; set; } = PopupToolWindowAnchor.Top;
+        public PopupToolWindowAnchor AnchorType { get; set; } = PopupToolWindowAnchor.Center;
         public PopupToolWindowAnimation AnimationType { get; set; }
         public bool CloseOnOuterClick { get; set; }
         public Point Location { get; set; }
@@ -66,10 +64,6 @@ namespace DevExpress.Utils
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-        public bool IsPopupOpen { get { return Visible; } }
-
-        public event FlyoutPanelEventHandler Showing;
-        public event FlyoutPanelEventHandler Shown;
         public event FlyoutPanelEventHandler Hiding;
         public event FlyoutPanelEventHandler Hidden;
 
@@ -77,9 +71,6 @@ namespace DevExpress.Utils
 
         public void ShowPopup()
         {
-            var e = new FlyoutPanelEventArgs();
-            Showing?.Invoke(this, e);
-            if (e.Cancel) return;
             if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
             Colocar();
             Visible = true;
@@ -89,7 +80,6 @@ namespace DevExpress.Utils
                 filtro = new FiltroClicFuera(this);
                 Application.AddMessageFilter(filtro);
             }
-            Shown?.Invoke(this, new FlyoutPanelEventArgs());
         }
 
         public void HidePopup()
@@ -164,21 +154,12 @@ namespace DevExpress.Utils
                     p = new Point(r.Left + (r.Width - Width) / 2, r.Top + (r.Height - Height) / 2); break;
                 case PopupToolWindowAnchor.TopRight:
                     p = new Point(r.Right - Width, r.Top); break;
-                case PopupToolWindowAnchor.TopLeft:
                 case PopupToolWindowAnchor.LeftTopCorner:
                     p = new Point(r.Left, r.Top); break;
-                case PopupToolWindowAnchor.Bottom:
-                    p = new Point(r.Left + (r.Width - Width) / 2, r.Bottom - Height); break;
-                case PopupToolWindowAnchor.Left:
-                    p = new Point(r.Left, r.Top + (r.Height - Height) / 2); break;
-                case PopupToolWindowAnchor.Right:
-                    p = new Point(r.Right - Width, r.Top + (r.Height - Height) / 2); break;
                 case PopupToolWindowAnchor.Manual:
                     p = Parent.IsHandleCreated ? Parent.PointToClient(Options.Location) : Options.Location; break;
-                case PopupToolWindowAnchor.Control:
-                    p = Location; break;
                 default:
-                    p = new Point(r.Left + (r.Width - Width) / 2, r.Top); break;
+                    p = Location; break;
             }
             p.X = Math.Max(0, p.X); p.Y = Math.Max(0, p.Y);
             Location = p;
@@ -193,6 +174,6 @@ namespace DevExpress.Utils
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
-    public enum ToolTipAnchor { Default, Cursor, Object }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogon }
+    public enum ToolTipAnchor { Default, Cursor }
+    public enum ToolTipIconType { Information }
 }

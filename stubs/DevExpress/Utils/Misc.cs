@@ -13,16 +13,15 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Flat, UltraFlat }
 
     /// <summary>Look-and-feel settings of a control: held only.</summary>
     public class UserLookAndFeel
     {
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
         public string SkinName { get; set; } = "";
         public System.Drawing.Color SkinMaskColor { get; set; }
-        public System.Drawing.Color SkinMaskColor2 { get; set; }
     }
 }

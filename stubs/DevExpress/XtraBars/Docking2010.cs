@@ -28,7 +28,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 
 namespace DevExpress.XtraBars.Docking2010.Customization
 {
-    public enum FlyoutStyle { Popup, MessageBox }
+    public enum FlyoutStyle { MessageBox }
 
     public class FlyoutProperties
     {

@@ -13,7 +13,6 @@ namespace DevExpress.XtraBars.Navigation
     {
         public string Caption { get; set; } = "";
         public bool AllowTouchScroll { get; set; }
-        public string PageText { get; set; } = "";
         public Image Image { get; set; }
     }
 
@@ -32,19 +31,9 @@ namespace DevExpress.XtraBars.Navigation
 
     public class SelectedPageChangedEventArgs : EventArgs
     {
-        public SelectedPageChangedEventArgs(NavigationPageBase oldPage, NavigationPageBase page) { OldPage = oldPage; Page = page; }
-        public NavigationPageBase OldPage { get; }
-        public NavigationPageBase Page { get; }
+
     }
     public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
-
-    public class SelectedPageChangingEventArgs : CancelEventArgs
-    {
-        public SelectedPageChangingEventArgs(NavigationPageBase oldPage, NavigationPageBase page) { OldPage = oldPage; Page = page; }
-        public NavigationPageBase OldPage { get; }
-        public NavigationPageBase Page { get; set; }
-    }
-    public delegate void SelectedPageChangingEventHandler(object sender, SelectedPageChangingEventArgs e);
 
     public class TransitionAnimationProperties
     {
@@ -64,15 +53,8 @@ namespace DevExpress.XtraBars.Navigation
 
         public NavigationPageCollection Pages { get; }
         public TransitionAnimationProperties TransitionAnimationProperties { get; } = new TransitionAnimationProperties();
-        public bool AllowTransitionAnimation { get; set; }
-        public int SelectedPageIndex
-        {
-            get { return selected == null ? -1 : Pages.IndexOf(selected); }
-            set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; }
-        }
 
         public event SelectedPageChangedEventHandler SelectedPageChanged;
-        public event SelectedPageChangingEventHandler SelectedPageChanging;
 
         public NavigationPageBase SelectedPage
         {
@@ -80,22 +62,15 @@ namespace DevExpress.XtraBars.Navigation
             set
             {
                 if (value == selected) return;
-                var cambio = new SelectedPageChangingEventArgs(selected, value);
-                SelectedPageChanging?.Invoke(this, cambio);
-                if (cambio.Cancel) return;
-                value = cambio.Page;
-                var previa = selected;
                 selected = value;
                 if (value != null && !Pages.Contains(value)) Pages.Add(value);
                 Mostrar();
-                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(previa, value));
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs());
             }
         }
 
         public void LayoutChanged() { Mostrar(); PerformLayout(); }
 
-        public void SelectNextPage() { int i = SelectedPageIndex; if (i + 1 < Pages.Count) SelectedPage = Pages[i + 1]; }
-        public void SelectPrevPage() { int i = SelectedPageIndex; if (i > 0) SelectedPage = Pages[i - 1]; }
 
         internal void Agregada(NavigationPageBase p)
         {

@@ -17,7 +17,7 @@ namespace DevExpress.XtraSplashScreen
         }
 
         public int ClosingDelay { get; set; }
-        public bool IsSplashFormVisible { get { return waitForm != null && waitForm.Visible; } }
+        private bool IsSplashFormVisible { get { return waitForm != null && waitForm.Visible; } }
 
         public void ShowWaitForm()
         {

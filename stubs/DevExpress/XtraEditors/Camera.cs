@@ -9,7 +9,7 @@ using DevExpress.Data.Camera;
 
 namespace DevExpress.XtraEditors.Camera
 {
-    public enum VideoStretchMode { Default, Stretch, ZoomInside, ZoomOutside }
+    public enum VideoStretchMode { ZoomOutside }
 
     public class CameraControl : Control
     {

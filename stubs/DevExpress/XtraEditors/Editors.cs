@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { MiddleCenter }
 
     internal static class Apariencia
     {
@@ -30,7 +30,7 @@ namespace DevExpress.XtraEditors
         public static ContentAlignment Alinear(TextOptions t)
         {
             int h = t.HAlignment == HorzAlignment.Center ? 1 : t.HAlignment == HorzAlignment.Far ? 2 : 0;
-            int v = t.VAlignment == VertAlignment.Center ? 1 : t.VAlignment == VertAlignment.Bottom ? 2 : 0;
+            int v = t.VAlignment == VertAlignment.Center ? 1 : 0;
             return (ContentAlignment)(1 << (v * 4 + h));
         }
     }
@@ -43,9 +43,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get { return image; } set { image = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public ImageLocation Location { get; set; }
         public ImageList ImageList { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public Image SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     /// <summary>A label (Label).</summary>
@@ -62,20 +59,10 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BorderStyles BorderStyle { get; set; }
         public string ToolTip { get; set; }
-        public ImageAlignToText ImageAlignToText { get; set; }
-        public bool AllowHtmlString { get; set; }
-        public LineStyle LineStyle { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public Color LineColor { get; set; }
-        public LineLocation LineLocation { get; set; }
-        public bool LineVisible { get; set; }
 
         public new LabelAutoSizeMode AutoSizeMode
         {
@@ -102,10 +89,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
-    public enum LineStyle { Solid, Dash, Dot, DashDot }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
-    public enum LineLocation { Default, Center, Top, Bottom, Left, Right }
 
     /// <summary>A push button (Button).</summary>
     public class SimpleButton : Button
@@ -118,17 +101,12 @@ namespace DevExpress.XtraEditors
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BorderStyles ButtonStyle { get; set; }
         public string ToolTip { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public PaintStyles PaintStyle { get; set; }
     }
-
-    public enum PaintStyles { Default, Light }
 
     /// <summary>A one-line text editor (TextBox); EditValue is its text unless the code set another value.</summary>
     public class TextEdit : TextBox
@@ -154,7 +132,6 @@ namespace DevExpress.XtraEditors
         public ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public bool IsModified { get; set; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -205,7 +182,6 @@ namespace DevExpress.XtraEditors
                         return;
                     }
                     editValue = nuevo;
-                    IsModified = true;
                     base.OnTextChanged(e);
                     OnEditValueChanged();
                     return;
@@ -223,6 +199,14 @@ namespace DevExpress.XtraEditors
                 f?.SelectNextControl(this, true, true, true, true);
                 e.Handled = true;
             }
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            var t = properties.Appearance.TextOptions;
+            if (properties.Appearance.Options.UseTextOptions && t.HAlignment != HorzAlignment.Default)
+                TextAlign = t.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : t.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
         }
 
         protected virtual void AplicarPropiedades()
@@ -494,7 +478,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get { return Properties.LookAndFeel; } }
         public string ToolTip { get; set; }
         public event EventHandler EditValueChanged;
-        public event EventHandler ImageChanged;
 
         public object EditValue
         {
@@ -508,7 +491,6 @@ namespace DevExpress.XtraEditors
                     try { img = Image.FromStream(new MemoryStream(bytes)); } catch (ArgumentException) { img = null; }
                 }
                 base.Image = img;
-                ImageChanged?.Invoke(this, EventArgs.Empty);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
                 Properties.RaiseEditValueChanged(this);
             }
@@ -524,9 +506,7 @@ namespace DevExpress.XtraEditors
         {
             switch (Properties.SizeMode)
             {
-                case PictureSizeMode.Stretch:
-                case PictureSizeMode.StretchHorizontal:
-                case PictureSizeMode.StretchVertical: SizeMode = PictureBoxSizeMode.StretchImage; break;
+                case PictureSizeMode.Stretch: SizeMode = PictureBoxSizeMode.StretchImage; break;
                 case PictureSizeMode.Zoom: SizeMode = PictureBoxSizeMode.Zoom; break;
                 case PictureSizeMode.Squeeze:
                     SizeMode = base.Image != null && base.Image.Width <= Width && base.Image.Height <= Height ? PictureBoxSizeMode.CenterImage : PictureBoxSizeMode.Zoom; break;

@@ -19,14 +19,13 @@ namespace DevExpress.XtraEditors.Repository
         private bool autoHeight = true;
 
         /// <summary>Raised when a setting that the owner applies changes.</summary>
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
         public string Name { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BorderStyles BorderStyle { get; set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
@@ -63,7 +62,6 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public bool HideSelection { get; set; } = true;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -86,13 +84,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnChanged(); } }
 
-        public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonClick(object sender, EditorButton b)
-        {
-            ButtonPressed?.Invoke(sender, new ButtonPressedEventArgs(b));
-            ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(b));
-        }
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
@@ -125,11 +116,8 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
         public CheckStyles CheckStyle { get; set; }
         public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
+        internal object ValueChecked { get; set; } = true;
+        internal object ValueUnchecked { get; set; } = false;
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender)
@@ -163,8 +151,6 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowZoomOnMouseWheel { get; set; }
         public DefaultBoolean AllowScrollOnMouseWheel { get; set; }
         public bool AllowScrollViaMouseDrag { get; set; }
-        public bool ShowMenu { get; set; } = true;
-        public HorzAlignment PictureAlignment { get; set; }
     }
 
     public class RepositoryItemCollection : List<RepositoryItem>

@@ -38,18 +38,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event ValidateRowEventHandler ValidateRow;
         public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
-        public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
-        public event EventHandler DataSourceChanged;
 
         /// <summary>The grid this view is shown in: the main grid, or the detail grid of a level.</summary>
         internal RejillaDatos Rejilla { get { return rejilla; } }
@@ -98,7 +92,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { reconstruyendo = false; }
             enfocada = r.Rows.Count > 0 ? Math.Max(0, Math.Min(r.CurrentCell != null ? r.CurrentCell.RowIndex : 0, r.Rows.Count - 1)) : GridControl.InvalidRowHandle;
-            if (nuevaFuente) DataSourceChanged?.Invoke(this, EventArgs.Empty);
             if (previa != enfocada) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previa, enfocada));
         }
 
@@ -193,22 +186,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 object v = GetRowCellValue(h, campo);
                 if (v != null && !(v is DBNull)) valores.Add(v);
             }
-            switch (s.SummaryType)
-            {
-                case DevExpress.Data.SummaryItemType.Count: return RowCount;
-                case DevExpress.Data.SummaryItemType.Sum:
-                case DevExpress.Data.SummaryItemType.Average:
-                    decimal suma = 0; int n = 0;
-                    foreach (var v in valores) { try { suma += Convert.ToDecimal(v); n++; } catch (Exception) { } }
-                    return s.SummaryType == DevExpress.Data.SummaryItemType.Sum ? suma : (n == 0 ? (object)null : suma / n);
-                case DevExpress.Data.SummaryItemType.Min:
-                case DevExpress.Data.SummaryItemType.Max:
-                    object mejor = null;
-                    foreach (var v in valores)
-                        if (mejor == null || (Comparer.Default.Compare(v, mejor) < 0) == (s.SummaryType == DevExpress.Data.SummaryItemType.Min)) mejor = v;
-                    return mejor;
-                default: return null;
-            }
+            // Sum is the only total the designers ask for.
+            decimal suma = 0;
+            foreach (var v in valores) { try { suma += Convert.ToDecimal(v); } catch (Exception) { } }
+            return suma;
         }
 
         private void ReconstruirColumnas(DataGridView r)
@@ -293,7 +274,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ancho = Math.Max(ancho, dc.MinimumWidth);
             dc.Width = ancho;
             dc.FillWeight = Math.Max(1, ancho);
-            if (c.MaxWidth > 0 && c.MaxWidth == c.MinWidth || c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            if (c.MaxWidth > 0 && c.MaxWidth == c.MinWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             bool sinTexto = c.ColumnEdit is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard;
             // Check cells are toggled by the view itself on click (see R_CellMouseClick).
             dc.ReadOnly = !Editable(c) || sinTexto || dc is DataGridViewCheckBoxColumn;
@@ -356,9 +337,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void RefreshRow(int rowHandle) { if (EsFila(rowHandle)) Rejilla.InvalidateRow(rowHandle); }
-        public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
-        public void PopulateColumns() { if (fuente != null) { Columns.Clear(); PoblarColumnas(fuente, miembro); ColumnaCambio(null); } }
-        public void BestFitColumns() { Rejilla?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
 
         private CurrencyManager Administrador()
         {
@@ -403,8 +381,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { findFilterText = value ?? ""; AplicarBusqueda(); }
         }
 
-        public void ApplyFindFilter(string text) { FindFilterText = text; }
-
         private void AplicarBusqueda()
         {
             var cm = Administrador();
@@ -429,39 +405,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region Filas y celdas
         public int RowCount { get { var r = Rejilla; return r == null ? 0 : r.Rows.Count - (r.AllowUserToAddRows ? 1 : 0); } }
-        public int DataRowCount { get { return RowCount; } }
-
-        public bool IsValidRowHandle(int rowHandle) { return EsFila(rowHandle); }
-        public bool IsDataRow(int rowHandle) { return EsFila(rowHandle); }
-        public bool IsGroupRow(int rowHandle) { return false; }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
         private bool EsFila(int h) { return h >= 0 && h < RowCount; }
 
-        public int GetRowHandle(int dataSourceIndex) { return EsFila(dataSourceIndex) ? dataSourceIndex : GridControl.InvalidRowHandle; }
-        public int GetDataSourceRowIndex(int rowHandle)
-        {
-            if (!EsFila(rowHandle)) return -1;
-            var cm = Administrador();
-            object o = GetRow(rowHandle);
-            return cm != null ? cm.List.IndexOf(o) : rowHandle;
-        }
-        public int GetVisibleIndex(int rowHandle) { return EsFila(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int visibleIndex) { return EsFila(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle; }
-
         /// <summary>The data item (DataRowView, object) shown in the row.</summary>
-        public object GetRow(int rowHandle)
+        internal object GetRow(int rowHandle)
         {
             if (!EsFila(rowHandle)) return null;
             return Rejilla.Rows[rowHandle].DataBoundItem;
         }
 
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
-        public object GetRowCellValue(int rowHandle, string fieldName) { return GetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
+        internal object GetRowCellValue(int rowHandle, string fieldName) { return GetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column)
+        internal object GetRowCellValue(int rowHandle, GridColumn column)
         {
             if (column == null || !EsFila(rowHandle)) return null;
             object item = GetRow(rowHandle);
@@ -485,7 +443,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return dc != null ? Rejilla.Rows[rowHandle].Cells[dc.Index].Value : null;
         }
 
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             object v = GetRowCellValue(rowHandle, column);
             if (v == null || v is DBNull) return "";
@@ -504,12 +462,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             catch (FormatException) { return Convert.ToString(v); }
         }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
+        internal string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
-
-        /// <summary>Writes the value into the row's data item and raises CellValueChanged.</summary>
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        /// <summary>Writes the value into the row's data item.</summary>
+        internal void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !EsFila(rowHandle)) return;
             object item = GetRow(rowHandle);
@@ -534,15 +490,12 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             Rejilla.InvalidateRow(rowHandle);
             filaModificada = true;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(FocusedRowHandle, fieldName); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
 
         private DataGridViewColumn ColumnaDe(GridColumn c)
         {
@@ -552,48 +505,14 @@ namespace DevExpress.XtraGrid.Views.Base
             return null;
         }
 
-        public void DeleteRow(int rowHandle)
-        {
-            object item = GetRow(rowHandle);
-            if (item is DataRowView drv) drv.Delete();
-            else if (item != null) { var cm = Administrador(); if (cm != null && !cm.List.IsReadOnly && !cm.List.IsFixedSize) cm.List.Remove(item); }
-            SincronizarEnfocada();
-        }
-
-        public void DeleteSelectedRows()
-        {
-            foreach (int h in GetSelectedRows().OrderByDescending(x => x)) DeleteRow(h);
-        }
-
-        public void AddNewRow()
-        {
-            var cm = Administrador();
-            if (cm == null) return;
-            cm.AddNew();
-            FocusedRowHandle = cm.Position;
-        }
-
-        /// <summary>Commits the cell being edited into the data item.</summary>
-        public bool PostEditor()
+        /// <summary>Opens the focused cell's editor.</summary>
+        public void ShowEditor()
         {
             var r = Rejilla;
-            if (r == null || !r.IsCurrentCellInEditMode) return true;
-            return r.EndEdit();
+            if (r == null || r.CurrentCell == null) return;
+            if (!r.Focused) r.Focus();
+            r.BeginEdit(true);
         }
-
-        public void CloseEditor() { PostEditor(); }
-        public void HideEditor() { Rejilla?.CancelEdit(); }
-        public void ShowEditor() { Rejilla?.BeginEdit(true); }
-
-        public bool UpdateCurrentRow()
-        {
-            PostEditor();
-            if (!ValidarFila(FocusedRowHandle)) return false;
-            try { Administrador()?.EndCurrentEdit(); } catch (Exception) { return false; }
-            return true;
-        }
-
-        public bool IsEditing { get { return Rejilla != null && Rejilla.IsCurrentCellInEditMode; } }
         #endregion
 
         #region Foco y seleccion
@@ -634,28 +553,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { if (EsFila(FocusedRowHandle + 1)) FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, FocusedRowHandle + delta)); }
-
-        public int[] GetSelectedRows()
-        {
-            var r = Rejilla;
-            if (r == null) return new int[0];
-            var filas = new SortedSet<int>();
-            foreach (DataGridViewRow f in r.SelectedRows) filas.Add(f.Index);
-            foreach (DataGridViewCell c in r.SelectedCells) filas.Add(c.RowIndex);
-            if (filas.Count == 0 && EsFila(FocusedRowHandle)) filas.Add(FocusedRowHandle);
-            return filas.ToArray();
-        }
-
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
-        public void SelectRow(int rowHandle) { if (EsFila(rowHandle)) Rejilla.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (EsFila(rowHandle)) Rejilla.Rows[rowHandle].Selected = false; }
-        public void ClearSelection() { Rejilla?.ClearSelection(); }
-        public void SelectAll() { Rejilla?.SelectAll(); }
-        public bool IsRowSelected(int rowHandle) { return EsFila(rowHandle) && (Rejilla.Rows[rowHandle].Selected || GetSelectedRows().Contains(rowHandle)); }
 
         private void PonerCelda(int h)
         {
@@ -713,8 +611,6 @@ namespace DevExpress.XtraGrid.Views.Base
             r.KeyPress += R_KeyPress;
             r.MouseDown += R_MouseDown;
             r.MouseUp += R_MouseUp;
-            r.GotFocus += R_GotFocus;
-            r.LostFocus += R_LostFocus;
         }
 
         private void Desconectar(RejillaDatos r)
@@ -739,8 +635,6 @@ namespace DevExpress.XtraGrid.Views.Base
             r.KeyPress -= R_KeyPress;
             r.MouseDown -= R_MouseDown;
             r.MouseUp -= R_MouseUp;
-            r.GotFocus -= R_GotFocus;
-            r.LostFocus -= R_LostFocus;
         }
 
         private bool Activa(object sender) { return sender == Rejilla; }
@@ -778,7 +672,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!EsFila(e.RowIndex)) return;
             }
             RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
-            if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+            if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, col));
         }
 
         private void R_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -790,7 +684,6 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (FocusedRowHandle != e.RowIndex) FocusedRowHandle = e.RowIndex;
                 be.RaiseClick(be);
-                be.RaiseButtonClick(be, be.Buttons.FirstOrDefault(b => b.Visible) ?? new EditorButton());
             }
         }
 
@@ -846,7 +739,6 @@ namespace DevExpress.XtraGrid.Views.Base
             object v = GetRowCellValue(e.RowIndex, col);
             if (!(col.ColumnEdit is RepositoryItemCheckEdit) && !(col.ColumnEdit is RepositoryItemToggleSwitch))
                 col.ColumnEdit?.RaiseEditValueChanged(col.ColumnEdit);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, v));
         }
 
         private void R_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -863,7 +755,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!Activa(sender)) return;
             Soltar();
-            HiddenEditor?.Invoke(this, EventArgs.Empty);
         }
 
         private void R_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -889,7 +780,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 controlEdicion.KeyPress += E_KeyPress;
                 controlEdicion.DoubleClick += E_DoubleClick;
             }
-            ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
         private Control controlEdicion;
@@ -925,7 +815,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (RowStyle == null && RowCellStyle == null) return;
             var ap = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, ap));
-            if (col != null) RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, ap, GetRowCellValue(e.RowIndex, col)));
+            if (col != null) RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, ap));
             if (!ap.BackColor.IsEmpty) { e.CellStyle.BackColor = ap.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(ap.BackColor, 0.1f); }
             if (!ap.ForeColor.IsEmpty) { e.CellStyle.ForeColor = ap.ForeColor; e.CellStyle.SelectionForeColor = ap.ForeColor; }
             if (ap.Font != null) e.CellStyle.Font = ap.Font;
@@ -953,18 +843,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.Handled = true;
                 return;
             }
-            if (CustomDrawCell == null) return;
-            var ap = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
-            var a = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, e.RowIndex, col, e.Value, Convert.ToString(e.FormattedValue), ap);
-            CustomDrawCell(this, a);
-            if (a.Handled) { e.Handled = true; return; }
-            if (a.DisplayText != Convert.ToString(e.FormattedValue) || ap.BackColor != e.CellStyle.BackColor || ap.ForeColor != e.CellStyle.ForeColor)
-            {
-                e.PaintBackground(e.CellBounds, true);
-                using (var b = new SolidBrush(ap.BackColor)) e.Graphics.FillRectangle(b, Rectangle.Inflate(e.CellBounds, -1, -1));
-                TextRenderer.DrawText(e.Graphics, a.DisplayText, ap.Font ?? e.CellStyle.Font, e.CellBounds, ap.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
-                e.Handled = true;
-            }
         }
 
         private void R_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
@@ -976,7 +854,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool ValidarFila(int h)
         {
             if (ValidateRow == null || !EsFila(h)) return true;
-            var a = new ValidateRowEventArgs(h, GetRow(h));
+            var a = new ValidateRowEventArgs();
             ValidateRow(this, a);
             var r = Rejilla;
             if (!a.Valid)
@@ -1005,8 +883,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private void R_KeyPress(object sender, KeyPressEventArgs e) { if (Activa(sender)) RaiseKeyPress(e); }
         private void R_MouseDown(object sender, MouseEventArgs e) { if (Activa(sender)) RaiseMouseDown(e); }
         private void R_MouseUp(object sender, MouseEventArgs e) { if (Activa(sender)) RaiseMouseUp(e); }
-        private void R_GotFocus(object sender, EventArgs e) { if (Activa(sender)) RaiseGotFocus(); }
-        private void R_LostFocus(object sender, EventArgs e) { if (Activa(sender)) RaiseLostFocus(); }
         #endregion
     }
 }

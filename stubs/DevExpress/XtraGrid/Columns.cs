@@ -18,11 +18,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowFocus { get { return allowFocus; } set { allowFocus = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public DefaultBoolean AllowSort { get; set; }
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
+
     }
 
     public class OptionsColumnFilter
@@ -32,8 +28,6 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean FilterBySortField { get; set; }
         public DefaultBoolean AllowFilterModeChanging { get; set; }
     }
-
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 
     public class GridColumn : Component
     {
@@ -48,10 +42,9 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public string Name { get; set; } = "";
-        public ColumnView View { get; internal set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
+        internal ColumnView View { get; set; }
         /// <summary>The column's position in the view's Columns collection.</summary>
-        public int ColumnHandle { get { return AbsoluteIndex; } }
+        public int ColumnHandle { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
@@ -61,16 +54,11 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
-        public int GroupIndex { get; set; } = -1;
-        public ColumnSortOrder SortOrder { get; set; }
-        public object Tag { get; set; }
-        public string ToolTip { get; set; }
+        internal int GroupIndex { get; set; } = -1;
 
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Cambio(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Cambio(); } }
-        public string GetCaption() { return string.IsNullOrEmpty(caption) ? fieldName : caption; }
-        public string CustomizationCaption { get; set; }
+        internal string GetCaption() { return string.IsNullOrEmpty(caption) ? fieldName : caption; }
 
         public bool Visible
         {
@@ -102,7 +90,6 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleWidth { get { return View == null ? (visible ? width : 0) : View.AnchoVisible(this); } }
 
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Cambio(); } }
-        public RepositoryItem RealColumnEdit { get { return columnEdit; } }
 
         /// <summary>Groups the view by this column: rows are ordered by its value.</summary>
         public void Group() { GroupIndex = 0; View?.Agrupar(this); }
@@ -113,8 +100,6 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() { return GetCaption(); }
     }
 
-    public enum ColumnSortOrder { None, Ascending, Descending }
-
     public class GridColumnCollection : List<GridColumn>
     {
         private readonly ColumnView view;
@@ -123,7 +108,7 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The column that shows the given data field.</summary>
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
 
-        public GridColumn ColumnByFieldName(string fieldName)
+        internal GridColumn ColumnByFieldName(string fieldName)
         {
             foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.Ordinal)) return c;
             foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c;
@@ -146,22 +131,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public void AddRange(GridColumn[] cols) { foreach (var c in cols) Add(c); }
 
-        public GridColumn AddField(string fieldName)
-        {
-            var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName };
-            Add(c);
-            return c;
-        }
 
-        public GridColumn AddVisible(string fieldName, string caption = null)
-        {
-            var c = AddField(fieldName);
-            if (caption != null) c.Caption = caption;
-            c.Visible = true;
-            return c;
-        }
-
-        public new void Remove(GridColumn c) { if (base.Remove(c)) { c.View = null; view.ColumnaCambio(null); } }
-        public new void Clear() { foreach (var c in this) c.View = null; base.Clear(); view.ColumnaCambio(null); }
     }
 }

@@ -16,9 +16,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
     {
-        public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
+        internal const int InvalidRowHandle = int.MinValue;
 
         private object dataSource;
         private string dataMember = "";
@@ -113,18 +111,12 @@ namespace DevExpress.XtraGrid
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public BaseView FocusedView { get { return mainView; } set { } }
-        public BaseView DefaultView { get { return mainView; } }
-
-        public event EventHandler DataSourceChanged;
 
         [AttributeProvider(typeof(IListSource))]
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Enlazar(); DataSourceChanged?.Invoke(this, EventArgs.Empty); }
+            set { dataSource = value; Enlazar(); }
         }
 
         public string DataMember
@@ -164,15 +156,6 @@ namespace DevExpress.XtraGrid
             if (iniciando == 0) Enlazar();
         }
 
-        public void BeginUpdate() { iniciando++; }
-        public void EndUpdate() { EndInit(); }
-
-        public void RefreshDataSource()
-        {
-            (mainView as ColumnView)?.RefreshData();
-        }
-
-        public void ForceInitialize() { Enlazar(); }
 
         /// <summary>Binds the inner grid to the data source through the main view.</summary>
         internal void Enlazar()
@@ -222,19 +205,6 @@ namespace DevExpress.XtraGrid
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         }
 
-        /// <summary>Raised for keys that the grid keeps to itself (Enter, arrows, tab).</summary>
-        public event KeyEventHandler TeclaDialogo;
-
-        protected override bool ProcessDialogKey(Keys keyData)
-        {
-            if (TeclaDialogo != null)
-            {
-                var e = new KeyEventArgs(keyData);
-                TeclaDialogo(this, e);
-                if (e.Handled) return true;
-            }
-            return base.ProcessDialogKey(keyData);
-        }
     }
 
     public class BaseViewCollection : List<BaseView>
@@ -250,7 +220,6 @@ namespace DevExpress.XtraGrid
     {
         public BaseView LevelTemplate { get; set; }
         public string RelationName { get; set; }
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
 
     public class GridLevelNodeCollection : List<GridLevelNode>
@@ -274,7 +243,7 @@ namespace DevExpress.XtraGrid
         public SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
-        public object SummaryValue { get; internal set; }
+        internal object SummaryValue { get; set; }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem

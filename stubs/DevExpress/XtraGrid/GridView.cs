@@ -14,8 +14,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum DrawFocusRectStyle { None, RowFocus }
 
     public class GridOptionsView
     {
@@ -29,13 +28,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool RowAutoHeight { get { return rowAutoHeight; } set { rowAutoHeight = value; C(); } }
         public bool ColumnAutoWidth { get { return columnAutoWidth; } set { columnAutoWidth = value; C(); } }
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowButtonMode { get; set; }
     }
 
     public class GridOptionsSelection
@@ -44,7 +36,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool multiSelect;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool UseIndicatorForSelection { get; set; } = true;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
@@ -54,34 +45,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowQuickHideColumns { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsBehavior
     {
         internal event EventHandler Changed;
-        private bool readOnly, editable = true;
+        private bool readOnly;
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool Editable { get { return editable; } set { editable = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
     }
 
     public class GridOptionsDetail
     {
         public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
-        public bool AllowZoomDetail { get; set; } = true;
     }
 
     public class GridOptionsNavigation
     {
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoFocusNewRow { get; set; }
     }
 
     public class GridOptionsEditForm
@@ -89,36 +70,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int PopupEditFormWidth { get; set; }
     }
 
-    public class GridOptionsFind
-    {
-        public bool AlwaysVisible { get; set; }
-        public bool ShowFindButton { get; set; } = true;
-    }
-
     public class GridViewAppearances
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject FixedLine { get; } = new AppearanceObject();
         public AppearanceObject HorzLine { get; } = new AppearanceObject();
         public AppearanceObject VertLine { get; } = new AppearanceObject();
         public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
-        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject BandPanel { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
     }
 
     /// <summary>A view that shows the rows as a table of columns.</summary>
@@ -145,19 +108,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
-        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.RowFocus;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public int ColumnPanelRowHeight { get; set; } = -1;
         public int DetailHeight { get; set; } = 350;
-        public int GroupRowHeight { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
         public int RowHeight { get { return rowHeight; } set { rowHeight = value; LayoutChanged(); } }
 
-        internal override bool SoloLectura { get { return OptionsBehavior.ReadOnly || !OptionsBehavior.Editable; } }
+        internal override bool SoloLectura { get { return OptionsBehavior.ReadOnly; } }
         internal override bool MostrarEncabezados { get { return OptionsView.ShowColumnHeaders; } }
         internal override bool MostrarIndicador { get { return OptionsView.ShowIndicator; } }
         internal override bool AutoAncho { get { return OptionsView.ColumnAutoWidth; } }
@@ -181,9 +141,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal DataGridView RejillaVisible { get { return Rejilla; } }
 
+        /// <summary>Groups are not drawn (grouping orders the rows): nothing to expand.</summary>
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
 
         private readonly HashSet<int> expandidas = new HashSet<int>();
 
@@ -202,30 +161,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             else expandidas.Remove(rowHandle);
             GridControl?.ActualizarDetalle();
             var a = new CustomMasterRowEventArgs(rowHandle, 0);
-            if (expanded) MasterRowExpanded?.Invoke(this, a); else MasterRowCollapsed?.Invoke(this, a);
+            if (expanded) MasterRowExpanded?.Invoke(this, a);
         }
 
         public bool GetMasterRowExpanded(int rowHandle) { return expandidas.Contains(rowHandle); }
 
         public event MasterRowCanExpandEventHandler MasterRowExpanding;
         public event CustomMasterRowEventHandler MasterRowExpanded;
-        public event CustomMasterRowEventHandler MasterRowCollapsed;
     }
 
     public class RowClickEventArgs : MouseEventArgs
     {
         public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public bool Handled { get; set; }
-        public Point Location { get { return new Point(X, Y); } }
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
     public class RowCellClickEventArgs : RowClickEventArgs
     {
-        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column, object cellValue) : base(me, rowHandle) { Column = column; CellValue = cellValue; }
+        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column) : base(me, rowHandle) { Column = column; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
@@ -234,33 +189,30 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance, object cellValue)
-        { RowHandle = rowHandle; Column = column; Appearance = appearance; CellValue = cellValue; }
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance)
+        { RowHandle = rowHandle; Column = column; Appearance = appearance; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public AppearanceObject Appearance { get; }
-        public object CellValue { get; }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class CustomMasterRowEventArgs : EventArgs
     {
-        public CustomMasterRowEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public CustomMasterRowEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
     }
     public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 
     public class MasterRowCanExpandEventArgs : CustomMasterRowEventArgs
     {
         public MasterRowCanExpandEventArgs(int rowHandle, int relationIndex) : base(rowHandle, relationIndex) { }
-        public bool Allow { get; set; } = true;
+        internal bool Allow { get; set; } = true;
     }
     public delegate void MasterRowCanExpandEventHandler(object sender, MasterRowCanExpandEventArgs e);
 }
@@ -270,9 +222,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridViewRects
     {
         public int IndicatorWidth { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
-        public Rectangle Rows { get; internal set; }
-        public Rectangle ColumnPanel { get; internal set; }
     }
 
     /// <summary>Measures of a grid view as shown: indicator width and the rows' height.</summary>
@@ -285,18 +234,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             this.view = view;
             var r = view.RejillaVisible;
             int indicador = r != null && r.RowHeadersVisible ? r.RowHeadersWidth : 0;
-            int encabezado = r != null && r.ColumnHeadersVisible ? r.ColumnHeadersHeight : 0;
             ViewRects = new GridViewRects
             {
                 IndicatorWidth = indicador,
-                Bounds = r != null ? r.ClientRectangle : Rectangle.Empty,
-                ColumnPanel = r != null ? new Rectangle(0, 0, r.ClientSize.Width, encabezado) : Rectangle.Empty,
-                Rows = r != null ? new Rectangle(0, encabezado, r.ClientSize.Width, Math.Max(0, r.ClientSize.Height - encabezado)) : Rectangle.Empty,
             };
         }
 
         public GridViewRects ViewRects { get; }
-        public GridView View { get { return view; } }
 
         /// <summary>The height that shows the header and every row (at most the given bounds' height).</summary>
         public int CalcRealViewHeight(Rectangle viewRect, bool min)
@@ -315,41 +259,31 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; internal set; }
-        public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
+
     }
 
     public class GridBandColumnCollection : List<BandedGridColumn>
     {
-        private readonly GridBand band;
-        internal GridBandColumnCollection(GridBand band) { this.band = band; }
-        public new void Add(BandedGridColumn c) { base.Add(c); c.OwnerBand = band; }
-        public void AddRange(BandedGridColumn[] cols) { foreach (var c in cols) Add(c); }
+        public void AddRange(BandedGridColumn[] cols) { base.AddRange(cols); }
     }
 
     public class OptionsBand
     {
         public bool ShowCaption { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool FixedWidth { get; set; }
     }
 
     /// <summary>A header band over a group of columns: held only.</summary>
     public class GridBand
     {
-        public GridBand() { Columns = new GridBandColumnCollection(this); }
         public string Name { get; set; }
         public string Caption { get; set; }
         public int VisibleIndex { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
         public int MinWidth { get; set; }
-        public GridBandColumnCollection Columns { get; }
+        public GridBandColumnCollection Columns { get; } = new GridBandColumnCollection();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public GridBandCollection Children { get; } = new GridBandCollection();
     }
 
     public class GridBandCollection : List<GridBand>

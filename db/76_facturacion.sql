@@ -1,0 +1,33 @@
+-- Invoicing a work order (frmOpcionesFacturar, frmConfirmarFacturacion, cFacturarOT), deliveries
+-- to mechanics (frmEntregas) and handing the vehicle back (frmEntregaVehiculo): what their SQL
+-- uses that the earlier files lack.
+
+-- Kinds of customer identification document on an invoice (the invoice options and the
+-- confirmation combos); tipo_documento_id follows Galnelin.Core.Factura.TipoIdentificacionCliente.
+CREATE TABLE IF NOT EXISTS public.tipo_documento_cliente (
+    tipo_documento_id integer PRIMARY KEY,
+    descripcion       varchar(100) NOT NULL,
+    nulo              boolean NOT NULL DEFAULT false
+);
+
+-- Ticket linked to a work order (public.televentas_ticket.ordentrabajoid, which
+-- taller.sp_actualizar_taller_con_ticket_televentas sets), 0 when it has none.
+CREATE OR REPLACE FUNCTION taller.sp_obtener_ticket_en_ordentrabajo(p_ordentrabajoid integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT coalesce((SELECT max(ticketid) FROM public.televentas_ticket WHERE ordentrabajoid = p_ordentrabajoid), 0)
+$$;
+
+-- Ticket linked to a quotation, 0 when it has none.
+CREATE OR REPLACE FUNCTION taller.sp_devuelve_ticket_id_cotizacion(p_numero_cotizacion varchar)
+RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT coalesce((SELECT max(ticketid) FROM public.cotizaciones WHERE numerocotizacion = p_numero_cotizacion), 0)
+$$;
+
+-- The customer's full name as the invoice takes it from the order's customer row (cFacturarOT
+-- reads dsCliente.cliente.nombre after SELECT * FROM taller.cliente): the company name for a
+-- company, else the person's names; kept by the database.
+ALTER TABLE taller.cliente ADD COLUMN IF NOT EXISTS nombre varchar(400) GENERATED ALWAYS AS (
+    CASE WHEN es_empresa AND coalesce(nombre_empresa, '') <> '' THEN nombre_empresa::text
+         ELSE btrim(regexp_replace(coalesce(nombre1, '') || ' ' || coalesce(nombre2, '') || ' ' ||
+                                   coalesce(apellido1, '') || ' ' || coalesce(apellido2, ''), '\s+', ' ', 'g'))
+    END) STORED;
