@@ -69,3 +69,4 @@ BEGIN
     END IF;
     RETURN v_promedio;
 END $$;
+

@@ -8,6 +8,9 @@ CREATE SCHEMA IF NOT EXISTS lealtad_premios;
 
 -- Columns the order lines' SQL reads ---------------------------------------------------------
 ALTER TABLE public.producto ADD COLUMN IF NOT EXISTS unidad_venta varchar(20) NOT NULL DEFAULT 'UND';
+-- Full name of a mechanic (dsMecanico.nombre_completo, listed by frmOrden_Trabajo).
+ALTER TABLE taller.mecanico ADD COLUMN IF NOT EXISTS nombre_completo varchar(210)
+    GENERATED ALWAYS AS (trim(coalesce(nombre, '') || ' ' || coalesce(apellido, ''))) STORED;
 -- Branch of a prize redemption (lealtad_premios.dt_canjes_pendientes_con_servicios).
 ALTER TABLE lealtad_premios.canjes ADD COLUMN IF NOT EXISTS sucursal varchar(10);
 
@@ -415,3 +418,80 @@ BEGIN
     UPDATE lealtad_premios.canjes SET ordentrabajoid = p_ordentrabajoid WHERE canje_id = p_canje_id;
     RETURN n;
 END $$;
+
+-- Printing the work order and the estimate (rptOrdenTrabajo, rptEstimado and their subreports) ---
+CREATE OR REPLACE FUNCTION public.fecha_actual()
+RETURNS timestamp LANGUAGE sql STABLE AS $$
+    SELECT now()::timestamp
+$$;
+
+CREATE OR REPLACE FUNCTION taller.sp_devuelve_text_garantia_estimado_ot()
+RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
+    SELECT 'Precios sujetos a cambio sin previo aviso. Garantia de 30 dias o 1,000 km en mano de obra; los repuestos segun la garantia del fabricante.'::varchar
+$$;
+
+-- Lines of the order (p_tipo 4) or of its suggested work (1: all not cancelled, 2: authorized,
+-- 3: not yet authorized), with the amounts of each.
+CREATE OR REPLACE FUNCTION taller.reportes_sp_estimado_detalle(p_ordentrabajoid integer, p_tipo integer)
+RETURNS TABLE (codigoproducto varchar, descripcion varchar, cantidad numeric, precio numeric, descuento numeric, subtotal numeric, servicio boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT d.codigoproducto, d.descripcion, d.cantidad, d.precio, d.cantidad * d.descuento,
+           d.cantidad * (d.precio - d.descuento), d.servicio
+      FROM taller.ordentrabajodetalle d
+     WHERE p_tipo = 4 AND d.ordentrabajoid = p_ordentrabajoid AND d.estado <> 0
+    UNION ALL
+    SELECT t.codigoproducto, t.descripcion, t.cantidadsugerida, t.precio, t.cantidadsugerida * t.descuento,
+           t.cantidadsugerida * (t.precio - t.descuento), t.servicio
+      FROM taller.trabajosugerido t
+     WHERE p_tipo <> 4 AND t.ordentrabajoid = p_ordentrabajoid AND NOT t.cancelado
+       AND (p_tipo = 1 OR (p_tipo = 2 AND t.autorizado) OR (p_tipo = 3 AND NOT t.autorizado))
+$$;
+
+-- Header of the printed work order.
+CREATE OR REPLACE FUNCTION taller.reportes_sp_ordentrabajo(p_ordentrabajoid integer, p_sucursal varchar)
+RETURNS TABLE (ordentrabajoid integer, conito varchar, fecha timestamp, fecha_hora_autorizacion timestamp, kilometraje integer,
+               nombre varchar, nombre_contacto varchar, telefonos varchar, placa varchar, vin varchar, especificacion_desc varchar,
+               tiempo_operaciones varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT ot.ordentrabajoid, ot.conito, ot.fecha,
+           (SELECT max(e.fecha) FROM taller.t_ordentrabajo_estado e WHERE e.ordentrabajoid = ot.ordentrabajoid),
+           ot.kilometraje,
+           coalesce(nullif(trim(ot.nombreclientefactura), ''),
+                    CASE WHEN c.es_empresa THEN c.nombre_empresa
+                         ELSE trim(coalesce(c.nombre1, '') || ' ' || coalesce(c.nombre2, '') || ' ' || coalesce(c.apellido1, '') || ' ' || coalesce(c.apellido2, '')) END)::varchar,
+           trim(coalesce(co.nombre, '') || ' ' || coalesce(co.apellido, ''))::varchar,
+           (SELECT string_agg(trim(t.telefono), ', ') FROM taller.clientetelefonos t WHERE t.clienteid = ot.clienteid)::varchar,
+           v.placa, v.vin, taller.tools_sp_descripcion_vehiculo(ot.vehiculoid),
+           taller.sp_calculo_tiempo_estimado_basado_en_operaciones(ot.ordentrabajoid, 2)
+      FROM taller.ordentrabajo ot
+      LEFT JOIN taller.cliente c ON c.clienteid = ot.clienteid
+      LEFT JOIN taller.contacto co ON co.contactoid = ot.contactoid
+      LEFT JOIN taller.vehiculo v ON v.vehiculoid = ot.vehiculoid
+     WHERE ot.ordentrabajoid = p_ordentrabajoid
+$$;
+
+-- Header and totals of the printed estimate (lines as in reportes_sp_estimado_detalle).
+CREATE OR REPLACE FUNCTION taller.reportes_sp_estimado(p_ordentrabajoid integer, p_sucursal varchar, p_tipo integer)
+RETURNS TABLE (ordentrabajoid integer, numero_estimado varchar, conito varchar, fecha timestamp, kilometraje integer,
+               nombre varchar, nombre_contacto varchar, telefonos varchar, email varchar, direccion varchar, placa varchar,
+               especificacion_desc varchar, var2 varchar,
+               subtotal_repuestos numeric, descuento_repuestos numeric, total_repuestos numeric, subtotal_servicios numeric,
+               subtotal numeric, descuento numeric, impuesto numeric, total numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT h.ordentrabajoid, (h.ordentrabajoid || '-' || p_tipo)::varchar, h.conito, h.fecha, h.kilometraje, h.nombre, h.nombre_contacto,
+           h.telefonos,
+           (SELECT string_agg(trim(m.correoelectronico), ', ') FROM taller.clientecorreoelectronico m
+              JOIN taller.ordentrabajo o ON o.clienteid = m.clienteid WHERE o.ordentrabajoid = p_ordentrabajoid)::varchar,
+           (SELECT l.direccion FROM public.localidades l WHERE l.sucursal = trim(p_sucursal))::varchar,
+           h.placa, h.especificacion_desc, taller.sp_devuelve_text_garantia_estimado_ot(),
+           t.sub_r, t.desc_r, t.sub_r - t.desc_r, t.sub_s,
+           t.sub_r + t.sub_s, t.desc_r + t.desc_s,
+           round((t.sub_r + t.sub_s - t.desc_r - t.desc_s) * coalesce((SELECT l.impuesto FROM public.localidades l WHERE l.sucursal = trim(p_sucursal)), 0) / 100, 2),
+           round((t.sub_r + t.sub_s - t.desc_r - t.desc_s) * (1 + coalesce((SELECT l.impuesto FROM public.localidades l WHERE l.sucursal = trim(p_sucursal)), 0) / 100), 2)
+      FROM taller.reportes_sp_ordentrabajo(p_ordentrabajoid, p_sucursal) h,
+           (SELECT coalesce(sum(d.cantidad * d.precio) FILTER (WHERE NOT d.servicio), 0) AS sub_r,
+                   coalesce(sum(d.descuento) FILTER (WHERE NOT d.servicio), 0) AS desc_r,
+                   coalesce(sum(d.cantidad * d.precio) FILTER (WHERE d.servicio), 0) AS sub_s,
+                   coalesce(sum(d.descuento) FILTER (WHERE d.servicio), 0) AS desc_s
+              FROM taller.reportes_sp_estimado_detalle(p_ordentrabajoid, p_tipo) d) t
+$$;

@@ -1912,7 +1912,12 @@ namespace Galnelin.WorkShop
         private void grdCliente_AfterRowActivate(object sender, EventArgs e)
         {
             // sCliente follows the active row, so it changes whenever the user moves through the
-            // grid, not only after a search.
+            // grid, not only after a search. The hidden ultraGrid1 shares this handler and may
+            // activate its row before grdCliente has one.
+            if (grdCliente.ActiveRow == null)
+            {
+                return;
+            }
             sCliente = Convert.ToString(grdCliente.ActiveRow.Cells["clienteid"].Value);
             try
             {

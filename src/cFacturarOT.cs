@@ -149,19 +149,19 @@ namespace Galnelin.WorkShop
 
 			int tipofactura = oRowOrden.tipofactura; // 1 contado, 2 credito
 			int tipopago = oRowOrden.tipopago; //1 efectivo, 2 tarjeta, 3 consignacion
-			//tipocliente 1 normal 2 preferencial, 3 go
-			if(oRowOrden.tipocliente == 1)
+			//tipocliente 1 detalle, 2 flota, 3 mayorista
+			if(oRowOrden.tipocliente == 2)
 			{
-				tCliente = Galnelin.Core.Tools.TipoFacturacion.Normal;				
+				tCliente = Galnelin.Core.Tools.TipoFacturacion.Flota;				
 			}
-			else if(oRowOrden.tipocliente == 2)
+			else if(oRowOrden.tipocliente == 3)
 			{
-				tCliente = Galnelin.Core.Tools.TipoFacturacion.Preferencial;				
+				tCliente = Galnelin.Core.Tools.TipoFacturacion.Mayorista;				
 			}
 			else
 			{
-				// Any tipocliente other than 1 or 2 is billed as GoMiles.
-				tCliente = Galnelin.Core.Tools.TipoFacturacion.GoMiles;						
+				// Any other tipocliente is billed as retail (detalle).
+				tCliente = Galnelin.Core.Tools.TipoFacturacion.Normal;						
 			}
 
 			int ordentrabajoId = oRowOrden.ordentrabajoid;

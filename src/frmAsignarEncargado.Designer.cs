@@ -190,9 +190,11 @@ namespace Galnelin.WorkShop
 
 		private void cmdAceptar_Click(object sender, System.EventArgs e)
 		{
-			if (cbxMecanico.Value == DBNull.Value)
+			if (cbxMecanico.Value == null || cbxMecanico.Value == DBNull.Value)
 			{
 				AlertasSistema.Warning("No ha seleccionado ningun mecanico, si desea cancelar la operacion presione el boton Cancelar");
+				// The button's DialogResult (OK) would otherwise close the dialog as accepted.
+				this.DialogResult = System.Windows.Forms.DialogResult.None;
 				return;
 			}
 

@@ -1289,13 +1289,14 @@ namespace Galnelin.WorkShop
             bool lCreaComision;
 
             TipoFacturacion lTipoFacturacion;
-            // Client type 1 bills as fleet, 2 as wholesale, and anything else as normal. This type
-            // only drives the vendor commission calculation.
-            if (((dsOrdenTrabajo.ordentrabajoRow) dsOrdenTrabajo1.ordentrabajo.Rows[0]).tipocliente == 1)
+            // Client type (the order's DETALLE 1 / FLOTA 2 / MAYORISTA 3) 2 bills as fleet, 3 as
+            // wholesale, and anything else as normal. This type only drives the vendor commission
+            // calculation.
+            if (((dsOrdenTrabajo.ordentrabajoRow) dsOrdenTrabajo1.ordentrabajo.Rows[0]).tipocliente == 2)
             {
                 lTipoFacturacion = TipoFacturacion.Flota;
             }
-            else if (((dsOrdenTrabajo.ordentrabajoRow) dsOrdenTrabajo1.ordentrabajo.Rows[0]).tipocliente == 2)
+            else if (((dsOrdenTrabajo.ordentrabajoRow) dsOrdenTrabajo1.ordentrabajo.Rows[0]).tipocliente == 3)
             {
                 lTipoFacturacion = TipoFacturacion.Mayorista;
             }

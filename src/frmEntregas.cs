@@ -1971,7 +1971,8 @@ namespace Galnelin.WorkShop
 			string SqlVehiculoSuspencion_D = "SELECT suspencion_did FROM taller.vehiculosuspencion_d WHERE suspencion_did in (SELECT suspencion_did FROM taller.especificacion " + SqlFiltro_Especificacion + ");";
 			string SqlVehiculoSuspencion_T = "SELECT * FROM taller.vehiculosuspencion_t WHERE suspencion_tid in (SELECT suspencion_tid FROM taller.especificacion " + SqlFiltro_Especificacion + ");";
 			string SqlVehiculoDireccion = "SELECT * FROM taller.vehiculodireccion WHERE direccionid in (SELECT direccionid FROM taller.especificacion " + SqlFiltro_Especificacion + ");";
-			string SqlEspecificacion = BusquedaCliente_Vehiculo.Especificacion() + " " + SqlFiltro_Especificacion + ";";
+			// Each specification's own description, so no vehicle id parameter is needed here.
+			string SqlEspecificacion = "SELECT *, taller.tools_sp_especificacion ( especificacionid ) as full_desc FROM taller.especificacion " + SqlFiltro_Especificacion + ";";
 
 			da.SelectCommand.CommandText = SqlSelect_Cliente;
 			da.Fill(dsCliente1, "cliente");

@@ -507,6 +507,7 @@ namespace Galnelin.WorkShop
             this.panel1.Controls.Add(this.ultraLabel2);
             this.panel1.Controls.Add(this.ultraLabel1);
             this.panel1.Controls.Add(this.chkExcenta);
+            this.panel1.Controls.Add(this.cbxVendedor);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
@@ -556,7 +557,7 @@ namespace Galnelin.WorkShop
             this.cbxVendedor.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left)));
             this.cbxVendedor.CheckedListSettings.CheckStateMember = "";
-            this.cbxVendedor.Location = new System.Drawing.Point(88, 72);
+            this.cbxVendedor.Location = new System.Drawing.Point(88, 90);
             this.cbxVendedor.Name = "cbxVendedor";
             this.cbxVendedor.PreferredDropDownSize = new System.Drawing.Size(0, 0);
             this.cbxVendedor.Size = new System.Drawing.Size(255, 22);

@@ -48,7 +48,6 @@ namespace Galnelin.WorkShop
             Agregar("Catálogos", "Síntomas", () => new frmSintomaMantenimiento(Program.ConnectionString));
             Agregar("Catálogos", "Plantillas de mantenimiento", () => new frmPlantillasMantenimiento(Program.ConnectionString, Program.Usuario));
             Agregar("Catálogos", "Especificaciones de vehículos", () => new frmEspecificacionMantenimiento(Program.ConnectionString));
-            Agregar("Catálogos", "Tipos de propiedades", () => new frmMantenimientoTiposPropiedades(Program.Conexion()));
             Agregar("Catálogos", "Inspecciones y sus tareas", () => new frmInspeccionMantenimiento(Program.ConnectionString));
             Agregar("Catálogos", "Mecánicos del taller", () => new frmMantenimiento_Mecanicos_Taller(Program.Conexion(), Program.Sucursal));
             Agregar("Catálogos", "Tiempos y mano de obra por subclase", () => new Mantenimiento_Tiempo_Operacion_Taller.frmMantenimientoTiempoOperacionTaller(Program.Conexion()));
@@ -57,6 +56,7 @@ namespace Galnelin.WorkShop
             // Catálogo de inspecciones
 
             // Historial de vehículos, pruebas, medidas, fotos, VIN
+            Agregar("Historial", "Historial de vehículos", () => new Historial_de_Vehiculos.Pantallas.frmHistorialVehiculos(Program.Conexion(), Program.Sucursal, Program.UsuarioActual?.CodigoEmpleado));
 
             // Reportes y estadísticas
 

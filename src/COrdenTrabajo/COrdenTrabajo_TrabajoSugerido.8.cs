@@ -246,7 +246,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             Boolean Estado_Cotizacion;
 
             Devart.Data.PostgreSql.PgSqlCommand pgCmd = new Devart.Data.PostgreSql.PgSqlCommand(@"select * from  taller.sp_devuelve_cotizacion_finalizada ( :oid )", pscConnection);
-            pgCmd.Parameters.Add("oid", Devart.Data.PostgreSql.PgSqlType.Boolean).Value = poid;
+            pgCmd.Parameters.Add("oid", Devart.Data.PostgreSql.PgSqlType.Int).Value = poid;
             Estado_Cotizacion = Convert.ToBoolean(pgCmd.ExecuteScalar());
 
             return Estado_Cotizacion;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using Galnelin.WorkShop.Especificaciones_genericas;
 
 
 

@@ -164,9 +164,7 @@ namespace Devart.Data.PostgreSql
         /// <summary>Hands the connection, transaction and parameters on to the NpgsqlCommand.</summary>
         private void Preparar()
         {
-            // A reader that the code left open is closed before the next command runs on its connection.
-            if (conexion != null && conexion.LectorAbierto != null && !conexion.LectorAbierto.IsClosed)
-                conexion.LectorAbierto.Close();
+            conexion?.CerrarLectorAbierto();
             interno.Connection = conexion?.Interna;
             interno.Transaction = transaccion?.Interna;
             interno.Parameters.Clear();

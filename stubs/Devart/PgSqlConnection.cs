@@ -11,6 +11,14 @@ namespace Devart.Data.PostgreSql
     {
         internal readonly NpgsqlConnection Interna = new NpgsqlConnection();
         internal PgSqlDataReader LectorAbierto;
+
+        /// <summary>A reader that the code left open is read ahead into memory before the next command or transaction on this connection.</summary>
+        internal void CerrarLectorAbierto()
+        {
+            if (LectorAbierto != null && !LectorAbierto.IsClosed)
+                LectorAbierto.Desconectar();
+            LectorAbierto = null;
+        }
         private DbConnectionStringBuilder datos = new DbConnectionStringBuilder();
         private string texto = "";
         private string charset;
@@ -102,6 +110,7 @@ namespace Devart.Data.PostgreSql
 
         internal PgSqlTransaction BeginTransaction(IsolationLevel isolationLevel)
         {
+            CerrarLectorAbierto();
             try
             {
                 return new PgSqlTransaction(this, Interna.BeginTransaction(isolationLevel));

@@ -3,6 +3,7 @@
 // PostgreSQL type is another one (e.g. GetInt32 on a bigint count).
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
@@ -14,16 +15,50 @@ namespace Devart.Data.PostgreSql
     {
         private readonly NpgsqlDataReader interno;
 
+        // Rows of the current result read ahead into memory once another command needs the connection
+        // (the code runs commands while a reader of the same connection is still open).
+        private List<object[]> filas;
+        private int posicion;
+        private bool enFila, cerrado;
+        private string[] nombres, tiposPg;
+        private Type[] tipos;
+
         internal PgSqlDataReader(NpgsqlDataReader interno)
         {
             this.interno = interno;
         }
 
+        /// <summary>Reads the rest of the current result into memory and frees the connection.</summary>
+        internal void Desconectar()
+        {
+            if (filas != null || interno.IsClosed)
+                return;
+            int n = interno.FieldCount;
+            nombres = new string[n]; tipos = new Type[n]; tiposPg = new string[n];
+            for (int i = 0; i < n; i++)
+            {
+                nombres[i] = interno.GetName(i); tipos[i] = interno.GetFieldType(i); tiposPg[i] = interno.GetDataTypeName(i);
+            }
+            filas = new List<object[]>();
+            posicion = -1;
+            if (enFila)
+            {
+                object[] actual = new object[n]; interno.GetValues(actual); filas.Add(actual); posicion = 0;
+            }
+            while (interno.Read())
+            {
+                object[] fila = new object[n]; interno.GetValues(fila); filas.Add(fila);
+            }
+            interno.Close();
+        }
+
         public override bool Read()
         {
+            if (filas != null)
+                return ++posicion < filas.Count;
             try
             {
-                return interno.Read();
+                return enFila = interno.Read();
             }
             catch (NpgsqlException ex)
             {
@@ -33,6 +68,8 @@ namespace Devart.Data.PostgreSql
 
         public override bool NextResult()
         {
+            if (filas != null)
+                return false;
             try
             {
                 return interno.NextResult();
@@ -43,23 +80,38 @@ namespace Devart.Data.PostgreSql
             }
         }
 
-        public override void Close() { interno.Close(); }
+        public override void Close() { if (filas != null) cerrado = true; else interno.Close(); }
 
         public override object this[int ordinal] { get { return GetValue(ordinal); } }
         public override object this[string name] { get { return GetValue(GetOrdinal(name)); } }
         public override int Depth { get { return interno.Depth; } }
-        public override int FieldCount { get { return interno.FieldCount; } }
-        public override bool HasRows { get { return interno.HasRows; } }
-        public override bool IsClosed { get { return interno.IsClosed; } }
+        public override int FieldCount { get { return filas != null ? nombres.Length : interno.FieldCount; } }
+        public override bool HasRows { get { return filas != null ? filas.Count > 0 : interno.HasRows; } }
+        public override bool IsClosed { get { return filas != null ? cerrado : interno.IsClosed; } }
         public override int RecordsAffected { get { return interno.RecordsAffected; } }
 
-        public override string GetName(int ordinal) { return interno.GetName(ordinal); }
-        public override int GetOrdinal(string name) { return interno.GetOrdinal(name); }
-        public override string GetDataTypeName(int ordinal) { return interno.GetDataTypeName(ordinal); }
-        public override Type GetFieldType(int ordinal) { return interno.GetFieldType(ordinal); }
-        public override object GetValue(int ordinal) { return interno.GetValue(ordinal); }
-        public override int GetValues(object[] values) { return interno.GetValues(values); }
-        public override bool IsDBNull(int ordinal) { return interno.IsDBNull(ordinal); }
+        public override string GetName(int ordinal) { return filas != null ? nombres[ordinal] : interno.GetName(ordinal); }
+        public override int GetOrdinal(string name)
+        {
+            if (filas == null)
+                return interno.GetOrdinal(name);
+            int i = Array.FindIndex(nombres, x => string.Equals(x, name, StringComparison.OrdinalIgnoreCase));
+            if (i < 0)
+                throw new IndexOutOfRangeException(name);
+            return i;
+        }
+        public override string GetDataTypeName(int ordinal) { return filas != null ? tiposPg[ordinal] : interno.GetDataTypeName(ordinal); }
+        public override Type GetFieldType(int ordinal) { return filas != null ? tipos[ordinal] : interno.GetFieldType(ordinal); }
+        public override object GetValue(int ordinal) { return filas != null ? filas[posicion][ordinal] : interno.GetValue(ordinal); }
+        public override int GetValues(object[] values)
+        {
+            if (filas == null)
+                return interno.GetValues(values);
+            int n = Math.Min(values.Length, nombres.Length);
+            Array.Copy(filas[posicion], values, n);
+            return n;
+        }
+        public override bool IsDBNull(int ordinal) { return GetValue(ordinal) is DBNull; }
         public override DataTable GetSchemaTable() { return interno.GetSchemaTable(); }
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 
@@ -96,9 +148,9 @@ namespace Devart.Data.PostgreSql
         /// every ADO.NET reader.</summary>
         private object Valor(int ordinal)
         {
-            object v = interno.GetValue(ordinal);
+            object v = GetValue(ordinal);
             if (v is DBNull)
-                throw new InvalidCastException("La columna " + interno.GetName(ordinal) + " es NULL.");
+                throw new InvalidCastException("La columna " + GetName(ordinal) + " es NULL.");
             return v;
         }
 

@@ -147,8 +147,10 @@ namespace Devart.Data.PostgreSql
                 return enviado;
             }
             // A number (or other non-text value) given for a text type is sent as its text,
-            // untyped, for PostgreSQL to read as the column or argument it meets.
-            if (PgSqlTypeMap.EsTexto(t) && !(v is string) && !(v is char) && v is IConvertible)
+            // untyped, for PostgreSQL to read as the column or argument it meets; so is a string
+            // given for a text type, which the code also compares with integer columns (e.g.
+            // "ordentrabajoid = :otid" with :otid bound as VarChar).
+            if (PgSqlTypeMap.EsTexto(t) && !(v is char) && v is IConvertible)
             {
                 enviado.NpgsqlDbType = NpgsqlDbType.Unknown;
                 enviado.Value = Convert.ToString(v, CultureInfo.InvariantCulture);

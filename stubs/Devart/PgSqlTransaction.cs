@@ -25,6 +25,8 @@ namespace Devart.Data.PostgreSql
 
         public override void Commit()
         {
+            // A reader that the code left open is closed first, as before any command on the connection.
+            conexion?.CerrarLectorAbierto();
             try
             {
                 Interna.Commit();
@@ -37,6 +39,8 @@ namespace Devart.Data.PostgreSql
 
         public override void Rollback()
         {
+            // A reader that the code left open is closed first, as before any command on the connection.
+            conexion?.CerrarLectorAbierto();
             try
             {
                 Interna.Rollback();

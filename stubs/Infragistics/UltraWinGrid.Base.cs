@@ -26,7 +26,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly Dictionary<UltraGridBand, PropertyDescriptor> childProps = new Dictionary<UltraGridBand, PropertyDescriptor>();
         UltraGridRow activeRow;
         UltraGridCell activeCell;
-        internal int suppressEvents;
 
         public UltraGridLayout DisplayLayout => layout ?? (layout = new UltraGridLayout(this));
         public EventManager EventManager { get; } = new EventManager();
@@ -182,7 +181,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void RowHiddenChanged(UltraGridRow row) { }
         internal virtual bool IsEditing(UltraGridCell cell) => false;
         internal virtual string EditorText() => null;
-        internal virtual object EditorValue(UltraGridCell cell) => cell.Row.ReadValue(cell.Column);
         internal virtual void EndGridEdit() { }
         internal virtual void CancelGridEdit() { }
         internal virtual void ShowActiveRow() { }

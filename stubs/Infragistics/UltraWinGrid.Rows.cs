@@ -167,12 +167,7 @@ namespace Infragistics.Win.UltraWinGrid
         UltraGridBand Band => Row.Band;
         public object Value
         {
-            get
-            {
-                var g = Row.Grid;
-                if (g != null && g.IsEditing(this)) return g.EditorValue(this);
-                return Row.ReadValue(Column);
-            }
+            get => Row.ReadValue(Column);
             set
             {
                 var g = Row.Grid;

@@ -45,7 +45,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(view);
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellBeginEdit += View_CellBeginEdit;
-            view.CellEndEdit += (s, e) => { if (suppressEvents == 0 && EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty); };
+            view.CellEndEdit += (s, e) => { if (EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty); };
             view.CellValidating += View_CellValidating;
             view.CellValueChanged += View_CellValueChanged;
             view.CellFormatting += View_CellFormatting;
@@ -283,7 +283,9 @@ namespace Infragistics.Win.UltraWinGrid
                 var c = (UltraGridColumn)vc.Tag;
                 vc.Visible = !c.Hidden;
                 vc.HeaderText = c.Header.Caption ?? c.Key;
-                if (c.Width > 0) { if (view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) vc.FillWeight = Math.Max(1, c.Width); else vc.Width = c.Width; }
+                // fill weights in tenths of the widths: the view refuses weights that add up past 65535
+                if (view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) vc.FillWeight = Math.Max(1, c.Width > 0 ? c.Width : 100) / 10f;
+                else if (c.Width > 0) vc.Width = c.Width;
                 var act = c.CellActivation;
                 vc.ReadOnly = !allowUpdate || act == Activation.NoEdit || act == Activation.ActivateOnly || act == Activation.Disabled
                     || c.Style == ColumnStyle.TextUneditable || (c.prop != null && c.prop.IsReadOnly);
@@ -419,7 +421,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void SetCellValue(UltraGridCell cell, object value, bool byUser)
         {
             if (cell.Row.IsTemplate) { cell.Row.WriteValue(cell.Column, value); return; }
-            if (suppressEvents == 0 && EvOn(GridEventIds.BeforeCellUpdate) && BeforeCellUpdate != null)
+            if (EvOn(GridEventIds.BeforeCellUpdate) && BeforeCellUpdate != null)
             {
                 var be = new BeforeCellUpdateEventArgs(cell, value);
                 BeforeCellUpdate(this, be);
@@ -427,7 +429,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             cell.Row.WriteValue(cell.Column, value);
             view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
-            if (suppressEvents == 0 && EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+            if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
         }
 
         internal override bool DeleteRows(UltraGridRow[] toDelete, bool displayPrompt)
@@ -459,7 +461,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 lastActiveRow = row;
                 SetActiveRowField(row);
-                if (row != null && suppressEvents == 0)
+                if (row != null)
                 {
                     if (EvOn(GridEventIds.BeforeRowActivate)) BeforeRowActivate?.Invoke(this, new RowEventArgs(row));
                     if (EvOn(GridEventIds.AfterRowActivate)) AfterRowActivate?.Invoke(this, EventArgs.Empty);
@@ -469,7 +471,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 lastActiveCell = cell;
                 SetActiveCellField(cell);
-                if (cell != null && suppressEvents == 0)
+                if (cell != null)
                 {
                     if (EvOn(GridEventIds.BeforeCellActivate)) BeforeCellActivate?.Invoke(this, new CancelableCellEventArgs(cell));
                     if (EvOn(GridEventIds.AfterCellActivate)) AfterCellActivate?.Invoke(this, EventArgs.Empty);
@@ -572,7 +574,7 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             if (!cell.Column.IsBound) cell.Row.unboundValues[cell.Column.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            if (suppressEvents == 0 && EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+            if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
         }
 
         void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -39,6 +39,20 @@ namespace WorkShop.Tests
             return prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         }
 
+        /// <summary>Types a value into a bound control and leaves it, so its binding writes the value to the row.</summary>
+        private static void Escribir(Control control, object valor)
+        {
+            PropertyInfo propiedad = control.GetType().GetProperty("Value");
+            if (propiedad != null && propiedad.CanWrite && !(valor is string)) propiedad.SetValue(control, valor);
+            else control.Text = Convert.ToString(valor);
+            foreach (Binding b in control.DataBindings) b.WriteValue();
+        }
+
+        private static int Id(string sql, params object[] parametros)
+        {
+            return Convert.ToInt32(Valor(sql, parametros));
+        }
+
         private static T Abrir<T>(T pantalla) where T : Form
         {
             pantalla.Show();
@@ -60,6 +74,473 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
             }
             Assert.Equal("V1", Valor("select version from taller.marca where marca = :p0", nombre));
+        }
+
+        [Fact]
+        public void ModeloNuevoSeGuardaConSuMarca()
+        {
+            int marca = Convert.ToInt32(Valor("insert into taller.marca (marca, version) values (:p0, 'V') returning marcaid", Unico("MARCA")));
+            string nombre = Unico("MODELO");
+            using (var frm = Abrir(new frmModeloMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxMarca").Value = marca;
+                C<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(frm, "txtAnio").Value = 2015;
+                C<Control>(frm, "cbxEstilo").Text = "SEDAN";
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal(marca + " 2015 SEDAN", Valor("select marcaid || ' ' || anio || ' ' || estilo from taller.modelo where modelo = :p0", nombre));
+        }
+
+        [Fact]
+        public void AreaDeServicioNuevaSeGuarda()
+        {
+            string nombre = Unico("AREA");
+            using (var frm = Abrir(new frmAreaServicioMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.areaservicio where descripcion = :p0", nombre));
+        }
+
+        [Fact]
+        public void ServicioNuevoSeGuardaConSusInspecciones()
+        {
+            int area = Convert.ToInt32(Valor("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", Unico("AREA")));
+            int inspeccion = Convert.ToInt32(Valor("insert into taller.inspeccion (descripcion) values (:p0) returning inspeccionid", Unico("INSP")));
+            string nombre = Unico("SERVICIO");
+            using (var frm = Abrir(new frmServicioMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxArea").Value = area;
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdInspecciones").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["inspeccionid"].Value = inspeccion;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal((long)inspeccion, Convert.ToInt64(Valor("select si.inspeccionid from taller.servicio s join taller.t_servicio_inspeccion si using (servicioid) where s.descripcion = :p0 and s.areaservicioid = :p1", nombre, area)));
+        }
+
+        [Fact]
+        public void SintomaNuevoSeGuardaConSusInspecciones()
+        {
+            int area = Convert.ToInt32(Valor("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", Unico("AREA")));
+            int inspeccion = Convert.ToInt32(Valor("insert into taller.inspeccion (descripcion) values (:p0) returning inspeccionid", Unico("INSP")));
+            string nombre = Unico("SINTOMA");
+            using (var frm = Abrir(new frmSintomaMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxArea").Value = area;
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdInspecciones").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["inspeccionid"].Value = inspeccion;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal((long)inspeccion, Convert.ToInt64(Valor("select si.inspeccionid from taller.sintoma s join taller.t_sintoma_inspeccion si using (sintomaid) where s.descripcion = :p0", nombre)));
+        }
+
+        [Fact]
+        public void InspeccionNuevaSeGuardaConSusTareas()
+        {
+            int tarea = Convert.ToInt32(Valor("insert into taller.tareainspeccion (descripcion) values (:p0) returning tareainspeccionid", Unico("TAREA")));
+            string nombre = Unico("INSPECCION");
+            using (var frm = Abrir(new frmInspeccionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                var posicion = C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cbxPosicion");
+                posicion.SelectedIndex = 0;
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdDetalle").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["tareainspeccionid"].Value = tarea;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal((long)tarea, Convert.ToInt64(Valor("select t.tareainspeccionid from taller.inspeccion i join taller.t_inspeccion_tareainspeccion t using (inspeccionid) where i.descripcion = :p0", nombre)));
+        }
+
+        [Fact]
+        public void InspeccionSinPosicionNoSeGuarda()
+        {
+            string nombre = Unico("INSPECCION");
+            using (var frm = Abrir(new frmInspeccionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cbxPosicion").Value = null;
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("posicion"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.inspeccion where descripcion = :p0", nombre));
+        }
+
+        [Fact]
+        public void PlantillaNuevaSeGuardaConSusServicios()
+        {
+            int servicio = Id("insert into taller.servicio (descripcion) values (:p0) returning servicioid", Unico("SERV"));
+            string nombre = Unico("PLANTILLA");
+            using (var frm = Abrir(new frmPlantillasMantenimiento(Program.ConnectionString, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                Escribir(C<Control>(frm, "txtNombre"), nombre);
+                Escribir(C<Control>(frm, "txtAlias"), "5K");
+                Escribir(C<Control>(frm, "txtKilometros"), 5000);
+                Escribir(C<Control>(frm, "txtMillas"), 3000);
+                Escribir(C<Control>(frm, "txtMeses"), 6);
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdServicios").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["servicioid"].Value = servicio;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal("5000 3000 6 " + servicio, Valor("select p.kilometros || ' ' || p.millas || ' ' || p.meses || ' ' || ps.servicioid from taller.plantilla p join taller.t_plantilla_servicio ps using (plantillaid) where p.nombre = :p0", nombre));
+        }
+
+        /// <summary>A vehicle (brand, model, engine) and the values a specification picks from.</summary>
+        private static int[] Vehiculo()
+        {
+            int marca = Id("insert into taller.marca (marca, version) values (:p0, 'V') returning marcaid", Unico("MARCA"));
+            int modelo = Id("insert into taller.modelo (marcaid, modelo, anio, estilo) values (:p0, :p1, 2015, 'SEDAN') returning modeloid", marca, Unico("MODELO"));
+            int motor = Id("insert into taller.modelomotor (modeloid, motor) values (:p0, '1.6 L4') returning modelomotorid", modelo);
+            return new[] { marca, modelo, motor };
+        }
+
+        [Fact]
+        public void EspecificacionNuevaSeGuardaYRecibePlantillas()
+        {
+            int[] v = Vehiculo();
+            int frenos = Id("insert into taller.vehiculofrenos (descripcion) values ('DISCO') returning frenosid");
+            int inyeccion = Id("insert into taller.vehiculoinyeccion (descripcion) values ('MPFI') returning inyeccionid");
+            int transmision = Id("insert into taller.vehiculotransmision (descripcion) values ('MANUAL') returning transmisionid");
+            int tren = Id("insert into taller.vehiculotrenmanejo (descripcion) values ('FWD') returning trenmanejoid");
+            int direccion = Id("insert into taller.vehiculodireccion (descripcion) values ('HIDRAULICA') returning direccionid");
+            int susD = Id("insert into taller.vehiculosuspencion_d (descripcion) values ('MCPHERSON') returning suspencion_did");
+            int susT = Id("insert into taller.vehiculosuspencion_t (descripcion) values ('EJE') returning suspencion_tid");
+            int plantilla = Id("insert into taller.plantilla (nombre) values (:p0) returning plantillaid", Unico("PLANTILLA"));
+            using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxModelo").Value = v[1];
+                C<Control>(frm, "cbxMotor").Text = "1.6 L4";
+                C<Control>(frm, "cbxTraccion").Text = "4X2";
+                C<Control>(frm, "cbxEnergia").Text = "GASOLINA";
+                C<Control>(frm, "txtPeso").Text = "1200";
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxFrenos").Value = frenos;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxInyeccion").Value = inyeccion;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxTransmision").Value = transmision;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxTren").Value = tren;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxDireccion").Value = direccion;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxSuspencion_D").Value = susD;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxSuspencion_T").Value = susT;
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v2 => v2.Contains("se guardaron"));
+                int especificacion = Id("select especificacionid from taller.especificacion where modeloid = :p0", v[1]);
+
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEspecs");
+                foreach (var r in grid.Rows) if (Convert.ToInt32(r.Cells["especificacionid"].Value) == especificacion) grid.ActiveRow = r;
+                var tab = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                tab.SelectedTab = tab.Tabs["plantillas"];
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdPlantillas").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["plantillaid"].Value = plantilla;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Equal((long)plantilla, Convert.ToInt64(Valor("select plantillaid from taller.t_plantilla_especificacion where especificacionid = :p0", especificacion)));
+            }
+        }
+
+        [Fact]
+        public void RazonNuevaSeGuardaConSusSintomas()
+        {
+            int area = Id("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", Unico("AREA"));
+            int sintoma = Id("insert into taller.sintoma (descripcion, areaservicioid) values (:p0, :p1) returning sintomaid", Unico("SINT"), area);
+            string nombre = Unico("RAZON");
+            using (var frm = Abrir(new frmRazonMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                Escribir(C<Control>(frm, "txtDescripcion"), nombre);
+                Escribir(C<Control>(frm, "cbxArea"), area);
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdSintomas").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["sintomaid"].Value = sintoma;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal((long)sintoma, Convert.ToInt64(Valor("select rs.sintomaid from taller.razon r join taller.t_razon_sintoma rs using (razonid) where r.descripcion = :p0 and r.areaservicioid = :p1", nombre, area)));
+        }
+
+        [Fact]
+        public void RazonSinAreaNoSeGuarda()
+        {
+            string nombre = Unico("RAZON");
+            using (var frm = Abrir(new frmRazonMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                Escribir(C<Control>(frm, "txtDescripcion"), nombre);
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("Faltan valores requeridos"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.razon where descripcion = :p0", nombre));
+        }
+
+        /// <summary>A product filed under a subclass that a catalogue group/subgroup classifies.</summary>
+        private static string Producto()
+        {
+            string codigo = Guid.NewGuid().ToString("N").Substring(0, 12).ToUpper();
+            int subclase = new Random().Next(100000, 2000000000);
+            Valor("insert into public.producto (codigoproducto, descripcion, subclaseid) values (:p0, :p1, :p2)", codigo, "FILTRO " + codigo, subclase);
+            int grupo = Id("insert into taller.catalogo_grupo (descripcion) values (:p0) returning catalogo_grupoid", Unico("GRUPO"));
+            int subgrupo = Id("insert into taller.catalogo_subgrupo (catalogo_grupoid, descripcion) values (:p0, :p1) returning catalogo_subgrupoid", grupo, Unico("SUBGRUPO"));
+            Valor("insert into taller.t_subclase_catalogo_subgrupo (subclaseid, catalogo_subgrupoid) values (:p0, :p1)", subclase, subgrupo);
+            return codigo;
+        }
+
+        /// <summary>Fills the vehicle picker (brand, model, engine) the way a user does.</summary>
+        private static Action<Form> ElegirVehiculo(int[] v)
+        {
+            return f =>
+            {
+                if (!(f is Galnelin.Bodega.V2.Catalogo.Formas.frmBusquedaPorCatalogo)) return;
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "cbxMarca").Value = v[0];
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "cbxModelo").Value = v[1];
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "cbxEspecificacion").Value = v[2];
+            };
+        }
+
+        /// <summary>Picks a vehicle, types a product code and saves, on the first tab of the catalogue screen.</summary>
+        private static void AgregarAlCatalogo(frmMantenimientoCatalogo frm, Dialogos d, int[] v, string producto)
+        {
+            d.AlAbrir = ElegirVehiculo(v);
+            d.Respuesta = DialogResult.OK;
+            C<Button>(frm, "cmdAgregarVehiculo").PerformClick();
+            var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdProductos").DisplayLayout.Bands[0].AddNew();
+            fila.Cells["codigoproducto"].Value = producto;
+            fila.Cells["descripcionadicionalproducto"].Value = "ORIGINAL";
+            fila.Update();
+            d.AlAbrir = null;
+            d.Respuesta = DialogResult.Yes;
+            C<Button>(frm, "cmdGuardarCambios").PerformClick();
+        }
+
+        [Fact]
+        public void CatalogoAgregaVehiculoPorProductoYBorraLosDeUnVehiculo()
+        {
+            int[] v = Vehiculo();
+            string producto = Producto();
+            using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
+                AgregarAlCatalogo(frm, d, v, producto);
+                Assert.Contains(d.Vistos, x => x.Contains("ingresados a catalogo"));
+                Assert.Equal(1L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0 and modelomotorid = :p1", producto, v[2]));
+
+                var pestanas = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "ultraTabControl1");
+                pestanas.SelectedTab = pestanas.Tabs[1];
+                d.AlAbrir = ElegirVehiculo(v);
+                d.Respuesta = DialogResult.OK;
+                C<Button>(frm, "cmdAgregar2").PerformClick();
+                var productos = C<System.Data.DataSet>(frm, "dsCatalogoProducto2").Tables["listadoproductosvehiculos"];
+                Assert.Equal(producto, productos.Rows[0]["codigoproducto"]);
+                productos.Rows[0]["borrar"] = true;
+                d.AlAbrir = null;
+                d.Respuesta = DialogResult.Yes;
+                C<Button>(frm, "cmdGuardar2").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("realizado satisfactoriamente"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0", producto));
+        }
+
+        [Fact]
+        public void CatalogoNoDuplicaUnParYaGuardadoNiGuardaSinVehiculo()
+        {
+            int[] v = Vehiculo();
+            string producto = Producto();
+            using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
+                AgregarAlCatalogo(frm, d, v, producto);
+                AgregarAlCatalogo(frm, d, v, producto);
+
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdProductos").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["codigoproducto"].Value = producto;
+                fila.Update();
+                C<Button>(frm, "cmdGuardarCambios").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("al menos un vehiculo"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0 and modelomotorid = :p1", producto, v[2]));
+        }
+
+        /// <summary>A work order on a vehicle of the given engine, invoiced today in the branch with the product.</summary>
+        private static void Venta(int[] v, string producto)
+        {
+            string cliente = Guid.NewGuid().ToString("N").Substring(0, 15);
+            Valor("insert into taller.cliente (clienteid) values (:p0)", cliente);
+            int especificacion = Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis) values (:p0, :p1, '1.6 L4', 'GASOLINA', '4X2', '') returning especificacionid", v[1], v[2]);
+            int vehiculo = Id("insert into taller.vehiculo (clienteid, especificacionid, placa) values (:p0, :p1, 'PCT0001') returning vehiculoid", cliente, especificacion);
+            int orden = Id("insert into taller.ordentrabajo (clienteid, vehiculoid, sucursal) values (:p0, :p1, :p2) returning ordentrabajoid", cliente, vehiculo, Program.Sucursal);
+            string factura = Guid.NewGuid().ToString("N").Substring(0, 15);
+            Valor("insert into public.facturas (numerofactura, sucursal, ordentrabajoid) values (:p0, :p1, :p2)", factura, Program.Sucursal, orden);
+            Valor("insert into public.facturasdetalle (numerofactura, sucursal, codigoproducto, cantidad, precioventa, ordentrabajoid) values (:p0, :p1, :p2, 1, 100, :p3)", factura, Program.Sucursal, producto, orden);
+        }
+
+        [Fact]
+        public void CrearCatalogoDesdeLasVentasGuardaLosElegidos()
+        {
+            int[] v = Vehiculo();
+            string producto = Producto();
+            Venta(v, producto);
+            using (var frm = Abrir(new frmCrearCatalogo(Program.ConnectionString, Program.Sucursal)))
+            using (var d = new Dialogos())
+            {
+                C<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "cbxDesde").Value = DateTime.Today.AddDays(-1);
+                C<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "cbxHasta").Value = DateTime.Today;
+                C<Button>(frm, "cmdBuscar").PerformClick();
+                var filas = C<System.Data.DataSet>(frm, "dsCatalogo1").Tables["catalogo"];
+                var fila = Assert.Single(filas.Select("codigoproducto = '" + producto + "'"));
+                Assert.Equal(v[2], fila["modelomotorid"]);
+                fila["operar"] = true;
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("se guardaron"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0 and modelomotorid = :p1", producto, v[2]));
+        }
+
+        [Fact]
+        public void CrearCatalogoReagrupaUnaSubclaseYAvisaSiNoPudo()
+        {
+            int[] v = Vehiculo();
+            string producto = Producto();
+            Venta(v, producto);
+            int subclase = Id("select subclaseid from public.producto where codigoproducto = :p0", producto);
+            int grupo = Id("insert into taller.catalogo_grupo (descripcion) values (:p0) returning catalogo_grupoid", Unico("GRUPO"));
+            int subgrupo = Id("insert into taller.catalogo_subgrupo (catalogo_grupoid, descripcion) values (:p0, :p1) returning catalogo_subgrupoid", grupo, Unico("SUBGRUPO"));
+            using (var frm = Abrir(new frmCrearCatalogo(Program.ConnectionString, Program.Sucursal)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                C<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "cbxDesde").Value = DateTime.Today.AddDays(-1);
+                C<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "cbxHasta").Value = DateTime.Today;
+                C<Button>(frm, "cmdBuscar").PerformClick();
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(C<Control>(frm, "cDetalleCatalogo1"), "grdData");
+                foreach (var fila in grid.Rows)
+                {
+                    if ((string)fila.Cells["codigoproducto"].Value != producto) continue;
+                    fila.Cells["descripcion_grupo"].Value = grupo.ToString();
+                    fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
+                    fila.Update();
+                    Assert.Contains(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
+                    d.Vistos.Clear();
+                    fila.Cells["descripcion_subgrupo"].Value = DBNull.Value;
+                    fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
+                    fila.Update();
+                    Assert.DoesNotContain(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
+                }
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.t_subclase_catalogo_subgrupo where subclaseid = :p0 and catalogo_subgrupoid = :p1", subclase, subgrupo));
+        }
+
+        [Fact]
+        public void EspecificacionBorrarTrasVolverAlListadoBorraLaFilaElegida()
+        {
+            int[] v = Vehiculo();
+            int a = Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis) values (:p0, :p1, 'A', 'GASOLINA', '4X2', '') returning especificacionid", v[1], v[2]);
+            int b = Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis) values (:p0, :p1, 'B', 'GASOLINA', '4X2', '') returning especificacionid", v[1], v[2]);
+            using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEspecs");
+                var tab = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                Func<int, Infragistics.Win.UltraWinGrid.UltraGridRow> fila = id =>
+                {
+                    foreach (var r in grid.Rows) if (Convert.ToInt32(r.Cells["especificacionid"].Value) == id) return r;
+                    return null;
+                };
+                grid.ActiveRow = fila(a);
+                tab.SelectedTab = tab.Tabs["agregar_modificar"];
+                tab.SelectedTab = tab.Tabs["listado"];
+                grid.ActiveRow = fila(b);
+                C<Button>(frm, "cmdBorrar").PerformClick();
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.especificacion where especificacionid = :p0", b));
+            Assert.Equal(1L, Valor("select count(*) from taller.especificacion where especificacionid = :p0", a));
+        }
+
+        [Fact]
+        public void MecanicoNuevoSeLigaAUnEmpleado()
+        {
+            string codigo = Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
+            Valor("insert into public.empleados (codigoempleado, sucursal, primernombre, primerapellido, numeroidentidad, departamento) values (:p0, :p1, 'JUAN', 'PEREZ', '0801199900001', '02')", codigo, Program.Sucursal);
+            using (var frm = Abrir(new frmMantenimiento_Mecanicos_Taller(Program.Conexion(), Program.Sucursal)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                H(frm, "cmbMecanico_Validating", frm, new System.ComponentModel.CancelEventArgs());
+                C<Control>(frm, "txt_codigoempleado").Text = codigo;
+                C<Button>(frm, "cmdLlenardatos").PerformClick();
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cmbCategoriaMecanico").Value = "A";
+                C<Button>(frm, "cmdAgregar").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("satisfactoriamente el Mecanico"));
+            }
+            Assert.Equal("JUAN PEREZ 0801199900001 A", Valor("select nombre || ' ' || cedula || ' ' || categoria from taller.mecanico where codigoempleado = :p0", codigo));
+            Assert.Equal(1L, Valor("select count(*) from area_servicio.empleados_taller where codigo_empleado = :p0", codigo));
+        }
+
+        [Fact]
+        public void MecanicoSinEmpleadoNoSeGuarda()
+        {
+            object antes = Valor("select count(*) from taller.mecanico");
+            using (var frm = Abrir(new frmMantenimiento_Mecanicos_Taller(Program.Conexion(), Program.Sucursal)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                H(frm, "cmbMecanico_Validating", frm, new System.ComponentModel.CancelEventArgs());
+                C<Control>(frm, "txt_codigoempleado").Text = "";
+                C<Button>(frm, "cmdAgregar").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("Debe asociar un codigo de empleado"));
+            }
+            Assert.Equal(antes, Valor("select count(*) from taller.mecanico"));
+        }
+
+        [Fact]
+        public void TiempoYManoDeObraSeAsignanALasSubclasesMostradas()
+        {
+            string familia = Guid.NewGuid().ToString("N").Substring(0, 2).ToUpper();
+            string resto = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            string producto = familia + "-" + resto + "-01";
+            string manoObra = Guid.NewGuid().ToString("N").Substring(0, 12).ToUpper();
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'PASTILLA'), (:p1, 'MANO DE OBRA FRENOS')", producto, manoObra);
+            using (var frm = Abrir(new Galnelin.WorkShop.Mantenimiento_Tiempo_Operacion_Taller.frmMantenimientoTiempoOperacionTaller(Program.Conexion())))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                C<Control>(frm, "txtFamilia").Text = familia;
+                C<Control>(frm, "txtCategoria").Text = resto.Substring(0, 2);
+                C<Button>(frm, "cmdBuscar").PerformClick();
+                C<Control>(frm, "txtSuma").Text = "1.5";
+                C<Button>(frm, "cmdActualizaTiempos").PerformClick();
+                C<Control>(frm, "txtManoObra").Text = manoObra;
+                C<Button>(frm, "cmdActualizaManoObra").PerformClick();
+
+                C<Control>(frm, "txtManoObra").Text = "NOEXISTE" + manoObra;
+                C<Button>(frm, "cmdActualizaManoObra").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("Error al intentar actualizar la mano de obra"));
+            }
+            Assert.Equal("1.50 " + manoObra, Valor("select tiempo || ' ' || codigo_servicio from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1 and clase = :p2 and subclase = :p3",
+                familia, resto.Substring(0, 2), resto.Substring(2, 2), resto.Substring(4, 2)));
         }
 
         [Fact]

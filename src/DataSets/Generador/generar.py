@@ -6,7 +6,7 @@
 # Formato de una especificacion:
 #   dataset NOMBRE NAMESPACE CARPETA(relativa a src/)
 #   table TABLA [key=col1,col2]
-#     columna tipo [null|notnull] [auto]      (tipos: int long short decimal double string datetime bool guid bytes object)
+#     columna tipo [null|notnull|nullvalue] [auto]      (nullvalue: DBNull se lee como null; tipos: int long short decimal double string datetime bool guid bytes object)
 #   relation NOMBRE padre.col -> hija.col [name=PropiedadPadre]
 #   end
 import sys, os, re
@@ -57,7 +57,8 @@ def leer(ruta):
             if p[1] not in TIPOS:
                 raise SystemExit('%s:%d tipo desconocido %s' % (ruta, n, p[1]))
             t.cols.append({'nombre': p[0], 'tipo': p[1], 'auto': 'auto' in p[2:],
-                           'notnull': 'notnull' in p[2:] or p[0] in t.clave})
+                           'notnull': 'notnull' in p[2:] or p[0] in t.clave,
+                           'nullvalue': 'nullvalue' in p[2:]})
     return dss
 
 def ident(s):
@@ -414,6 +415,11 @@ def cs(ds):
             w('            public %s %s {' % (ty, ident(c['nombre'])))
             w('                get {')
             if c['notnull']:
+                w('                    return ((%s)(this[this.table%s.%sColumn]));' % (ty, T, c['nombre']))
+            elif c.get('nullvalue'):
+                w('                    if (this.IsNull(this.table%s.%sColumn)) {' % (T, c['nombre']))
+                w('                        return null;')
+                w('                    }')
                 w('                    return ((%s)(this[this.table%s.%sColumn]));' % (ty, T, c['nombre']))
             else:
                 w('                    try {')

@@ -84,6 +84,13 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
             
             private global::System.Data.DataColumn columnid_ficha_ingreso;
             private global::System.Data.DataColumn columnid_vehiculo;
+            private global::System.Data.DataColumn columnnumero_orden;
+            private global::System.Data.DataColumn columnfecha;
+            private global::System.Data.DataColumn columnsucursal;
+            private global::System.Data.DataColumn columnodometro;
+            private global::System.Data.DataColumn columnasesor;
+            private global::System.Data.DataColumn columnestado;
+            private global::System.Data.DataColumn columntotal;
             
             public dtHistorialVisitaDataTable() {
                 this.TableName = "dtHistorialVisita";
@@ -124,6 +131,48 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
                 }
             }
             
+            public global::System.Data.DataColumn numero_ordenColumn {
+                get {
+                    return this.columnnumero_orden;
+                }
+            }
+            
+            public global::System.Data.DataColumn fechaColumn {
+                get {
+                    return this.columnfecha;
+                }
+            }
+            
+            public global::System.Data.DataColumn sucursalColumn {
+                get {
+                    return this.columnsucursal;
+                }
+            }
+            
+            public global::System.Data.DataColumn odometroColumn {
+                get {
+                    return this.columnodometro;
+                }
+            }
+            
+            public global::System.Data.DataColumn asesorColumn {
+                get {
+                    return this.columnasesor;
+                }
+            }
+            
+            public global::System.Data.DataColumn estadoColumn {
+                get {
+                    return this.columnestado;
+                }
+            }
+            
+            public global::System.Data.DataColumn totalColumn {
+                get {
+                    return this.columntotal;
+                }
+            }
+            
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -149,11 +198,18 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
                 this.Rows.Add(row);
             }
             
-            public dtHistorialVisitaRow AdddtHistorialVisitaRow(int id_ficha_ingreso, int id_vehiculo) {
+            public dtHistorialVisitaRow AdddtHistorialVisitaRow(int id_ficha_ingreso, int id_vehiculo, int numero_orden, global::System.DateTime fecha, string sucursal, decimal odometro, string asesor, string estado, decimal total) {
                 dtHistorialVisitaRow rowdtHistorialVisitaRow = ((dtHistorialVisitaRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         id_ficha_ingreso,
-                        id_vehiculo};
+                        id_vehiculo,
+                        numero_orden,
+                        fecha,
+                        sucursal,
+                        odometro,
+                        asesor,
+                        estado,
+                        total};
                 rowdtHistorialVisitaRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowdtHistorialVisitaRow);
                 return rowdtHistorialVisitaRow;
@@ -172,6 +228,13 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
             internal void InitVars() {
                 this.columnid_ficha_ingreso = base.Columns["id_ficha_ingreso"];
                 this.columnid_vehiculo = base.Columns["id_vehiculo"];
+                this.columnnumero_orden = base.Columns["numero_orden"];
+                this.columnfecha = base.Columns["fecha"];
+                this.columnsucursal = base.Columns["sucursal"];
+                this.columnodometro = base.Columns["odometro"];
+                this.columnasesor = base.Columns["asesor"];
+                this.columnestado = base.Columns["estado"];
+                this.columntotal = base.Columns["total"];
             }
             
             private void InitClass() {
@@ -179,6 +242,20 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
                 base.Columns.Add(this.columnid_ficha_ingreso);
                 this.columnid_vehiculo = new global::System.Data.DataColumn("id_vehiculo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_vehiculo);
+                this.columnnumero_orden = new global::System.Data.DataColumn("numero_orden", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnumero_orden);
+                this.columnfecha = new global::System.Data.DataColumn("fecha", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfecha);
+                this.columnsucursal = new global::System.Data.DataColumn("sucursal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsucursal);
+                this.columnodometro = new global::System.Data.DataColumn("odometro", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodometro);
+                this.columnasesor = new global::System.Data.DataColumn("asesor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnasesor);
+                this.columnestado = new global::System.Data.DataColumn("estado", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnestado);
+                this.columntotal = new global::System.Data.DataColumn("total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal);
             }
             
             public dtHistorialVisitaRow NewdtHistorialVisitaRow() {
@@ -274,6 +351,104 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
                 }
             }
             
+            public int numero_orden {
+                get {
+                    try {
+                        return ((int)(this[this.tabledtHistorialVisita.numero_ordenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'numero_orden\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.numero_ordenColumn] = value;
+                }
+            }
+            
+            public global::System.DateTime fecha {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tabledtHistorialVisita.fechaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'fecha\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.fechaColumn] = value;
+                }
+            }
+            
+            public string sucursal {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtHistorialVisita.sucursalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'sucursal\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.sucursalColumn] = value;
+                }
+            }
+            
+            public decimal odometro {
+                get {
+                    try {
+                        return ((decimal)(this[this.tabledtHistorialVisita.odometroColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'odometro\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.odometroColumn] = value;
+                }
+            }
+            
+            public string asesor {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtHistorialVisita.asesorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'asesor\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.asesorColumn] = value;
+                }
+            }
+            
+            public string estado {
+                get {
+                    try {
+                        return ((string)(this[this.tabledtHistorialVisita.estadoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'estado\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.estadoColumn] = value;
+                }
+            }
+            
+            public decimal total {
+                get {
+                    try {
+                        return ((decimal)(this[this.tabledtHistorialVisita.totalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'total\' de la tabla \'dtHistorialVisita\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledtHistorialVisita.totalColumn] = value;
+                }
+            }
+            
             public bool Isid_ficha_ingresoNull() {
                 return this.IsNull(this.tabledtHistorialVisita.id_ficha_ingresoColumn);
             }
@@ -288,6 +463,62 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.DataSet {
             
             public void Setid_vehiculoNull() {
                 this[this.tabledtHistorialVisita.id_vehiculoColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool Isnumero_ordenNull() {
+                return this.IsNull(this.tabledtHistorialVisita.numero_ordenColumn);
+            }
+            
+            public void Setnumero_ordenNull() {
+                this[this.tabledtHistorialVisita.numero_ordenColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsfechaNull() {
+                return this.IsNull(this.tabledtHistorialVisita.fechaColumn);
+            }
+            
+            public void SetfechaNull() {
+                this[this.tabledtHistorialVisita.fechaColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IssucursalNull() {
+                return this.IsNull(this.tabledtHistorialVisita.sucursalColumn);
+            }
+            
+            public void SetsucursalNull() {
+                this[this.tabledtHistorialVisita.sucursalColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsodometroNull() {
+                return this.IsNull(this.tabledtHistorialVisita.odometroColumn);
+            }
+            
+            public void SetodometroNull() {
+                this[this.tabledtHistorialVisita.odometroColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsasesorNull() {
+                return this.IsNull(this.tabledtHistorialVisita.asesorColumn);
+            }
+            
+            public void SetasesorNull() {
+                this[this.tabledtHistorialVisita.asesorColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsestadoNull() {
+                return this.IsNull(this.tabledtHistorialVisita.estadoColumn);
+            }
+            
+            public void SetestadoNull() {
+                this[this.tabledtHistorialVisita.estadoColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IstotalNull() {
+                return this.IsNull(this.tabledtHistorialVisita.totalColumn);
+            }
+            
+            public void SettotalNull() {
+                this[this.tabledtHistorialVisita.totalColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -26,8 +26,8 @@ namespace DevExpress.Data.Camera
     }
 
     /// <summary>
-    /// A capture device. This stand-in has no video capture back end (Mono offers none), so a
-    /// device never delivers frames: TakeSnapshot gives null.
+    /// A capture device. This stand-in has no video capture back end (Mono offers none): a running
+    /// device delivers blank (black) frames, a stopped one none (TakeSnapshot gives null).
     /// </summary>
     public class CameraDevice : IDisposable
     {
@@ -36,7 +36,13 @@ namespace DevExpress.Data.Camera
         internal bool IsRunning { get; private set; }
         public void Start() { IsRunning = true; }
         public void Stop() { IsRunning = false; }
-        public Bitmap TakeSnapshot() { return null; }
+        public Bitmap TakeSnapshot()
+        {
+            if (!IsRunning) return null;
+            var cuadro = new Bitmap(640, 480);
+            using (var g = Graphics.FromImage(cuadro)) g.Clear(Color.Black);
+            return cuadro;
+        }
         public void Dispose() { Stop(); }
     }
 }

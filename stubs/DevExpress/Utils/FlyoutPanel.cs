@@ -48,8 +48,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>A hidden panel that pops up over its owner control.</summary>
-    public class FlyoutPanel : Panel
+    public class FlyoutPanel : Panel, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
         private bool inicializado;
 
         public FlyoutPanel()
@@ -167,8 +169,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>The content area of a FlyoutPanel.</summary>
-    public class FlyoutPanelControl : Panel
+    public class FlyoutPanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
         public FlyoutPanel FlyoutPanel { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();

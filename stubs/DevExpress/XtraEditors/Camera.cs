@@ -1,6 +1,7 @@
 // Stands in for DevExpress.XtraEditors.Camera (CameraControl, VideoStretchMode) as src/ uses it.
-// No video capture back end exists under Mono here: GetDevices lists none, the control shows its
-// DeviceNotFoundString and TakeSnapshot gives what the device gives (null).
+// No video capture back end exists under Mono here: like the Viscomsoft device stand-in, GetDevices
+// lists one plain device whose frames are blank; without a running device the control shows its
+// DeviceNotFoundString and TakeSnapshot gives null.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -15,8 +16,8 @@ namespace DevExpress.XtraEditors.Camera
     {
         public CameraControl() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); BackColor = Color.Black; ForeColor = Color.White; }
 
-        /// <summary>The capture devices present: none without a capture back end.</summary>
-        public static List<CameraDeviceInfo> GetDevices() { return new List<CameraDeviceInfo>(); }
+        /// <summary>The capture devices present: the one plain device of this stand-in.</summary>
+        public static List<CameraDeviceInfo> GetDevices() { return new List<CameraDeviceInfo> { new CameraDeviceInfo("camara:0", "Cámara") }; }
 
         public CameraDevice Device { get; set; }
         public bool AutoStartDefaultDevice { get; set; } = true;

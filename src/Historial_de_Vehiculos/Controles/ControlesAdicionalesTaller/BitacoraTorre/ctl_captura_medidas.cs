@@ -272,7 +272,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
                         int anyo_minimo = Convert.ToInt32(actualRow.valor_nominal.Substring(2, 2));
 
                         //Anyo Menor
-                        if (anyo_minimo >= anyo_ingresado)
+                        if (anyo_minimo > anyo_ingresado)
                         {
                             malaMedida = true;
                         }
@@ -284,7 +284,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
                                 int mes_ingresado = Convert.ToInt32(actualRow.valor_medida.Substring(0, 2));
                                 int mes_minimo = Convert.ToInt32(actualRow.valor_nominal.Substring(0, 2));
 
-                                if (mes_ingresado <= mes_minimo)
+                                // Same year: the expiry month must not be earlier than the minimum month.
+                                if (mes_ingresado >= mes_minimo)
                                 {
                                     buenaMedida = true;
                                 }

@@ -386,12 +386,10 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
             
             public string valor_medida {
                 get {
-                    try {
-                        return ((string)(this[this.tablemedidas.valor_medidaColumn]));
+                    if (this.IsNull(this.tablemedidas.valor_medidaColumn)) {
+                        return null;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'valor_medida\' de la tabla \'medidas\' es DBNull.", e);
-                    }
+                    return ((string)(this[this.tablemedidas.valor_medidaColumn]));
                 }
                 set {
                     this[this.tablemedidas.valor_medidaColumn] = value;
@@ -484,12 +482,10 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
             
             public string mascara {
                 get {
-                    try {
-                        return ((string)(this[this.tablemedidas.mascaraColumn]));
+                    if (this.IsNull(this.tablemedidas.mascaraColumn)) {
+                        return null;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'mascara\' de la tabla \'medidas\' es DBNull.", e);
-                    }
+                    return ((string)(this[this.tablemedidas.mascaraColumn]));
                 }
                 set {
                     this[this.tablemedidas.mascaraColumn] = value;

@@ -1,0 +1,125 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.WorkShop;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace WorkShop.Tests
+{
+    /// <summary>
+    /// Creating work orders, cones, finished orders, order search, odometer/VIN (issue 13). The
+    /// screens are opened as the menu or their opener does, against the database of App.config;
+    /// each test makes its own rows in the test branch T13 with unique cone and plate values.
+    /// </summary>
+    public partial class OrdenesTests
+    {
+        private const string Sucursal = "T13";
+        private static readonly Random Azar = new Random();
+
+        private static string Unico(string pPrefijo)
+        {
+            return pPrefijo + Azar.Next(100000, 999999);
+        }
+
+        private static object Valor(string pSql, params object[] pValores)
+        {
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                PgSqlCommand cmd = new PgSqlCommand(pSql, c);
+                for (int i = 0; i < pValores.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, pValores[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static void Sucursales()
+        {
+            Valor("INSERT INTO public.localidades (sucursal, descripcion) VALUES ('T13', 'Pruebas T13'), ('T13B', 'Pruebas T13B') ON CONFLICT (sucursal) DO NOTHING");
+        }
+
+        private static T C<T>(Control pPadre, string pNombre) where T : Control
+        {
+            return (T)pPadre.Controls.Find(pNombre, true).First();
+        }
+
+        /// <summary>Cone maintenance: a new cone is saved for the chosen branch and shown in the grid; the same cone again is refused.</summary>
+        [Fact]
+        public void MantenimientoDeConos()
+        {
+            Sucursales();
+            string cono = Unico("C");
+            using (var frm = new frmConitosMantenimiento(Program.ConnectionString))
+            {
+                frm.Show();
+                C<UltraCombo>(frm, "cbxSucursal").Value = Sucursal;
+                C<UltraButton>(frm, "cmdNuevo").PerformClick();
+                C<UltraTextEditor>(frm, "txtCono").Text = cono;
+                C<UltraComboEditor>(frm, "cbxTipo").Value = "S";
+                C<UltraNumericEditor>(frm, "txtOrden").Value = 4;
+                using (var d = new Dialogos(DialogResult.OK))
+                {
+                    C<UltraButton>(frm, "cmdGuardar").PerformClick();
+                    Assert.Contains(d.Vistos, v => v.Contains("guardaron"));
+                }
+                Assert.Contains(C<UltraGrid>(frm, "grdConitos").Rows, r => Convert.ToString(r.Cells["conito"].Value) == cono);
+                Assert.Equal(false, Valor("SELECT en_uso FROM taller.cono WHERE sucursal = :p0 AND conito = :p1", Sucursal, cono));
+                Assert.Equal(4, Convert.ToInt32(Valor("SELECT orden FROM taller.cono WHERE sucursal = :p0 AND conito = :p1", Sucursal, cono)));
+
+                // The same cone again in the same branch: the database refuses it.
+                C<UltraButton>(frm, "cmdNuevo").PerformClick();
+                C<UltraTextEditor>(frm, "txtCono").Text = cono;
+                C<UltraComboEditor>(frm, "cbxTipo").Value = "R";
+                using (var d = new Dialogos(DialogResult.OK))
+                {
+                    C<UltraButton>(frm, "cmdGuardar").PerformClick();
+                    Assert.Contains(d.Vistos, v => v.Contains("No se pudieron guardar"));
+                }
+                Assert.Equal("S", Convert.ToString(Valor("SELECT tipo FROM taller.cono WHERE sucursal = :p0 AND conito = :p1", Sucursal, cono)).Trim());
+            }
+        }
+
+        /// <summary>Releasing a cone: the cones in use of the branch are offered; the chosen one is no longer in use.</summary>
+        [Fact]
+        public void LiberarCono()
+        {
+            Sucursales();
+            string cono = Unico("L");
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, used, en_uso) VALUES (:p0, :p1, 'S', 0, now(), true)", Sucursal, cono);
+            using (var frm = new frmliberarcono(Program.ConnectionString, Sucursal))
+            {
+                frm.Show();
+                UltraCombo combo = C<UltraCombo>(frm, "cbx_cono");
+                Assert.Contains(combo.Rows, r => Convert.ToString(r.Cells["Cono"].Value) == cono);
+                combo.Text = cono;
+                C<UltraButton>(frm, "cmd_aceptar").PerformClick();
+            }
+            Assert.Equal(false, Valor("SELECT en_uso FROM taller.cono WHERE sucursal = :p0 AND conito = :p1", Sucursal, cono));
+        }
+
+        /// <summary>Finishing an order: the branch's orders in state 5 are offered (not another branch's); the chosen one goes to state 8.</summary>
+        [Fact]
+        public void TerminarOrden()
+        {
+            Sucursales();
+            int ot = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito) VALUES (5, :p0, :p1) RETURNING ordentrabajoid", Sucursal, Unico("T")));
+            int otras = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito) VALUES (5, 'T13B', :p0) RETURNING ordentrabajoid", Unico("T")));
+            using (var frm = new frmTerminado(Program.ConnectionString, Sucursal))
+            {
+                frm.Show();
+                UltraCombo combo = C<UltraCombo>(frm, "ultraCombo1");
+                Assert.Contains(combo.Rows, r => Convert.ToString(r.Cells["O/T"].Value) == ot.ToString());
+                Assert.DoesNotContain(combo.Rows, r => Convert.ToString(r.Cells["O/T"].Value) == otras.ToString());
+                combo.Text = ot.ToString();
+                using (var d = new Dialogos(DialogResult.Yes))
+                    C<UltraButton>(frm, "cmdok").PerformClick();
+            }
+            Assert.Equal(8, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", ot)));
+            Assert.Equal(5, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", otras)));
+        }
+    }
+}
