@@ -515,12 +515,14 @@ CREATE TABLE IF NOT EXISTS taller.cono (
     tipo     varchar(10),
     orden    integer NOT NULL DEFAULT 0,
     used     timestamp,
-    en_uso   boolean NOT NULL DEFAULT true,
+    en_uso   boolean NOT NULL DEFAULT false,
     PRIMARY KEY (sucursal, conito)
 );
 
--- Gives the next enabled cone of the branch and order type that no open order (estado 7 =
--- closed) holds, and stamps it as used now. Runs in the caller's transaction.
+-- Gives the next free cone (not en_uso) of the branch and order type that no open order
+-- (estado 7 = closed) holds, marks it in use and stamps it as used now (frmliberarcono frees it
+-- again; frmListaConosAsignables offers the cones in use that no open order holds yet). Runs in
+-- the caller's transaction.
 CREATE OR REPLACE FUNCTION taller.tools_sp_asignar_conito(p_sucursal varchar, p_tipo varchar)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE
@@ -528,7 +530,7 @@ DECLARE
 BEGIN
     SELECT c.conito INTO v_conito
       FROM taller.cono c
-     WHERE c.sucursal = trim(p_sucursal) AND c.en_uso
+     WHERE c.sucursal = trim(p_sucursal) AND NOT c.en_uso
        AND (c.tipo IS NULL OR trim(c.tipo) = '' OR trim(c.tipo) = trim(p_tipo))
        AND c.conito NOT IN (SELECT ot.conito FROM taller.ordentrabajo ot
                              WHERE ot.estado <> 7 AND ot.sucursal = trim(p_sucursal) AND ot.conito IS NOT NULL)
@@ -538,7 +540,7 @@ BEGIN
     IF v_conito IS NULL THEN
         RAISE EXCEPTION 'No hay conos libres en la sucursal %', p_sucursal;
     END IF;
-    UPDATE taller.cono SET used = now() WHERE sucursal = trim(p_sucursal) AND conito = v_conito;
+    UPDATE taller.cono SET used = now(), en_uso = true WHERE sucursal = trim(p_sucursal) AND conito = v_conito;
     RETURN v_conito;
 END $$;
 

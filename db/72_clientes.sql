@@ -132,6 +132,7 @@ END $$;
 
 -- Odometer history of a vehicle: the readings of its work orders, oldest first, with the days,
 -- distance and daily average since the previous reading.
+DROP FUNCTION IF EXISTS taller.sp_devuelve_odometros(integer);
 CREATE OR REPLACE FUNCTION taller.sp_devuelve_odometros(p_vehiculoid integer)
 RETURNS TABLE (ordentrabajoid integer, placa varchar, vin varchar, vehiculoid integer, fecha timestamp,
                nombrevendedor varchar, nombremecanico varchar, kilometraje integer, promediodiario integer,
@@ -182,6 +183,7 @@ BEGIN
     END IF;
 END $$;
 
+DROP FUNCTION IF EXISTS taller.sp_devuelve_suspenciones_segun_modelo_motor(integer);
 CREATE OR REPLACE FUNCTION taller.sp_devuelve_suspenciones_segun_modelo_motor(p_modelomotorid integer)
 RETURNS TABLE (tipo_suspencion_id integer, tipo_suspencion varchar)
 LANGUAGE sql STABLE AS $$
@@ -229,13 +231,66 @@ BEGIN
     RETURN 1;
 END $$;
 
--- Specifications of an engine model, for one suspension type or (null) for all.
+-- Specifications of an engine model, for one suspension type or (null) for all, with the
+-- suspension type each one carries (the vehicle takes it from the chosen row).
+DROP FUNCTION IF EXISTS taller.sp_devuelve_especificaciones(integer, integer);
 CREATE OR REPLACE FUNCTION taller.sp_devuelve_especificaciones(p_modelomotorid integer, p_tipo_suspencionid integer)
-RETURNS TABLE (especificacionid integer, especificacion_desc varchar)
+RETURNS TABLE (especificacionid integer, especificacion_desc varchar, tipo_suspencion_id integer)
 LANGUAGE sql STABLE AS $$
-    SELECT e.especificacionid, taller.tools_sp_especificacion(e.especificacionid)
+    SELECT e.especificacionid, taller.tools_sp_especificacion(e.especificacionid), e.tipo_suspencion_id
       FROM taller.especificacion e
      WHERE e.modelomotorid = p_modelomotorid
        AND (p_tipo_suspencionid IS NULL OR e.tipo_suspencion_id = p_tipo_suspencionid)
      ORDER BY 2
 $$;
+
+-- Suspension types of an engine model for the vehicle screen's specification picker.
+CREATE OR REPLACE FUNCTION taller.tipo_suspenciones(p_modelomotorid integer)
+RETURNS TABLE (tiposuspencion integer, descripcion varchar, tipo_suspencion integer)
+LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_suspencion_id,
+           (CASE t.tipo_suspencion WHEN 1 THEN 'SUSPENCION BAJA' WHEN 2 THEN 'SUSPENCION ALTA' ELSE 'SUSPENCION ' || t.tipo_suspencion END)::varchar,
+           t.tipo_suspencion
+      FROM taller.tipos_suspenciones t
+     WHERE t.modelomotorid = p_modelomotorid
+     ORDER BY t.tipo_suspencion
+$$;
+
+-- The vehicle screens read these texts with GetString (lists of tyre numbers, fuels, tractions,
+-- styles and versions), which does not take a NULL: a missing text is stored as ''.
+CREATE OR REPLACE FUNCTION taller.tg_vehiculo_textos() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.numerollanta := coalesce(NEW.numerollanta, '');
+    RETURN NEW;
+END $$;
+DROP TRIGGER IF EXISTS tg_vehiculo_textos ON taller.vehiculo;
+CREATE TRIGGER tg_vehiculo_textos BEFORE INSERT OR UPDATE ON taller.vehiculo
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_vehiculo_textos();
+
+CREATE OR REPLACE FUNCTION taller.tg_especificacion_textos() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.combustible := coalesce(NEW.combustible, '');
+    NEW.traccion := coalesce(NEW.traccion, '');
+    RETURN NEW;
+END $$;
+DROP TRIGGER IF EXISTS tg_especificacion_textos ON taller.especificacion;
+CREATE TRIGGER tg_especificacion_textos BEFORE INSERT OR UPDATE ON taller.especificacion
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_especificacion_textos();
+
+CREATE OR REPLACE FUNCTION taller.tg_modelo_textos() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.estilo := coalesce(NEW.estilo, '');
+    RETURN NEW;
+END $$;
+DROP TRIGGER IF EXISTS tg_modelo_textos ON taller.modelo;
+CREATE TRIGGER tg_modelo_textos BEFORE INSERT OR UPDATE ON taller.modelo
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_modelo_textos();
+
+CREATE OR REPLACE FUNCTION taller.tg_marca_textos() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.version := coalesce(NEW.version, '');
+    RETURN NEW;
+END $$;
+DROP TRIGGER IF EXISTS tg_marca_textos ON taller.marca;
+CREATE TRIGGER tg_marca_textos BEFORE INSERT OR UPDATE ON taller.marca
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_marca_textos();

@@ -7,7 +7,9 @@ CREATE SCHEMA IF NOT EXISTS area_servicio;
 CREATE SCHEMA IF NOT EXISTS lealtad_premios;
 
 -- Columns the order lines' SQL reads ---------------------------------------------------------
-ALTER TABLE public.producto ADD COLUMN IF NOT EXISTS unidad_venta varchar(20) NOT NULL DEFAULT 'UND';
+-- Sale unit of a product (a quantity on an order line is rounded up to a multiple of it;
+-- cOrdenTrabajo reads it as an int).
+ALTER TABLE public.producto ADD COLUMN IF NOT EXISTS unidad_venta integer NOT NULL DEFAULT 1;
 -- Full name of a mechanic (dsMecanico.nombre_completo, listed by frmOrden_Trabajo).
 ALTER TABLE taller.mecanico ADD COLUMN IF NOT EXISTS nombre_completo varchar(210)
     GENERATED ALWAYS AS (trim(coalesce(nombre, '') || ' ' || coalesce(apellido, ''))) STORED;

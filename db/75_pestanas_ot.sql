@@ -7,8 +7,6 @@
 -- Columns the suggested-work grid reads -------------------------------------------------------
 -- The stock of a product in a branch, under the name the suggested-work grid reads (inv.cantidad).
 ALTER TABLE public.inventario ADD COLUMN IF NOT EXISTS cantidad numeric(14,2) GENERATED ALWAYS AS (existencia) STORED;
--- The sale unit of a product (UND, GLN, LTS, ...), shown beside each suggested line.
-ALTER TABLE public.producto ADD COLUMN IF NOT EXISTS unidad_venta varchar(20);
 -- The order's quotation is finished (the customer got the estimate); until then its authorized
 -- suggested work cannot be turned into order lines.
 ALTER TABLE taller.ordentrabajo ADD COLUMN IF NOT EXISTS cotizacion_finalizada boolean NOT NULL DEFAULT false;
@@ -34,6 +32,33 @@ END $$;
 CREATE OR REPLACE FUNCTION public.sp_devuelve_porcentaje_retencion_con_tarjeta_credito(p_sucursal varchar, p_codigoproducto varchar)
 RETURNS numeric LANGUAGE sql STABLE AS $$
     SELECT coalesce((SELECT porcentaje_retencion_tarjeta FROM public.producto WHERE codigoproducto = trim(p_codigoproducto)), 0)
+$$;
+
+-- Notices to the control desk about an order's quotation: finished, or rejected by the
+-- customer (the suggested-work tab posts them for the order's intake sheet).
+CREATE TABLE IF NOT EXISTS area_servicio.notificaciones_cotizacion (
+    id_notificacion  serial PRIMARY KEY,
+    id_ficha_ingreso integer NOT NULL REFERENCES area_servicio.ficha_ingreso(id_ficha_ingreso) ON DELETE CASCADE,
+    tipo             varchar(20) NOT NULL,
+    codigo_empleado  varchar(20),
+    sucursal         varchar(10),
+    nombre           varchar(200),
+    fecha            timestamp NOT NULL DEFAULT now(),
+    leida            boolean NOT NULL DEFAULT false
+);
+
+CREATE OR REPLACE FUNCTION area_servicio.ft_postea_notificacion_cotizacion_terminada(p_id_ficha_ingreso integer, p_codigo_empleado varchar, p_sucursal varchar, p_nombre varchar)
+RETURNS integer LANGUAGE sql AS $$
+    INSERT INTO area_servicio.notificaciones_cotizacion (id_ficha_ingreso, tipo, codigo_empleado, sucursal, nombre)
+    VALUES (p_id_ficha_ingreso, 'TERMINADA', p_codigo_empleado, trim(p_sucursal), p_nombre)
+    RETURNING id_notificacion
+$$;
+
+CREATE OR REPLACE FUNCTION area_servicio.ft_postea_notificacion_cotizacion_rechazada_por_cliente(p_id_ficha_ingreso integer, p_codigo_empleado varchar, p_sucursal varchar, p_nombre varchar)
+RETURNS integer LANGUAGE sql AS $$
+    INSERT INTO area_servicio.notificaciones_cotizacion (id_ficha_ingreso, tipo, codigo_empleado, sucursal, nombre)
+    VALUES (p_id_ficha_ingreso, 'RECHAZADA', p_codigo_empleado, trim(p_sucursal), p_nombre)
+    RETURNING id_notificacion
 $$;
 
 -- Links a call-centre (televentas) ticket to the work order made from it.
@@ -184,4 +209,29 @@ BEGIN
            fecha = now()
      WHERE ordentrabajoid = v_ot.ordentrabajoid;
     RETURN v_ot.ordentrabajoid;
+END $$;
+
+-- Suggested work from the vehicle's history -----------------------------------------------------
+-- Copies the suggested work of an earlier order (p_origen) to the current one (p_destino) as new
+-- suggestions: not authorized, not in the order, no quotation. Returns how many lines it copied.
+CREATE OR REPLACE FUNCTION taller.sp_trabajosugerido(p_origen integer, p_destino integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    v_lineas integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM taller.ordentrabajo WHERE ordentrabajoid = p_destino) THEN
+        RAISE EXCEPTION 'No existe la orden de trabajo %', p_destino;
+    END IF;
+    INSERT INTO taller.trabajosugerido
+           (ordentrabajoid, codigoproducto, descripcion, cantidadsugerida, cantidadautorizada, precio, descuento, tipo, servicio,
+            autorizado, pre_autorizado, requerido, cancelado, en_ordentrabajo, notas, tipoprecioacordado, permitir_cambio_precio,
+            permitir_cambio_descuento, porcentaje_descuento_obligatorio, costo_producto_especial)
+    SELECT p_destino, codigoproducto, descripcion, cantidadsugerida, 0, precio, descuento, tipo, servicio,
+           false, false, requerido, false, false, notas, tipoprecioacordado, permitir_cambio_precio,
+           permitir_cambio_descuento, porcentaje_descuento_obligatorio, costo_producto_especial
+      FROM taller.trabajosugerido
+     WHERE ordentrabajoid = p_origen AND NOT cancelado
+     ORDER BY trabajosugeridoid;
+    GET DIAGNOSTICS v_lineas = ROW_COUNT;
+    RETURN v_lineas;
 END $$;

@@ -31,3 +31,9 @@ ALTER TABLE taller.cliente ADD COLUMN IF NOT EXISTS nombre varchar(400) GENERATE
          ELSE btrim(regexp_replace(coalesce(nombre1, '') || ' ' || coalesce(nombre2, '') || ' ' ||
                                    coalesce(apellido1, '') || ' ' || coalesce(apellido2, ''), '\s+', ' ', 'g'))
     END) STORED;
+
+-- The name the invoice carries, as the invoice options read it from the order row
+-- (dsOrdenTrabajo.ordentrabajo.nombrecliente_enfactura after SELECT * FROM taller.ordentrabajo):
+-- the order's nombreclientefactura.
+ALTER TABLE taller.ordentrabajo ADD COLUMN IF NOT EXISTS nombrecliente_enfactura varchar(200)
+    GENERATED ALWAYS AS (nombreclientefactura) STORED;

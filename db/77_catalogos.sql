@@ -497,3 +497,58 @@ BEGIN
     RETURN v_id;
 END;
 $$;
+
+-- The specification screen reads "SELECT * FROM taller.especificacion" and "... taller.modelo"
+-- into typed tables that also hold the words of each id (modelo_desc, full_desc, frenos_desc, ...):
+-- the rows carry them, kept by these triggers when a row is written.
+ALTER TABLE taller.modelo ADD COLUMN IF NOT EXISTS modelo_desc varchar(300);
+ALTER TABLE taller.modelo ADD COLUMN IF NOT EXISTS marca_desc varchar(200);
+ALTER TABLE taller.modelo ADD COLUMN IF NOT EXISTS versionorigen varchar(100);
+
+CREATE OR REPLACE FUNCTION taller.tg_modelo_desc() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT trim(m.marca || ' ' || coalesce(m.version, '')), m.version INTO NEW.marca_desc, NEW.versionorigen
+      FROM taller.marca m WHERE m.marcaid = NEW.marcaid;
+    NEW.modelo_desc := trim(coalesce(NEW.marca_desc || ' ', '') || NEW.modelo || ' ' || coalesce(NEW.anio::text, '') || ' ' || coalesce(NEW.estilo, ''));
+    RETURN NEW;
+END;
+$$;
+
+DROP TRIGGER IF EXISTS tg_modelo_desc ON taller.modelo;
+CREATE TRIGGER tg_modelo_desc BEFORE INSERT OR UPDATE ON taller.modelo
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_modelo_desc();
+
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS especificacion_desc varchar(300);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS modelo_desc varchar(300);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS marca_desc varchar(200);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS full_desc varchar(600);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS suspencion_t_desc varchar(100);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS suspencion_d_desc varchar(100);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS frenos_desc varchar(100);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS direccion_desc varchar(100);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS trenmanejo_desc varchar(100);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS transmision_desc varchar(100);
+ALTER TABLE taller.especificacion ADD COLUMN IF NOT EXISTS inyeccion_desc varchar(100);
+
+CREATE OR REPLACE FUNCTION taller.tg_especificacion_desc() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT trim(ma.marca || ' ' || coalesce(ma.version, '')),
+           trim(mo.modelo || ' ' || coalesce(mo.anio::text, '') || ' ' || coalesce(mo.estilo, ''))
+      INTO NEW.marca_desc, NEW.modelo_desc
+      FROM taller.modelo mo JOIN taller.marca ma ON ma.marcaid = mo.marcaid WHERE mo.modeloid = NEW.modeloid;
+    NEW.transmision_desc  := (SELECT descripcion FROM taller.vehiculotransmision WHERE transmisionid = NEW.transmisionid);
+    NEW.trenmanejo_desc   := (SELECT descripcion FROM taller.vehiculotrenmanejo WHERE trenmanejoid = NEW.trenmanejoid);
+    NEW.frenos_desc       := (SELECT descripcion FROM taller.vehiculofrenos WHERE frenosid = NEW.frenosid);
+    NEW.direccion_desc    := (SELECT descripcion FROM taller.vehiculodireccion WHERE direccionid = NEW.direccionid);
+    NEW.inyeccion_desc    := (SELECT descripcion FROM taller.vehiculoinyeccion WHERE inyeccionid = NEW.inyeccionid);
+    NEW.suspencion_d_desc := (SELECT descripcion FROM taller.vehiculosuspencion_d WHERE suspencion_did = NEW.suspencion_did);
+    NEW.suspencion_t_desc := (SELECT descripcion FROM taller.vehiculosuspencion_t WHERE suspencion_tid = NEW.suspencion_tid);
+    NEW.especificacion_desc := trim(regexp_replace(concat_ws(' ', NEW.motor, NEW.transmision_desc, NEW.traccion, NEW.combustible), ' +', ' ', 'g'));
+    NEW.full_desc := trim(regexp_replace(concat_ws(' ', NEW.marca_desc, NEW.modelo_desc, NEW.especificacion_desc), ' +', ' ', 'g'));
+    RETURN NEW;
+END;
+$$;
+
+DROP TRIGGER IF EXISTS tg_especificacion_desc ON taller.especificacion;
+CREATE TRIGGER tg_especificacion_desc BEFORE INSERT OR UPDATE ON taller.especificacion
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_especificacion_desc();

@@ -363,8 +363,9 @@ LANGUAGE sql STABLE AS $$
     ORDER BY 1;
 $$;
 
--- Registra un archivo del punto y devuelve la ruta completa donde debe quedar. La carpeta es la
--- configurada en la base de datos; sin configuracion, la que envia el programa.
+-- Registra un archivo del punto y devuelve la ruta completa donde debe quedar (un nombre nuevo: el
+-- programa copia sin sobrescribir). La carpeta es la configurada en la base de datos; sin
+-- configuracion, la que envia el programa.
 CREATE OR REPLACE FUNCTION area_servicio.ft_mant_registrar_puntos_inspeccion_multimedia(
     p_tipo_archivo integer, p_id_punto_inspeccion_ficha integer, p_formato_archivo varchar, p_ubicacion_multimedia varchar)
 RETURNS TABLE (ubicacion varchar)
@@ -382,7 +383,8 @@ BEGIN
     VALUES (p_id_punto_inspeccion_ficha, p_tipo_archivo, p_formato_archivo, '')
     RETURNING id_multimedia INTO v_id;
     v_ruta := rtrim(v_directorio, '/\') || (CASE WHEN position('\' IN v_directorio) > 0 THEN '\' ELSE '/' END)
-              || 'PUNTO_' || p_id_punto_inspeccion_ficha || '_' || p_tipo_archivo || '_' || v_id || p_formato_archivo;
+              || 'PUNTO_' || p_id_punto_inspeccion_ficha || '_' || p_tipo_archivo || '_' || v_id
+              || '_' || to_char(clock_timestamp(), 'YYYYMMDDHH24MISSMS') || p_formato_archivo;
     UPDATE area_servicio.inspeccion_puntos_ficha_multimedia SET ubicacion = v_ruta WHERE id_multimedia = v_id;
     RETURN QUERY SELECT v_ruta;
 END;

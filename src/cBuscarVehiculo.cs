@@ -353,9 +353,19 @@ namespace Galnelin.WorkShop {
             try { da_Cliente.Fill(dsVehiculoEspecificacion1, "vehiculoinyeccion"); }
             catch (Exception) { }
 
+            // The specification query names :vehiculoid for its full_desc column; it is bound
+            // empty and each specification's text is then read for that specification.
             da_Cliente.SelectCommand.CommandText = cmdE;
+            da_Cliente.SelectCommand.Parameters.Add("vehiculoid", PgSqlType.Int).Value = DBNull.Value;
             try { da_Cliente.Fill(dsVehiculoEspecificacion1, "especificacion"); }
             catch (Exception) { }
+            PgSqlCommand cmdDescripcion = new PgSqlCommand("select taller.tools_sp_especificacion(:especificacionid)", pscConnection);
+            cmdDescripcion.Parameters.Add("especificacionid", PgSqlType.Int);
+            foreach (System.Data.DataRow rowEspecificacion in dsVehiculoEspecificacion1.especificacion.Rows)
+            {
+                cmdDescripcion.Parameters["especificacionid"].Value = rowEspecificacion["especificacionid"];
+                rowEspecificacion["full_desc"] = cmdDescripcion.ExecuteScalar();
+            }
             this.grdVehiculo.Rows.ExpandAll(true);
             this.grdVehiculo.DisplayLayout.Bands[0].Columns["especificacionid"].ValueList = this.ddEspecificacion;
             this.grdVehiculo.DisplayLayout.Bands[1].Columns["clubid"].ValueList = this.ddClub;
@@ -423,7 +433,11 @@ namespace Galnelin.WorkShop {
 
             // Only vehicle rows, band 0, update the selection. Activating a club row keeps the
             // previous vehicle. The row is always read from grdVehiculo, whichever grid raised the
-            // event.
+            // event; while grdVehiculo has no active row yet there is nothing to read.
+            if (this.grdVehiculo.ActiveRow == null)
+            {
+                return;
+            }
             if (this.grdVehiculo.ActiveRow.Band.Index == 0)
             {
                 placa = this.grdVehiculo.ActiveRow.Cells["placa"].Value.ToString();

@@ -365,7 +365,7 @@ namespace Galnelin.WorkShop
 				{
 					if (row.operar == true)
 					{
-						PgSqlCommand pgsqlcom = new PgSqlCommand("SELECT COUNT(*) FROM taller.catalogo WHERE codigoproducto = :codigoproducto and modelomotorid = :modelomotorid and tipo_suspencion_id = :tipo_suspencion_id ", this.pscConnection);
+						PgSqlCommand pgsqlcom = new PgSqlCommand("SELECT COUNT(*) FROM taller.catalogo WHERE codigoproducto = :codigoproducto and modelomotorid = :modelomotorid and tipo_suspencion_id IS NOT DISTINCT FROM :tipo_suspencion_id ", this.pscConnection);
 
 						pgsqlcom.Parameters.Add("codigoproducto", PgSqlType.Char).Value = row.codigoproducto;
 						pgsqlcom.Parameters.Add("especificacionid", PgSqlType.Int).Value = row.especificacionid;

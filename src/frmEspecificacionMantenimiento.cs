@@ -1978,7 +1978,7 @@ namespace Galnelin.WorkShop
 					cbxModelo.Focus();
 				}
             }
-            else if ((string)e.Tab.Key == "grid")
+            else if ((string)e.Tab.Key == "listado")
             {
               eEspecificacion = new Galnelin.Core.Taller.Especificacion(pscConnection);
             }

@@ -818,17 +818,21 @@ namespace Galnelin.WorkShop
 
         private void ActualizarPlacasOtrosVehiculos()
         {
-            // Each listed vehicle's plate is overwritten with that row's own clienteid value, so
-            // none of them match the entered plate any more.
+            // Each other listed vehicle's plate is overwritten with that row's own clienteid
+            // value, so none of them match the entered plate any more.
             PgSqlCommand psQueryVehiculos = new PgSqlCommand("update taller.vehiculo set placa = clienteid where vehiculoid = :vehiculo",psConnection);
 
             try
             {
-                // Runs over every row loaded by LlenarGrid, including a row matched only through
-                // iVehiculoid rather than by plate.
+                // Runs over the rows loaded by LlenarGrid; the order's own vehicle (iVehiculoid)
+                // keeps the plate.
                 foreach (DataRow psRow in dsCliente1.tabla_vehiculos_detalle.Rows)
                 {
                     object psDato = psRow["vehiculoid"];
+                    if (Convert.ToInt32(psDato) == iVehiculoid)
+                    {
+                        continue;
+                    }
 
                     psQueryVehiculos.Parameters.Add("vehiculo", PgSqlType.Int).Value = Convert.ToInt32(psDato);
                     psQueryVehiculos.ExecuteNonQuery();

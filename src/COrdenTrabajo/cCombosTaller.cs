@@ -517,7 +517,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 aSucursal.RecuperarRegistro(this.sSucursal);
                 MonedaCambio MCambioDolar = new MonedaCambio(psConnection, aSucursal);
                 
-                aOrdenTrabajoDetalle.PrecioVenta = aDetalleCotizacion.Producto.CalcularPrecio(inv, out EsMenudeo, 0, MCambioDolar.Base.CodigoMoneda);
+                aOrdenTrabajoDetalle.PrecioVenta = aDetalleCotizacion.Producto.CalcularPrecio(inv, ref EsMenudeo, 0, MCambioDolar.Base.CodigoMoneda);
                 aOrdenTrabajoDetalle.Tipo = "N";
                 aOrdenTrabajoDetalle.Producto = aProducto;
                 
@@ -587,7 +587,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 aSucursal.RecuperarRegistro(this.sSucursal);
                 MonedaCambio MCambioDolar = new MonedaCambio(psConnection, aSucursal);
                 
-                aOrdenTrabajoDetalle.PrecioVenta = aDetalleCotizacion.Producto.CalcularPrecio(inv, out EsMenudeo, 0, MCambioDolar.Base.CodigoMoneda);
+                aOrdenTrabajoDetalle.PrecioVenta = aDetalleCotizacion.Producto.CalcularPrecio(inv, ref EsMenudeo, 0, MCambioDolar.Base.CodigoMoneda);
                 aOrdenTrabajoDetalle.Tipo = "N";
                 aOrdenTrabajoDetalle.Producto = aProducto;
                 

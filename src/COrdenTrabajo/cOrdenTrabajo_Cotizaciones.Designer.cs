@@ -670,12 +670,15 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             #endregion
 
             frmNC.VehiculoID = dsOrdenTrabajo1.ordentrabajo[0].vehiculoid;
-            frmNC.RecuperarCotizacion((string)grdCotizacion.ActiveRow.Cells["numerocotizacion"].Value);
+            string sNumeroModificado = (string)grdCotizacion.ActiveRow.Cells["numerocotizacion"].Value;
+            frmNC.RecuperarCotizacion(sNumeroModificado);
             frmNC.cmdCotizar.Visible = false;
             frmNC.cmdModificar.Visible = true;
             frmNC.cotizacion = false;
             var frmDialogResult = frmNC.ShowDialog(this);
-            if (frmDialogResult == DialogResult.OK)
+            // A quotation modified under its own number is already linked to the order; linking it
+            // again would break the link table's key.
+            if (frmDialogResult == DialogResult.OK && frmNC.NumeroCotizacion != sNumeroModificado)
             {
                 using (PgSqlCommand pscCommand = new PgSqlCommand("INSERT INTO taller.t_ordentrabajo_cotizacion (ordentrabajoid, numerocotizacion, sucursal) VALUES (:ordentrabajoid, :numerocotizacion, :sucursal);", pscConnection))
                 {

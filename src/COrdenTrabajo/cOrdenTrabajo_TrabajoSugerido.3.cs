@@ -47,9 +47,10 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 				Vent.Parameters.Add("ot", PgSqlType.Int).Value = ((DataSets.dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).ordentrabajoid;
 				try
 				{
-					// A null vendedorid makes the cast yield null without throwing, so only a
-					// failing query or a non-string value reaches the catch below.
-					Vendedor = (string)(Vent.ExecuteScalar());
+					// vendedorid is an integer column: its value is read as its text. An order
+					// without salesperson (NULL) fails the cast and reaches the catch below.
+					object oVendedor = Vent.ExecuteScalar();
+					Vendedor = oVendedor is int ? oVendedor.ToString() : (string)oVendedor;
 					rptEstimado r = new rptEstimado(pscConnection, ((DataSets.dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).ordentrabajoid, 
 						((DataSets.dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).sucursal, frm.Tipo);
 					r.Document.Printer.PrinterName = ConfigurationSettings.AppSettings["laser_printer1"];

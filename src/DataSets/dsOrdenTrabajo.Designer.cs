@@ -2726,7 +2726,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public ordentrabajodetalleRow AddordentrabajodetalleRow(int ordentrabajodetalleid, ordentrabajoRow parentordentrabajoRowByordentrabajoordentrabajodetalle, string codigoproducto, int cantidad, decimal precio, decimal descuento, string descripcion, int estado, bool servicio, int trabajosugeridoid, decimal subtotal, bool es_facturado, bool facturar, int cantidadentregada, bool es_agregado, string tipo, string numerofactura, int mecanicoid, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, string unidadventa, decimal porcentaje_descuento_obligatorio, bool pre_autorizado, string objeto_promocion, int fila_padre_ordentrabajodetalleid, int canje_id, decimal costo_producto_especial, string hrs, decimal precio_original, string sucursal) {
+            public ordentrabajodetalleRow AddordentrabajodetalleRow(int ordentrabajodetalleid, ordentrabajoRow parentordentrabajoRowByordentrabajoordentrabajodetalle, string codigoproducto, int cantidad, decimal precio, decimal descuento, string descripcion, int estado, bool servicio, int trabajosugeridoid, decimal subtotal, bool es_facturado, bool facturar, int cantidadentregada, bool es_agregado, string tipo, string numerofactura, int mecanicoid, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, int unidadventa, decimal porcentaje_descuento_obligatorio, bool pre_autorizado, string objeto_promocion, int fila_padre_ordentrabajodetalleid, int canje_id, decimal costo_producto_especial, string hrs, decimal precio_original, string sucursal) {
                 ordentrabajodetalleRow rowordentrabajodetalleRow = ((ordentrabajodetalleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ordentrabajodetalleid,
@@ -2855,7 +2855,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnpermitir_cambio_precio);
                 this.columnpermitir_cambio_descuento = new global::System.Data.DataColumn("permitir_cambio_descuento", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpermitir_cambio_descuento);
-                this.columnunidadventa = new global::System.Data.DataColumn("unidadventa", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnunidadventa = new global::System.Data.DataColumn("unidadventa", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnunidadventa);
                 this.columnporcentaje_descuento_obligatorio = new global::System.Data.DataColumn("porcentaje_descuento_obligatorio", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_descuento_obligatorio);
@@ -2875,6 +2875,22 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnprecio_original);
                 this.columnsucursal = new global::System.Data.DataColumn("sucursal", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsucursal);
+                // Los valores por omision de taller.ordentrabajodetalle, para la fila nueva de la grilla de cOrdenTrabajo.
+                this.columncantidad.DefaultValue = ((int)(0));
+                this.columnprecio.DefaultValue = ((decimal)(0m));
+                this.columndescuento.DefaultValue = ((decimal)(0m));
+                this.columnservicio.DefaultValue = ((bool)(false));
+                this.columnsubtotal.DefaultValue = ((decimal)(0m));
+                this.columnes_facturado.DefaultValue = ((bool)(false));
+                this.columnfacturar.DefaultValue = ((bool)(true));
+                this.columncantidadentregada.DefaultValue = ((int)(0));
+                this.columnes_agregado.DefaultValue = ((bool)(false));
+                this.columnpermitir_cambio_precio.DefaultValue = ((bool)(true));
+                this.columnpermitir_cambio_descuento.DefaultValue = ((bool)(true));
+                this.columnporcentaje_descuento_obligatorio.DefaultValue = ((decimal)(0m));
+                this.columncosto_producto_especial.DefaultValue = ((decimal)(0m));
+                this.columnprecio_original.DefaultValue = ((decimal)(0m));
+                this.columnunidadventa.DefaultValue = ((int)(1));
             }
             
             public ordentrabajodetalleRow NewordentrabajodetalleRow() {
@@ -7410,10 +7426,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public string unidadventa {
+            public int unidadventa {
                 get {
                     try {
-                        return ((string)(this[this.tableordentrabajodetalle.unidadventaColumn]));
+                        return ((int)(this[this.tableordentrabajodetalle.unidadventaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'unidadventa\' de la tabla \'ordentrabajodetalle\' es DBNull.", e);

@@ -432,7 +432,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public propiedadesRow AddpropiedadesRow(int marcaid, int versionid, int modeloid, int anio, int estiloid, string motor, int modelomotorid, int frenoid, int energiaid, int suspenciondelanteraid, int suspenciontraseraid, int direccionid, int inyeccionid, int trenmanejoid, int transmisionid, int traccionid, int especificacionid) {
+            public propiedadesRow AddpropiedadesRow(int marcaid, string versionid, int modeloid, int anio, string estiloid, string motor, int modelomotorid, int frenoid, int energiaid, int suspenciondelanteraid, int suspenciontraseraid, int direccionid, int inyeccionid, int trenmanejoid, int transmisionid, int traccionid, int especificacionid) {
                 propiedadesRow rowpropiedadesRow = ((propiedadesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         marcaid,
@@ -490,13 +490,13 @@ namespace Galnelin.WorkShop.DataSets {
             private void InitClass() {
                 this.columnmarcaid = new global::System.Data.DataColumn("marcaid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmarcaid);
-                this.columnversionid = new global::System.Data.DataColumn("versionid", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnversionid = new global::System.Data.DataColumn("versionid", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnversionid);
                 this.columnmodeloid = new global::System.Data.DataColumn("modeloid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmodeloid);
                 this.columnanio = new global::System.Data.DataColumn("anio", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnanio);
-                this.columnestiloid = new global::System.Data.DataColumn("estiloid", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnestiloid = new global::System.Data.DataColumn("estiloid", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnestiloid);
                 this.columnmotor = new global::System.Data.DataColumn("motor", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmotor);
@@ -658,10 +658,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public int versionid {
+            public string versionid {
                 get {
                     try {
-                        return ((int)(this[this.tablepropiedades.versionidColumn]));
+                        return ((string)(this[this.tablepropiedades.versionidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'versionid\' de la tabla \'propiedades\' es DBNull.", e);
@@ -700,10 +700,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public int estiloid {
+            public string estiloid {
                 get {
                     try {
-                        return ((int)(this[this.tablepropiedades.estiloidColumn]));
+                        return ((string)(this[this.tablepropiedades.estiloidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'estiloid\' de la tabla \'propiedades\' es DBNull.", e);

@@ -1932,16 +1932,17 @@ namespace Galnelin.WorkShop.Reportes
             lblText.Text = "*Requeridos.\nSomos el mejor y más completo centro de servicio automotriz.\nLideres en: Dirección • Suspensión • Frenos • Alineamiento y Balanceo • Lubricación y Cambio de Aceite • Tren de Manejo • Rodamientos • Transmisión y Embrague • Diagnostico EFI • Afinamiento • Llantas • Baterías";
 
             // The salesperson name takes two lookups. The first gets the salesperson code from the
-            // work order, and the second finds that code's name. The cast to string expects the
-            // code column to be text.
+            // work order, and the second finds that code's name. The code column is an integer: it
+            // is read as its text, and an order without salesperson (NULL) leaves the name empty.
             Devart.Data.PostgreSql.PgSqlCommand pgCommand1 = new Devart.Data.PostgreSql.PgSqlCommand("select vendedorid from taller.ordentrabajo where ordentrabajoid = :ot", pscConnection);
             pgCommand1.Parameters.Add("ot", Devart.Data.PostgreSql.PgSqlType.Int).Value = iOrdenTrabajo;
-            string codigoVendedor = (string)pgCommand1.ExecuteScalar();
+            object oVendedor = pgCommand1.ExecuteScalar();
+            string codigoVendedor = oVendedor == null || oVendedor == DBNull.Value ? null : oVendedor.ToString();
 
             Devart.Data.PostgreSql.PgSqlCommand pgCommand2 = new Devart.Data.PostgreSql.PgSqlCommand("select nombre from vendedores where codigovendedor = :m", pscConnection);
             pgCommand2.Parameters.Add("m", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = codigoVendedor;
            
-            mecanico.Text = (string)pgCommand2.ExecuteScalar(); 
+            mecanico.Text = codigoVendedor == null ? "" : (string)pgCommand2.ExecuteScalar(); 
 
 
             // This runs after the data source is set. It only fills a label and does not depend on

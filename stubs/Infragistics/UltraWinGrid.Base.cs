@@ -4,6 +4,7 @@
 // from the data (keeping the settings the Designer code gave them), keeps the rows and raises the
 // grid events. Each control shows the rows its own way.
 using System;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -32,7 +33,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Selected Selected { get; } = new Selected();
         public object DataSource { get => dataSource; set { dataSource = value; Bind(); } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; Bind(); } }
-        public RowsCollection Rows => rows ?? (rows = new RowsCollection(DisplayLayout.Bands[0], null, null));
+        public RowsCollection Rows { get { if (rebindQueued) { rebindQueued = false; Bind(); } return rows ?? (rows = new RowsCollection(DisplayLayout.Bands[0], null, null)); } }
         public DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 
@@ -55,7 +56,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var parts = member.Split('.');
                     t = ds.Tables[parts[0]];
-                    if (t != null && parts.Length > 1) { name = parts[parts.Length - 1]; return ListBindingHelper.GetList(source, member) as IList; }
+                    if (t != null && parts.Length > 1) { name = parts[parts.Length - 1]; object nav = ListBindingHelper.GetList(source, parts[0]); for (int i = 1; i < parts.Length && nav != null; i++) nav = ListBindingHelper.GetList(nav, parts[i]); return nav as IList; }
                 }
                 else if (ds.Tables.Count > 0) t = ds.Tables[0];
                 if (t == null) return null;
@@ -91,7 +92,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (initializing) return;
             if (watched != null) { watched.ListChanged -= OnListChanged; watched = null; }
             var l = DisplayLayout;
-            boundList = ResolveList(dataSource, dataMember, out string name);
+            string member = dataMember;
+            // A DataSet with no DataMember shows the table that the designed layout's first band
+            // was made from (its key), else the first table.
+            if (string.IsNullOrEmpty(member) && dataSource is DataSet dsLayout)
+            {
+                var designed = l.Bands.list.Find(b => !string.IsNullOrEmpty(b.Key) && dsLayout.Tables.Contains(b.Key));
+                if (designed != null) member = designed.Key;
+            }
+            boundList = ResolveList(dataSource, member, out string name);
             childProps.Clear();
             if (boundList != null)
             {
@@ -240,7 +249,11 @@ namespace Infragistics.Win.UltraWinGrid
         public void UpdateData()
         {
             EndGridEdit();
-            foreach (var r in Rows) if (r.ListObject is DataRowView drv && (drv.IsEdit || drv.IsNew)) drv.EndEdit();
+            foreach (var r in Rows.ToList())
+                if (r.ListObject is DataRowView drv && (drv.IsEdit || drv.IsNew))
+                {
+                    if (this is UltraGrid g) g.ConfirmarFila(r); else drv.EndEdit();
+                }
             if (boundList != null && BindingContext != null)
             {
                 try { BindingContext[boundList].EndCurrentEdit(); } catch { }

@@ -76,6 +76,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); combo.Focus(); }
         readonly ComboBox combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
+        /// <summary>Longest text the user may type.</summary>
+        public int MaxLength { get => combo.MaxLength; set => combo.MaxLength = value; }
+        /// <summary>A combo on a hidden page (e.g. a tab not shown) is not validated: only what the user can reach is.</summary>
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e) { if (Visible) base.OnValidating(e); }
         readonly List<UltraGridRow> shown = new List<UltraGridRow>();
         object value; bool filling;
         UltraGridRow selectedRow;

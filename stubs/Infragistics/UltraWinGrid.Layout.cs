@@ -75,6 +75,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count => l.Count;
         public T this[int i] => l[i];
         public void Add(T r) => l.Add(r);
+        public void AddRange(T[] r) => l.AddRange(r);
     }
 
     /// <summary>Settings that apply to all the rows and columns of a grid or band.</summary>

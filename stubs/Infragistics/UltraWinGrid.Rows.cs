@@ -26,6 +26,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int ListIndex => Index;
         public int VisibleIndex => Index;
         bool isAddRow;
+        /// <summary>Added through the grid (AddNew or the user's new row), not only pending in the list.</summary>
+        internal bool Agregada => isAddRow;
         public bool IsAddRow { get => isAddRow || (ListObject as DataRowView)?.IsNew == true; internal set => isAddRow = value; }
         internal bool DataChanged => (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
         public object Tag { get; set; }
@@ -54,6 +56,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Activate() { if (Grid == null) return false; Grid.ActiveRow = this; return Grid.ActiveRow == this; }
         public bool Update()
         {
+            if (Grid is UltraGrid g) return g.ConfirmarFila(this);
             Grid?.EndGridEdit();
             if (ListObject is IEditableObject eo) eo.EndEdit();
             return true;
@@ -241,6 +244,9 @@ namespace Infragistics.Win.UltraWinGrid
                         foreach (var item in list)
                         {
                             var k = KeyOf(item);
+                            // A new item that the list holds only pending (a bound view's add row
+                            // that nobody filled) is not a row of the grid until the grid adds it.
+                            if (item is DataRowView pendiente && pendiente.IsNew && !(cache.TryGetValue(k, out var ya) && ya.Agregada)) continue;
                             if (!cache.TryGetValue(k, out var r)) r = new UltraGridRow(band, item, this);
                             r.ListObject = item;
                             seen[k] = r; rows.Add(r);
@@ -257,7 +263,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (item == null) return null;
             var k = KeyOf(item);
             var all = Rows; // builds the rows (and their index by item) when the list changed
-            return cache.TryGetValue(k, out var r) ? r : null;
+            if (cache.TryGetValue(k, out var r)) return r;
+            if (item is DataRowView drv && drv.IsNew && list != null && list.Contains(item))
+            {
+                // the grid is adding this pending item: it becomes a row at the end
+                r = new UltraGridRow(band, item, this) { ListObject = item };
+                cache[k] = r; all.Add(r);
+                return r;
+            }
+            return null;
         }
         public UltraGridBand Band => band;
         public UltraGridRow ParentRow => parentRow;

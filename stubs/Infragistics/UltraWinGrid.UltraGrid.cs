@@ -23,6 +23,21 @@ namespace Infragistics.Win.UltraWinGrid
         public bool FlatMode { get; set; }
         public UpdateMode UpdateMode { get; set; }
         public ImageList ImageList { get; set; }
+        /// <summary>
+        /// The view. Under Mono, a DataGridView with a new-row placeholder adds a row of its own
+        /// (OnUserAddedRow) when the grid adds or commits a row in code and the position lands on
+        /// the placeholder; the empty row would then be committed too. Those nested adds are skipped.
+        /// </summary>
+        internal class VistaGrid : DataGridView
+        {
+            internal bool AgregandoFila;
+            protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+            {
+                if (AgregandoFila) return;
+                base.OnUserAddedRow(e);
+            }
+        }
+
         internal readonly DataGridView view;
         bool syncing;
         UltraGridRow lastActiveRow;
@@ -31,7 +46,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGrid()
         {
-            view = new DataGridView
+            view = new VistaGrid
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -56,7 +71,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellClick += View_CellClick;
             view.SelectionChanged += View_SelectionChanged;
             view.UserDeletingRow += View_UserDeletingRow;
-            view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
+            // Only a row the user deleted raises AfterRowsDeleted; rows that leave the data source
+            // (a Clear or a reload) do not.
+            view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (!borrandoPorUsuario) return; borrandoPorUsuario = false; if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
             view.UserAddedRow += View_UserAddedRow;
             view.RowValidating += View_RowValidating;
             view.RowValidated += View_RowValidated;
@@ -358,6 +375,28 @@ namespace Infragistics.Win.UltraWinGrid
             if (view.IsCurrentCellInEditMode) { try { view.EndEdit(); } catch { } }
         }
 
+        /// <summary>Commits a row's pending changes from code (row Update, CommitRow, UpdateData),
+        /// raising BeforeRowUpdate (which may cancel) and AfterRowUpdate as a user's commit does.</summary>
+        internal bool ConfirmarFila(UltraGridRow r)
+        {
+            EndGridEdit();
+            bool cambio = r.DataChanged;
+            if (cambio && EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.BeforeRowUpdate) && BeforeRowUpdate != null)
+            {
+                var ce = new CancelableRowEventArgs(r);
+                BeforeRowUpdate(this, ce);
+                if (ce.Cancel) return false;
+            }
+            var vista = (VistaGrid)view;
+            bool antes = vista.AgregandoFila;
+            vista.AgregandoFila = true;
+            try { if (r.ListObject is IEditableObject eo) eo.EndEdit(); }
+            finally { vista.AgregandoFila = antes; }
+            r.IsAddRow = false;
+            if (cambio && EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.AfterRowUpdate)) AfterRowUpdate?.Invoke(this, new RowEventArgs(r));
+            return true;
+        }
+
         internal override void CancelGridEdit()
         {
             if (view.IsCurrentCellInEditMode) { try { view.CancelEdit(); view.EndEdit(); } catch { } }
@@ -428,7 +467,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (be.Cancel) return;
             }
             cell.Row.WriteValue(cell.Column, value);
-            view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
+            if (view.Rows.Count > 0) view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
             if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
         }
 
@@ -453,7 +492,7 @@ namespace Infragistics.Win.UltraWinGrid
         // ---------------------------------------------------------------- view events
         void View_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (syncing) return;
+            if (syncing || agregandoFila) return;
             var cur = view.CurrentCell;
             var row = cur == null ? null : RowAt(cur.RowIndex);
             var cell = cur == null ? null : CellAt(cur.RowIndex, cur.ColumnIndex);
@@ -657,6 +696,8 @@ namespace Infragistics.Win.UltraWinGrid
             l.Sort((a, b) => a.Index.CompareTo(b.Index));
         }
 
+        bool borrandoPorUsuario;
+
         void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             var r = RowAt(e.Row.Index);
@@ -668,6 +709,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (be.Cancel) { e.Cancel = true; return; }
                 if (be.DisplayPromptMsg && MessageBox.Show("¿Borrar la fila?", "Borrar", MessageBoxButtons.YesNo) != DialogResult.Yes) e.Cancel = true;
             }
+            if (e.Cancel) return;
+            borrandoPorUsuario = true;
             Selected.Rows.l.Remove(r);
         }
 
@@ -792,6 +835,8 @@ namespace Infragistics.Win.UltraWinGrid
             return r >= 0 && SetCurrent(r, FirstVisibleColumn());
         }
 
+        private bool agregandoFila;
+
         internal override UltraGridRow AddNewRow(UltraGridBand band)
         {
             if (band != Band0) return base.AddNewRow(band);
@@ -804,21 +849,30 @@ namespace Infragistics.Win.UltraWinGrid
                 if (be.Cancel) return null;
             }
             object item;
+            // The new row is activated only once the template's values are in it.
+            agregandoFila = true;
             try
             {
                 var cm = BindingContext?[boundList] as CurrencyManager;
-                if (cm != null) { cm.AddNew(); item = cm.Current; }
+                if (cm != null) { ((VistaGrid)view).AgregandoFila = true; try { cm.AddNew(); } finally { ((VistaGrid)view).AgregandoFila = false; } item = cm.Current; }
                 else item = bl.AddNew();
             }
             catch { item = bl.AddNew(); }
+            finally { agregandoFila = false; }
             Rows.Invalidate();
             var r = Rows.RowFor(item);
             if (r == null) return null;
             r.IsAddRow = true;
             foreach (var c in Band0.Columns) if (c.DefaultCellValue != null) r.WriteValue(c, c.DefaultCellValue);
             r.ApplyTemplate(Rows.TemplateAddRow);
-            if (EvOn(GridEventIds.AfterRowInsert)) AfterRowInsert?.Invoke(this, new RowEventArgs(r));
             ActiveRow = r;
+            if (lastActiveRow != r)
+            {
+                lastActiveRow = r;
+                if (EvOn(GridEventIds.BeforeRowActivate)) BeforeRowActivate?.Invoke(this, new RowEventArgs(r));
+                if (EvOn(GridEventIds.AfterRowActivate)) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+            }
+            if (EvOn(GridEventIds.AfterRowInsert)) AfterRowInsert?.Invoke(this, new RowEventArgs(r));
             return r;
         }
 

@@ -18,13 +18,14 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        bool valorNulo;
         public object Value
         {
-            get => Text;
-            set => Text = value == null || value is DBNull ? "" : value.ToString();
+            get => valorNulo && Text.Length == 0 ? (object)DBNull.Value : Text;
+            set { bool nulo = value == null || value is DBNull; Text = nulo ? "" : value.ToString(); valorNulo = nulo; }
         }
         public event EventHandler ValueChanged;
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnTextChanged(EventArgs e) { if (Text.Length > 0) valorNulo = false; base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
         public Appearance Appearance { get; set; } = new Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -110,6 +111,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraCurrencyEditor : UltraNumericEditorBase
     {
+        public new decimal Value { get => (decimal)base.Value; set => base.Value = value; }
         internal override Type ValueType => typeof(decimal);
         public UltraCurrencyEditor() { base.Text = "0.00"; FormatString = "N2"; }
     }
@@ -178,6 +180,8 @@ namespace Infragistics.Win.UltraWinEditors
             get => combo.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown;
             set => combo.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
+        /// <summary>Empties the editor: no value, no text.</summary>
+        public void Clear() { Value = null; Text = ""; }
         public int SelectedIndex { get => combo.SelectedIndex; set => combo.SelectedIndex = value; }
         public ValueListItem SelectedItem { get => combo.SelectedItem as ValueListItem; set { if (value == null) combo.SelectedIndex = -1; else combo.SelectedItem = value; } }
         public object Value
@@ -237,8 +241,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Check editor: a CheckBox.</summary>
-    public class UltraCheckEditor : CheckBox
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DefaultableBoolean UseFlatMode { get; set; }
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public bool CheckedValue { get => Checked; set => Checked = value; }

@@ -198,6 +198,15 @@ namespace Infragistics.Win.UltraWinTabControl
         public DefaultableBoolean UseOsThemes { get; set; }
         public void BeginInit() { }
         public void EndInit() { Sync(); }
+        bool avisoInicial;
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (avisoInicial) return;
+            avisoInicial = true;
+            var sel = SelectedTab;
+            if (sel != null) SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(sel, null));
+        }
     }
 
     public class SelectedTabChangedEventArgs : EventArgs

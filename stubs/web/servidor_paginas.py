@@ -14,6 +14,9 @@ through the psql client, passing every value as a psql variable (:'name').
                                    waits for before it reads the record by GUID.
   /telemercadeo/script?tabkey=K    the sales script of telemercadeo.scripts for that tab
                                    (frmPromocionesComboTaller).
+  /taller/ficha/ingreso?id_ficha=N, /taller/ficha/diagnostico?id_ficha=N
+                                   a visit's intake and diagnosis reports (the addresses that
+                                   area_servicio.ft_devuelve_url_reportes_taller gives ctlEncabezado).
 
     python3 stubs/web/servidor_paginas.py [--host 127.0.0.1] [--port 8025] [--db workshop]
             [--pghost 127.0.0.1] [--pgport 5432] [--pguser postgres]   (password: PGPASSWORD, else workshop)
@@ -141,8 +144,48 @@ def script(q):
     return 200, pagina(filas[0]["tabkey"], "<div id=\"script\">%s</div>" % esc(texto).replace("\n", "<br>"))
 
 
+def ficha_encabezado(fid):
+    datos = consultar("""SELECT fi.id_ficha_ingreso, fi.id_ordentrabajo, to_char(fi.fecha_hora_creacion, 'YYYY-MM-DD HH24:MI') AS fecha,
+       fi.cono, fi.odometro, v.placa, v.vin, area_servicio.ft_descripcion_vehiculo(fi.id_vehiculo) AS vehiculo, fi.observaciones
+  FROM area_servicio.ficha_ingreso fi LEFT JOIN taller.vehiculo v ON v.vehiculoid = fi.id_vehiculo
+ WHERE fi.id_ficha_ingreso = :'fid'::integer;""", fid=fid)
+    if not datos:
+        return None
+    d = datos[0]
+    t = ["<table>"]
+    for k, n in (("id_ficha_ingreso", "Ficha"), ("id_ordentrabajo", "Orden"), ("fecha", "Fecha"), ("cono", "Cono"),
+                 ("vehiculo", "Vehículo"), ("placa", "Placa"), ("vin", "VIN"), ("odometro", "Odómetro"),
+                 ("observaciones", "Observaciones del cliente")):
+        t.append("<tr><th>%s</th><td id=\"%s\">%s</td></tr>" % (esc(n), esc(k), esc(d.get(k))))
+    t.append("</table>")
+    return "".join(t)
+
+
+def ficha_ingreso(q):
+    """The intake report of a visit (ctlEncabezado, INGRESO): the ficha and the symptoms the customer reported."""
+    fid = q.get("id_ficha", "")
+    enc = ficha_encabezado(fid) if fid.isdigit() else None
+    if enc is None:
+        return 404, pagina("Ingreso", "<p>No existe la ficha %s.</p>" % esc(fid))
+    sintomas = consultar("SELECT sintoma FROM area_servicio.ft_view_historial_sintomas(:'fid'::integer);", fid=fid)
+    return 200, pagina("Ingreso de la ficha " + fid, enc + "<h3>Síntomas presentados</h3>" + tabla(sintomas, [("sintoma", "Síntoma")]))
+
+
+def ficha_diagnostico(q):
+    """The diagnosis report of a visit (ctlEncabezado, DIAGNOSTICO): its inspection points with findings and symptoms."""
+    fid = q.get("id_ficha", "")
+    enc = ficha_encabezado(fid) if fid.isdigit() else None
+    if enc is None:
+        return 404, pagina("Diagnóstico", "<p>No existe la ficha %s.</p>" % esc(fid))
+    puntos = consultar("""SELECT agrupacion_sistema, descripcion, hallazgo, sintoma, prioridad, agrupacion_tecnico, estado
+  FROM area_servicio.ft_view_historial_diagnostico_realizado(:'fid'::integer, 0);""", fid=fid)
+    return 200, pagina("Diagnóstico de la ficha " + fid, enc + "<h3>Diagnóstico realizado</h3>" + tabla(puntos, [
+        ("agrupacion_sistema", "Sistema"), ("descripcion", "Punto"), ("hallazgo", "Hallazgo"), ("sintoma", "Síntomas"),
+        ("prioridad", "Prioridad"), ("agrupacion_tecnico", "Técnico"), ("estado", "Estado")]))
+
+
 RUTAS = {"/lealtad/vehiculo": vehiculo, "/lealtad/taller": taller, "/lealtad/taller/elegir": elegir,
-         "/telemercadeo/script": script}
+         "/telemercadeo/script": script, "/taller/ficha/ingreso": ficha_ingreso, "/taller/ficha/diagnostico": ficha_diagnostico}
 
 
 class Manejador(BaseHTTPRequestHandler):

@@ -221,6 +221,16 @@ namespace WorkShop.Tests
             return new[] { marca, modelo, motor };
         }
 
+        /// <summary>A complete specification of the vehicle (every part set, as the screen saves them).</summary>
+        private static int Especificacion(int[] v, string motor)
+        {
+            return Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis, peso, transmisionid, trenmanejoid, frenosid, direccionid, inyeccionid, suspencion_did, suspencion_tid) " +
+                "values (:p0, :p1, :p2, 'GASOLINA', '4X2', '', 1200, " +
+                "(select min(transmisionid) from taller.vehiculotransmision), (select min(trenmanejoid) from taller.vehiculotrenmanejo), (select min(frenosid) from taller.vehiculofrenos), " +
+                "(select min(direccionid) from taller.vehiculodireccion), (select min(inyeccionid) from taller.vehiculoinyeccion), (select min(suspencion_did) from taller.vehiculosuspencion_d), " +
+                "(select min(suspencion_tid) from taller.vehiculosuspencion_t)) returning especificacionid", v[1], v[2], motor);
+        }
+
         [Fact]
         public void EspecificacionNuevaSeGuardaYRecibePlantillas()
         {
@@ -236,6 +246,7 @@ namespace WorkShop.Tests
             using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
             using (var d = new Dialogos())
             {
+                C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEspecs").ActiveRow = null;
                 C<Button>(frm, "cmdNuevo").PerformClick();
                 C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxModelo").Value = v[1];
                 C<Control>(frm, "cbxMotor").Text = "1.6 L4";
@@ -257,6 +268,7 @@ namespace WorkShop.Tests
                 foreach (var r in grid.Rows) if (Convert.ToInt32(r.Cells["especificacionid"].Value) == especificacion) grid.ActiveRow = r;
                 var tab = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
                 tab.SelectedTab = tab.Tabs["plantillas"];
+                Application.DoEvents();
                 var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdPlantillas").DisplayLayout.Bands[0].AddNew();
                 fila.Cells["plantillaid"].Value = plantilla;
                 fila.Update();
@@ -325,67 +337,69 @@ namespace WorkShop.Tests
             };
         }
 
-        /// <summary>Picks a vehicle, types a product code and saves, on the first tab of the catalogue screen.</summary>
-        private static void AgregarAlCatalogo(frmMantenimientoCatalogo frm, Dialogos d, int[] v, string producto)
-        {
-            d.AlAbrir = ElegirVehiculo(v);
-            d.Respuesta = DialogResult.OK;
-            C<Button>(frm, "cmdAgregarVehiculo").PerformClick();
-            var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdProductos").DisplayLayout.Bands[0].AddNew();
-            fila.Cells["codigoproducto"].Value = producto;
-            fila.Cells["descripcionadicionalproducto"].Value = "ORIGINAL";
-            fila.Update();
-            d.AlAbrir = null;
-            d.Respuesta = DialogResult.Yes;
-            C<Button>(frm, "cmdGuardarCambios").PerformClick();
-        }
-
         [Fact]
-        public void CatalogoAgregaVehiculoPorProductoYBorraLosDeUnVehiculo()
+        public void CatalogoAgregaCadaVehiculoPorProductoSinDuplicar()
         {
             int[] v = Vehiculo();
             string producto = Producto();
+            var grupos = new System.Data.DataTable();
+            using (var c = Program.Conexion())
+                new PgSqlDataAdapter(new PgSqlCommand("select sg.catalogo_grupoid, sg.catalogo_subgrupoid from taller.t_subclase_catalogo_subgrupo scs join taller.catalogo_subgrupo sg using (catalogo_subgrupoid) join public.producto p on p.subclaseid = scs.subclaseid where p.codigoproducto = '" + producto + "'", c)).Fill(grupos);
             using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
             using (var d = new Dialogos())
             {
-                AgregarAlCatalogo(frm, d, v, producto);
-                Assert.Contains(d.Vistos, x => x.Contains("ingresados a catalogo"));
-                Assert.Equal(1L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0 and modelomotorid = :p1", producto, v[2]));
+                foreach (string adicional in new[] { "ORIGINAL", "REEMPLAZO" })
+                {
+                    d.AlAbrir = ElegirVehiculo(v);
+                    d.Respuesta = DialogResult.OK;
+                    C<Button>(frm, "cmdAgregarVehiculo").PerformClick();
+                    var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdProductos").DisplayLayout.Bands[0].AddNew();
+                    fila.Cells["codigoproducto"].Value = producto;
+                    fila.Cells["grupoid"].Value = grupos.Rows[0][0];
+                    fila.Cells["subgrupoid"].Value = grupos.Rows[0][1];
+                    fila.Cells["descripcionadicionalproducto"].Value = adicional;
+                    fila.Update();
+                    d.AlAbrir = null;
+                    d.Respuesta = DialogResult.Yes;
+                    C<Button>(frm, "cmdGuardarCambios").PerformClick();
+                    Assert.Contains(d.Vistos, x => x.Contains("ingresados a catalogo"));
+                }
+                C<Button>(frm, "cmdGuardarCambios").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("al menos un producto"));
+            }
+            Assert.Equal("REEMPLAZO", Valor("select string_agg(descripcion_adicional_producto, ',') from taller.catalogo where codigoproducto = :p0 and modelomotorid = :p1", producto, v[2]));
+        }
 
+        [Fact]
+        public void CatalogoBorraLosProductosMarcadosDeUnVehiculo()
+        {
+            int[] v = Vehiculo();
+            string producto = Producto();
+            string otro = Producto();
+            Valor("insert into taller.catalogo (codigoproducto, modelomotorid, descripcion_adicional_producto, clasificacion_item_catalogo) values (:p0, :p2, 'NGK', '1'), (:p1, :p2, '', '1')", producto, otro, v[2]);
+            using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
                 var pestanas = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "ultraTabControl1");
                 pestanas.SelectedTab = pestanas.Tabs[1];
+                d.Respuesta = DialogResult.Yes;
+                C<Button>(frm, "cmdGuardar2").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("No hay datos en que borrar"));
+
                 d.AlAbrir = ElegirVehiculo(v);
                 d.Respuesta = DialogResult.OK;
                 C<Button>(frm, "cmdAgregar2").PerformClick();
                 var productos = C<System.Data.DataSet>(frm, "dsCatalogoProducto2").Tables["listadoproductosvehiculos"];
-                Assert.Equal(producto, productos.Rows[0]["codigoproducto"]);
-                productos.Rows[0]["borrar"] = true;
+                Assert.Equal(2, productos.Rows.Count);
+                foreach (System.Data.DataRow fila in productos.Rows)
+                    if ((string)fila["codigoproducto"] == producto) fila["borrar"] = true;
                 d.AlAbrir = null;
                 d.Respuesta = DialogResult.Yes;
                 C<Button>(frm, "cmdGuardar2").PerformClick();
                 Assert.Contains(d.Vistos, x => x.Contains("realizado satisfactoriamente"));
             }
             Assert.Equal(0L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0", producto));
-        }
-
-        [Fact]
-        public void CatalogoNoDuplicaUnParYaGuardadoNiGuardaSinVehiculo()
-        {
-            int[] v = Vehiculo();
-            string producto = Producto();
-            using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
-            using (var d = new Dialogos())
-            {
-                AgregarAlCatalogo(frm, d, v, producto);
-                AgregarAlCatalogo(frm, d, v, producto);
-
-                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdProductos").DisplayLayout.Bands[0].AddNew();
-                fila.Cells["codigoproducto"].Value = producto;
-                fila.Update();
-                C<Button>(frm, "cmdGuardarCambios").PerformClick();
-                Assert.Contains(d.Vistos, x => x.Contains("al menos un vehiculo"));
-            }
-            Assert.Equal(1L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0 and modelomotorid = :p1", producto, v[2]));
+            Assert.Equal(1L, Valor("select count(*) from taller.catalogo where codigoproducto = :p0", otro));
         }
 
         /// <summary>A work order on a vehicle of the given engine, invoiced today in the branch with the product.</summary>
@@ -393,7 +407,7 @@ namespace WorkShop.Tests
         {
             string cliente = Guid.NewGuid().ToString("N").Substring(0, 15);
             Valor("insert into taller.cliente (clienteid) values (:p0)", cliente);
-            int especificacion = Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis) values (:p0, :p1, '1.6 L4', 'GASOLINA', '4X2', '') returning especificacionid", v[1], v[2]);
+            int especificacion = Especificacion(v, "1.6 L4");
             int vehiculo = Id("insert into taller.vehiculo (clienteid, especificacionid, placa) values (:p0, :p1, 'PCT0001') returning vehiculoid", cliente, especificacion);
             int orden = Id("insert into taller.ordentrabajo (clienteid, vehiculoid, sucursal) values (:p0, :p1, :p2) returning ordentrabajoid", cliente, vehiculo, Program.Sucursal);
             string factura = Guid.NewGuid().ToString("N").Substring(0, 15);
@@ -417,6 +431,8 @@ namespace WorkShop.Tests
                 var fila = Assert.Single(filas.Select("codigoproducto = '" + producto + "'"));
                 Assert.Equal(v[2], fila["modelomotorid"]);
                 fila["operar"] = true;
+                // Another user files the same pair meanwhile: it must not be filed twice.
+                Valor("insert into taller.catalogo (codigoproducto, modelomotorid, descripcion_adicional_producto) values (:p0, :p1, '')", producto, v[2]);
                 C<Button>(frm, "cmdGuardar").PerformClick();
                 Assert.Contains(d.Vistos, x => x.Contains("se guardaron"));
             }
@@ -428,7 +444,9 @@ namespace WorkShop.Tests
         {
             int[] v = Vehiculo();
             string producto = Producto();
+            string otro = Producto();
             Venta(v, producto);
+            Venta(v, otro);
             int subclase = Id("select subclaseid from public.producto where codigoproducto = :p0", producto);
             int grupo = Id("insert into taller.catalogo_grupo (descripcion) values (:p0) returning catalogo_grupoid", Unico("GRUPO"));
             int subgrupo = Id("insert into taller.catalogo_subgrupo (catalogo_grupoid, descripcion) values (:p0, :p1) returning catalogo_subgrupoid", grupo, Unico("SUBGRUPO"));
@@ -439,29 +457,40 @@ namespace WorkShop.Tests
                 C<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "cbxHasta").Value = DateTime.Today;
                 C<Button>(frm, "cmdBuscar").PerformClick();
                 var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(C<Control>(frm, "cDetalleCatalogo1"), "grdData");
-                foreach (var fila in grid.Rows)
+                Infragistics.Win.UltraWinGrid.UltraGridRow fila = null, siguiente = null;
+                foreach (var r in grid.Rows)
                 {
-                    if ((string)fila.Cells["codigoproducto"].Value != producto) continue;
-                    fila.Cells["descripcion_grupo"].Value = grupo.ToString();
-                    fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
-                    fila.Update();
-                    Assert.Contains(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
-                    d.Vistos.Clear();
-                    fila.Cells["descripcion_subgrupo"].Value = DBNull.Value;
-                    fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
-                    fila.Update();
-                    Assert.DoesNotContain(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
+                    if ((string)r.Cells["codigoproducto"].Value == producto) fila = r;
+                    if ((string)r.Cells["codigoproducto"].Value == otro) siguiente = r;
                 }
+                // The user moves the product to the new group and subgroup, then leaves the row.
+                grid.ActiveRow = fila;
+                fila.Cells["descripcion_grupo"].Value = grupo.ToString();
+                fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
+                fila.Update();
+                Assert.Contains(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
+                Assert.Equal(1L, Valor("select count(*) from taller.t_subclase_catalogo_subgrupo where subclaseid = :p0 and catalogo_subgrupoid = :p1", subclase, subgrupo));
+
+                // Filing the subclass there a second time cannot be saved, and the screen must not say it was.
+                d.Vistos.Clear();
+                grid.ActiveRow = fila;
+                fila.Cells["descripcion_grupo"].Value = grupo.ToString();
+                fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
+                fila.Update();
+                Assert.NotEmpty(d.Vistos);
+                Assert.DoesNotContain(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
             }
-            Assert.Equal(1L, Valor("select count(*) from taller.t_subclase_catalogo_subgrupo where subclaseid = :p0 and catalogo_subgrupoid = :p1", subclase, subgrupo));
         }
 
         [Fact]
         public void EspecificacionBorrarTrasVolverAlListadoBorraLaFilaElegida()
         {
             int[] v = Vehiculo();
-            int a = Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis) values (:p0, :p1, 'A', 'GASOLINA', '4X2', '') returning especificacionid", v[1], v[2]);
-            int b = Id("insert into taller.especificacion (modeloid, modelomotorid, motor, combustible, traccion, chasis) values (:p0, :p1, 'B', 'GASOLINA', '4X2', '') returning especificacionid", v[1], v[2]);
+            Valor("insert into taller.vehiculotransmision (descripcion) values ('MANUAL'); insert into taller.vehiculotrenmanejo (descripcion) values ('FWD'); insert into taller.vehiculofrenos (descripcion) values ('DISCO'); " +
+                "insert into taller.vehiculodireccion (descripcion) values ('HIDRAULICA'); insert into taller.vehiculoinyeccion (descripcion) values ('MPFI'); insert into taller.vehiculosuspencion_d (descripcion) values ('MCPHERSON'); " +
+                "insert into taller.vehiculosuspencion_t (descripcion) values ('EJE')");
+            int a = Especificacion(v, "A");
+            int b = Especificacion(v, "B");
             using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
             using (var d = new Dialogos(DialogResult.Yes))
             {
@@ -541,6 +570,72 @@ namespace WorkShop.Tests
             }
             Assert.Equal("1.50 " + manoObra, Valor("select tiempo || ' ' || codigo_servicio from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1 and clase = :p2 and subclase = :p3",
                 familia, resto.Substring(0, 2), resto.Substring(2, 2), resto.Substring(4, 2)));
+        }
+
+        [Fact]
+        public void EspecificacionGenericaSeArmaPasoAPasoYSeReusa()
+        {
+            string marca = Unico("GEN");
+            int[] v = Vehiculo();
+            Valor("insert into taller.vehiculotransmision (descripcion) values ('MANUAL'); insert into taller.vehiculotrenmanejo (descripcion) values ('FWD'); insert into taller.vehiculofrenos (descripcion) values ('DISCO'); " +
+                "insert into taller.vehiculodireccion (descripcion) values ('HIDRAULICA'); insert into taller.vehiculoinyeccion (descripcion) values ('MPFI'); insert into taller.vehiculosuspencion_d (descripcion) values ('MCPHERSON'); " +
+                "insert into taller.vehiculosuspencion_t (descripcion) values ('EJE')");
+            Especificacion(v, "2.0 L4");
+            Func<Galnelin.WorkShop.Especificaciones_genricas.frmEspecificacionesGenericasActualizar> abrir = () => Abrir(new Galnelin.WorkShop.Especificaciones_genricas.frmEspecificacionesGenericasActualizar(Program.Conexion(), 0));
+            Action<Form> llenar = frm =>
+            {
+                C<Control>(frm, "cmbMarca").Text = marca;
+                C<Control>(frm, "cmbVersion").Text = "V";
+                H(frm, "cmbMarca_Validated", frm, EventArgs.Empty);
+                C<Control>(frm, "cmbModelo").Text = "SEDANITA";
+                H(frm, "cmbModelo_Validated", frm, EventArgs.Empty);
+                C<Control>(frm, "cmbAnio").Text = "2016";
+                C<Control>(frm, "cmbEstilo").Text = "SEDAN";
+                H(frm, "cmbEstilo_Validated", frm, EventArgs.Empty);
+                C<Control>(frm, "txtCilindraje").Text = "1.6";
+                C<Control>(frm, "cmbPosicion").Text = "L";
+                C<Control>(frm, "txtNCilindraje").Text = "4";
+                C<Control>(frm, "txtNMotor").Text = "DOHC";
+                H(frm, "cmbMotor_Validated", frm, EventArgs.Empty);
+                C<Control>(frm, "cmbTransmision").Text = "MANUAL";
+                C<Control>(frm, "cmbTraccion").Text = "4X2";
+                H(frm, "cmbTraccion_Validated", frm, EventArgs.Empty);
+                C<Control>(frm, "cmbFrenos").Text = "DISCO";
+                C<Control>(frm, "cmbSuspensionD").Text = "MCPHERSON";
+                C<Control>(frm, "cmbSuspensionT").Text = "EJE";
+                C<Control>(frm, "cmbDireccion").Text = "HIDRAULICA";
+                C<Control>(frm, "cmbInyeccion").Text = "MPFI";
+                C<Control>(frm, "cmbTrenManejo").Text = "FWD";
+                C<Control>(frm, "cmbEnergia").Text = "GASOLINA";
+                C<Control>(frm, "cmbTipoSuspec").Text = "NINGUNA";
+            };
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                using (var frm = abrir())
+                {
+                    llenar(frm);
+                    H(frm, "cmbTipoSuspec_Validated", frm, EventArgs.Empty);
+                    d.Respuesta = DialogResult.OK;
+                    d.AlAbrir = f => { if (f is Galnelin.WorkShop.Especificaciones_genricas.frmEspecificacionConfirmacion) C<Button>(f, "cmdAceptar").PerformClick(); };
+                    C<Button>(frm, "cmdGuardar").PerformClick();
+                }
+                Assert.Contains(d.Vistos, x => x.Contains("Creo la marca"));
+                Assert.Contains(d.Vistos, x => x.Contains("Creo el motor 1.6 L4 DOHC"));
+                Assert.Equal("1.6 L4 DOHC DISCO NINGUNA", Valor("select g.motor || ' ' || g.frenos || ' ' || g.tipo from taller.v_especificacion_generica g where g.marca = :p0", marca));
+
+                d.Vistos.Clear();
+                d.AlAbrir = null;
+                d.Respuesta = DialogResult.Yes;
+                using (var frm = abrir())
+                {
+                    llenar(frm);
+                    d.Respuesta = DialogResult.OK;
+                    H(frm, "cmbTipoSuspec_Validated", frm, EventArgs.Empty);
+                }
+                Assert.DoesNotContain(d.Vistos, x => x.Contains("Creo"));
+                Assert.Contains(d.Vistos, x => x.Contains("ya existe"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.v_especificacion_generica g where g.marca = :p0", marca));
         }
 
         [Fact]

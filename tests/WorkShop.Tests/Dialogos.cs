@@ -24,9 +24,19 @@ namespace WorkShop.Tests
         /// <summary>Called with each dialog before it is answered (to fill it in, as a user would).</summary>
         public Action<Form> AlAbrir;
 
+        /// <summary>Exceptions thrown by the screen's event handlers while the test ran.</summary>
+        public readonly List<Exception> Errores = new List<Exception>();
+
+        private void AlError(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            Errores.Add(e.Exception);
+        }
+
         public Dialogos(DialogResult respuesta = DialogResult.OK)
         {
             Respuesta = respuesta;
+            // Caught here, so that a handler's exception neither ends a dialog's modal loop nor goes unseen.
+            Application.ThreadException += AlError;
             abiertos = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             reloj.Tick += delegate
             {
@@ -54,6 +64,7 @@ namespace WorkShop.Tests
         {
             reloj.Stop();
             reloj.Dispose();
+            Application.ThreadException -= AlError;
         }
     }
 }

@@ -80,9 +80,9 @@ namespace WorkShop.Tests
             o.Vendedor = n;
             Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Vendedor de prueba', 'T16')", n);
             Valor("INSERT INTO public.producto (codigoproducto, descripcion) VALUES (:p0, 'Cambio de aceite')", o.Producto);
-            o.OT = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (clienteid, vehiculoid, estado, sucursal, conito, tipocliente, tipofactura, mecanicoid, vendedorid) " +
-                                         "VALUES (:p0, :p1, 5, 'T16', :p2, :p6, :p3, :p4, :p5) RETURNING ordentrabajoid",
-                                         cliente, o.Vehiculo, "K" + n, pTipoFactura, pConMecanico ? (object)o.Mecanico : DBNull.Value, n, pTipoCliente));
+            o.OT = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (clienteid, vehiculoid, estado, sucursal, conito, tipocliente, tipofactura, mecanicoid, vendedorid, nombreclientefactura) " +
+                                         "VALUES (:p0, :p1, 5, 'T16', :p2, :p6, :p3, :p4, :p5, 'Marta Reyes') RETURNING ordentrabajoid",
+                                         cliente, o.Vehiculo, "K" + n, pTipoFactura, pConMecanico ? o.Mecanico : 0, n, pTipoCliente));
             o.Linea = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajodetalle (ordentrabajoid, codigoproducto, descripcion, cantidad, precio, descuento, facturar, mecanicoid, sucursal) " +
                                             "VALUES (:p0, :p1, 'Cambio de aceite', 2, 100, 10, true, :p2, 'T16') RETURNING ordentrabajodetalleid", o.OT, o.Producto, o.Mecanico));
             return o;
@@ -131,12 +131,12 @@ namespace WorkShop.Tests
         {
             LineasAFacturar(ds);
             return new frmConfirmarFacturacion(c, ds, dsC, Tools.TipoFacturacion.Normal, Tools.TiposFactura.Contado, op.TipoPago, op.Mecanico, op.Vendedor,
-                null, null, Program.Usuario, "MARTA REYES", "", new ArrayList(), Program.UsuarioActual, 0, "", Factura.TipoIdentificacionCliente.RTN);
+                null, null, Program.Usuario, op.nombrefactura, "", new ArrayList(), Program.UsuarioActual, 0, "", Factura.TipoIdentificacionCliente.RTN);
         }
 
         /// <summary>
         /// Job 1: options (seller, cash), then confirm at cash prices for a fleet customer: the
-        /// invoice is saved as a fleet invoice with its line, the seller's commission (the fleet
+        /// invoice is saved as a fleet invoice in the order's customer name with its line, the seller's commission (the fleet
         /// 1 % of 180) and the mechanic's commission row, and the order line is marked invoiced
         /// with the invoice number.
         /// </summary>
@@ -171,6 +171,7 @@ namespace WorkShop.Tests
             string factura = Convert.ToString(Valor("SELECT numerofactura FROM public.facturas WHERE ordentrabajoid = :p0", o.OT));
             Assert.False(string.IsNullOrEmpty(factura));
             Assert.Equal(207m, Convert.ToDecimal(Valor("SELECT total FROM public.facturas WHERE numerofactura = :p0", factura)));
+            Assert.Equal("MARTA REYES", Valor("SELECT nombrecliente FROM public.facturas WHERE numerofactura = :p0", factura));
             Assert.Equal(o.Vendedor.ToString(), Valor("SELECT codigovendedor FROM public.facturas WHERE numerofactura = :p0", factura));
             Assert.Equal(100m, Convert.ToDecimal(Valor("SELECT precioventa FROM public.facturasdetalle WHERE numerofactura = :p0 AND codigoproducto = :p1", factura, o.Producto)));
             Assert.Equal("Flota", Valor("SELECT tipofacturacion FROM public.facturas WHERE numerofactura = :p0", factura));
@@ -178,6 +179,57 @@ namespace WorkShop.Tests
             Assert.Equal(1L, Convert.ToInt64(Valor("SELECT count(*) FROM public.comisiones_mecanico WHERE numerofactura = :p0 AND mecanicoid = :p1", factura, o.Mecanico.ToString())));
             Assert.Equal(true, Valor("SELECT es_facturado FROM taller.ordentrabajodetalle WHERE ordentrabajodetalleid = :p0", o.Linea));
             Assert.Equal(factura, Valor("SELECT numerofactura FROM taller.ordentrabajodetalle WHERE ordentrabajodetalleid = :p0", o.Linea));
+        }
+
+        /// <summary>
+        /// Job 1 with extra financing: the options ask for the card issuer and term (the branch's
+        /// plans), and the invoice confirmed at the financed prices keeps issuer, months and rate.
+        /// </summary>
+        [Fact]
+        public void FacturarConExtraFinanciamiento()
+        {
+            Orden o = CrearOrden();
+            Valor("INSERT INTO public.emisores_tarjeta (codigoemisor, descripcion) VALUES (916, 'Banco de pruebas') ON CONFLICT DO NOTHING");
+            Valor("INSERT INTO public.extrafinanciamiento_planes (codigoemisor, sucursal, meses, tasa_interes) VALUES (916, 'T16', 6, 10) ON CONFLICT DO NOTHING");
+            Valor("INSERT INTO public.producto_precio (codigoproducto, tipoprecio, precio_detalle, precio_flota, precio_mayorista) VALUES (:p0, 1, 100, 100, 100)", o.Producto);
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                var ds = new dsOrdenTrabajo(); var dsC = new dsCliente();
+                Cargar(c, o.OT, ds, dsC, new dsVehiculoEspecificacion(), new dsEstado());
+                using (var op = new frmOpcionesFacturar(c, Sucursal, ds))
+                {
+                    op.Show();
+                    using (var d = new Dialogos(DialogResult.OK))
+                    {
+                        d.AlAbrir = f => C<Button>(f, "cmdAceptar").PerformClick();
+                        C<UltraButton>(op, "cmdExtraFinanciamiento").PerformClick();
+                    }
+                    Assert.Equal(DialogResult.OK, op.DialogResult);
+                    Assert.Equal(916, op.CodigoEmisor);
+                    Assert.Equal(6, op.NumMesesExtraF);
+
+                    frmConfirmarFacturacion confirmar;
+                    using (var d = new Dialogos(DialogResult.OK))
+                    {
+                        confirmar = Confirmar(c, ds, dsC, op);
+                        Assert.Empty(d.Vistos);
+                    }
+                    using (var frm = confirmar)
+                    {
+                        frm.CodigoEmisor = op.CodigoEmisor;
+                        frm.TasaComisionEmisor = op.TasaComisionEmisor;
+                        frm.NumMesesExtraF = op.NumMesesExtraF;
+                        frm.Show();
+                        using (var d = new Dialogos(DialogResult.Yes))
+                            C<UltraButton>(frm, "cmdFacturaNueva").PerformClick();
+                        Assert.True(frm.SeFacturo);
+                    }
+                }
+            }
+            Assert.Equal(916, Convert.ToInt32(Valor("SELECT codigo_emisor_extraf FROM public.facturas WHERE ordentrabajoid = :p0", o.OT)));
+            Assert.Equal(6, Convert.ToInt32(Valor("SELECT num_meses_extraf FROM public.facturas WHERE ordentrabajoid = :p0", o.OT)));
+            Assert.Equal(10m, Convert.ToDecimal(Valor("SELECT tasa_interes_extraf FROM public.facturas WHERE ordentrabajoid = :p0", o.OT)));
+            Assert.Equal((int)Tools.TiposPago.ExtraFinanciamiento, Convert.ToInt32(Valor("SELECT formapago FROM public.facturas WHERE ordentrabajoid = :p0", o.OT)));
         }
 
         /// <summary>
@@ -261,12 +313,7 @@ namespace WorkShop.Tests
                 frm.Show();
                 Activar(C<UltraGrid>(frm, "grdOrdenes"), "ordentrabajoid", o.OT);
                 LineaActiva(frm, o.Linea);
-                C<UltraButton>(frm, "cmdNuevo").PerformClick();
-                UltraGridRow nueva = C<UltraGrid>(frm, "grdEntregas").ActiveRow;
-                nueva.Cells["cantidad"].Value = 1;
-                nueva.Cells["tipo"].Value = "1";
-                nueva.Cells["mecanicoid"].Value = o.Mecanico;
-                nueva.Update();
+                NuevaEntrega(frm, o.Mecanico);
                 using (var d = new Dialogos(DialogResult.OK))
                     C<UltraButton>(frm, "cmdGuardar").PerformClick();
             }
@@ -293,12 +340,7 @@ namespace WorkShop.Tests
 
                 Activar(C<UltraGrid>(frm, "grdOrdenes"), "ordentrabajoid", o.OT);
                 LineaActiva(frm, o.Linea);
-                C<UltraButton>(frm, "cmdNuevo").PerformClick();
-                UltraGridRow nueva = C<UltraGrid>(frm, "grdEntregas").ActiveRow;
-                nueva.Cells["cantidad"].Value = 1;
-                nueva.Cells["tipo"].Value = "1";
-                nueva.Cells["mecanicoid"].Value = o.Mecanico;
-                nueva.Update();
+                NuevaEntrega(frm, o.Mecanico);
                 using (var d = new Dialogos(DialogResult.OK))
                 {
                     C<UltraButton>(frm, "cmdGuardar").PerformClick();
@@ -313,6 +355,20 @@ namespace WorkShop.Tests
         {
             Assert.Equal(pLinea, Convert.ToInt32(C<UltraGrid>(frm, "grdDetalle").ActiveRow.Cells["ordentrabajodetalleid"].Value));
             C<UltraButton>(frm, "cmdRecargar").PerformClick();
+        }
+
+        /// <summary>New (F8): the quantity cell opens for editing and the user types 1, then picks the kind and the mechanic.</summary>
+        private static void NuevaEntrega(frmEntregas frm, int pMecanico)
+        {
+            C<UltraButton>(frm, "cmdNuevo").PerformClick();
+            UltraGrid entregas = C<UltraGrid>(frm, "grdEntregas");
+            DataGridView vista = entregas.Controls.OfType<DataGridView>().First();
+            Assert.True(vista.IsCurrentCellInEditMode);
+            vista.EditingControl.Text = "1";
+            vista.EndEdit();
+            entregas.ActiveRow.Cells["tipo"].Value = "1";
+            entregas.ActiveRow.Cells["mecanicoid"].Value = pMecanico;
+            entregas.ActiveRow.Update();
         }
 
         private static frmEntregaVehiculo EntregaVehiculo(PgSqlConnection c, int pOT)

@@ -68,7 +68,10 @@ namespace WorkShop.Tests
                 Valor("INSERT INTO taller.cliente (clienteid, nombre1, apellido1) VALUES (:p0, 'ANA', :p1)", cliente, "HIST" + u);
                 Vehiculo = Convert.ToInt32(Valor("INSERT INTO taller.vehiculo (clienteid, placa, vin, kilometraje) VALUES (:p0, :p1, '1HGCM82633A00435', 45000) RETURNING vehiculoid", cliente, Placa));
                 Orden = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (clienteid, vehiculoid, sucursal, kilometraje) VALUES (:p0, :p1, '01', 45000) RETURNING ordentrabajoid", cliente, Vehiculo));
-                Ficha = Convert.ToInt32(Valor("INSERT INTO area_servicio.ficha_ingreso (id_ordentrabajo, id_vehiculo, numero_llanta, fecha_promesa_real, fecha_promesa_espectativa_final, sucursal, odometro, observaciones) VALUES (:p0, :p1, '', now(), now(), '01', 45000, :p2) RETURNING id_ficha_ingreso", Orden, Vehiculo, "RUIDO AL FRENAR " + u));
+                Valor("INSERT INTO area_servicio.asesores (codigo_empleado, nombre, apellidos) VALUES (:p0, 'CARLOS', 'REYES')", "A" + u);
+                Valor("INSERT INTO public.empleados (codigoempleado, sucursal, primernombre, primerapellido) VALUES (:p0, '01', 'ANA', 'FUENTES')", "E" + u);
+                Valor("INSERT INTO taller_conf.asesor_cotizador VALUES (:p0, :p1)", "A" + u, "E" + u);
+                Ficha = Convert.ToInt32(Valor("INSERT INTO area_servicio.ficha_ingreso (id_ordentrabajo, id_vehiculo, numero_llanta, fecha_promesa_real, fecha_promesa_espectativa_final, sucursal, odometro, observaciones, codigo_empleado_asesor) VALUES (:p0, :p1, '', now(), now(), '01', 45000, :p2, :p3) RETURNING id_ficha_ingreso", Orden, Vehiculo, "RUIDO AL FRENAR " + u, "A" + u));
                 Sintoma = Convert.ToInt32(Valor("INSERT INTO taller.sintoma (descripcion) VALUES (:p0) RETURNING sintomaid", "CHILLIDO " + u));
                 int hoja = Convert.ToInt32(Valor("INSERT INTO taller.hojainspeccion (ordentrabajoid) VALUES (:p0) RETURNING hojainspeccionid", Orden));
                 Valor("INSERT INTO taller.t_hojainspeccion_sintoma VALUES (:p0, :p1)", hoja, Sintoma);
@@ -112,6 +115,8 @@ namespace WorkShop.Tests
                     Application.DoEvents();
                     var detalle = C<ctlPrincipal>(h, "ctlPrincipal1");
                     Assert.Equal(v.Ficha, detalle.Pro_IdFicha);
+                    Assert.Equal("CARLOS REYES", C<Control>(detalle.ctlEncabezado1, "lblDescripcionNegociador").Text);
+                    Assert.Equal("ANA FUENTES", C<Control>(detalle.ctlEncabezado1, "lblDescripcionCotizador").Text);
                     Assert.Equal(1, C<System.Data.DataSet>(detalle.ctlSintomasPresentadosPorCliente1, "dsSintomasPresentadosPorCliente1").Tables[0].Rows.Count);
                     var diag = (System.Data.DataTable)C<System.Data.DataSet>(detalle.ctlDiagnosticoRealizado1, "dsDiagnosticoRealizado1").Tables[0];
                     Assert.Equal("PASTILLA GASTADA", diag.Rows[0]["hallazgo"]);
@@ -121,7 +126,7 @@ namespace WorkShop.Tests
                     var noAut = C<System.Data.DataSet>(detalle.ctlTrabajosNoAutorizados1, "dsTrabajosNoAutorizados");
                     Assert.Equal(3000m, noAut.Tables["dtTrabajosNoAutorizados"].Rows[0]["valor_partes"]);
                 }
-                Assert.DoesNotContain(d.Vistos, x => x.Contains("salió mal") || x.Contains("error"));
+                Assert.Empty(d.Vistos);
             }
         }
 
@@ -242,6 +247,30 @@ namespace WorkShop.Tests
                     H(prueba, "cmdAccion_Click", prueba, EventArgs.Empty);
                     Assert.NotEqual(m1, Convert.ToInt32(Valor("SELECT mecanicoid FROM area_servicio.solicitud_prueba_carretera_sintomas WHERE id_solicitud = :p0", sol)));
                     Assert.Equal(true, Valor("SELECT estado_accion FROM area_servicio.solicitud_prueba_carretera_sintomas WHERE id_solicitud = :p0", sol));
+                }
+            }
+        }
+
+        [Fact]
+        public void FotoDeLaPlacaSeMuestraYLaPlacaCorregidaQuedaEnElVehiculo()
+        {
+            var v = new Visita();
+            string foto = Path.Combine(Path.GetTempPath(), "placa_" + v.Placa + ".jpg");
+            using (var bmp = new System.Drawing.Bitmap(40, 20)) bmp.Save(foto, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Valor("INSERT INTO taller_conf.validacion_vin_imagenes VALUES (:p0, 0, :p1)", v.Vehiculo, foto);
+            using (var d = new Dialogos())
+            {
+                var h = Contenedor(v, out Form frm);
+                using (frm)
+                {
+                    C<Button>(C<ctlHistorialVisitas>(h, "ctlHistorialVisitas1"), "cmdVer").PerformClick();
+                    var placa = C<ctlPrincipal>(h, "ctlPrincipal1").ctlFotoPlaca1;
+                    Assert.NotNull(C<DevExpress.XtraEditors.PictureEdit>(placa, "pictureView").Image);
+                    Assert.Equal(v.Placa, C<Control>(placa, "txtVinPlaca").Text);
+                    H(placa, "cmdEditarGuardar_Click", placa, EventArgs.Empty);
+                    C<Control>(placa, "txtVinPlaca").Text = "x" + v.Placa;
+                    H(placa, "cmdEditarGuardar_Click", placa, EventArgs.Empty);
+                    Assert.Equal("X" + v.Placa, Valor("SELECT placa FROM taller.vehiculo WHERE vehiculoid = :p0", v.Vehiculo));
                 }
             }
         }

@@ -12,6 +12,7 @@ namespace WorkShop.Tests
         public void EveryMenuEntryOpensItsScreen()
         {
             using (var principal = new frmPrincipal())
+            using (var dialogos = new Dialogos(DialogResult.Cancel))
             {
                 principal.Show();
                 var entradas = new List<ToolStripMenuItem>();
@@ -20,10 +21,12 @@ namespace WorkShop.Tests
                         if (item is ToolStripMenuItem entrada) entradas.Add(entrada);
                 foreach (var entrada in entradas)
                 {
-                    int antes = principal.MdiChildren.Length;
+                    int antes = principal.MdiChildren.Length, vistos = dialogos.Vistos.Count;
                     entrada.PerformClick();
                     Application.DoEvents();
-                    Assert.True(principal.MdiChildren.Length == antes + 1, entrada.Text);
+                    // A screen that first asks for the order it works on stays closed when the user cancels.
+                    bool cancelada = dialogos.Vistos.Count > vistos && dialogos.Vistos[vistos].StartsWith("Orden de trabajo:");
+                    Assert.True(principal.MdiChildren.Length == antes + 1 || cancelada, entrada.Text + " " + string.Join(" | ", dialogos.Vistos));
                 }
                 foreach (Form hijo in principal.MdiChildren) hijo.Close();
             }

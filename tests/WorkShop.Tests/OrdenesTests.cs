@@ -121,5 +121,63 @@ namespace WorkShop.Tests
             Assert.Equal(8, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", ot)));
             Assert.Equal(5, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", otras)));
         }
+
+        /// <summary>
+        /// Manual cone for a new order (the dialog the wizard opens): the cones in use that no
+        /// open order holds are offered; "Sumar Cono" (frmTipo) hands out the next free cone of
+        /// the type, which is then offered too and can be chosen.
+        /// </summary>
+        [Fact]
+        public void ConoManualParaUnaOrden()
+        {
+            string sucursal = Unico("S");
+            Valor("INSERT INTO public.localidades (sucursal, descripcion) VALUES (:p0, 'Pruebas conos')", sucursal);
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, used, en_uso) VALUES (:p0, 'M1', 'S', 1, now(), false), (:p0, 'M2', 'S', 2, now(), true), (:p0, 'M3', 'S', 3, now(), true)", sucursal);
+            Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito) VALUES (1, :p0, 'M3')", sucursal);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var frm = new frmListaConosAsignables(c, sucursal, 0))
+            {
+                frm.Show();
+                UltraCombo conos = C<UltraCombo>(frm, "cmbConos");
+                Assert.Equal(new[] { "M2" }, conos.Rows.Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+                using (var d = new Dialogos(DialogResult.OK))
+                {
+                    d.AlAbrir = f =>
+                    {
+                        if (f is frmTipo)
+                            using (new Dialogos(DialogResult.OK)) C<UltraButton>(f, "cmdAceptar").PerformClick();
+                    };
+                    C<UltraButton>(frm, "cmdSumarCono").PerformClick();
+                }
+                Assert.Equal(true, Valor("SELECT en_uso FROM taller.cono WHERE sucursal = :p0 AND conito = 'M1'", sucursal));
+                Assert.Equal(new[] { "M1", "M2" }, conos.Rows.Select(r => Convert.ToString(r.Cells[0].Value)).OrderBy(x => x).ToArray());
+                conos.Text = "M1";
+                C<UltraButton>(frm, "cmdAceptar").PerformClick();
+                Assert.Equal("M1", frm.cono);
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+        }
+
+        /// <summary>
+        /// The vehicle's web page (frmExploradorInternet, opened from the order): the address of
+        /// the settings answers with the vehicle's plate, odometer and its orders.
+        /// </summary>
+        [Fact]
+        public void PaginaWebDelVehiculo()
+        {
+            Sucursales();
+            string placa = Unico("W");
+            int vehiculo = Convert.ToInt32(Valor("INSERT INTO taller.vehiculo (placa, tipo_odometro, kilometraje) VALUES (:p0, 'K', 33000) RETURNING vehiculoid", placa));
+            int ot = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, vehiculoid) VALUES (1, :p0, :p1) RETURNING ordentrabajoid", Sucursal, vehiculo));
+            using (var frm = new Galnelin.WorkShop.ExploradorInternet.frmExploradorInternet(vehiculo))
+            {
+                frm.Show();
+                string pagina = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(
+                    System.Configuration.ConfigurationManager.AppSettings["base_lealtad_taller_vehiculo_url"] + "?vehiculoid=" + vehiculo);
+                Assert.Contains(placa, pagina);
+                Assert.Contains("33000", pagina);
+                Assert.Contains("<td>" + ot + "</td>", pagina);
+            }
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace Galnelin.Core.Taller
                 Campo.Texto("clienteid", () => CodigoCliente, v => CodigoCliente = v),
                 Campo.EnteroNulo("contactoid", () => CodigoContacto, v => CodigoContacto = v),
                 Campo.EnteroNulo("vehiculoid", () => CodigoVehiculo, v => CodigoVehiculo = v),
-                Campo.EnteroNulo("mecanicoid", () => CodigoMecanico, v => CodigoMecanico = v),
+                Campo.Entero("mecanicoid", () => CodigoMecanico, v => CodigoMecanico = v), // 0: sin encargado (frmOrden_Trabajo lo lee como entero)
                 Campo.Fecha("fecha", () => Fecha, v => Fecha = v),
                 Campo.Entero("estado", () => Estado, v => Estado = v),
                 Campo.Entero("tipocliente", () => TipoCliente, v => TipoCliente = v),

@@ -122,6 +122,13 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes
             // what each kind needs.
             ObtenerTitulo();
         }
+        /// <summary>
+        /// Forma que usa la pantalla de inspecciones para un registro nuevo: solo el empleado.
+        /// </summary>
+        public void cargarDialogoMesanje(string p_usuario)
+        {
+            cargarDialogoMesanje("", "", p_usuario);
+        }
         private void ObtenerTitulo()
         {
             switch (pro_tipo_sistema)

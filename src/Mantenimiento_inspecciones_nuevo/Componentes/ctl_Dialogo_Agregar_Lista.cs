@@ -89,6 +89,16 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes {
         }
 
 
+        /// <summary>
+        /// Forma que usa la pantalla de inspecciones: el empleado va en p_usuario y el codigo de
+        /// producto en p_cod_producto. El precio no se muestra ni se guarda.
+        /// </summary>
+        public void cargarDialogoMesanje(string nombre_Corto = "", string nombre_largo = "", string p_usuario = "", int p_id_sistema = 0, decimal p_precio = 0, string p_cod_producto = "", string p_tiempo = "", string p_nivel_tecnico = "") {
+
+            cargarDialogoMesanje(nombre_Corto, nombre_largo, p_usuario, p_id_sistema, 0, p_cod_producto, p_tiempo, p_nivel_tecnico);
+        }
+
+
         private void picAceptar_Click(object sender, EventArgs e) {
 
             int codigo_nivel = 0;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Galnelin.Core.Users_Login;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Mantenimineto_Vehiculos.Marcas;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Permiso_Acceso;
-using Galnelin.WorkShop.Publicidad.ui;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Productos_Adicionales;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Deteccion_Productos_Historial_Vehiculos;
 using Galnelin.WorkShop.Gerencia.Ventanas;

@@ -260,6 +260,13 @@ namespace DevExpress.XtraEditors
             set { Cargar(); if (value != null && Items.Contains(value)) SelectedItem = value; else Text = value == null ? "" : Convert.ToString(value); }
         }
 
+        /// <summary>Setting the text picks the matching item, so the list is filled first.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { Cargar(); base.Text = value; }
+        }
+
         private void Aplicar()
         {
             DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
@@ -528,8 +535,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A container for pop-up content (Panel).</summary>
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }

@@ -217,7 +217,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = c.ColumnEdit;
             if (e is RepositoryItemCheckEdit || e is RepositoryItemToggleSwitch) return typeof(DataGridViewCheckBoxColumn);
             if (e is RepositoryItemPictureEdit) return typeof(DataGridViewImageColumn);
-            if (e is RepositoryItemButtonEdit b && !(e is RepositoryItemComboBox) && !(e is RepositoryItemTimeSpanEdit) && b.TextEditStyle == TextEditStyles.HideTextEditor) return typeof(DataGridViewButtonColumn);
+            // An unbound button editor whose text cannot be edited is only its button.
+            if (e is RepositoryItemButtonEdit b && !(e is RepositoryItemComboBox) && !(e is RepositoryItemTimeSpanEdit) && (b.TextEditStyle == TextEditStyles.HideTextEditor
+                || (b.TextEditStyle == TextEditStyles.DisableTextEditor && string.IsNullOrEmpty(c.FieldName)))) return typeof(DataGridViewButtonColumn);
             return typeof(DataGridViewTextBoxColumn);
         }
 
@@ -671,6 +673,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 AlternarCheck(e.RowIndex, col);
                 if (!EsFila(e.RowIndex)) return;
             }
+            // A click on an in-cell picture editor is its item's Click, on the focused row.
+            if (col != null && e.Button == MouseButtons.Left && col.ColumnEdit is RepositoryItemPictureEdit pe)
+            {
+                if (FocusedRowHandle != e.RowIndex) FocusedRowHandle = e.RowIndex;
+                pe.RaiseClick(pe);
+                if (!EsFila(e.RowIndex)) return;
+            }
             RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
             if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, col));
         }
@@ -706,7 +715,8 @@ namespace DevExpress.XtraGrid.Views.Base
             object dato = GetRow(fila);
             var c = new ChangingEventArgs(antes, nuevo);
             if (!item.RaiseEditValueChanging(item, c)) return;
-            ce?.RaiseCheckedChanged(item);
+            // The sender of the check's event is the in-cell editor, holding the new state.
+            if (ce != null) ce.RaiseCheckedChanged(new DevExpress.XtraEditors.CheckEdit { Checked = !marcado });
             ts?.RaiseToggled(item);
             item.RaiseEditValueChanged(item);
             if (RowCount == filas && ReferenceEquals(GetRow(fila), dato) && Equals(antes, GetRowCellValue(fila, col)))
@@ -797,13 +807,33 @@ namespace DevExpress.XtraGrid.Views.Base
             itemEdicion = null;
         }
 
-        private void E_KeyDown(object sender, KeyEventArgs e) { itemEdicion?.RaiseKeyDown(sender, e); }
-        private void E_KeyUp(object sender, KeyEventArgs e) { itemEdicion?.RaiseKeyUp(sender, e); }
-        private void E_KeyPress(object sender, KeyPressEventArgs e) { itemEdicion?.RaiseKeyPress(sender, e); }
+        private void E_KeyDown(object sender, KeyEventArgs e) { itemEdicion?.RaiseKeyDown(Editor(sender), e); }
+        private void E_KeyUp(object sender, KeyEventArgs e) { itemEdicion?.RaiseKeyUp(Editor(sender), e); }
+        private void E_KeyPress(object sender, KeyPressEventArgs e) { itemEdicion?.RaiseKeyPress(Editor(sender), e); }
+
+        private DevExpress.XtraEditors.TextEdit editorTexto;
+
+        /// <summary>
+        /// The sender that an in-cell text item's handlers get: a TextEdit holding the cell's text
+        /// as typed so far (the grid edits the cell in its own text box).
+        /// </summary>
+        private object Editor(object sender)
+        {
+            if (!(itemEdicion is RepositoryItemTextEdit) || !(sender is TextBox tb) || sender is DevExpress.XtraEditors.TextEdit) return sender;
+            if (editorTexto == null) editorTexto = new DevExpress.XtraEditors.TextEdit();
+            editorTexto.Text = tb.Text;
+            return editorTexto;
+        }
         private void E_DoubleClick(object sender, EventArgs e) { itemEdicion?.RaiseDoubleClick(sender, e); }
 
         private void R_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // A picture cell whose row holds no image (DBNull) shows empty.
+            if (e.Value is DBNull && e.ColumnIndex >= 0 && sender is DataGridView g && g.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = null;
+                e.FormattingApplied = true;
+            }
             if (!Activa(sender) || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var col = Rejilla.Columns[e.ColumnIndex].Tag as GridColumn;
             if (col != null && e.Value != null && !(e.Value is DBNull) && col.DisplayFormat.FormatType != FormatType.None

@@ -37,11 +37,11 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
             this.panelAddItemSistema = new System.Windows.Forms.Panel();
             this.popupAddItemSistema = new DevExpress.Utils.FlyoutPanel();
             this.flyoutPanelControl3 = new DevExpress.Utils.FlyoutPanelControl();
-            this.ctl_Dialogo_Agregar11 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones.ctl_Dialogo_Agregar1();
+            this.ctl_Dialogo_Agregar11 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Agregar1();
             this.panel5 = new System.Windows.Forms.Panel();
             this.popupAnularSistema = new DevExpress.Utils.FlyoutPanel();
             this.flyoutPanelControl1 = new DevExpress.Utils.FlyoutPanelControl();
-            this.ctl_Dialogo_Anular1 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones.ctl_Dialogo_Anular();
+            this.ctl_Dialogo_Anular1 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Anular();
             this.panel2 = new System.Windows.Forms.Panel();
             this.FlowLayoutSistemas = new System.Windows.Forms.FlowLayoutPanel();
             this.popupMOA = new DevExpress.Utils.FlyoutPanel();
@@ -50,7 +50,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
             this.panelListaAdd = new System.Windows.Forms.Panel();
             this.popupDialogoLista = new DevExpress.Utils.FlyoutPanel();
             this.flyoutPanelControl2 = new DevExpress.Utils.FlyoutPanelControl();
-            this.ctl_Dialogo_Agregar_Lista1 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones.ctl_Dialogo_Agregar_Lista();
+            this.ctl_Dialogo_Agregar_Lista1 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Agregar_Lista();
             this.panelAdd = new System.Windows.Forms.Panel();
             this.picAddItemSistema = new DevExpress.XtraEditors.PictureEdit();
             this.dsBusquedaDinamica1 = new Galnelin.ActivosFijos.IU.Maintenance.dsBusquedaDinamica();
@@ -210,7 +210,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
             this.ctl_Dialogo_Agregar11.pro_id = 0;
             this.ctl_Dialogo_Agregar11.pro_medida = false;
             this.ctl_Dialogo_Agregar11.pro_pgsConnnection = null;
-            this.ctl_Dialogo_Agregar11.pro_tipo_sistema = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones.ctl_Dialogo_Agregar1.Tipo_Dialogo_Mesanje.Default;
+            this.ctl_Dialogo_Agregar11.pro_tipo_sistema = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Agregar1.Tipo_Dialogo_Mesanje.Default;
             this.ctl_Dialogo_Agregar11.Size = new System.Drawing.Size(592, 134);
             this.ctl_Dialogo_Agregar11.TabIndex = 0;
             // 
@@ -252,7 +252,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
             this.ctl_Dialogo_Anular1.Location = new System.Drawing.Point(2, 2);
             this.ctl_Dialogo_Anular1.Name = "ctl_Dialogo_Anular1";
             this.ctl_Dialogo_Anular1.pro_pgsConnnection = null;
-            this.ctl_Dialogo_Anular1.pro_tipo_sistema = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones.ctl_Dialogo_Anular.Tipo_Dialogo_Mesanje.Default;
+            this.ctl_Dialogo_Anular1.pro_tipo_sistema = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Anular.Tipo_Dialogo_Mesanje.Default;
             this.ctl_Dialogo_Anular1.Size = new System.Drawing.Size(642, 134);
             this.ctl_Dialogo_Anular1.TabIndex = 0;
             // 
@@ -350,7 +350,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
             this.ctl_Dialogo_Agregar_Lista1.Location = new System.Drawing.Point(2, 2);
             this.ctl_Dialogo_Agregar_Lista1.Name = "ctl_Dialogo_Agregar_Lista1";
             this.ctl_Dialogo_Agregar_Lista1.pro_pgsConnnection = null;
-            this.ctl_Dialogo_Agregar_Lista1.pro_tipo_dialogo = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones.ctl_Dialogo_Agregar_Lista.Tipo_Ventana.Default;
+            this.ctl_Dialogo_Agregar_Lista1.pro_tipo_dialogo = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Agregar_Lista.Tipo_Ventana.Default;
             this.ctl_Dialogo_Agregar_Lista1.Size = new System.Drawing.Size(310, 344);
             this.ctl_Dialogo_Agregar_Lista1.TabIndex = 82;
             // 

@@ -56,7 +56,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEs
             this.panelAddDialogo = new System.Windows.Forms.Panel();
             this.popupAddDialogo = new DevExpress.Utils.FlyoutPanel();
             this.flyoutPanelControl1 = new DevExpress.Utils.FlyoutPanelControl();
-            this.ctl_Dialogo_Agregar11 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Sintomas.ctl_Dialogo_Agregar1();
+            this.ctl_Dialogo_Agregar11 = new Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Agregar1();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.panelprincipal.SuspendLayout();
             this.panelColumnaizqu.SuspendLayout();
@@ -412,7 +412,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEs
             this.ctl_Dialogo_Agregar11.pro_Es_removible = false;
             this.ctl_Dialogo_Agregar11.pro_medida = false;
             this.ctl_Dialogo_Agregar11.pro_pgsConnnection = null;
-            this.ctl_Dialogo_Agregar11.pro_tipo_sistema = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Sintomas.ctl_Dialogo_Agregar1.Tipo_Dialogo_Mesanje.Default;
+            this.ctl_Dialogo_Agregar11.pro_tipo_sistema = Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ctl_Dialogo_Agregar1.Tipo_Dialogo_Mesanje.Default;
             this.ctl_Dialogo_Agregar11.Size = new System.Drawing.Size(592, 119);
             this.ctl_Dialogo_Agregar11.TabIndex = 8;
             // 

@@ -1,0 +1,489 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.WorkShop;
+using Galnelin.WorkShop.CCliente;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+
+namespace WorkShop.Tests
+{
+    /// <summary>
+    /// Customers and vehicles (issue 12): each job run through its screen as the menu or its opener
+    /// creates it, on rows made here with unique names.
+    /// </summary>
+    public class ClientesTests
+    {
+        private const BindingFlags Todo = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private static T Campo<T>(object o, string nombre)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nombre, Todo);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new ArgumentException(nombre);
+        }
+
+        private static object Llamar(object o, string metodo, params object[] args)
+        {
+            return o.GetType().GetMethod(metodo, Todo).Invoke(o, args);
+        }
+
+        private static void Clic(object o, string metodo)
+        {
+            Llamar(o, metodo, null, EventArgs.Empty);
+        }
+
+        /// <summary>Letters only (the customer code is made from the first letters of a name).</summary>
+        private static string Unico()
+        {
+            string g = Guid.NewGuid().ToString("N").ToUpper();
+            char[] c = new char[8];
+            for (int i = 0; i < c.Length; i++) c[i] = (char)('A' + Convert.ToInt32(g.Substring(i * 2, 2), 16) % 26);
+            return new string(c);
+        }
+
+        private static object Valor(string sql, params object[] nombresYValores)
+        {
+            using (PgSqlConnection c = new PgSqlConnection(Program.ConnectionString))
+            {
+                c.Open();
+                PgSqlCommand cmd = new PgSqlCommand(sql, c);
+                for (int i = 0; i < nombresYValores.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nombresYValores[i], nombresYValores[i + 1]);
+                object r = cmd.ExecuteScalar();
+                c.Close();
+                return r;
+            }
+        }
+
+        private static string NuevoCliente(string apellido)
+        {
+            string id = "T" + Unico();
+            Valor("insert into taller.cliente (clienteid, saludo, nombre1, nombre2, apellido1, apellido2, sucursal) values (:id, 'Sr.', 'PRUEBA', '', :ap, '', :suc)",
+                  "id", id, "ap", apellido, "suc", Program.Sucursal);
+            return id;
+        }
+
+        private static int NuevoVehiculo(string clienteid, string placa)
+        {
+            int marca = Convert.ToInt32(Valor("insert into taller.marca (marca, version) values ('MARCA' || :p, 'STD') returning marcaid", "p", placa));
+            int modelo = Convert.ToInt32(Valor("insert into taller.modelo (marcaid, modelo, anio, estilo) values (:m, 'MODELO', 2015, 'SEDAN') returning modeloid", "m", marca));
+            int motor = Convert.ToInt32(Valor("insert into taller.modelomotor (modeloid, motor) values (:m, '1.8 L4') returning modelomotorid", "m", modelo));
+            int especificacion = Convert.ToInt32(Valor("insert into taller.especificacion (modeloid, descripcion, motor, combustible, traccion, modelomotorid) values (:m, 'MODELO 2015 SEDAN', '1.8 L4', 'GASOLINA', '2X4', :mm) returning especificacionid", "m", modelo, "mm", motor));
+            return Convert.ToInt32(Valor("insert into taller.vehiculo (clienteid, especificacionid, placa, vin, color, kilometraje) values (:c, :e, :p, :v, 'ROJO', 1000) returning vehiculoid",
+                                         "c", clienteid, "e", especificacion, "p", placa, "v", "VIN" + placa));
+        }
+
+        /// <summary>Job 1: a new customer typed into the customer screen is saved with its phone.</summary>
+        [Fact]
+        public void MantenimientoDeClientesGuardaClienteConTelefono()
+        {
+            string apellido = "Q" + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                datos.cbxTitulo.Text = "Sr.";
+                datos.txtPrimerNombre.Text = "JUAN";
+                datos.txtPrimerApellido.Text = apellido;
+                Clic(datos, "txtPrimerApellido_Validated");
+                DataSet ds = Campo<DataSet>(f, "dsCliente1");
+                string codigo = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                DataRow tel = ds.Tables["clientetelefonos"].NewRow();
+                tel["clienteid"] = codigo;
+                tel["telefono"] = "(504)5555-" + apellido.Substring(1, 5);
+                tel["tipo"] = "CASA";
+                ds.Tables["clientetelefonos"].Rows.Add(tel);
+                Clic(f, "cmdGuardar_Click");
+                Assert.Equal(apellido, Valor("select apellido1 from taller.cliente where clienteid = :c", "c", codigo));
+                Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos where clienteid = :c", "c", codigo));
+            }
+        }
+
+        /// <summary>Job 3: the vehicle's owner is changed to the customer picked in the search.</summary>
+        [Fact]
+        public void ModificarClienteCambiaElDuenioDelVehiculo()
+        {
+            string a = NuevoCliente("DUENO" + Unico()), b = NuevoCliente("NUEVO" + Unico());
+            int vehiculo = NuevoVehiculo(a, "P" + Unico().Substring(0, 6));
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmClienteModificar(c, Program.Sucursal, Program.Usuario, a, vehiculo))
+            {
+                d.AlAbrir = dialogo =>
+                {
+                    if (dialogo is frmClienteBuscar)
+                    {
+                        cBuscarCliente buscar = Campo<cBuscarCliente>(dialogo, "cBuscarCliente1");
+                        buscar.osCliente.CheckedIndex = 0;
+                        buscar.txtCliente.Text = b;
+                        buscar.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                        Clic(dialogo, "cmdAceptar_Click");
+                        d.Respuesta = DialogResult.OK;
+                    }
+                    else d.Respuesta = DialogResult.Yes;
+                };
+                f.Show();
+                Clic(f, "cmdCambiarCliente_Click");
+                Assert.Equal(b, Valor("select clienteid from taller.vehiculo where vehiculoid = :v", "v", vehiculo));
+                Assert.Equal(b, f.Cliente);
+            }
+        }
+
+        /// <summary>Job 4: merging two customers keeps the principal and moves the other's vehicles to it.</summary>
+        [Fact]
+        public void FusionarClientesMueveLosVehiculosAlPrincipal()
+        {
+            string a = NuevoCliente("FUSA" + Unico()), b = NuevoCliente("FUSB" + Unico());
+            int vb = NuevoVehiculo(b, "F" + Unico().Substring(0, 6));
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmFuzionarCliente(c, Program.Sucursal))
+            {
+                f.Show();
+                cBuscarCliente b1 = Campo<cBuscarCliente>(f, "cBuscarCliente1"), b2 = Campo<cBuscarCliente>(f, "cBuscarCliente2");
+                Clic(f, "cmdSiguiente_Click");
+                b1.osCliente.CheckedIndex = 0; b1.txtCliente.Text = a; b1.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                b2.osCliente.CheckedIndex = 0; b2.txtCliente.Text = b; b2.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                Campo<UltraComboEditor>(f, "cmbClientePrincipal").Value = (short)1;
+                Clic(f, "cmdSiguiente_Click");
+                Clic(f, "cmdSiguiente_Click");
+                Assert.Equal(0L, Valor("select count(*) from taller.cliente where clienteid = :c", "c", b));
+                Assert.Equal(a, Valor("select clienteid from taller.vehiculo where vehiculoid = :v", "v", vb));
+            }
+        }
+
+        /// <summary>Picking the same customer twice stops the merge wizard before the last step.</summary>
+        [Fact]
+        public void FusionarClientesNoAceptaElMismoClienteDosVeces()
+        {
+            string a = NuevoCliente("MISMO" + Unico());
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmFuzionarCliente(c, Program.Sucursal))
+            {
+                f.Show();
+                cBuscarCliente b1 = Campo<cBuscarCliente>(f, "cBuscarCliente1"), b2 = Campo<cBuscarCliente>(f, "cBuscarCliente2");
+                Clic(f, "cmdSiguiente_Click");
+                b1.osCliente.CheckedIndex = 0; b1.txtCliente.Text = a; b1.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                b2.osCliente.CheckedIndex = 0; b2.txtCliente.Text = a; b2.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                Assert.Contains(d.Vistos, v => v.Contains("mismo cliente"));
+                Assert.Equal(1L, Valor("select count(*) from taller.cliente where clienteid = :c", "c", a));
+            }
+        }
+
+        /// <summary>Job 2: the quick entry refuses a person without a phone and saves one with it.</summary>
+        [Fact]
+        public void IngresoRapidoPideTelefonoYGuardaCliente()
+        {
+            string apellido = "R" + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimientoExpress(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                datos.cbxTitulo.Text = "Sra.";
+                datos.txtPrimerNombre.Text = "ANA";
+                datos.txtPrimerApellido.Text = apellido;
+                Clic(datos, "txtPrimerApellido_Validated");
+                DataSet ds = Campo<DataSet>(f, "dsCliente1");
+                string codigo = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                Clic(f, "cmdGuardar_Click_1");
+                Assert.Contains(d.Vistos, v => v.Contains("al menos un Telefono"));
+                Assert.Equal(0L, Valor("select count(*) from taller.cliente where clienteid = :c", "c", codigo));
+                DataRow tel = ds.Tables["clientetelefonos"].NewRow();
+                tel["clienteid"] = codigo;
+                tel["telefono"] = "(504)7777-" + apellido.Substring(1, 5);
+                tel["tipo"] = "CELULAR";
+                ds.Tables["clientetelefonos"].Rows.Add(tel);
+                Clic(f, "cmdGuardar_Click_1");
+                Assert.Equal("ANA", Valor("select nombre1 from taller.cliente where clienteid = :c", "c", codigo));
+                Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos where clienteid = :c", "c", codigo));
+            }
+        }
+
+        /// <summary>
+        /// Typing the name of customers that already exist shows them (SeleccionaCliente); keeping
+        /// the one picked loads it instead of making a second customer.
+        /// </summary>
+        [Fact]
+        public void NombreRepetidoOfreceElClienteExistente()
+        {
+            string apellido = "D" + Unico();
+            string a = NuevoCliente(apellido), b = NuevoCliente(apellido);
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                d.AlAbrir = dialogo => { if (dialogo is SeleccionaCliente) Clic(dialogo, "cmdAceptar_Click"); };
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                datos.txtPrimerNombre.Text = "PRUEBA";
+                datos.txtPrimerApellido.Text = apellido;
+                Llamar(f, "cDatosCliente1_EdicionFinalizada");
+                Assert.Contains(d.Vistos, v => v.StartsWith("Clientes con el mismo nombre"));
+                string cargado = Convert.ToString(Campo<DataSet>(f, "dsCliente1").Tables["cliente"].Rows[0]["clienteid"]);
+                Assert.True(cargado == a || cargado == b, cargado);
+                Assert.Equal(2L, Valor("select count(*) from taller.cliente where apellido1 = :a", "a", apellido));
+            }
+        }
+
+        /// <summary>Job 3 (edit): the customer opened from "Modificar Cliente" is saved with the new name.</summary>
+        [Fact]
+        public void MantenimientoClientesDeTallerGuardaCambios()
+        {
+            string a = NuevoCliente("EDIT" + Unico());
+            Valor("insert into taller.clientetelefonos (clienteid, telefono, tipo) values (:c, :t, 'CASA')", "c", a, "t", "(504)2222-" + a.Substring(1, 5));
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmMantenimientoClientesdeTaller(c, Program.Sucursal, Program.Usuario, true, a))
+            {
+                f.Show();
+                Application.DoEvents();
+                Campo<UltraTextEditor>(f, "txtSegundoNombre").Text = "CAMBIADO";
+                Clic(f, "cmdGuardar_Click");
+                Assert.Equal("CAMBIADO", Valor("select nombre2 from taller.cliente where clienteid = :c", "c", a));
+                Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos where clienteid = :c", "c", a));
+            }
+        }
+
+        /// <summary>A person without any phone is not saved by the customer maintenance.</summary>
+        [Fact]
+        public void MantenimientoClientesDeTallerPideUnTelefono()
+        {
+            string a = NuevoCliente("SINTEL" + Unico());
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmMantenimientoClientesdeTaller(c, Program.Sucursal, Program.Usuario, true, a))
+            {
+                f.Show();
+                Application.DoEvents();
+                Campo<UltraTextEditor>(f, "txtSegundoNombre").Text = "NOGUARDA";
+                Clic(f, "cmdGuardar_Click");
+                Assert.Contains(d.Vistos, v => v.Contains("al menos un telefono"));
+                Assert.Equal("", Valor("select nombre2 from taller.cliente where clienteid = :c", "c", a));
+            }
+        }
+
+        /// <summary>Job 5: merging two vehicles keeps the principal and moves the other's work orders to it.</summary>
+        [Fact]
+        public void FusionarVehiculosDejaElPrincipal()
+        {
+            string a = NuevoCliente("VEHA" + Unico()), b = NuevoCliente("VEHB" + Unico());
+            int va = NuevoVehiculo(a, "A" + Unico().Substring(0, 6)), vb = NuevoVehiculo(b, "B" + Unico().Substring(0, 6));
+            int orden = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, kilometraje) values (:c, :v, 1500) returning ordentrabajoid", "c", b, "v", vb));
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmFusionarVehiculos(c, Program.Sucursal))
+            {
+                f.Show();
+                cBuscarCliente b1 = Campo<cBuscarCliente>(f, "cBuscarCliente1"), b2 = Campo<cBuscarCliente>(f, "cBuscarCliente2");
+                Clic(f, "cmdSiguiente_Click");
+                b1.osCliente.CheckedIndex = 0; b1.txtCliente.Text = a; b1.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                b2.osCliente.CheckedIndex = 0; b2.txtCliente.Text = b; b2.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                Campo<UltraComboEditor>(f, "cmbVehiculoPrincipal").Value = (short)1;
+                Clic(f, "cmdSiguiente_Click");
+                Clic(f, "cmdSiguiente_Click");
+                Assert.Equal(0L, Valor("select count(*) from taller.vehiculo where vehiculoid = :v", "v", vb));
+                Assert.Equal(va, Convert.ToInt32(Valor("select vehiculoid from taller.ordentrabajo where ordentrabajoid = :o", "o", orden)));
+            }
+        }
+
+        /// <summary>Job 6: the vehicle found by plate passes to the customer picked first.</summary>
+        [Fact]
+        public void TraspasarVehiculoAOtroCliente()
+        {
+            string a = NuevoCliente("VIEJO" + Unico()), b = NuevoCliente("NUEVO" + Unico());
+            string placa = "T" + Unico().Substring(0, 6);
+            int v = NuevoVehiculo(a, placa);
+            // The screen is looked up by name: it joins the build once cConfirmacionDatos compiles
+            // (it waits for Reportes.frmOpcionesHistorialVehiculo).
+            Type tipo = typeof(Program).Assembly.GetType("Galnelin.WorkShop.frmAsociarCliente_Vehiculo");
+            Assert.True(tipo != null, "frmAsociarCliente_Vehiculo is not in the build yet");
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = (Form)Activator.CreateInstance(tipo, Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cBuscarCliente bc = Campo<cBuscarCliente>(f, "cBuscarCliente1");
+                bc.osCliente.CheckedIndex = 0; bc.txtCliente.Text = b; bc.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Clic(f, "cmdSiguiente_Click");
+                Clic(f, "cmdSiguiente_Click");
+                cBuscarVehiculo bv = Campo<cBuscarVehiculo>(f, "cBuscarVehiculo1");
+                Campo<UltraTextEditor>(bv, "txtVehiculo").Text = placa;
+                Clic(bv, "cmdBuscarVehiculo_Click");
+                Clic(f, "cmdSiguiente_Click");
+                Clic(f, "cmdSiguiente_Click");
+                Clic(f, "cmdSiguiente_Click");
+                Assert.Equal(b, Valor("select clienteid from taller.vehiculo where vehiculoid = :v", "v", v));
+            }
+        }
+
+        /// <summary>Job 9: the phone search lists the customer who owns the number.</summary>
+        [Fact]
+        public void BuscarPorTelefonoEncuentraAlCliente()
+        {
+            string a = NuevoCliente("FONO" + Unico());
+            string numero = "(504)3333-" + a.Substring(1, 5);
+            Valor("insert into taller.clientetelefonos (clienteid, telefono, tipo) values (:c, :t, 'CASA')", "c", a, "t", numero);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var control = new Galnelin.WorkShop.Busqueda.cBuscaTelefono())
+            using (var ventana = new Form())
+            {
+                ventana.Controls.Add(control);
+                ventana.Show();
+                control.psConnection = c;
+                control.telefono = numero;
+                control.celular = "";
+                control.fBuscarTelefono();
+                Assert.Equal(a, control.sClienteSeleccionado);
+                control.telefono = "(504)0000-00000";
+                control.fBuscarTelefono();
+                Assert.Equal("", control.sClienteSeleccionado);
+            }
+        }
+
+        private static int Id(string tabla, string columna)
+        {
+            return Convert.ToInt32(Valor("select min(" + columna + ") from taller." + tabla));
+        }
+
+        /// <summary>
+        /// Job 7: a new brand and version, model, engine and specification entered in the vehicle
+        /// catalogue are saved; entering the same specification again offers to modify it instead.
+        /// </summary>
+        [Fact]
+        public void MantenimientoVehiculoCreaMarcaModeloMotorYEspecificacion()
+        {
+            string marca = "M" + Unico();
+            Valor("insert into taller.marca (marca, version) values (:m, 'STD')", "m", marca);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmMantenimientoVehiculo(c))
+            {
+                f.Show();
+                Campo<UltraComboEditor>(f, "cmbMarca").Text = marca;
+                Campo<UltraComboEditor>(f, "cmbVersion").Text = "AMERICANA";
+                Clic(f, "cmbVersion_Leave");
+                int marcaid = Convert.ToInt32(Valor("select marcaid from taller.marca where marca = :m and version = 'AMERICANA'", "m", marca));
+                Campo<UltraComboEditor>(f, "cmbModelo").Text = "MODELO";
+                Campo<UltraComboEditor>(f, "cmbAnio").Value = 2020;
+                Campo<UltraComboEditor>(f, "cmbEstilo").Text = "SEDAN";
+                Clic(f, "cmbEstilo_Leave");
+                int modeloid = Convert.ToInt32(Valor("select modeloid from taller.modelo where marcaid = :m and modelo = 'MODELO' and anio = 2020", "m", marcaid));
+                Campo<UltraTextEditor>(f, "txtCilindraje").Text = "2.0";
+                Campo<UltraTextEditor>(f, "txtNumeroCilindros").Text = "4";
+                Campo<UltraComboEditor>(f, "cmbPosicion").Value = "L";
+                Llamar(f, "txtNumeroMotor_Validating", null, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal(1L, Valor("select count(*) from taller.modelomotor where modeloid = :m and motor = '2.0 L4'", "m", modeloid));
+                Campo<UltraComboEditor>(f, "cmbTransmision").Text = "MANUAL";
+                Clic(f, "cmbTransmision_Leave");
+                Campo<UltraComboEditor>(f, "cmbTraccion").Text = "2X4";
+                Clic(f, "cmbTraccion_Leave");
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cmbFrenos").Value = Id("vehiculofrenos", "frenosid");
+                Campo<UltraComboEditor>(f, "cmbEnergia").Text = "GASOLINA";
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cmbSuspencionDelantera").Value = Id("vehiculosuspencion_d", "suspencion_did");
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cmbSuspencionTrasera").Value = Id("vehiculosuspencion_t", "suspencion_tid");
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cmbDireccion").Value = Id("vehiculodireccion", "direccionid");
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cmbInyeccion").Value = Id("vehiculoinyeccion", "inyeccionid");
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "txtTrenManejo").Value = Id("vehiculotrenmanejo", "trenmanejoid");
+                Clic(f, "cmdGuardar_Click");
+                Assert.Equal(1L, Valor("select count(*) from taller.especificacion where modeloid = :m and motor = '2.0 L4' and traccion = '2X4' and combustible = 'GASOLINA'", "m", modeloid));
+
+                // The same make, model, engine, transmission and traction again: now it exists.
+                Campo<UltraComboEditor>(f, "cmbMarca").Text = marca;
+                Campo<UltraComboEditor>(f, "cmbVersion").Text = "AMERICANA";
+                Clic(f, "cmbVersion_Leave");
+                Campo<UltraComboEditor>(f, "cmbModelo").Text = "MODELO";
+                Campo<UltraComboEditor>(f, "cmbAnio").Value = 2020;
+                Campo<UltraComboEditor>(f, "cmbEstilo").Text = "SEDAN";
+                d.Respuesta = DialogResult.Ignore;
+                Clic(f, "cmbEstilo_Leave");
+                d.Respuesta = DialogResult.Yes;
+                Campo<UltraTextEditor>(f, "txtCilindraje").Text = "2.0";
+                Campo<UltraTextEditor>(f, "txtNumeroCilindros").Text = "4";
+                Campo<UltraComboEditor>(f, "cmbPosicion").Value = "L";
+                Llamar(f, "txtNumeroMotor_Validating", null, new System.ComponentModel.CancelEventArgs());
+                Campo<UltraComboEditor>(f, "cmbTransmision").Text = "MANUAL";
+                Clic(f, "cmbTransmision_Leave");
+                Campo<UltraComboEditor>(f, "cmbTraccion").Text = "2X4";
+                Clic(f, "cmbTraccion_Leave");
+                Assert.False(Campo<Infragistics.Win.Misc.UltraButton>(f, "cmdGuardar").Enabled);
+                Assert.True(Campo<Infragistics.Win.Misc.UltraButton>(f, "cmdModificar").Enabled);
+            }
+        }
+
+        /// <summary>
+        /// Duplicate plate: "ignore the vehicles found" frees the plate on the other vehicles and
+        /// leaves it on the order's own vehicle.
+        /// </summary>
+        [Fact]
+        public void PlacaDuplicadaQuedaSoloEnElVehiculoDeLaOrden()
+        {
+            string a = NuevoCliente("PLACA" + Unico()), b = NuevoCliente("OTRO" + Unico());
+            string placa = "D" + Unico().Substring(0, 6);
+            int propio = NuevoVehiculo(a, placa), otro = NuevoVehiculo(b, placa);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmSeleccionVehiculo(c, placa, propio, a, Program.Usuario))
+            {
+                f.Show();
+                Clic(f, "cmdIgnorarVehiculosEncontrados_Click");
+                Assert.Equal(placa, Valor("select placa from taller.vehiculo where vehiculoid = :v", "v", propio));
+                Assert.Equal(b, Valor("select placa from taller.vehiculo where vehiculoid = :v", "v", otro));
+            }
+        }
+
+        /// <summary>Job 9: the workshop vehicle search returns the vehicle found by plate, with its specification, on Enter.</summary>
+        [Fact]
+        public void BuscarVehiculosDelTallerDevuelveElVehiculo()
+        {
+            string a = NuevoCliente("BUSCA" + Unico());
+            string placa = "V" + Unico().Substring(0, 6);
+            int v = NuevoVehiculo(a, placa);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var f = new Flotas.Formularios.frmBuscarVehiculosTaller(c))
+            {
+                f.Show();
+                Campo<UltraTextEditor>(f.cBuscarVehiculo1, "txtVehiculo").Text = placa;
+                Clic(f.cBuscarVehiculo1, "cmdBuscarVehiculo_Click");
+                Llamar(f, "cBuscarVehiculo1_GridKeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(v, f.iVehiculo);
+                Assert.Contains("MODELO 2015 SEDAN", Convert.ToString(f.sEspecifiacion));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+        }
+
+        /// <summary>
+        /// Job 8: a customer's vehicle opened in the vehicle screen (as the customer confirmation
+        /// opens it) is saved with the color and odometer entered.
+        /// </summary>
+        [Fact]
+        public void VehiculoBaseGuardaElVehiculo()
+        {
+            string a = NuevoCliente("CARRO" + Unico());
+            int v = NuevoVehiculo(a, "C" + Unico().Substring(0, 6));
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
+            {
+                f.RecuperarVehiculo(a, v);
+                f.Show();
+                Application.DoEvents();
+                f.txtKilometraje.Value = 2500;
+                Clic(f, "cmdGuardar_Click");
+                Assert.True(2500.Equals(Convert.ToInt32(Valor("select kilometraje from taller.vehiculo where vehiculoid = :v", "v", v))), string.Join(" | ", d.Vistos));
+            }
+        }
+    }
+}

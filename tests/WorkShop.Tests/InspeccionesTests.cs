@@ -1,0 +1,259 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.WorkShop;
+using Galnelin.WorkShop.Gerencia.Ventanas;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Tipo_Sistemas;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Ventanas;
+using Xunit;
+
+namespace WorkShop.Tests
+{
+    /// <summary>The inspection catalogue hub (frmMantenimientoSistemaNuevo) and its pages, opened as the menu opens it.</summary>
+    public class InspeccionesTests
+    {
+        private static T C<T>(object pantalla, string nombre)
+        {
+            FieldInfo campo = pantalla.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)campo.GetValue(pantalla);
+        }
+
+        private static void H(object pantalla, string metodo, params object[] argumentos)
+        {
+            pantalla.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pantalla, argumentos);
+        }
+
+        private static void Texto(object control, string nombre, string valor)
+        {
+            C<Control>(control, nombre).Text = valor;
+        }
+
+        private static object Valor(string sql, params object[] parametros)
+        {
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                PgSqlCommand cmd = new PgSqlCommand(sql, c);
+                for (int i = 0; i < parametros.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, parametros[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string Unico(string prefijo)
+        {
+            return prefijo + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        private static frmMantenimientoSistemaNuevo Hub()
+        {
+            var hub = new frmMantenimientoSistemaNuevo(Program.Conexion(), Program.UsuarioActual, Program.Sucursal);
+            hub.Show();
+            Application.DoEvents();
+            return hub;
+        }
+
+        private static int NuevoSistema(string nombre)
+        {
+            return Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_sistema(:p0, :p1, 'T1', '', '01:00'::interval, 1)", "SISTEMA " + nombre, nombre));
+        }
+
+        [Fact]
+        public void Sistema_se_agrega_supervisa_y_anula_desde_la_pagina_de_inicio()
+        {
+            var hub = Hub();
+            var inicio = C<ctl_Creacion_inspecciones>(hub, "ctl_Creacion_inspecciones1");
+            var dialogo = C<ctl_Dialogo_Agregar_Lista>(inicio, "ctl_Dialogo_Agregar_Lista1");
+            string nombre = Unico("FRENOS");
+            H(inicio, "picAddItemSistema_Click", null, EventArgs.Empty);
+            Texto(dialogo, "txtNombreCorto", nombre);
+            Texto(dialogo, "txtNombreLargo", "revision de frenos " + nombre);
+            Texto(dialogo, "comboNivelTecnicio", "TECNICO B");
+            C<DevExpress.XtraEditors.TimeSpanEdit>(dialogo, "time").EditValue = TimeSpan.FromMinutes(90);
+            H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+            Assert.Equal("2|01:30:00", Valor("select id_nivel_tecnico || '|' || tiempo from taller_conf.sistemas where nombre_corto = :p0", nombre));
+
+            var tarjeta = C<FlowLayoutPanel>(inicio, "FlowLayoutSistemas").Controls.OfType<ctl_item_sistema>().Single(t => t.pro_nombre_corto == nombre);
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                C<DevExpress.XtraEditors.CheckEdit>(tarjeta, "chkSeSupervisa").Checked = true;
+                Assert.Contains(d.Vistos, v => v.Contains("supervision"));
+            }
+            Assert.Equal(true, Valor("select inspeccion_es_supervisada from taller_conf.sistemas where nombre_corto = :p0", nombre));
+
+            H(inicio, "item_ON_item_habilitado", tarjeta, EventArgs.Empty);
+            C<ctl_Dialogo_Anular>(inicio, "ctl_Dialogo_Anular1").cmdAceptar.PerformClick();
+            Assert.Equal(false, Valor("select activo from taller_conf.sistemas where nombre_corto = :p0", nombre));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Sistema_sin_descripcion_o_repetido_no_se_guarda()
+        {
+            var hub = Hub();
+            var inicio = C<ctl_Creacion_inspecciones>(hub, "ctl_Creacion_inspecciones1");
+            var dialogo = C<ctl_Dialogo_Agregar_Lista>(inicio, "ctl_Dialogo_Agregar_Lista1");
+            string nombre = Unico("REP");
+            NuevoSistema(nombre);
+            using (var d = new Dialogos())
+            {
+                H(inicio, "picAddItemSistema_Click", null, EventArgs.Empty);
+                Texto(dialogo, "txtNombreCorto", Unico("VACIO"));
+                Texto(dialogo, "txtNombreLargo", " ");
+                H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("descripcion vacia"));
+
+                Texto(dialogo, "txtNombreCorto", nombre);
+                Texto(dialogo, "txtNombreLargo", "otra " + nombre);
+                H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("Ya existe"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.sistemas where nombre_corto = :p0", nombre));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Tipo_y_opcion_de_un_sistema_se_agregan_desde_su_pagina()
+        {
+            var hub = Hub();
+            string nombre = Unico("MOTOR");
+            int id = NuevoSistema(nombre);
+            H(hub, "ctl_Creacion_inspecciones1_ON_click_sistema", new ctl_item_sistema { pro_id_sistema = id }, EventArgs.Empty);
+            var tipos = C<ctl_sistema_tipo_principal>(hub, "ctl_sistema_tipo_principal1");
+            var dialogo = C<ctl_Dialogo_Agregar1>(tipos, "ctl_Dialogo_Agregar11");
+
+            H(tipos, "picAddSistemaTipo_Click", null, EventArgs.Empty);
+            Texto(dialogo, "txtNombreCorto", "GASOLINA");
+            Texto(dialogo, "txtNombreLargo", "motor a gasolina");
+            H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+            Assert.Equal("MOTOR A GASOLINA", Valor("select nombre_largo from taller_conf.sistemas_tipos where id_sistema = :p0", id));
+
+            H(tipos, "picAddSistemaOpcion_Click", null, EventArgs.Empty);
+            Texto(dialogo, "txtNombreCorto", "TURBO");
+            Texto(dialogo, "txtNombreLargo", "con turbo");
+            H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+            var opciones = C<ctl_tipo_sistema_opciones_grid>(tipos, "ctl_tipo_sistema_opciones_grid1");
+            Assert.Equal("TURBO", opciones.dtOpciones.Rows.Cast<DataRow>().Single()["nombre_corto"]);
+            hub.Close();
+        }
+
+        [Fact]
+        public void Sintoma_se_agrega_y_se_vincula_a_un_sistema()
+        {
+            string sistema = Unico("LUCES");
+            int idSistema = NuevoSistema(sistema);
+            var hub = Hub();
+            H(hub, "simpleButton1_Click", null, EventArgs.Empty);
+            var sintomas = C<Control>(hub, "ctl_sintoma_principal1");
+            var dialogo = C<ctl_Dialogo_Agregar1>(sintomas, "ctl_Dialogo_Agregar11");
+            string descripcion = Unico("NO ENCIENDE ");
+            H(sintomas, "picAddSistemaOpcion_Click", null, EventArgs.Empty);
+            Texto(dialogo, "txtNombreLargo", descripcion);
+            H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+            int idSintoma = Convert.ToInt32(Valor("select id_sintoma from taller_conf.sintomas where descripcion = :p0", descripcion));
+
+            var lista = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.hallazgos.ctl_Lista_Taller>(sintomas, "ctl_Lista_Taller1");
+            DataGridViewRow fila = lista.gridLista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["descripcion"].Value) == descripcion);
+            lista.gridLista.CurrentCell = fila.Cells["descripcion"];
+            lista.tomarFilaSeleccionada();
+            H(sintomas, "Ctl_Lista_Taller1_ON_Click_Lista", lista, EventArgs.Empty);
+
+            var tabla = C<Control>(sintomas, "ctl_Tabla_Sistemas");
+            var filas = C<DataSet>(tabla, "dsEstructuraTaller").Tables[0].Rows.Cast<DataRow>().ToList();
+            C<DevExpress.XtraGrid.Views.Grid.GridView>(tabla, "gridView1").FocusedRowHandle = filas.FindIndex(r => Convert.ToInt32(r["id"]) == idSistema);
+            H(tabla, "chkContiene_CheckStateChanged", null, EventArgs.Empty);
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.sintomas_sistemas where id_sintoma = :p0 and id_sistema = :p1", idSintoma, idSistema));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Producto_adicional_se_guarda_una_vez()
+        {
+            string codigo = Unico("PA");
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'LIMPIEZA DE INYECTORES')", codigo);
+            var hub = Hub();
+            H(hub, "cmdProductoAdicional_Click", null, EventArgs.Empty);
+            var pagina = C<Control>(hub, "ctlMantenimientoProductosAdicionales1");
+            using (var d = new Dialogos())
+            {
+                Texto(pagina, "txtCodigoProducto", codigo);
+                H(pagina, "BuscarDescripcionProducto", codigo);
+                H(pagina, "cmdGuardar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("correctamente"));
+                Texto(pagina, "txtCodigoProducto", codigo);
+                H(pagina, "BuscarDescripcionProducto", codigo);
+                H(pagina, "cmdGuardar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("ya es un producto adicional"));
+            }
+            Assert.Equal("LIMPIEZA DE INYECTORES", Valor("select descripcion from area_servicio.productos_adicionales where codigoproducto = :p0", codigo));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Punto_de_inspeccion_se_agrega_a_una_opcion_y_recibe_un_hallazgo()
+        {
+            string nombre = Unico("DIR");
+            int id = NuevoSistema(nombre);
+            Valor("select taller_conf.ft_mant_insert_sistema_opcion(:p0, 'HIDRAULICA', 'DIRECCION HIDRAULICA', 'T1')", id);
+            string tarea = Unico("REVISAR NIVEL ");
+            int idTarea = Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_update_inspecciones_tareas(:p0, false, 0, false)", tarea));
+            string hallazgo = Unico("FUGA ");
+            int idHallazgo = Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_update_inspecciones_hallazgos(:p0, 0)", hallazgo));
+
+            var hub = Hub();
+            H(hub, "ctl_Creacion_inspecciones1_ON_click_sistema", new ctl_item_sistema { pro_id_sistema = id }, EventArgs.Empty);
+            var opciones = C<ctl_tipo_sistema_opciones_grid>(C<object>(hub, "ctl_sistema_tipo_principal1"), "ctl_tipo_sistema_opciones_grid1");
+            opciones.gridOpciones.CurrentCell = opciones.gridOpciones.Rows[0].Cells["nombre_corto"];
+            opciones.cmdConfiguraciones.PerformClick();
+
+            var puntos = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Puntos_de_inspeccion.ctl_puntos_inspeccion_principal>(hub, "ctl_puntos_inspeccion_principal1");
+            puntos.cmbTareas.SelectedValue = idTarea;
+            H(puntos, "cmdAgregarPunto_Click", null, EventArgs.Empty);
+            int idPunto = Convert.ToInt32(Valor("select p.id_inspeccion_punto from taller_conf.inspecciones_puntos p join taller_conf.sistemas_opciones o on o.id_inspeccion = p.id_inspeccion where o.id_sistema = :p0 and p.id_inspeccion_tarea = :p1 and p.tipo_operacion = 1", id, idTarea));
+
+            using (new Dialogos())
+                H(puntos, "cmdAgregarPunto_Click", null, EventArgs.Empty);
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.inspecciones_puntos where id_inspeccion_tarea = :p0", idTarea));
+
+            puntos.ctl_puntos_inspeccion_sistema1.pro_id_inspeccion_punto = idPunto;
+            H(hub, "ctl_puntos_inspeccion_principal1_ON_conf_puntos_inspeccion", puntos.ctl_puntos_inspeccion_sistema1, EventArgs.Empty);
+            var hallazgos = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Hallazgos.ctl_Hallazgos_Principal>(hub, "ctl_Hallazgos_Principal1");
+            hallazgos.cmbCatalogo.SelectedValue = idHallazgo;
+            H(hallazgos, "cmdVincular_Click", null, EventArgs.Empty);
+            Assert.Equal(true, Valor("select activo from taller_conf.inspecciones_puntos_hallazgos where id_inspeccion_punto = :p0 and id_hallazgo = :p1", idPunto, idHallazgo));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Codigo_de_falla_y_motivo_de_reproceso_se_guardan_sin_repetirse()
+        {
+            var hub = Hub();
+            H(hub, "cmdCodigosFalla_Click", null, EventArgs.Empty);
+            var codigos = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Codigos_fallas.ctl_codigo_fallas_principal>(hub, "ctl_codigo_fallas_principal1");
+            string codigo = Unico("P0");
+            codigos.cmdNuevo.PerformClick();
+            Texto(codigos.ctl_Dialogo_Agregar11, "txtNombreCorto", codigo);
+            Texto(codigos.ctl_Dialogo_Agregar11, "txtNombreLargo", "Sensor de oxigeno");
+            H(codigos.ctl_Dialogo_Agregar11, "picAceptar_Click", null, EventArgs.Empty);
+            Assert.Equal("Sensor de oxigeno", Valor("select descripcion from taller_conf.codigos_falla where codigo = :p0", codigo));
+
+            string motivo = Unico("MAL DIAGNOSTICO ");
+            using (var frm = new frmMantenimientoMotivosReproceso(Program.Conexion(), Program.UsuarioActual))
+            using (var d = new Dialogos())
+            {
+                frm.Show();
+                frm.txtDescripcion.Text = motivo;
+                frm.cmdGuardar.PerformClick();
+                frm.txtDescripcion.Text = motivo;
+                frm.cmdGuardar.PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("Ya existe"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.motivos_reproceso where descripcion = :p0", motivo));
+            hub.Close();
+        }
+    }
+}
