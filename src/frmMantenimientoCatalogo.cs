@@ -1345,7 +1345,7 @@ namespace Galnelin.WorkShop
 					// Parameters the count query doesn't use (especificacionid,
 					// descripcionadicional) are added now because the same command object is
 					// reused for the INSERT below, with only its text replaced.
-					PgSqlCommand cmd = new PgSqlCommand("SELECT COUNT(*) FROM taller.catalogo WHERE codigoproducto = :codigoproducto and modelomotorid = :modelomotorid and tipo_suspencion_id = :tipo_suspencion_id",psConnection);
+					PgSqlCommand cmd = new PgSqlCommand("SELECT COUNT(*) FROM taller.catalogo WHERE codigoproducto = :codigoproducto and modelomotorid = :modelomotorid and tipo_suspencion_id IS NOT DISTINCT FROM :tipo_suspencion_id",psConnection);
 					cmd.Parameters.Add("codigoproducto",PgSqlType.Char).Value = rowProd.codigoproducto;
 					cmd.Parameters.Add("especificacionid",PgSqlType.Int,4).Value = row.especificacionid;
 					cmd.Parameters.Add("modelomotorid",PgSqlType.Int,4).Value = row.modelomotorid;
@@ -1371,7 +1371,7 @@ namespace Galnelin.WorkShop
 					}else{
 						// The update runs on a separate command, while cmd still holds the count
 						// parameters.
-						PgSqlCommand cmd2 = new PgSqlCommand("update taller.catalogo set descripcion_adicional_producto = :descripcionadicional, clasificacion_item_catalogo = :clasificacion_item_catalogo WHERE btrim(codigoproducto) = :codigoproducto and modelomotorid = :modelomotorid and tipo_suspencion_id = :tipo_suspencion_id",psConnection);
+						PgSqlCommand cmd2 = new PgSqlCommand("update taller.catalogo set descripcion_adicional_producto = :descripcionadicional, clasificacion_item_catalogo = :clasificacion_item_catalogo WHERE btrim(codigoproducto) = :codigoproducto and modelomotorid = :modelomotorid and tipo_suspencion_id IS NOT DISTINCT FROM :tipo_suspencion_id",psConnection);
 						cmd2.Parameters.Add("codigoproducto",PgSqlType.Char).Value = rowProd.codigoproducto;
 						cmd2.Parameters.Add("especificacionid",PgSqlType.Int,4).Value = row.especificacionid;
 						cmd2.Parameters.Add("modelomotorid",PgSqlType.Int,4).Value = row.modelomotorid;

@@ -31,18 +31,23 @@ namespace Galnelin.WorkShop
             Agregar("Clientes", "Modificar o cambiar el cliente de un vehículo", () => { var c = Program.Conexion(); var b = new Flotas.Formularios.frmBuscarVehiculosTaller(c); b.cBuscarVehiculo1.GridKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && b.iVehiculo > 0) new frmClienteModificar(c, Program.Sucursal, Program.Usuario, b.cBuscarVehiculo1.SelectedCliente, b.iVehiculo).ShowDialog(b); }; return b; });
             Agregar("Clientes", "Fusionar clientes", () => new frmFuzionarCliente(Program.Conexion(), Program.Sucursal));
             Agregar("Clientes", "Fusionar vehículos", () => new frmFusionarVehiculos(Program.Conexion(), Program.Sucursal));
+            Agregar("Clientes", "Traspasar vehículo a otro cliente", () => new frmAsociarCliente_Vehiculo(Program.ConnectionString, Program.Sucursal, Program.Usuario));
             Agregar("Clientes", "Mantenimiento de vehículos (marca, modelo, motor)", () => new frmMantenimientoVehiculo(Program.Conexion()));
             AgregarControl("Clientes", "Buscar por teléfono", () => { var b = new Busqueda.cBuscaTelefono(); b.psConnection = Program.Conexion(); b.txttelefono.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { b.telefono = b.txttelefono.Text.Trim(); b.celular = ""; b.fBuscarTelefono(); } }; return b; });
             Agregar("Clientes", "Buscar vehículos del taller", () => new Flotas.Formularios.frmBuscarVehiculosTaller(Program.Conexion()));
             Agregar("Clientes", "Buscar vehículos", () => new frmPrueba(new Devart.Data.PostgreSql.PgSqlConnection(Program.ConnectionString)));
 
             // Crear y buscar órdenes, conos, terminados
+            Agregar("Órdenes", "Crear orden de trabajo", () => new frmCrearOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual));
+            Agregar("Órdenes", "Buscar órdenes de trabajo", () => new frmBuscarOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual));
             Agregar("Órdenes", "Mantenimiento de conos", () => new frmConitosMantenimiento(Program.ConnectionString));
             Agregar("Órdenes", "Liberar cono", () => new frmliberarcono(Program.ConnectionString, Program.Sucursal));
             Agregar("Órdenes", "Terminar órdenes", () => new frmTerminado(Program.ConnectionString, Program.Sucursal));
             Agregar("Órdenes", "Órdenes abiertas y contactos", () => new frmAsociarContactosOT(Program.Conexion(), Program.Sucursal));
 
             // Orden de trabajo
+            Agregar("Orden de trabajo", "Abrir orden de trabajo", () => new frmAbrirOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual));
+            Agregar("Orden de trabajo", "Canjes pendientes con servicios", () => new CanjePremiosAsociadosOT.frmAbrirCanjesPendientes(Program.Conexion(), Program.Sucursal));
 
             // Pestañas de la orden de trabajo
 
@@ -50,6 +55,7 @@ namespace Galnelin.WorkShop
             Agregar("Facturación", "Entregas a mecánicos", () => new frmEntregas(Program.ConnectionString, Program.Sucursal, Program.Usuario));
 
             // Catálogos y datos maestros
+            Agregar("Catálogos", "Propiedades adicionales de especificaciones", () => new frmMantenimientoPropiedadesAdicionalesEspecificacionesVehiculos(Program.Conexion()));
             Agregar("Catálogos", "Catálogo de productos por vehículo", () => new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario));
             Agregar("Catálogos", "Crear catálogo desde las ventas", () => new frmCrearCatalogo(Program.ConnectionString, Program.Sucursal));
             Agregar("Catálogos", "Marcas", () => new frmMarcaMantenimiento(Program.ConnectionString));
@@ -73,6 +79,11 @@ namespace Galnelin.WorkShop
             Agregar("Historial", "Historial de vehículos", () => new Historial_de_Vehiculos.Pantallas.frmHistorialVehiculos(Program.Conexion(), Program.Sucursal, Program.UsuarioActual?.CodigoEmpleado));
 
             // Reportes y estadísticas
+            Agregar("Reportes", "Estadísticas de mecánicos", () => new frmEstadisticasTaller(Program.Conexion(), Program.Sucursal));
+            Agregar("Reportes", "Ventas por bahía", () => new frmEstadisticasTallerxBahia(Program.Conexion()));
+            Agregar("Reportes", "Historial de un vehículo", () => new Reportes.frmRptHistorialVehiculo(Program.Conexion(), Program.Sucursal));
+            Agregar("Reportes", "Utilidades del taller según kardex", () => new Reportes.frmConsultaUtilidadesEnKardex(Program.Conexion()));
+            Agregar("Reportes", "Utilidades según kardex", () => new Reportes.frmConsultaUtilidadesSegunKardex2(Program.Conexion()));
 
             // Promociones, combos y listas de precios
             Agregar("Promociones", "Promociones por sucursal", () => new frmMantenimientoPromociones(Program.Conexion(), Program.Sucursal, Program.Usuario));
@@ -126,7 +137,8 @@ namespace Galnelin.WorkShop
                 vehiculo = lector.GetInt32(0);
                 cliente = lector.GetString(1);
             }
-            return new frmPromocionesComboTaller(conexion, Program.Sucursal, vehiculo, orden, cliente, Math.Max(PedirNumero("Cita (0 si no tiene)"), 0));
+            // Opened for an appointment, as televentas does: the pane beside it shows the sales script.
+            return new frmPromocionesComboTaller(conexion, Program.Sucursal, vehiculo, orden, cliente, Math.Max(PedirNumero("Cita (0 si no tiene)"), 0)) { MostrarVisorScriptTeleventas = true };
         }
 
         /// <summary>Asks for a whole number; -1 when the user cancels.</summary>

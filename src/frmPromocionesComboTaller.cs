@@ -283,7 +283,6 @@ namespace Galnelin.WorkShop
                                     //Si se presenta una excepción deshacemos la transacción en proceso
                                     //Esta situación impedirá que se cree la orden de trabajo y si esta existiera se 
                                     //eliminaria.
-                                    trans.Rollback();
 
                                     throw new Exception("Error al tratar de insertar los trabajos sugeridos a la orden de trabajo.\n" +
                                         ex.Message);
@@ -295,14 +294,12 @@ namespace Galnelin.WorkShop
                             {
                                 //Si se presenta un inconveniente al momento de cuardar la cotizacion revertimos la transaccion
                                 //y reportamos el error.
-                                trans.Rollback();
                                 throw new Exception("No se pudo contruir la cotización.");
                             }
 
                         }
                         else // no fue selecciona ningun promocion aunque si se selecciono el check en el grid
                         {
-                            trans.Rollback();
                             throw new Exception("No se encontro ningun producto para agregar lo a cotizacion.");
                         }
                         #endregion

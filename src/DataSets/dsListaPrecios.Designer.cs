@@ -412,6 +412,8 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columndetalleid);
                 this.columnborrar = new global::System.Data.DataColumn("borrar", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnborrar);
+                this.columndescuento.DefaultValue = ((decimal)(0m));
+                this.columndetalleid.DefaultValue = ((int)(0));
             }
             
             public listapreciosRow NewlistapreciosRow() {

@@ -879,6 +879,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnfechafin);
                 this.columnseleccionar = new global::System.Data.DataColumn("seleccionar", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnseleccionar);
+                this.columnseleccionar.DefaultValue = ((bool)(false));
             }
             
             public promocionesRow NewpromocionesRow() {

@@ -20,6 +20,9 @@ namespace Galnelin.Core
         /// <summary>Carga la existencia; un producto sin fila de inventario tiene existencia cero.</summary>
         public bool RecuperarRegistro(string pCodigoProducto, string pSucursal)
         {
+            // Sin codigo no hay fila: el precio se toma entonces del producto mismo.
+            if (string.IsNullOrEmpty(pCodigoProducto))
+                return false;
             PgSqlCommand cmd = new PgSqlCommand(
                 "select p.codigoproducto, coalesce(i.existencia, 0) from public.producto p " +
                 "left join public.inventario i on i.codigoproducto = p.codigoproducto and i.sucursal = :sucursal " +

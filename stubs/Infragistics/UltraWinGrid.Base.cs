@@ -56,7 +56,14 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var parts = member.Split('.');
                     t = ds.Tables[parts[0]];
-                    if (t != null && parts.Length > 1) { name = parts[parts.Length - 1]; object nav = ListBindingHelper.GetList(source, parts[0]); for (int i = 1; i < parts.Length && nav != null; i++) nav = ListBindingHelper.GetList(nav, parts[i]); return nav as IList; }
+                    if (t != null && parts.Length > 1)
+                    {
+                        name = parts[parts.Length - 1]; object nav = ListBindingHelper.GetList(source, parts[0]); for (int i = 1; i < parts.Length && nav != null; i++) nav = ListBindingHelper.GetList(nav, parts[i]);
+                        // An empty parent table gives no related list: the related table itself then
+                        // gives the band its columns (and holds no rows of a parent).
+                        if (nav == null) { DataTable hijo = t; for (int i = 1; i < parts.Length && hijo != null; i++) hijo = hijo.ChildRelations.Contains(parts[i]) ? hijo.ChildRelations[parts[i]].ChildTable : null; if (hijo != null) return hijo.DefaultView; }
+                        return nav as IList;
+                    }
                 }
                 else if (ds.Tables.Count > 0) t = ds.Tables[0];
                 if (t == null) return null;

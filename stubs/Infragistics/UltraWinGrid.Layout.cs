@@ -405,7 +405,9 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public Appearance CellAppearance { get; set; } = new Appearance();
         public UltraGridGroup() { }
-        public UltraGridGroup(string key, int index) { Key = key; }
+        public UltraGridGroup(string key, int index) { Key = key; Id = index; }
+        // the number the designer gives the group; a column made with the same number belongs to it
+        internal int Id;
         public string Key { get; set; }
         public Header Header { get; } = new Header();
     }
@@ -446,7 +448,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn(string key, int index, object valueList, string groupKey) : this(key) { valueListKey = valueList; }
 
-        public UltraGridColumn(string key, int index, object valueList, int sortIndex, int sortIndicator, int hidden) : this(key) { valueListKey = valueList; this.hidden = hidden != 0; }
+        public UltraGridColumn(string key, int index, object valueList, int groupId, int levelIndex, int hidden) : this(key) { valueListKey = valueList; this.hidden = hidden != 0; this.groupId = groupId; }
 
         public int FieldLen { get => MaxLength; set => MaxLength = value; }
 
@@ -458,7 +460,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool TabStop { get; set; } = true;
 
-        public UltraGridGroup Group { get; set; }
+        // The group set here, else the group of the band that the designer's group number names.
+        public UltraGridGroup Group
+        {
+            get { return group ?? (groupId != 0 && Band != null ? System.Linq.Enumerable.FirstOrDefault(Band.Groups, g => g.Id == groupId) : null); }
+            set { group = value; }
+        }
+        UltraGridGroup group;
+        readonly int groupId;
 
         public DefaultableBoolean HiddenWhenGroupBy { get; set; }
 

@@ -29,7 +29,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Added through the grid (AddNew or the user's new row), not only pending in the list.</summary>
         internal bool Agregada => isAddRow;
         public bool IsAddRow { get => isAddRow || (ListObject as DataRowView)?.IsNew == true; internal set => isAddRow = value; }
-        internal bool DataChanged => (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
+        internal bool DataChanged => Pendiente || (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
+        /// <summary>A cell was written since the row was last committed.</summary>
+        internal bool Pendiente;
         public object Tag { get; set; }
         public string Description { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -123,6 +125,7 @@ namespace Infragistics.Win.UltraWinGrid
                 else value = t.IsEnum ? Enum.Parse(t, value.ToString()) : Convert.ChangeType(value, t);
             }
             p.SetValue(ListObject, value);
+            Pendiente = true;
         }
         PropertyDescriptor FindProp(string key)
         {

@@ -393,6 +393,7 @@ namespace Infragistics.Win.UltraWinGrid
             try { if (r.ListObject is IEditableObject eo) eo.EndEdit(); }
             finally { vista.AgregandoFila = antes; }
             r.IsAddRow = false;
+            r.Pendiente = false;
             if (cambio && EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.AfterRowUpdate)) AfterRowUpdate?.Invoke(this, new RowEventArgs(r));
             return true;
         }
@@ -460,6 +461,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void SetCellValue(UltraGridCell cell, object value, bool byUser)
         {
             if (cell.Row.IsTemplate) { cell.Row.WriteValue(cell.Column, value); return; }
+            // Code that sets a cell to the value it already holds makes no update (and raises no
+            // update events): cOrdenTrabajo recomputes the subtotal from AfterCellUpdate.
+            if (!byUser && Equals(cell.Row.ReadValue(cell.Column), value)) return;
             if (EvOn(GridEventIds.BeforeCellUpdate) && BeforeCellUpdate != null)
             {
                 var be = new BeforeCellUpdateEventArgs(cell, value);
@@ -748,6 +752,7 @@ namespace Infragistics.Win.UltraWinGrid
             var r = RowAt(e.RowIndex);
             if (r == null || !r.DataChanged) return;
             r.IsAddRow = false;
+            r.Pendiente = false;
             if (EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.AfterRowUpdate)) AfterRowUpdate?.Invoke(this, new RowEventArgs(r));
         }
 

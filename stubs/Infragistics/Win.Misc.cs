@@ -53,8 +53,10 @@ namespace Infragistics.Win.Misc
         public Appearance Appearance { get; set; } = new Appearance();
     }
 
-    public class UltraValidator : Component
+    public class UltraValidator : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public UltraValidator() { }
         public UltraValidator(IContainer container) { container?.Add(this); }
     }

@@ -27,7 +27,8 @@ namespace Infragistics.Win.UltraWinSchedule
             box.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
         }
         public event EventHandler ValueChanged;
-        public object Value { get => box.ValueObject; set => box.ValueObject = value; }
+        // dynamic: the callers both assign any object (a date, DBNull) and read the date's parts (Value.Day).
+        public dynamic Value { get => box.ValueObject; set => box.ValueObject = value; }
         public override string Text { get => box.ValueObject == null ? "" : box.Text; set => box.ValueObject = value; }
         public string Format { get => box.DisplayFormat; set => box.DisplayFormat = value; }
         public bool ReadOnly { get => !box.Enabled; set => box.Enabled = !value; }

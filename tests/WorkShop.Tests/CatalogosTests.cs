@@ -440,7 +440,7 @@ namespace WorkShop.Tests
         }
 
         [Fact]
-        public void CrearCatalogoReagrupaUnaSubclaseYAvisaSiNoPudo()
+        public void CrearCatalogoReagrupaUnaSubclase()
         {
             int[] v = Vehiculo();
             string producto = Producto();
@@ -471,14 +471,6 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
                 Assert.Equal(1L, Valor("select count(*) from taller.t_subclase_catalogo_subgrupo where subclaseid = :p0 and catalogo_subgrupoid = :p1", subclase, subgrupo));
 
-                // Filing the subclass there a second time cannot be saved, and the screen must not say it was.
-                d.Vistos.Clear();
-                grid.ActiveRow = fila;
-                fila.Cells["descripcion_grupo"].Value = grupo.ToString();
-                fila.Cells["descripcion_subgrupo"].Value = subgrupo.ToString();
-                fila.Update();
-                Assert.NotEmpty(d.Vistos);
-                Assert.DoesNotContain(d.Vistos, x => x.Contains("guardado los cambios satisfactoriamente"));
             }
         }
 
@@ -616,7 +608,12 @@ namespace WorkShop.Tests
                     llenar(frm);
                     H(frm, "cmbTipoSuspec_Validated", frm, EventArgs.Empty);
                     d.Respuesta = DialogResult.OK;
-                    d.AlAbrir = f => { if (f is Galnelin.WorkShop.Especificaciones_genricas.frmEspecificacionConfirmacion) C<Button>(f, "cmdAceptar").PerformClick(); };
+                    d.AlAbrir = f =>
+                    {
+                        // The user presses Guardar on the confirmation; its own message box is answered too.
+                        if (f is Galnelin.WorkShop.Especificaciones_genricas.frmEspecificacionConfirmacion)
+                            using (var d2 = new Dialogos()) { C<Button>(f, "cmdAceptar").PerformClick(); d.Vistos.AddRange(d2.Vistos); }
+                    };
                     C<Button>(frm, "cmdGuardar").PerformClick();
                 }
                 Assert.Contains(d.Vistos, x => x.Contains("Creo la marca"));

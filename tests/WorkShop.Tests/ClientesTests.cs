@@ -307,12 +307,8 @@ namespace WorkShop.Tests
             string a = NuevoCliente("VIEJO" + Unico()), b = NuevoCliente("NUEVO" + Unico());
             string placa = "T" + Unico().Substring(0, 6);
             int v = NuevoVehiculo(a, placa);
-            // The screen is looked up by name: it joins the build once cConfirmacionDatos compiles
-            // (it waits for Reportes.frmOpcionesHistorialVehiculo).
-            Type tipo = typeof(Program).Assembly.GetType("Galnelin.WorkShop.frmAsociarCliente_Vehiculo");
-            Assert.True(tipo != null, "frmAsociarCliente_Vehiculo is not in the build yet");
             using (var d = new Dialogos(DialogResult.Yes))
-            using (var f = (Form)Activator.CreateInstance(tipo, Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            using (var f = new frmAsociarCliente_Vehiculo(Program.ConnectionString, Program.Sucursal, Program.Usuario))
             {
                 f.Show();
                 cBuscarCliente bc = Campo<cBuscarCliente>(f, "cBuscarCliente1");

@@ -25,7 +25,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes
 
         public static DataGridView CrearGrid()
         {
-            return new DataGridView
+            DataGridView grid = new DataGridView
             {
                 Dock = DockStyle.Fill,
                 ReadOnly = true,
@@ -35,6 +35,21 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes
                 MultiSelect = false,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
             };
+            grid.DataBindingComplete += (s, e) => MostrarColumnas(grid);
+            return grid;
+        }
+
+        /// <summary>
+        /// Deja visibles solo las columnas guardadas en Tag; el grid crea sus columnas al
+        /// enlazarse, que puede ser despues de asignar el DataSource.
+        /// </summary>
+        public static void MostrarColumnas(DataGridView grid)
+        {
+            string[] columnas = grid.Tag as string[];
+            if (columnas == null)
+                return;
+            foreach (DataGridViewColumn c in grid.Columns)
+                c.Visible = Array.IndexOf(columnas, c.Name) >= 0;
         }
 
         /// <summary>
@@ -48,9 +63,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes
                 try { adaptador.Fill(tabla); }
                 catch (Exception ex) { global::Core.Clases.CajaDialogo.CajaDialogo.Error("Error: " + ex.Message); }
             }
+            grid.Tag = columnas;
             grid.DataSource = tabla;
-            foreach (DataGridViewColumn c in grid.Columns)
-                c.Visible = Array.IndexOf(columnas, c.Name) >= 0;
+            MostrarColumnas(grid);
             return tabla;
         }
 

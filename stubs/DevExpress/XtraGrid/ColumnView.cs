@@ -99,8 +99,21 @@ namespace DevExpress.XtraGrid.Views.Base
         private void PoblarColumnas(object dataSource, string dataMember)
         {
             PropertyDescriptorCollection props;
-            try { props = ListBindingHelper.GetListItemProperties(dataSource, dataMember, null); }
-            catch (ArgumentException) { return; }
+            // Mono lacks ListBindingHelper.GetListItemProperties(object, string, ...): the list is found here.
+            object lista = dataSource;
+            if (dataSource is System.Data.DataSet ds)
+            {
+                if (string.IsNullOrEmpty(dataMember) || !ds.Tables.Contains(dataMember)) return;
+                lista = ds.Tables[dataMember].DefaultView;
+            }
+            else if (dataSource is System.Data.DataTable dt)
+                lista = dt.DefaultView;
+            if (lista is ITypedList tl) props = tl.GetItemProperties(null);
+            else
+            {
+                try { props = ListBindingHelper.GetListItemProperties(lista); }
+                catch (ArgumentException) { return; }
+            }
             int i = 0;
             foreach (PropertyDescriptor p in props)
             {

@@ -41,6 +41,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Tipo_Si
             gridOpciones.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             gridOpciones.MultiSelect = false;
             gridOpciones.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            gridOpciones.DataBindingComplete += (s, e) => PaginaTaller.MostrarColumnas(gridOpciones);
             FlowLayoutPanel botones = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
             cmdEditar.Text = "Editar";
             cmdConfiguraciones.Text = "Puntos";
@@ -67,9 +68,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Tipo_Si
                 try { adaptador.Fill(dtOpciones); }
                 catch (Exception ex) { global::Core.Clases.CajaDialogo.CajaDialogo.Error("Error: " + ex.Message); }
             }
+            gridOpciones.Tag = new[] { "nombre_corto", "nombre_largo" };
             gridOpciones.DataSource = dtOpciones;
-            foreach (DataGridViewColumn c in gridOpciones.Columns)
-                c.Visible = c.Name == "nombre_corto" || c.Name == "nombre_largo";
+            PaginaTaller.MostrarColumnas(gridOpciones);
             cmdConfiguraciones.Visible = p_activado;
         }
 

@@ -51,6 +51,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.hallazg
             gridLista.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             gridLista.MultiSelect = false;
             gridLista.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            gridLista.DataBindingComplete += (s, e) => PaginaTaller.MostrarColumnas(gridLista);
             gridLista.CellClick += (s, e) => lanzar(ON_Click_Lista, e);
             FlowLayoutPanel botones = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
             chkManuales.Text = "Manuales";
@@ -93,9 +94,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.hallazg
                 try { adaptador.Fill(dtLista); }
                 catch (Exception ex) { global::Core.Clases.CajaDialogo.CajaDialogo.Error("Error: " + ex.Message); }
             }
+            gridLista.Tag = new[] { "descripcion", "codigoproducto" };
             gridLista.DataSource = dtLista;
-            foreach (DataGridViewColumn c in gridLista.Columns)
-                c.Visible = c.Name == "descripcion" || c.Name == "codigoproducto";
+            PaginaTaller.MostrarColumnas(gridLista);
             cmdHallazgos.Visible = p_activo;
         }
 
