@@ -90,7 +90,8 @@ CREATE OR REPLACE FUNCTION taller.sp_consulta_clientes(p_filtro varchar)
 RETURNS SETOF taller.cliente LANGUAGE sql STABLE AS $$
     SELECT c.* FROM taller.cliente c
      WHERE c.clienteid ILIKE '%' || p_filtro || '%'
-        OR coalesce(c.nombre1, '') || ' ' || coalesce(c.nombre2, '') || ' ' || coalesce(c.apellido1, '') || ' ' || coalesce(c.apellido2, '') ILIKE '%' || p_filtro || '%'
+        OR concat_ws(' ', nullif(trim(c.nombre1), ''), nullif(trim(c.nombre2), ''), nullif(trim(c.apellido1), ''), nullif(trim(c.apellido2), ''))
+           ILIKE '%' || regexp_replace(trim(p_filtro), '\s+', ' ', 'g') || '%'
         OR coalesce(c.nombre_empresa, '') ILIKE '%' || p_filtro || '%'
         OR c.clienteid IN (SELECT t.clienteid FROM taller.clientetelefonos t WHERE t.telefono ILIKE '%' || p_filtro || '%')
      ORDER BY c.clienteid
@@ -189,7 +190,7 @@ CREATE TABLE IF NOT EXISTS taller.vehiculo (
     color                  varchar(50),
     numerollanta           varchar(50),
     numero_unidad          varchar(50),
-    tipo_odometro          varchar(10) NOT NULL DEFAULT 'KM',
+    tipo_odometro          varchar(10) NOT NULL DEFAULT 'K',
     kilometraje            integer NOT NULL DEFAULT 0,
     kilometrajeinicial     integer NOT NULL DEFAULT 0,
     fechaodometroinicial   timestamp,

@@ -63,6 +63,16 @@ CREATE TABLE IF NOT EXISTS lealtad_premios.canjes_detalle (
     PRIMARY KEY (canje_id, codigoproducto)
 );
 
+-- Parts of a bundle product (tipo 'C'): adding the bundle to an order adds cantidad units of
+-- each part per unit (cOrdenTrabajo.Combo; read unqualified, so it lives in public).
+CREATE TABLE IF NOT EXISTS public.t_producto_producto (
+    codigoproducto_b varchar(30) NOT NULL,
+    codigoproducto_r varchar(30) NOT NULL,
+    cantidad         integer NOT NULL DEFAULT 1,
+    tipo             char(1) NOT NULL DEFAULT 'C',
+    PRIMARY KEY (codigoproducto_b, codigoproducto_r, tipo)
+);
+
 -- Working hours of a product (service) on an order line ----------------------------------------
 CREATE TABLE IF NOT EXISTS taller.producto_tiempo_horas (
     codigoproducto varchar(30) PRIMARY KEY,
@@ -363,14 +373,16 @@ BEGIN
     RETURN v_hoja;
 END $$;
 
--- After a VIP service, each plan done moves the vehicle's next due reading forward.
+-- After a VIP service, each plan done moves the vehicle's next due reading forward: past the
+-- reading it was due at (a 5,000 plan due at 50,000 and done at 48,500 is next due at 55,000),
+-- or past the order's reading when it was overdue.
 CREATE OR REPLACE FUNCTION taller.tools_sp_calcular_kilometrajes_vip(p_ordentrabajoid integer)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE
     r record;
     n integer := 0;
 BEGIN
-    FOR r IN SELECT op.plantillaid, ot.vehiculoid, ot.kilometraje, v.tipo_odometro
+    FOR r IN SELECT op.plantillaid, ot.vehiculoid, greatest(ot.kilometraje, op.kilometraje) AS kilometraje, v.tipo_odometro
                FROM taller.t_ordentrabajo_plantilla op
                JOIN taller.ordentrabajo ot ON ot.ordentrabajoid = op.ordentrabajoid
                JOIN taller.vehiculo v ON v.vehiculoid = ot.vehiculoid
@@ -432,8 +444,8 @@ RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
     SELECT 'Precios sujetos a cambio sin previo aviso. Garantia de 30 dias o 1,000 km en mano de obra; los repuestos segun la garantia del fabricante.'::varchar
 $$;
 
--- Lines of the order (p_tipo 4) or of its suggested work (1: all not cancelled, 2: authorized,
--- 3: not yet authorized), with the amounts of each.
+-- Lines of the order (p_tipo 4) or of its suggested work (as frmOpcionesImprimirTrabajoSugerido
+-- picks them: 1: not yet authorized, 2: authorized, 3: all not cancelled), with the amounts of each.
 CREATE OR REPLACE FUNCTION taller.reportes_sp_estimado_detalle(p_ordentrabajoid integer, p_tipo integer)
 RETURNS TABLE (codigoproducto varchar, descripcion varchar, cantidad numeric, precio numeric, descuento numeric, subtotal numeric, servicio boolean)
 LANGUAGE sql STABLE AS $$
@@ -446,7 +458,7 @@ LANGUAGE sql STABLE AS $$
            t.cantidadsugerida * (t.precio - t.descuento), t.servicio
       FROM taller.trabajosugerido t
      WHERE p_tipo <> 4 AND t.ordentrabajoid = p_ordentrabajoid AND NOT t.cancelado
-       AND (p_tipo = 1 OR (p_tipo = 2 AND t.autorizado) OR (p_tipo = 3 AND NOT t.autorizado))
+       AND (p_tipo = 3 OR (p_tipo = 2 AND t.autorizado) OR (p_tipo = 1 AND NOT t.autorizado))
 $$;
 
 -- Header of the printed work order.

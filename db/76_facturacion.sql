@@ -23,14 +23,10 @@ RETURNS integer LANGUAGE sql STABLE AS $$
     SELECT coalesce((SELECT max(ticketid) FROM public.cotizaciones WHERE numerocotizacion = p_numero_cotizacion), 0)
 $$;
 
--- The customer's full name as the invoice takes it from the order's customer row (cFacturarOT
--- reads dsCliente.cliente.nombre after SELECT * FROM taller.cliente): the company name for a
--- company, else the person's names; kept by the database.
-ALTER TABLE taller.cliente ADD COLUMN IF NOT EXISTS nombre varchar(400) GENERATED ALWAYS AS (
-    CASE WHEN es_empresa AND coalesce(nombre_empresa, '') <> '' THEN nombre_empresa::text
-         ELSE btrim(regexp_replace(coalesce(nombre1, '') || ' ' || coalesce(nombre2, '') || ' ' ||
-                                   coalesce(apellido1, '') || ' ' || coalesce(apellido2, ''), '\s+', ' ', 'g'))
-    END) STORED;
+-- The customer's full name that the invoice takes from the order's customer row (cFacturarOT
+-- reads dsCliente.cliente.nombre after SELECT * FROM taller.cliente) is the typed DataSet's
+-- calculated column (src/DataSets/Generador/dsCliente.ds): taller.cliente has no column nombre,
+-- so that the fills with a column list (cBuscarCliente) show it too.
 
 -- The name the invoice carries, as the invoice options read it from the order row
 -- (dsOrdenTrabajo.ordentrabajo.nombrecliente_enfactura after SELECT * FROM taller.ordentrabajo):

@@ -498,6 +498,22 @@ BEGIN
 END;
 $$;
 
+-- The model screen reads "SELECT * FROM taller.marca" into the typed marca table, whose brand
+-- combo shows marca_desc (brand and version): the row carries it, kept when a brand is written.
+ALTER TABLE taller.marca ADD COLUMN IF NOT EXISTS marca_desc varchar(200);
+
+CREATE OR REPLACE FUNCTION taller.tg_marca_desc() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.marca_desc := trim(NEW.marca || ' ' || coalesce(NEW.version, ''));
+    RETURN NEW;
+END;
+$$;
+
+DROP TRIGGER IF EXISTS tg_marca_desc ON taller.marca;
+CREATE TRIGGER tg_marca_desc BEFORE INSERT OR UPDATE ON taller.marca
+    FOR EACH ROW EXECUTE FUNCTION taller.tg_marca_desc();
+UPDATE taller.marca SET marca_desc = trim(marca || ' ' || coalesce(version, '')) WHERE marca_desc IS NULL;
+
 -- The specification screen reads "SELECT * FROM taller.especificacion" and "... taller.modelo"
 -- into typed tables that also hold the words of each id (modelo_desc, full_desc, frenos_desc, ...):
 -- the rows carry them, kept by these triggers when a row is written.

@@ -50,3 +50,18 @@ SELECT mo.modeloid, 'GENERICO GENERICO 2000 ' || mo.estilo, v.motor, v.combustib
   JOIN taller.marca m ON m.marcaid = mo.marcaid AND m.marca = 'GENERICO' AND m.version = 'STD'
   JOIN (VALUES ('SEDAN', '1.6 L4', 'GASOLINA', '2X4'), ('PICKUP', '2.5 L4', 'DIESEL', '4X4')) v(estilo, motor, combustible, traccion) ON v.estilo = mo.estilo
  WHERE NOT EXISTS (SELECT 1 FROM taller.especificacion e WHERE e.modeloid = mo.modeloid);
+
+-- The vehicle screen picks a specification through its engine (modelomotor): the generic
+-- specifications hang on their model's engine.
+INSERT INTO taller.modelomotor (modeloid, motor)
+SELECT DISTINCT e.modeloid, e.motor
+  FROM taller.especificacion e
+  JOIN taller.modelo mo ON mo.modeloid = e.modeloid AND mo.modelo = 'GENERICO'
+  JOIN taller.marca m ON m.marcaid = mo.marcaid AND m.marca = 'GENERICO' AND m.version = 'STD'
+ WHERE NOT EXISTS (SELECT 1 FROM taller.modelomotor mm WHERE mm.modeloid = e.modeloid AND mm.motor = e.motor);
+UPDATE taller.especificacion e
+   SET modelomotorid = mm.modelomotorid
+  FROM taller.modelomotor mm, taller.modelo mo, taller.marca m
+ WHERE mm.modeloid = e.modeloid AND mm.motor = e.motor AND e.modelomotorid IS NULL
+   AND mo.modeloid = e.modeloid AND mo.modelo = 'GENERICO'
+   AND m.marcaid = mo.marcaid AND m.marca = 'GENERICO' AND m.version = 'STD';

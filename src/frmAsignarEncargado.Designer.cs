@@ -110,7 +110,6 @@ namespace Galnelin.WorkShop
             appearance5.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearance5.ImageVAlign = Infragistics.Win.VAlign.Top;
             this.cmdAceptar.Appearance = appearance5;
-            this.cmdAceptar.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.cmdAceptar.ImageList = this.ilImages;
             this.cmdAceptar.Location = new System.Drawing.Point(100, 36);
             this.cmdAceptar.Name = "cmdAceptar";
@@ -193,11 +192,12 @@ namespace Galnelin.WorkShop
 			if (cbxMecanico.Value == null || cbxMecanico.Value == DBNull.Value)
 			{
 				AlertasSistema.Warning("No ha seleccionado ningun mecanico, si desea cancelar la operacion presione el boton Cancelar");
-				// The button's DialogResult (OK) would otherwise close the dialog as accepted.
-				this.DialogResult = System.Windows.Forms.DialogResult.None;
 				return;
 			}
 
+			// OK only once a mechanic is picked (the button itself carries no DialogResult, which
+			// would close the dialog as accepted before this check); F9 comes here too.
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Close();
 		}
 

@@ -2494,9 +2494,16 @@ namespace Galnelin.WorkShop
 			if (e.KeyCode==System.Windows.Forms.Keys.Return && !this.ts)
 			{
 				this.DialogResult=System.Windows.Forms.DialogResult.OK;
-				// The new form gets this form's connection; when usaPool is true, Close below
-				// hands that connection back to the pool via Dispose while frmOT still holds it.
+				// The new form gets this form's connection. A pooled one goes back to the pool
+				// when frmOT closes, not when this form does.
 				Galnelin.WorkShop.frmOrden_Trabajo frmOT = new frmOrden_Trabajo(pscConnection, sSucursal, sUsuario, UserActual);
+				if (usaPool)
+				{
+					PgSqlConnection conexion = pscConnection;
+					Galnelin.Core.ConnectionPool pool = cpPool;
+					frmOT.FormClosed += delegate { pool.Close(conexion); };
+					usaPool = false;
+				}
 				frmOT.RecuperarOrdenTrabajo(iOrdenTrabajo);
 				frmOT.MdiParent = this.MdiParent;
                 frmOT.Show();

@@ -1290,8 +1290,7 @@ namespace Galnelin.WorkShop
 
             // The cone assignment, the order insert, the promotion detail and the authorization
             // flags all share this transaction, so the order and its cone either both land or both
-            // roll back. A failing step that raises a PgSqlException is only reported, and the
-            // transaction is left neither committed nor rolled back.
+            // roll back. A failing step that raises a PgSqlException is rolled back and reported.
             PgSqlTransaction tx = pscConnection.BeginTransaction();
             bool conitoManual = false;
 
@@ -1395,13 +1394,21 @@ namespace Galnelin.WorkShop
                     // The transaction is committed before the order object is committed. On the
                     // failure branch both are rolled back in the same order.
                     tx.Commit();
+                    tx = null;
                     otTrabajo.Commit();
                     AlertasSistema.Exclamation("Se ha creado la orden de trabajo: " + otTrabajo.Codigo.ToString() + "\nUtilizando el Cono: " + otTrabajo.Conito);
 
                     // The new order window reuses this form's connection. The form closes
-                    // afterwards, and Dispose returns the connection to the pool only when this
-                    // form opened it.
+                    // afterwards; a connection this form took from the pool goes back to the pool
+                    // when the order window closes.
                     Galnelin.WorkShop.frmOrden_Trabajo frmOT = new Galnelin.WorkShop.frmOrden_Trabajo(pscConnection, sSucursal, sUsuario, this.usuario_logeado);
+                    if (usaPool)
+                    {
+                        PgSqlConnection conexion = pscConnection;
+                        ConnectionPool pool = cpPool;
+                        frmOT.FormClosed += delegate { pool.Close(conexion); };
+                        usaPool = false;
+                    }
                     frmOT.RecuperarOrdenTrabajo(otTrabajo.Codigo);
                     frmOT.MdiParent = this.MdiParent;
                     frmOT.Show();
@@ -1416,6 +1423,8 @@ namespace Galnelin.WorkShop
             }
             catch (PgSqlException ex)
             {
+                if (tx != null)
+                    tx.Rollback();
                 AlertasSistema.Error("Error en la operación: \n" + ex.Message);
             }
             

@@ -299,6 +299,7 @@ namespace Galnelin.WorkShop
             this.Text = "Creación de nueva orden de trabajo";
             this.Load += new System.EventHandler(this.frmCrearOrdenTrabajo_Load);
             this.Activated += new System.EventHandler(this.frmCrearOrdenTrabajo_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCrearOrdenTrabajo_FormClosing);
             this.tabVehiculo.ResumeLayout(false);
             this.tabCliente.ResumeLayout(false);
             this.tabOT.ResumeLayout(false);

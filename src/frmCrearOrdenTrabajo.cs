@@ -150,9 +150,15 @@ namespace Galnelin.WorkShop
             AbrirCrearOrdenTrabajoNormal();
         }
 
+        /// <summary>
+        /// This form closes right after the wizard opens, so a wizard opened from a pooled
+        /// connection takes one of its own from the pool (this form's goes back when it closes).
+        /// </summary>
         private void AbrirCrearOrdenTrabajoNormal()
         {
-            Galnelin.WorkShop.frmCrearOT frmf = new frmCrearOT(pscConnection, sSucursal, pscConnection.UserId, UserActual);
+            Galnelin.WorkShop.frmCrearOT frmf = usaPool
+                ? new frmCrearOT(pscConnection.ConnectionString, sSucursal, pscConnection.UserId, UserActual)
+                : new frmCrearOT(pscConnection, sSucursal, pscConnection.UserId, UserActual);
             frmf.MdiParent = this.MdiParent;
             frmf.Show();
         }
@@ -572,8 +578,16 @@ namespace Galnelin.WorkShop
                     AlertasSistema.Exclamation("Se ha creado la orden de trabajo: " + otTrabajo.Codigo + "\nUtilizando el Cono: " + otTrabajo.Conito);
 
                     // The finished order opens in its own form under the same MDI parent, and then
-                    // this wizard closes.
+                    // this wizard closes. A pooled connection goes back to the pool when the order
+                    // form closes, not when this one does.
                     frmOrden_Trabajo frmOT = new frmOrden_Trabajo(pscConnection, sSucursal, sUsuario, UserActual);
+                    if (usaPool)
+                    {
+                        PgSqlConnection conexion = pscConnection;
+                        ConnectionPool pool = cpPool;
+                        frmOT.FormClosed += delegate { pool.Close(conexion); };
+                        usaPool = false;
+                    }
 
                     frmOT.RecuperarOrdenTrabajo(otTrabajo.Codigo);
                     frmOT.MdiParent = this.MdiParent;
@@ -769,6 +783,16 @@ namespace Galnelin.WorkShop
         private void cCrearOT1_OnEdicionFinalizada(object sender, EventArgs e)
         {
             cmdSiguiente.Focus();
+        }
+
+        /// <summary>
+        /// As in frmCrearOT: closing is never held back by the header's Validating handlers (an
+        /// empty order type or seller on a tab not yet reached), so Cancelar and the close that
+        /// hands over to frmCrearOT always close this form.
+        /// </summary>
+        private void frmCrearOrdenTrabajo_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
         }
 
         /// <summary>

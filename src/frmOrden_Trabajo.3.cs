@@ -348,6 +348,7 @@ namespace Galnelin.WorkShop
             this.cOrdenTrabajo_Historial1.Name = "cOrdenTrabajo_Historial1";
             this.cOrdenTrabajo_Historial1.Size = new System.Drawing.Size(961, 381);
             this.cOrdenTrabajo_Historial1.TabIndex = 0;
+            this.cOrdenTrabajo_Historial1.PublicarReclamo += new Galnelin.WorkShop.COrdenTrabajo.cOrdenTrabajo_Historial.PublicarReclamoHandler(this.cOrdenTrabajo_Historial1_PublicarReclamo);
             // 
             // ultraTabPageControl3
             // 
@@ -364,6 +365,7 @@ namespace Galnelin.WorkShop
             this.cOrdenTrabajo_HojaInspeccion1.Size = new System.Drawing.Size(961, 381);
             this.cOrdenTrabajo_HojaInspeccion1.TabIndex = 0;
             this.cOrdenTrabajo_HojaInspeccion1.User = null;
+            this.cOrdenTrabajo_HojaInspeccion1.vClick += new Galnelin.WorkShop.frmOrden_Trabajo.COrdenTrabajo_ClickHandler(this.cOrdenTrabajo_HojaInspeccion1_vClick);
             // 
             // ultraTabPageControl4
             // 
@@ -493,6 +495,7 @@ namespace Galnelin.WorkShop
             this.cOrdenTrabajo_Reclamo1.Name = "cOrdenTrabajo_Reclamo1";
             this.cOrdenTrabajo_Reclamo1.Size = new System.Drawing.Size(961, 381);
             this.cOrdenTrabajo_Reclamo1.TabIndex = 0;
+            this.cOrdenTrabajo_Reclamo1.EdicionFinalizada += new Galnelin.WorkShop.COrdenTrabajo.cOrdenTrabajo_Reclamo.EdicionFinalizadaHandler(this.cOrdenTrabajo_Reclamo1_EdicionFinalizada);
             // 
             // ilImages
             // 

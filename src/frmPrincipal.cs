@@ -33,7 +33,7 @@ namespace Galnelin.WorkShop
             Agregar("Clientes", "Fusionar vehículos", () => new frmFusionarVehiculos(Program.Conexion(), Program.Sucursal));
             Agregar("Clientes", "Traspasar vehículo a otro cliente", () => new frmAsociarCliente_Vehiculo(Program.ConnectionString, Program.Sucursal, Program.Usuario));
             Agregar("Clientes", "Mantenimiento de vehículos (marca, modelo, motor)", () => new frmMantenimientoVehiculo(Program.Conexion()));
-            AgregarControl("Clientes", "Buscar por teléfono", () => { var b = new Busqueda.cBuscaTelefono(); b.psConnection = Program.Conexion(); b.txttelefono.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { b.telefono = b.txttelefono.Text.Trim(); b.celular = ""; b.fBuscarTelefono(); } }; return b; });
+            AgregarControl("Clientes", "Buscar por teléfono", () => { var b = new Busqueda.cBuscaTelefono(); b.psConnection = Program.Conexion(); b.txttelefono.ReadOnly = false; b.txttelefono.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { b.telefono = b.txttelefono.Text.Trim(); b.celular = ""; b.fBuscarTelefono(); } }; return b; });
             Agregar("Clientes", "Buscar vehículos del taller", () => new Flotas.Formularios.frmBuscarVehiculosTaller(Program.Conexion()));
             Agregar("Clientes", "Buscar vehículos", () => new frmPrueba(new Devart.Data.PostgreSql.PgSqlConnection(Program.ConnectionString)));
 
@@ -46,7 +46,6 @@ namespace Galnelin.WorkShop
             Agregar("Órdenes", "Órdenes abiertas y contactos", () => new frmAsociarContactosOT(Program.Conexion(), Program.Sucursal));
 
             // Orden de trabajo
-            Agregar("Orden de trabajo", "Abrir orden de trabajo", () => new frmAbrirOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual));
             Agregar("Orden de trabajo", "Canjes pendientes con servicios", () => new CanjePremiosAsociadosOT.frmAbrirCanjesPendientes(Program.Conexion(), Program.Sucursal));
 
             // Pestañas de la orden de trabajo

@@ -771,7 +771,12 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             cliente.RecuperarRegistro(((Galnelin.WorkShop.DataSets.dsOrdenTrabajo.ordentrabajoRow)this.dsOrdenTrabajo1.ordentrabajo.Rows[0]).clienteid);
 
             Galnelin.Core.Vendedor vendedorResponsable = new Core.Vendedor(ref this.pscConnection);
-            vendedorResponsable.RecuperarRegistro(((Galnelin.WorkShop.DataSets.dsOrdenTrabajo.ordentrabajoRow)this.dsOrdenTrabajo1.ordentrabajo.Rows[0]).vendedorid);
+            // The loaded row holds no salesperson (DBNull): it is read from the saved order, or
+            // asked for; with none chosen nothing is sent.
+            int? iVendedor = cOrdenTrabajo_TrabajoSugerido.VendedorOrden(this.pscConnection, ((Galnelin.WorkShop.DataSets.dsOrdenTrabajo.ordentrabajoRow)this.dsOrdenTrabajo1.ordentrabajo.Rows[0]).ordentrabajoid, sSucursal, this);
+            if (iVendedor == null)
+                return;
+            vendedorResponsable.RecuperarRegistro(iVendedor.Value);
 
             Galnelin.Core.Utilidades.MailUserConfiguration oMailUser = new MailUserConfiguration(ref this.pscConnection);
             oMailUser.Recuperar(oMailUser.ObtenerCorreoSalida(sSucursal));

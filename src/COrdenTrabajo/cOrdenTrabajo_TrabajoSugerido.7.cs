@@ -117,7 +117,10 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 					Cliente cCliente = new Cliente(pscConnection);
 					cCliente.RecuperarRegistro(((dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).clienteid);
 					Vendedor vVendedor = new Vendedor(ref pscConnection);
-					vVendedor.RecuperarRegistro(((dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).vendedorid);
+					int? iVendedor = VendedorOrden(pscConnection, ((dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).ordentrabajoid, sSucursal, this);
+					if (iVendedor == null)
+						return;
+					vVendedor.RecuperarRegistro(iVendedor.Value);
 					Galnelin.Core.Utilidades.MailUserConfiguration oMail = new MailUserConfiguration(ref pscConnection);
 					oMail.Recuperar(oMail.ObtenerCorreoSalida(soSucursal.NumSucursal));
 
@@ -140,6 +143,24 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 			{
 				AlertasSistema.Warning("Seleccione una fila!");
 			}
+		}
+
+		/// <summary>
+		/// Salesperson of the saved order (the loaded row holds none, DBNull, until the order is
+		/// reloaded). An order without one asks for it first (frmvendedor), as the print does;
+		/// null when none is chosen. Also used by the order-lines tab to mail its estimate.
+		/// </summary>
+		internal static int? VendedorOrden(PgSqlConnection pscConnection, int iOrdenTrabajo, string sSucursal, IWin32Window owner)
+		{
+			PgSqlCommand Vent = new PgSqlCommand("select vendedorid from taller.ordentrabajo where ordentrabajoid = :ot", pscConnection);
+			Vent.Parameters.Add("ot", PgSqlType.Int).Value = iOrdenTrabajo;
+			object oVendedor = Vent.ExecuteScalar();
+			if (oVendedor == null || oVendedor == DBNull.Value)
+			{
+				new frmvendedor(pscConnection, iOrdenTrabajo, sSucursal).ShowDialog(owner);
+				oVendedor = Vent.ExecuteScalar();
+			}
+			return oVendedor == null || oVendedor == DBNull.Value ? (int?)null : Convert.ToInt32(oVendedor);
 		}
 
 		#endregion

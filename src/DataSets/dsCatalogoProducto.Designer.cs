@@ -273,6 +273,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columndescripcionadicionalproducto);
                 this.columnclasificacion_item_catalogo = new global::System.Data.DataColumn("clasificacion_item_catalogo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnclasificacion_item_catalogo);
+                this.columndescripcionadicionalproducto.DefaultValue = ((string)(""));
             }
             
             public listadoproductosRow NewlistadoproductosRow() {

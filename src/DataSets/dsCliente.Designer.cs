@@ -464,7 +464,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public clienteRow AddclienteRow(string clienteid, string sucursal, string saludo, string nombre1, string nombre2, string apellido1, string apellido2, string nombre, global::System.DateTime fechaingreso, bool es_empresa, string nombre_empresa, bool es_flota, string cliente_clasificacion, string acepto_servicio_televentas, string tipo_cliente) {
+            public clienteRow AddclienteRow(string clienteid, string sucursal, string saludo, string nombre1, string nombre2, string apellido1, string apellido2, global::System.DateTime fechaingreso, bool es_empresa, string nombre_empresa, bool es_flota, string cliente_clasificacion, string acepto_servicio_televentas, string tipo_cliente) {
                 clienteRow rowclienteRow = ((clienteRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         clienteid,
@@ -474,7 +474,7 @@ namespace Galnelin.WorkShop.DataSets {
                         nombre2,
                         apellido1,
                         apellido2,
-                        nombre,
+                        null,
                         fechaingreso,
                         es_empresa,
                         nombre_empresa,
@@ -530,7 +530,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnapellido1);
                 this.columnapellido2 = new global::System.Data.DataColumn("apellido2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnapellido2);
-                this.columnnombre = new global::System.Data.DataColumn("nombre", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnnombre = new global::System.Data.DataColumn("nombre", typeof(string), "IIF(ISNULL(es_empresa, false) AND TRIM(ISNULL(nombre_empresa, '')) <> '', TRIM(ISNULL(nombre_empresa, '')), TRIM(TRIM(TRIM(ISNULL(nombre1, '') + ' ' + ISNULL(nombre2, '')) + ' ' + ISNULL(apellido1, '')) + ' ' + ISNULL(apellido2, '')))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnombre);
                 this.columnfechaingreso = new global::System.Data.DataColumn("fechaingreso", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfechaingreso);

@@ -397,6 +397,11 @@ namespace Galnelin.WorkShop.DataSets {
             base.Tables.Add(this.tablemecanico);
             this.tablet_ordentrabajo_estado = new t_ordentrabajo_estadoDataTable();
             base.Tables.Add(this.tablet_ordentrabajo_estado);
+            // Los hijos de ordentrabajo en el orden de las bandas que disenan sus grillas (trabajosugerido primero).
+            this.relationordentrabajotrabajosugerido = new global::System.Data.DataRelation("ordentrabajotrabajosugerido", new global::System.Data.DataColumn[] {
+                        this.tableordentrabajo.ordentrabajoidColumn}, new global::System.Data.DataColumn[] {
+                        this.tabletrabajosugerido.ordentrabajoidColumn}, false);
+            this.Relations.Add(this.relationordentrabajotrabajosugerido);
             this.relationordentrabajoordentrabajodetalle = new global::System.Data.DataRelation("ordentrabajoordentrabajodetalle", new global::System.Data.DataColumn[] {
                         this.tableordentrabajo.ordentrabajoidColumn}, new global::System.Data.DataColumn[] {
                         this.tableordentrabajodetalle.ordentrabajoidColumn}, false);
@@ -437,10 +442,6 @@ namespace Galnelin.WorkShop.DataSets {
                         this.tablemecanico.mecanicoidColumn}, new global::System.Data.DataColumn[] {
                         this.tableentregas.mecanicoidColumn}, false);
             this.Relations.Add(this.relationmecanicoentregas);
-            this.relationordentrabajotrabajosugerido = new global::System.Data.DataRelation("ordentrabajotrabajosugerido", new global::System.Data.DataColumn[] {
-                        this.tableordentrabajo.ordentrabajoidColumn}, new global::System.Data.DataColumn[] {
-                        this.tabletrabajosugerido.ordentrabajoidColumn}, false);
-            this.Relations.Add(this.relationordentrabajotrabajosugerido);
             this.relationcotizacionest_ordentrabajo_cotizacion = new global::System.Data.DataRelation("cotizacionest_ordentrabajo_cotizacion", new global::System.Data.DataColumn[] {
                         this.tablecotizaciones.numerocotizacionColumn}, new global::System.Data.DataColumn[] {
                         this.tablet_ordentrabajo_cotizacion.numerocotizacionColumn}, false);

@@ -494,6 +494,9 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnnombre);
                 this.columnalias = new global::System.Data.DataColumn("alias", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnalias);
+                this.columnkilometros.DefaultValue = ((int)(0));
+                this.columnmeses.DefaultValue = ((int)(0));
+                this.columnmillas.DefaultValue = ((int)(0));
             }
             
             public plantillaRow NewplantillaRow() {
@@ -1204,12 +1207,10 @@ namespace Galnelin.WorkShop.DataSets {
             
             public string nombre {
                 get {
-                    try {
-                        return ((string)(this[this.tableplantilla.nombreColumn]));
+                    if (this.IsNull(this.tableplantilla.nombreColumn)) {
+                        return null;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'nombre\' de la tabla \'plantilla\' es DBNull.", e);
-                    }
+                    return ((string)(this[this.tableplantilla.nombreColumn]));
                 }
                 set {
                     this[this.tableplantilla.nombreColumn] = value;
@@ -1218,12 +1219,10 @@ namespace Galnelin.WorkShop.DataSets {
             
             public string alias {
                 get {
-                    try {
-                        return ((string)(this[this.tableplantilla.aliasColumn]));
+                    if (this.IsNull(this.tableplantilla.aliasColumn)) {
+                        return null;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'alias\' de la tabla \'plantilla\' es DBNull.", e);
-                    }
+                    return ((string)(this[this.tableplantilla.aliasColumn]));
                 }
                 set {
                     this[this.tableplantilla.aliasColumn] = value;

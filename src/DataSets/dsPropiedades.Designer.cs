@@ -168,7 +168,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public PropiedadesRow AddPropiedadesRow(int propiedadid, decimal valor) {
+            public PropiedadesRow AddPropiedadesRow(int propiedadid, string valor) {
                 PropiedadesRow rowPropiedadesRow = ((PropiedadesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         propiedadid,
@@ -196,7 +196,7 @@ namespace Galnelin.WorkShop.DataSets {
             private void InitClass() {
                 this.columnpropiedadid = new global::System.Data.DataColumn("propiedadid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpropiedadid);
-                this.columnvalor = new global::System.Data.DataColumn("valor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnvalor = new global::System.Data.DataColumn("valor", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnvalor);
             }
             
@@ -334,10 +334,10 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public tipopropiedadesRow AddtipopropiedadesRow(int propiedadid, string descripcion, bool Borrar) {
+            public tipopropiedadesRow AddtipopropiedadesRow(string descripcion, bool Borrar) {
                 tipopropiedadesRow rowtipopropiedadesRow = ((tipopropiedadesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        propiedadid,
+                        null,
                         descripcion,
                         Borrar};
                 rowtipopropiedadesRow.ItemArray = columnValuesArray;
@@ -368,6 +368,9 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columndescripcion);
                 this.columnBorrar = new global::System.Data.DataColumn("Borrar", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBorrar);
+                this.columnpropiedadid.AutoIncrement = true;
+                this.columnpropiedadid.AutoIncrementSeed = -1;
+                this.columnpropiedadid.AutoIncrementStep = -1;
             }
             
             public tipopropiedadesRow NewtipopropiedadesRow() {
@@ -449,10 +452,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public decimal valor {
+            public string valor {
                 get {
                     try {
-                        return ((decimal)(this[this.tablePropiedades.valorColumn]));
+                        return ((string)(this[this.tablePropiedades.valorColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'valor\' de la tabla \'Propiedades\' es DBNull.", e);

@@ -150,7 +150,9 @@ namespace GrapeCity.ActiveReports.Export.Excel.Section
                     foreach (var e in fila)
                     {
                         decimal d;
-                        bool num = decimal.TryParse(e.Texto, NumberStyles.Number, CultureInfo.InvariantCulture, out d);
+                        // A code with leading zeros (a branch "01") stays text, as it was printed.
+                        bool num = decimal.TryParse(e.Texto, NumberStyles.Number, CultureInfo.InvariantCulture, out d)
+                                   && !(e.Texto.Length > 1 && e.Texto[0] == '0' && char.IsDigit(e.Texto[1]));
                         sb.Append("<Cell><Data ss:Type=\"").Append(num ? "Number" : "String").Append("\">")
                           .Append(SecurityElement.Escape(num ? d.ToString(CultureInfo.InvariantCulture) : e.Texto)).Append("</Data></Cell>");
                     }

@@ -56,18 +56,15 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var parts = member.Split('.');
                     t = ds.Tables[parts[0]];
-                    if (t != null && parts.Length > 1)
-                    {
-                        name = parts[parts.Length - 1]; object nav = ListBindingHelper.GetList(source, parts[0]); for (int i = 1; i < parts.Length && nav != null; i++) nav = ListBindingHelper.GetList(nav, parts[i]);
-                        // An empty parent table gives no related list: the related table itself then
-                        // gives the band its columns (and holds no rows of a parent).
-                        if (nav == null) { DataTable hijo = t; for (int i = 1; i < parts.Length && hijo != null; i++) hijo = hijo.ChildRelations.Contains(parts[i]) ? hijo.ChildRelations[parts[i]].ChildTable : null; if (hijo != null) return hijo.DefaultView; }
-                        return nav as IList;
-                    }
+                    // "table.relation[.relation]": the rows of the related table. The screens that bind a
+                    // grid through a relation fill that table only with the rows of the one parent they
+                    // show (cConfirmacionDatos, frmBusCar: one customer; cPromociones: the products of the
+                    // active promotion), and the table's own view follows their later fills.
+                    for (int i = 1; i < parts.Length && t != null; i++) t = t.ChildRelations.Contains(parts[i]) ? t.ChildRelations[parts[i]].ChildTable : null;
                 }
                 else if (ds.Tables.Count > 0) t = ds.Tables[0];
                 if (t == null) return null;
-                name = t.TableName;
+                name = member != null && member.Contains(".") ? member.Substring(member.LastIndexOf('.') + 1) : t.TableName;
                 return t.DefaultView;
             }
             if (source is DataTable dt) { name = dt.TableName; return dt.DefaultView; }
@@ -113,9 +110,16 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var used = new List<UltraGridBand>();
                 BuildBand(used, -1, name, ItemProps(boundList, null), new PropertyDescriptor[0], null, 0);
-                // bands the data has no room for go, bands it adds come in order
+                // The bands keep the designed order (the screens reach them by index, e.g. Bands[10]):
+                // the data's first band, then the designed bands (also those the data lacks, without
+                // rows), then the bands the data adds, in the data's order.
+                var padres = used.ConvertAll(b => b.parentIndex < 0 ? null : used[b.parentIndex]);
+                var orden = new List<UltraGridBand> { used[0] };
+                foreach (var b in l.Bands.list) if (b.designed && !orden.Contains(b)) orden.Add(b);
+                foreach (var b in used) if (!orden.Contains(b)) orden.Add(b);
+                for (int i = 0; i < used.Count; i++) used[i].parentIndex = padres[i] == null ? -1 : orden.IndexOf(padres[i]);
                 l.Bands.list.Clear();
-                l.Bands.list.AddRange(used);
+                l.Bands.list.AddRange(orden);
             }
             rows = new RowsCollection(l.Bands[0], boundList, null);
             activeRow = null; activeCell = null; Selected.Rows.l.Clear();
@@ -195,6 +199,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void FiltersChanged() { LayoutChanged(); }
         internal virtual void RefreshView() { Invalidate(); }
         internal virtual void RowHiddenChanged(UltraGridRow row) { }
+        internal virtual void RowExpandedChanged(UltraGridRow row) { }
         internal virtual bool IsEditing(UltraGridCell cell) => false;
         internal virtual string EditorText() => null;
         internal virtual void EndGridEdit() { }

@@ -147,7 +147,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly UltraGridLayout layout;
         internal readonly List<UltraGridBand> list = new List<UltraGridBand>();
         internal BandsCollection(UltraGridLayout layout) { this.layout = layout; }
-        internal void AddDesigned(UltraGridBand band) { band.Layout = layout; list.Add(band); }
+        internal void AddDesigned(UltraGridBand band) { band.Layout = layout; band.designed = true; list.Add(band); }
         public int Count => list.Count;
         public UltraGridBand this[int index]
         {
@@ -212,6 +212,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow AddNew() => Layout?.Grid?.AddNewRow(this);
         internal int parentIndex;
+        internal bool designed;
         public UltraGridBand(string key, int parentBandIndex) { Key = key; parentIndex = parentBandIndex; Columns = new ColumnsCollection(this); ColumnFilters = new UltraGridColumnFilters { band = this }; Override.Changed += (s, e) => Layout?.Grid?.LayoutChanged(); }
         public string Key { get; internal set; }
         internal UltraGridLayout Layout { get; set; }

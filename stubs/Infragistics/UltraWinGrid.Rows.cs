@@ -29,9 +29,11 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Added through the grid (AddNew or the user's new row), not only pending in the list.</summary>
         internal bool Agregada => isAddRow;
         public bool IsAddRow { get => isAddRow || (ListObject as DataRowView)?.IsNew == true; internal set => isAddRow = value; }
-        internal bool DataChanged => Pendiente || (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
+        internal bool DataChanged => Pendiente || EditadaPorUsuario || isAddRow || (ListObject as DataRowView)?.IsEdit == true || (ListObject as DataRowView)?.IsNew == true;
         /// <summary>A cell was written since the row was last committed.</summary>
         internal bool Pendiente;
+        /// <summary>The user changed a cell of the row in the grid since it was last committed.</summary>
+        internal bool EditadaPorUsuario;
         public object Tag { get; set; }
         public string Description { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -41,7 +43,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Hidden { get => hidden; set { hidden = value; Grid?.RowHiddenChanged(this); } }
         public bool IsFilteredOut => Band != null && !Band.ColumnFilters.Passes(this);
         public Activation Activation { get; set; } = Activation.AllowEdit;
-        public bool Expanded { get; set; }
+        bool expanded;
+        /// <summary>An expanded row shows its child bands' rows (the grid shows those of its active row).</summary>
+        public bool Expanded { get => expanded; set { if (expanded == value) return; expanded = value; Grid?.RowExpandedChanged(this); } }
         public bool Selected
         {
             get => Grid != null && Grid.Selected.Rows.Contains(this);

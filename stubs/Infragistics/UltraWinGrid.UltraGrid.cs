@@ -2,7 +2,8 @@
 // suite), built on a Windows Forms DataGridView: it shows the rows of the first band of its
 // DataSource with the columns as the layout sets them (hidden, caption, width, position, value
 // lists as drop-downs, check boxes, buttons, read-only activation, format), lets the user edit,
-// add and delete rows, and raises the grid events at the matching moments.
+// add and delete rows (a row left is committed), shows the child bands of an expanded row below
+// the rows, and raises the grid events at the matching moments.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,17 +25,33 @@ namespace Infragistics.Win.UltraWinGrid
         public UpdateMode UpdateMode { get; set; }
         public ImageList ImageList { get; set; }
         /// <summary>
-        /// The view. Under Mono, a DataGridView with a new-row placeholder adds a row of its own
-        /// (OnUserAddedRow) when the grid adds or commits a row in code and the position lands on
-        /// the placeholder; the empty row would then be committed too. Those nested adds are skipped.
+        /// The view. The layout's add row is not the view's own new-row placeholder (under Mono that
+        /// adds and commits rows of its own): where the layout allows adding, Down on the last row, a
+        /// click below the rows or the code activating the template add row opens a new row.
         /// </summary>
         internal class VistaGrid : DataGridView
         {
-            internal bool AgregandoFila;
-            protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+            internal UltraGrid grid;
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
-                if (AgregandoFila) return;
-                base.OnUserAddedRow(e);
+                if (e.KeyData == Keys.Down && grid.AbrirFilaNueva(true)) return true;
+                if ((e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) && grid.AbrirLista()) return true;
+                if (e.KeyData == Keys.Escape && !IsCurrentCellInEditMode && grid.DeshacerFila()) return true;
+                return base.ProcessDataGridViewKey(e);
+            }
+            /// <summary>Enter, Tab and Escape in a cell being edited reach the grid's KeyDown handlers
+            /// before the view acts on them (a handler that handles the key, or moves the cell, stops the view's own move).</summary>
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                var k = keyData & Keys.KeyCode;
+                if (IsCurrentCellInEditMode && (k == Keys.Enter || k == Keys.Tab || k == Keys.Escape))
+                {
+                    var e = new KeyEventArgs(keyData);
+                    var antes = CurrentCell;
+                    grid.OnKeyDown(e);
+                    if (e.Handled || CurrentCell != antes) return true;
+                }
+                return base.ProcessDialogKey(keyData);
             }
         }
 
@@ -48,6 +65,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             view = new VistaGrid
             {
+                grid = this,
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
                 AllowUserToAddRows = false,
@@ -58,6 +76,7 @@ namespace Infragistics.Win.UltraWinGrid
                 SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
             };
             Controls.Add(view);
+            Controls.Add(hijos);
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellBeginEdit += View_CellBeginEdit;
             view.CellEndEdit += (s, e) => { if (EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty); };
@@ -74,15 +93,35 @@ namespace Infragistics.Win.UltraWinGrid
             // Only a row the user deleted raises AfterRowsDeleted; rows that leave the data source
             // (a Clear or a reload) do not.
             view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (!borrandoPorUsuario) return; borrandoPorUsuario = false; if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
-            view.UserAddedRow += View_UserAddedRow;
-            view.RowValidating += View_RowValidating;
-            view.RowValidated += View_RowValidated;
+            view.RowLeave += View_RowLeave;
+            view.Leave += (s, e) => { var cr = view.CurrentCell; if (cr != null) DejarFila(RowAt(cr.RowIndex), true); };
             view.DataError += View_DataError;
             view.DataBindingComplete += (s, e) => ApplyRowStates();
+            view.MouseDoubleClick += (s, e) =>
+            {
+                var hit = view.HitTest(e.X, e.Y);
+                var r = hit.Type == DataGridViewHitTestType.RowHeader ? RowAt(hit.RowIndex) : null;
+                if (r != null) { r.Activate(); Expandir(r, !r.Expanded); }
+            };
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
-            view.KeyPress += (s, e) => OnKeyPress(e);
-            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.KeyPress += (s, e) =>
+            {
+                OnKeyPress(e);
+                // typing on a list cell opens its list at the first item that starts with the key
+                if (!e.Handled && char.IsLetterOrDigit(e.KeyChar) && AbrirLista())
+                {
+                    int i = lista.FindString(e.KeyChar.ToString());
+                    if (i >= 0) lista.SelectedIndex = i;
+                    e.Handled = true;
+                }
+            };
+            view.MouseDown += (s, e) =>
+            {
+                OnMouseDown(e);
+                var hit = view.HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.None && e.Y > view.ColumnHeadersHeight && AbrirFilaNueva(false)) view.Focus();
+            };
             view.MouseUp += (s, e) => OnMouseUp(e);
             view.MouseMove += (s, e) => OnMouseMove(e);
             view.Click += (s, e) => OnClick(e);
@@ -146,16 +185,19 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 view.DataSource = null;
                 view.Columns.Clear();
+                listas.Clear();
                 BuildViewColumns();
                 if (boundList != null) view.DataSource = boundList;
             }
             finally { syncing = false; }
+            MostrarHijos();
         }
 
         bool resyncQueued;
         protected override void OnRowsChanged()
         {
             ApplyRowStates();
+            if (filaHijos != null && !Rows.Contains(filaHijos)) MostrarHijos();
             // the view's own row list can drift from the data on adds; check once the change is through
             if (!resyncQueued && IsHandleCreated) { resyncQueued = true; BeginInvoke((Action)ResyncView); }
         }
@@ -182,12 +224,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DataGridViewColumn vc;
             var type = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
-            if (c.ValueList != null && c.Style != ColumnStyle.Button && c.Style != ColumnStyle.EditButton)
-            {
-                var cb = new DataGridViewComboBoxColumn { DisplayMember = "Text", ValueMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
-                cb.DataSource = PairsOf(c);
-                vc = cb;
-            }
+            // a column with a value list shows the item's text and is edited through the list (AbrirLista)
+            if (WantsCombo(c))
+                vc = new DataGridViewTextBoxColumn();
             else if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton)
                 vc = new DataGridViewButtonColumn { UseColumnTextForButtonValue = false };
             else if (c.Style == ColumnStyle.CheckBox || type == typeof(bool))
@@ -220,16 +259,6 @@ namespace Infragistics.Win.UltraWinGrid
             return pairs;
         }
 
-        /// <summary>A value list can change after its column was made (a drop-down bound later): take its items again.</summary>
-        static void RefreshPairs(DataGridViewComboBoxColumn cb, UltraGridColumn c)
-        {
-            var now = PairsOf(c);
-            var old = cb.DataSource as List<Pair>;
-            bool same = old != null && old.Count == now.Count;
-            for (int i = 0; same && i < now.Count; i++) same = Equals(old[i].Value, now[i].Value) && old[i].Text == now[i].Text;
-            if (!same) cb.DataSource = now;
-        }
-
         void BuildViewColumns()
         {
             foreach (var c in Band0.Columns)
@@ -244,7 +273,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         bool ColumnTypeMatches(DataGridViewColumn vc, UltraGridColumn c)
         {
-            if (WantsCombo(c)) return vc is DataGridViewComboBoxColumn cb && cb.Tag == c;
+            if (WantsCombo(c)) return vc is DataGridViewTextBoxColumn;
             if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton) return vc is DataGridViewButtonColumn;
             var type = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
             if (c.Style == ColumnStyle.CheckBox || type == typeof(bool)) return vc is DataGridViewCheckBoxColumn;
@@ -286,7 +315,7 @@ namespace Infragistics.Win.UltraWinGrid
             var tpl = Rows.TemplateAddRow;
             bool allowAdd = addNew != 0 && addNew != AllowAddNew.No && allowUpdate && boundList is IBindingList bl && bl.AllowNew
                 && !tpl.Hidden && tpl.Activation == Activation.AllowEdit;
-            if (view.AllowUserToAddRows != allowAdd) { try { view.AllowUserToAddRows = allowAdd; } catch { } }
+            permiteAgregar = allowAdd;
             var click = bo.CellClickAction != 0 ? bo.CellClickAction : ov.CellClickAction;
             var mode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
             if (view.SelectionMode != mode) view.SelectionMode = mode;
@@ -307,6 +336,8 @@ namespace Infragistics.Win.UltraWinGrid
                 vc.ReadOnly = !allowUpdate || act == Activation.NoEdit || act == Activation.ActivateOnly || act == Activation.Disabled
                     || c.Style == ColumnStyle.TextUneditable || (c.prop != null && c.prop.IsReadOnly);
                 if (vc is DataGridViewButtonColumn) vc.ReadOnly = false;
+                // a list cell is edited through its list (AbrirLista)
+                if (WantsCombo(c)) { if (!vc.ReadOnly) listas.Add(vc); else listas.Remove(vc); vc.ReadOnly = true; }
                 vc.DefaultCellStyle.Format = c.Format;
                 vc.DefaultCellStyle.NullValue = vc is DataGridViewCheckBoxColumn ? (object)false : c.NullText ?? "";
                 if (vc is DataGridViewTextBoxColumn tb && c.MaxLength > 0) tb.MaxInputLength = c.MaxLength;
@@ -387,13 +418,12 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeRowUpdate(this, ce);
                 if (ce.Cancel) return false;
             }
-            var vista = (VistaGrid)view;
-            bool antes = vista.AgregandoFila;
-            vista.AgregandoFila = true;
-            try { if (r.ListObject is IEditableObject eo) eo.EndEdit(); }
-            finally { vista.AgregandoFila = antes; }
+            // the handler may have reloaded the data: a row no longer in it has nothing to commit
+            try { if (r.ListObject is IEditableObject eo) eo.EndEdit(); } catch (Exception) { }
             r.IsAddRow = false;
             r.Pendiente = false;
+            r.EditadaPorUsuario = false;
+            if (filaNueva == r) filaNueva = null;
             if (cambio && EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.AfterRowUpdate)) AfterRowUpdate?.Invoke(this, new RowEventArgs(r));
             return true;
         }
@@ -408,6 +438,14 @@ namespace Infragistics.Win.UltraWinGrid
             var row = base.GetActiveRow();
             var cell = base.GetActiveCell();
             if (syncing) return;
+            if (row != null && row.IsTemplate)
+            {
+                // the code activates the template add row: the user types in a new row
+                if (!AbrirFilaNueva(false)) return;
+                row = filaNueva;
+                cell = cell == null ? null : row.GetCell(cell.Column);
+                SetActiveRowField(row); SetActiveCellField(cell);
+            }
             int vr = ViewRowOf(row);
             try
             {
@@ -422,8 +460,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         int FirstVisibleColumn()
         {
-            var c = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            return c == null ? -1 : c.Index;
+            var cols = VisibleColumns();
+            return cols.Count == 0 ? -1 : cols[0].Index;
         }
 
         internal override UltraGridRow GetActiveRow()
@@ -471,6 +509,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (be.Cancel) return;
             }
             cell.Row.WriteValue(cell.Column, value);
+            if (byUser) cell.Row.EditadaPorUsuario = true;
             if (view.Rows.Count > 0) view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
             if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
         }
@@ -509,6 +548,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (EvOn(GridEventIds.BeforeRowActivate)) BeforeRowActivate?.Invoke(this, new RowEventArgs(row));
                     if (EvOn(GridEventIds.AfterRowActivate)) AfterRowActivate?.Invoke(this, EventArgs.Empty);
                 }
+                MostrarHijos();
             }
             if (cell != lastActiveCell)
             {
@@ -533,21 +573,19 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeEnterEditMode(this, ce);
                 if (ce.Cancel) { e.Cancel = true; return; }
             }
-            // the list as it stands now (a handler above may have filtered the drop-down)
-            if (view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cb && cell.Column.ValueList != null) RefreshPairs(cb, cell.Column);
+            valorAlEditar = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            celdaEditada = cell;
             if (EvOn(GridEventIds.AfterEnterEditMode)) AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>The cell being edited and its value then: leaving it unchanged is no update.</summary>
+        UltraGridCell celdaEditada;
+        object valorAlEditar;
+        static object Vacio(object v) => v == null || v is DBNull || (v is string t && t.Length == 0) ? null : v;
 
         object ParseEdited(UltraGridColumn c, DataGridViewCell vcell, object formatted)
         {
             var type = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
-            if (vcell is DataGridViewComboBoxCell)
-            {
-                var text = formatted as string;
-                if (string.IsNullOrEmpty(text)) return DBNull.Value;
-                foreach (var kv in c.ValueList.GetPairs()) if (kv.Value == text) return kv.Key;
-                return text;
-            }
             if (vcell is DataGridViewCheckBoxCell) return formatted is bool b ? b : (object)(formatted is CheckState cs && cs == CheckState.Checked);
             var s = formatted as string;
             if (formatted != null && !(formatted is string)) return formatted;
@@ -601,7 +639,7 @@ namespace Infragistics.Win.UltraWinGrid
         void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
             var c = ColumnAt(e.ColumnIndex);
-            if (c == null || view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn || view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            if (c == null || view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
             try
             {
                 var v = ParseEdited(c, view.Rows[e.RowIndex].Cells[e.ColumnIndex], e.Value);
@@ -616,7 +654,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (syncing || e.RowIndex < 0) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
-            if (!cell.Column.IsBound) cell.Row.unboundValues[cell.Column.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            var valor = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            bool igual = celdaEditada == cell && Equals(Vacio(valorAlEditar), Vacio(valor));
+            celdaEditada = null;
+            if (igual) return;
+            if (!cell.Column.IsBound) cell.Row.unboundValues[cell.Column.Key] = valor;
+            cell.Row.EditadaPorUsuario = true;
             if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
         }
 
@@ -639,7 +682,6 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null) return;
             var v = r.ReadValue(c);
             if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v is bool b && b; e.FormattingApplied = true; return; }
-            if (view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) return;
             e.Value = r.GetCell(c).FormatValue(v);
             e.FormattingApplied = true;
         }
@@ -648,11 +690,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (!view.IsCurrentCellDirty) return;
             var cc = view.CurrentCell;
-            if (cc is DataGridViewCheckBoxCell || cc is DataGridViewComboBoxCell)
+            if (cc is DataGridViewCheckBoxCell)
             {
                 var cell = CellAt(cc.RowIndex, cc.ColumnIndex);
                 if (cell != null && EvOn(GridEventIds.CellChange)) CellChange?.Invoke(this, new CellEventArgs(cell));
-                if (cc is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                view.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
         }
 
@@ -668,7 +710,7 @@ namespace Infragistics.Win.UltraWinGrid
             hookedEditor = ctl;
             ctl.TextChanged += (s, a) =>
             {
-                if (!view.IsCurrentCellInEditMode || view.CurrentCell is DataGridViewComboBoxCell || view.CurrentCell is DataGridViewCheckBoxCell) return;
+                if (!view.IsCurrentCellInEditMode || view.CurrentCell is DataGridViewCheckBoxCell) return;
                 var cell = view.CurrentCell == null ? null : CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
                 if (cell != null && EvOn(GridEventIds.CellChange)) CellChange?.Invoke(this, new CellEventArgs(cell));
             };
@@ -689,6 +731,142 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.RowIndex < 0) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell != null && EvOn(GridEventIds.ClickCell)) ClickCell?.Invoke(this, new ClickCellEventArgs(cell));
+            // a click on a drop-down cell opens its list
+            var cur = view.CurrentCell;
+            if (cur != null && cur.RowIndex == e.RowIndex && cur.ColumnIndex == e.ColumnIndex) AbrirLista();
+        }
+
+        // ---------------------------------------------------------------- child bands
+        /// <summary>The rows of the child bands of the active row, when that row is expanded: one page per
+        /// shown child band, below the rows (the user expands or collapses a row by double-clicking its header).</summary>
+        readonly TabControl hijos = new TabControl { Dock = DockStyle.Bottom, Height = 150, Visible = false };
+        UltraGridRow filaHijos;
+
+        void Expandir(UltraGridRow r, bool expandir)
+        {
+            if (expandir && BeforeRowExpanded != null)
+            {
+                var ce = new CancelableRowEventArgs(r);
+                BeforeRowExpanded(this, ce);
+                if (ce.Cancel) return;
+            }
+            r.Expanded = expandir;
+        }
+
+        internal override void RowExpandedChanged(UltraGridRow row) { if (row == ActiveRow) MostrarHijos(); }
+
+        void MostrarHijos()
+        {
+            var r = ActiveRow;
+            var bandas = new List<UltraGridChildBand>();
+            if (r != null && r.Expanded && !r.IsTemplate && DisplayLayout.ViewStyle != ViewStyle.SingleBand)
+                foreach (var cb in r.ChildBands) if (!cb.Band.Hidden && cb.Rows.list != null) bandas.Add(cb);
+            if (bandas.Count == 0) { filaHijos = null; hijos.Visible = false; hijos.TabPages.Clear(); return; }
+            if (filaHijos == r && hijos.Visible) return;
+            filaHijos = r;
+            hijos.TabPages.Clear();
+            foreach (var cb in bandas)
+            {
+                var banda = cb.Band;
+                var vista = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
+                vista.DataBindingComplete += (s, e) =>
+                {
+                    foreach (DataGridViewColumn vc in vista.Columns)
+                    {
+                        var c = banda.Columns.Find(vc.DataPropertyName);
+                        vc.Visible = c != null && !c.Hidden;
+                        if (c != null) vc.HeaderText = c.Header.Caption ?? c.Key;
+                    }
+                };
+                vista.CellFormatting += (s, e) =>
+                {
+                    var c = e.ColumnIndex < 0 ? null : banda.Columns.Find(vista.Columns[e.ColumnIndex].DataPropertyName);
+                    if (c?.ValueList == null || e.Value == null || e.Value is DBNull) return;
+                    int i = -1; var t = c.ValueList.GetText(e.Value, ref i);
+                    if (t != null) { e.Value = t; e.FormattingApplied = true; }
+                };
+                var pagina = new TabPage(banda.Header.Caption ?? banda.Key);
+                pagina.Controls.Add(vista);
+                hijos.TabPages.Add(pagina);
+                vista.DataSource = cb.Rows.list;
+            }
+            hijos.Visible = true;
+        }
+
+        // ---------------------------------------------------------------- drop-down cells
+        /// <summary>The view columns whose value list the user may pick from.</summary>
+        readonly HashSet<DataGridViewColumn> listas = new HashSet<DataGridViewColumn>();
+        ListBox lista;
+
+        /// <summary>The open value list: Enter or Tab picks the item, Escape closes it.</summary>
+        sealed class ListaValores : ListBox
+        {
+            internal UltraGrid grid;
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                var k = keyData & Keys.KeyCode;
+                if (k == Keys.Enter || k == Keys.Tab) { grid.ElegirDeLista(); return true; }
+                if (k == Keys.Escape) { grid.CerrarLista(); return true; }
+                return base.ProcessDialogKey(keyData);
+            }
+        }
+        UltraGridCell celdaLista;
+
+        /// <summary>Opens the value list of the current cell under it (click, F4 or Alt+Down); picking an
+        /// item sets the cell's value to the item's data value, raising CellChange, BeforeCellUpdate
+        /// and AfterCellUpdate.</summary>
+        internal bool AbrirLista()
+        {
+            var cur = view.CurrentCell;
+            if (cur == null || !listas.Contains(view.Columns[cur.ColumnIndex])) return false;
+            var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
+            if (cell == null || cell.Activation != Activation.AllowEdit || cell.Row.Activation != Activation.AllowEdit) return false;
+            if (EvOn(GridEventIds.BeforeEnterEditMode) && BeforeEnterEditMode != null)
+            {
+                var ce = new CancelEventArgs();
+                BeforeEnterEditMode(this, ce);
+                if (ce.Cancel) return false;
+            }
+            // the list as it stands now (a handler above may have filtered the drop-down)
+            var pairs = PairsOf(cell.Column);
+            if (lista == null)
+            {
+                lista = new ListaValores { grid = this, DisplayMember = "Text", IntegralHeight = false, Visible = false };
+                lista.MouseClick += (s, e) => ElegirDeLista();
+                lista.Leave += (s, e) => CerrarLista();
+                view.Controls.Add(lista);
+            }
+            celdaLista = cell;
+            lista.DataSource = pairs;
+            lista.SelectedIndex = pairs.FindIndex(p => ValueList.SameValue(p.Value, cell.Value));
+            var rc = view.GetCellDisplayRectangle(cur.ColumnIndex, cur.RowIndex, false);
+            int alto = Math.Min(10, Math.Max(1, pairs.Count)) * lista.ItemHeight + 4;
+            int y = rc.Bottom + alto <= view.ClientSize.Height ? rc.Bottom : Math.Max(0, rc.Top - alto);
+            lista.Bounds = new Rectangle(rc.Left, y, Math.Max(rc.Width, 150), alto);
+            lista.Visible = true;
+            lista.BringToFront();
+            lista.Focus();
+            if (EvOn(GridEventIds.AfterEnterEditMode)) AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
+        void ElegirDeLista()
+        {
+            var cell = celdaLista;
+            var item = lista.SelectedItem as Pair;
+            CerrarLista();
+            if (cell == null || item == null) return;
+            if (EvOn(GridEventIds.CellChange)) CellChange?.Invoke(this, new CellEventArgs(cell));
+            SetCellValue(cell, item.Value ?? DBNull.Value, true);
+        }
+
+        void CerrarLista()
+        {
+            if (lista == null || !lista.Visible) return;
+            celdaLista = null;
+            lista.Visible = false;
+            view.Focus();
+            if (EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty);
         }
 
         void View_SelectionChanged(object sender, EventArgs e)
@@ -718,42 +896,69 @@ namespace Infragistics.Win.UltraWinGrid
             Selected.Rows.l.Remove(r);
         }
 
-        void View_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        bool permiteAgregar;
+        /// <summary>The row the user (or the code activating the template add row) opened and has not
+        /// yet typed in: leaving it untouched takes it out again.</summary>
+        UltraGridRow filaNueva;
+
+        /// <summary>Opens a new row where the layout allows adding: from the last row (Down) or anywhere.</summary>
+        internal bool AbrirFilaNueva(bool desdeUltima)
         {
-            int i = e.Row.Index - 1;
+            if (!permiteAgregar) return false;
+            var cur = view.CurrentCell;
+            if (desdeUltima && (cur == null || NextVisibleRow(cur.RowIndex, 1) >= 0)) return false;
+            if (filaNueva != null && !filaNueva.EditadaPorUsuario && Rows.Contains(filaNueva)) { filaNueva.Activate(); return true; }
+            // the row being left is committed first (the add itself raises no RowLeave); a cancel keeps the user on it
+            var dejada = cur == null ? null : RowAt(cur.RowIndex);
+            EndGridEdit();
+            if (dejada != null && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada)) return true;
+            var r = AddNewRow(Band0);
+            if (r == null) return false;
+            filaNueva = r;
+            return true;
+        }
+
+        /// <summary>Escape on a row the user changed but did not commit: its changes are dropped, and a row
+        /// added and never committed goes.</summary>
+        internal bool DeshacerFila()
+        {
+            var r = ActiveRow;
+            if (r == null || r.IsTemplate || !(r.EditadaPorUsuario || r.IsAddRow)) return false;
+            var drv = r.ListObject as DataRowView;
+            if (drv != null && (drv.IsEdit || drv.IsNew)) drv.CancelEdit();
+            if (r.IsAddRow && drv != null && drv.Row.RowState == DataRowState.Added) drv.Row.Delete();
+            r.EditadaPorUsuario = false; r.IsAddRow = false;
+            if (filaNueva == r) filaNueva = null;
             Rows.Invalidate();
-            var r = RowAt(i);
-            if (r == null || r.IsTemplate) return;
-            if (EvOn(GridEventIds.BeforeRowInsert) && BeforeRowInsert != null)
-            {
-                var be = new BeforeRowInsertEventArgs(Band0, null);
-                BeforeRowInsert(this, be);
-                if (be.Cancel) { BeginInvoke((Action)(() => { try { view.CancelEdit(); (r.ListObject as IEditableObject)?.CancelEdit(); } catch { } })); return; }
-            }
-            r.IsAddRow = true;
-            r.ApplyTemplate(Rows.TemplateAddRow);
-            if (EvOn(GridEventIds.AfterRowInsert)) AfterRowInsert?.Invoke(this, new RowEventArgs(r));
+            view.Invalidate();
+            return true;
         }
 
-        void View_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        /// <summary>The view raises RowLeave also on moves inside a row: once the move is through,
+        /// a row that the user really left is committed (or taken out, if it was opened and left untouched).</summary>
+        void View_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
+            if (syncing || agregandoFila) return;
             var r = RowAt(e.RowIndex);
-            if (r == null || !r.DataChanged || !EvOn(GridEventIds.RowUpdating)) return;
-            if (EvOn(GridEventIds.BeforeRowUpdate) && BeforeRowUpdate != null)
-            {
-                var ce = new CancelableRowEventArgs(r);
-                BeforeRowUpdate(this, ce);
-                if (ce.Cancel) e.Cancel = true;
-            }
+            if (r != null && IsHandleCreated) BeginInvoke((Action)(() => DejarFila(r, false)));
         }
 
-        void View_RowValidated(object sender, DataGridViewCellEventArgs e)
+        /// <summary>Commits a row the user leaves (another row, or the grid): BeforeRowUpdate (which may
+        /// cancel and keep the user on it), the data source's EndEdit and AfterRowUpdate, as ConfirmarFila.</summary>
+        void DejarFila(UltraGridRow r, bool saliendoDelGrid)
         {
-            var r = RowAt(e.RowIndex);
-            if (r == null || !r.DataChanged) return;
-            r.IsAddRow = false;
-            r.Pendiente = false;
-            if (EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.AfterRowUpdate)) AfterRowUpdate?.Invoke(this, new RowEventArgs(r));
+            if (r == null || r.IsTemplate || r.ParentCollection != Rows || !Rows.Contains(r)) return;
+            if (!saliendoDelGrid && ActiveRow == r && view.ContainsFocus) return;
+            if (r == filaNueva && !r.EditadaPorUsuario)
+            {
+                filaNueva = null;
+                if (r.ListObject is DataRowView drv && drv.IsNew) drv.CancelEdit(); else r.DeleteItem();
+                Rows.Invalidate();
+                return;
+            }
+            if (!r.EditadaPorUsuario && !r.IsAddRow) return;
+            EndGridEdit();
+            if (!ConfirmarFila(r)) { r.Activate(); if (saliendoDelGrid && IsHandleCreated) BeginInvoke((Action)(() => view.Focus())); }
         }
 
         void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -776,9 +981,8 @@ namespace Infragistics.Win.UltraWinGrid
                 case UltraGridAction.EnterEditMode:
                 case UltraGridAction.EnterEditModeAndDropdown:
                     if (cur == null) return false;
-                    bool ok = view.BeginEdit(true);
-                    if (ok && action == UltraGridAction.EnterEditModeAndDropdown && view.EditingControl is ComboBox cb) cb.DroppedDown = true;
-                    return ok;
+                    if (listas.Contains(view.Columns[cur.ColumnIndex])) return action == UltraGridAction.EnterEditModeAndDropdown ? AbrirLista() : true;
+                    return view.BeginEdit(true);
                 case UltraGridAction.ExitEditMode:
                     if (!view.IsCurrentCellInEditMode) return false;
                     return view.EndEdit();
@@ -827,6 +1031,7 @@ namespace Infragistics.Win.UltraWinGrid
         bool SetCurrent(int row, int col)
         {
             if (row < 0 || col < 0) return false;
+            EndGridEdit();
             try { view.CurrentCell = view.Rows[row].Cells[col]; return true; } catch { return false; }
         }
 
@@ -834,10 +1039,21 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var cur = view.CurrentCell;
             if (cur == null) return SetCurrent(NextVisibleRow(-1, 1), FirstVisibleColumn());
-            var next = view.Columns.GetNextColumn(view.Columns[cur.ColumnIndex], DataGridViewElementStates.Visible, DataGridViewElementStates.None);
-            if (next != null) return SetCurrent(cur.RowIndex, next.Index);
+            var cols = VisibleColumns();
+            int i = cols.IndexOf(view.Columns[cur.ColumnIndex]);
+            if (i >= 0 && i + 1 < cols.Count) return SetCurrent(cur.RowIndex, cols[i + 1].Index);
             int r = NextVisibleRow(cur.RowIndex, 1);
             return r >= 0 && SetCurrent(r, FirstVisibleColumn());
+        }
+
+        /// <summary>The shown columns in their order on screen (the view's own GetNextColumn/GetFirstColumn
+        /// give nothing under Mono).</summary>
+        List<DataGridViewColumn> VisibleColumns()
+        {
+            var l = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in view.Columns) if (c.Visible) l.Add(c);
+            l.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            return l;
         }
 
         private bool agregandoFila;
@@ -859,7 +1075,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 var cm = BindingContext?[boundList] as CurrencyManager;
-                if (cm != null) { ((VistaGrid)view).AgregandoFila = true; try { cm.AddNew(); } finally { ((VistaGrid)view).AgregandoFila = false; } item = cm.Current; }
+                if (cm != null) { cm.AddNew(); item = cm.Current; }
                 else item = bl.AddNew();
             }
             catch { item = bl.AddNew(); }

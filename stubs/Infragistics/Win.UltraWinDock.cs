@@ -1,7 +1,7 @@
 // Stand-in for the vendor namespace Infragistics.Win.UltraWinDock (Infragistics control suite):
 // the dock manager is accepted and its panes hold what the Designer code gives them; the docking
 // areas and dockable windows are plain panels, so the docked controls are shown docked (an
-// unpinned pane is shown docked at the right of its form).
+// unpinned pane is shown docked at the side of its dock area, as big as that area).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -114,15 +114,46 @@ namespace Infragistics.Win.UltraWinDock
         public UltraDockManager Owner { get; set; }
     }
 
-    /// <summary>Holds the windows of unpinned panes; shown docked at the right with its window.</summary>
+    /// <summary>
+    /// Holds the windows of unpinned panes; shown docked at the side of the pane's dock area
+    /// (bottom or right), as big as that area, beside the form's other controls.
+    /// </summary>
     public class AutoHideControl : Panel
     {
-        public UltraDockManager Owner { get; set; }
+        public UltraDockManager Owner { get => owner; set { owner = value; Colocar(); } }
+        UltraDockManager owner;
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            Dock = DockStyle.Right;
-            Width = Math.Max(Width, e.Control.Width);
+            Colocar();
+        }
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // Placed again and docked first once the form holds all its controls (the Designer
+            // sets the size last), so that a control that fills the form takes only the space left.
+            Colocar();
+            if (Parent != null) SendToBack();
+        }
+        void Colocar()
+        {
+            if (Controls.Count == 0) return;
+            Control w = Controls[0];
+            DockAreaPane area = null;
+            if (owner != null)
+                foreach (var a in owner.DockAreas)
+                    foreach (var p in a.Panes)
+                        if (p is DockableControlPane cp && cp.Control != null && cp.Control.Parent == w) area = a;
+            if (area != null && area.DockedLocation == DockedLocation.DockedBottom)
+            {
+                Dock = DockStyle.Bottom;
+                Height = area.Size.Height > 0 ? area.Size.Height : w.Height;
+            }
+            else
+            {
+                Dock = DockStyle.Right;
+                Width = area != null && area.Size.Width > 0 ? area.Size.Width : w.Width;
+            }
         }
     }
 }

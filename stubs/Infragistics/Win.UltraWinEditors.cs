@@ -284,16 +284,23 @@ namespace Infragistics.Win.UltraWinEditors
             Relayout();
         }
 
-        /// <summary>Buttons side by side in a wide set, one under another in a tall one.</summary>
+        /// <summary>
+        /// Buttons side by side in a wide set, one under another in a tall one; a wide set whose
+        /// buttons do not fit in one row wraps them onto further rows.
+        /// </summary>
         void Relayout()
         {
             bool across = Width > Height * 2;
+            int ancho = 0;
+            foreach (var rb in buttons) ancho += rb.PreferredSize.Width + Math.Max(ItemSpacingHorizontal, 4);
+            bool filas = across && ancho > Width + Math.Max(ItemSpacingHorizontal, 4);
             int x = 0, y = 0;
             foreach (var rb in buttons)
             {
                 var size = rb.PreferredSize;
                 rb.AutoSize = false;
-                rb.Bounds = new Rectangle(x, y, size.Width, across ? Math.Max(Height, 1) : size.Height);
+                if (filas && x > 0 && x + size.Width > Width) { x = 0; y += size.Height + ItemSpacingVertical; }
+                rb.Bounds = new Rectangle(x, y, size.Width, across && !filas ? Math.Max(Height, 1) : size.Height);
                 if (across) x += size.Width + Math.Max(ItemSpacingHorizontal, 4); else y += size.Height + ItemSpacingVertical;
             }
         }

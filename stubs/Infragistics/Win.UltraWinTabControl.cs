@@ -14,6 +14,15 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabPageControl : TabPage
     {
         public UltraTab Tab { get; internal set; }
+
+        /// <summary>A page that the form places at (0, 0) of its tab control covers the whole
+        /// control: that tab control shows no tab strip (its screen moves between pages itself).</summary>
+        internal bool CubreControl;
+        public new Point Location
+        {
+            get => base.Location;
+            set { CubreControl = value == Point.Empty; base.Location = value; (Parent as UltraTabControl)?.AjustarPaginas(); }
+        }
     }
 
     /// <summary>The page whose controls every tab shares: kept off the tab strip.</summary>
@@ -96,7 +105,9 @@ namespace Infragistics.Win.UltraWinTabControl
             if (page == null) return;
             var all = new List<Control>(SharedControls.l);
             if (SharedControlsPage != null) foreach (Control c in SharedControlsPage.Controls) if (!all.Contains(c)) all.Add(c);
-            foreach (var c in all) if (c.Parent != page) { SharedControls.Add(c); c.Parent = page; c.BringToFront(); }
+            // a docked shared control takes its edge of the page first (docking runs from the back), the page's own fill
+            // takes the rest; an undocked one lies on top of the page's controls
+            foreach (var c in all) if (c.Parent != page) { SharedControls.Add(c); c.Parent = page; if (c.Dock != DockStyle.None) c.SendToBack(); else c.BringToFront(); }
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
@@ -197,7 +208,20 @@ namespace Infragistics.Win.UltraWinTabControl
         public UIElementButtonStyle TabButtonStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public void BeginInit() { }
-        public void EndInit() { Sync(); }
+        public void EndInit() { Sync(); AjustarPaginas(); }
+
+        bool SinPestanas
+        {
+            get { foreach (var t in Tabs) if (t.TabPage != null && t.TabPage.CubreControl) return true; return false; }
+        }
+        /// <summary>Without a tab strip the pages take the whole control.</summary>
+        public override Rectangle DisplayRectangle => SinPestanas ? ClientRectangle : base.DisplayRectangle;
+        internal void AjustarPaginas()
+        {
+            var r = DisplayRectangle;
+            foreach (TabPage p in TabPages) if (p.Bounds != r) p.Bounds = r;
+        }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); if (SinPestanas) AjustarPaginas(); }
         bool avisoInicial;
         protected override void OnCreateControl()
         {

@@ -212,6 +212,23 @@ namespace WorkShop.Tests
             Assert.Equal("5000 3000 6 " + servicio, Valor("select p.kilometros || ' ' || p.millas || ' ' || p.meses || ' ' || ps.servicioid from taller.plantilla p join taller.t_plantilla_servicio ps using (plantillaid) where p.nombre = :p0", nombre));
         }
 
+        [Fact]
+        public void PlantillaSinNombreNoSeGuarda()
+        {
+            object antes = Valor("select count(*) from taller.plantilla");
+            using (var frm = Abrir(new frmPlantillasMantenimiento(Program.ConnectionString, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                Escribir(C<Control>(frm, "txtKilometros"), 10000);
+                Escribir(C<Control>(frm, "txtMillas"), 6000);
+                Escribir(C<Control>(frm, "txtMeses"), 12);
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("no tiene nombre"));
+            }
+            Assert.Equal(antes, Valor("select count(*) from taller.plantilla"));
+        }
+
         /// <summary>A vehicle (brand, model, engine) and the values a specification picks from.</summary>
         private static int[] Vehiculo()
         {
@@ -348,7 +365,8 @@ namespace WorkShop.Tests
             using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
             using (var d = new Dialogos())
             {
-                foreach (string adicional in new[] { "ORIGINAL", "REEMPLAZO" })
+                // First without the optional extra description (left empty), then with one.
+                foreach (string adicional in new[] { null, "REEMPLAZO" })
                 {
                     d.AlAbrir = ElegirVehiculo(v);
                     d.Respuesta = DialogResult.OK;
@@ -357,7 +375,7 @@ namespace WorkShop.Tests
                     fila.Cells["codigoproducto"].Value = producto;
                     fila.Cells["grupoid"].Value = grupos.Rows[0][0];
                     fila.Cells["subgrupoid"].Value = grupos.Rows[0][1];
-                    fila.Cells["descripcionadicionalproducto"].Value = adicional;
+                    if (adicional != null) fila.Cells["descripcionadicionalproducto"].Value = adicional;
                     fila.Update();
                     d.AlAbrir = null;
                     d.Respuesta = DialogResult.Yes;
@@ -633,6 +651,55 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, x => x.Contains("ya existe"));
             }
             Assert.Equal(1L, Valor("select count(*) from taller.v_especificacion_generica g where g.marca = :p0", marca));
+        }
+
+        [Fact]
+        public void PropiedadesAdicionalesDeUnaEspecificacionSeGuardanConSuTipoNuevo()
+        {
+            int[] v = Vehiculo();
+            Valor("insert into taller.vehiculotransmision (descripcion) values ('MANUAL'); insert into taller.vehiculotrenmanejo (descripcion) values ('FWD'); insert into taller.vehiculofrenos (descripcion) values ('DISCO'); " +
+                "insert into taller.vehiculodireccion (descripcion) values ('HIDRAULICA'); insert into taller.vehiculoinyeccion (descripcion) values ('MPFI'); insert into taller.vehiculosuspencion_d (descripcion) values ('MCPHERSON'); " +
+                "insert into taller.vehiculosuspencion_t (descripcion) values ('EJE')");
+            int especificacion = Especificacion(v, "1.6 L4");
+            string tipo = Unico("COLOR");
+            using (PgSqlConnection conexion = Program.Conexion())
+            using (var frm = Abrir(new frmMantenimientoPropiedadesAdicionalesEspecificacionesVehiculos(conexion)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                // The user picks the specification step by step and confirms it with Return.
+                var sel = C<Galnelin.WorkShop.CVehiculo.cEspecificacionSeleccion>(frm, "cEspecificacionSeleccion1");
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cbxMarca").Value = Valor("select marca from taller.marca where marcaid = :p0", v[0]);
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(sel, "cbxVersion").Value = "V";
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(sel, "cbxAnio").Value = 2015;
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cbxModelo").Value = v[1];
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cmbMotor").Value = v[2];
+                H(sel, "cmbSuspencion_Validating", sel, new System.ComponentModel.CancelEventArgs());
+                sel.cbxEspecificaciones.Value = especificacion;
+                H(sel, "cbxEspecificaciones_KeyDown", sel.cbxEspecificaciones, new KeyEventArgs(Keys.Return));
+                Assert.True(C<Button>(frm, "cmdModificar").Enabled);
+
+                // A new kind of property, made in the screen that "Crear Nuevo Tipo de Propiedad" opens; once
+                // that screen is closed the new kind can be picked.
+                using (var tipos = new frmMantenimientoTiposPropiedades(conexion))
+                {
+                    var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(tipos, "grdDetalle").DisplayLayout.Bands[0].AddNew();
+                    fila.Cells["descripcion"].Value = tipo;
+                    fila.Update();
+                }
+                int propiedad = Id("select propiedadid from taller.especificacion_propiedades_tipos where descripcion = :p0", tipo);
+                C<Button>(frm, "cmdAgregarNuevaPropiedad").PerformClick();
+
+                // The grid opens on its add row: the property without a value is refused, then completed.
+                var nueva = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdDetalle").ActiveRow;
+                nueva.Cells["propiedadid"].Value = propiedad;
+                nueva.Update();
+                Assert.Contains(d.Vistos, x => x.Contains("Debe ingresar el valor"));
+                nueva.Cells["valor"].Value = "ROJO";
+                nueva.Update();
+                C<Button>(frm, "cmdModificar").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("Propiedades salvadas"));
+            }
+            Assert.Equal("ROJO", Valor("select valor from taller.especificacion_otras_propiedades p join taller.especificacion_propiedades_tipos t using (propiedadid) where p.especificacionid = :p0 and t.descripcion = :p1", especificacion, tipo));
         }
 
         [Fact]

@@ -304,7 +304,8 @@ namespace WorkShop.Tests
         [Fact]
         public void TraspasarVehiculoAOtroCliente()
         {
-            string a = NuevoCliente("VIEJO" + Unico()), b = NuevoCliente("NUEVO" + Unico());
+            string nuevo = "NUEVO" + Unico();
+            string a = NuevoCliente("VIEJO" + Unico()), b = NuevoCliente(nuevo);
             string placa = "T" + Unico().Substring(0, 6);
             int v = NuevoVehiculo(a, placa);
             using (var d = new Dialogos(DialogResult.Yes))
@@ -312,7 +313,9 @@ namespace WorkShop.Tests
             {
                 f.Show();
                 cBuscarCliente bc = Campo<cBuscarCliente>(f, "cBuscarCliente1");
-                bc.osCliente.CheckedIndex = 0; bc.txtCliente.Text = b; bc.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                // By name, as the search opens: the customer has no second name.
+                bc.osCliente.CheckedIndex = 1; bc.txtCliente.Text = "prueba " + nuevo.ToLower(); bc.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                Assert.Equal("PRUEBA " + nuevo, bc.grdCliente.Rows[0].Cells["nombre"].Text);
                 Clic(f, "cmdSiguiente_Click");
                 Clic(f, "cmdSiguiente_Click");
                 cBuscarVehiculo bv = Campo<cBuscarVehiculo>(f, "cBuscarVehiculo1");

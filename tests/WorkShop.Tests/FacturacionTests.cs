@@ -233,6 +233,58 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
+        /// Job 1 tax-exempt: the exemption asks for its document (an exempt purchase order), the
+        /// options refuse to go on while the purchase order number is empty, and the invoice
+        /// confirmed as the opener passes the document on carries no tax, the document type and
+        /// its number.
+        /// </summary>
+        [Fact]
+        public void FacturarExentaDeImpuesto()
+        {
+            Orden o = CrearOrden();
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                var ds = new dsOrdenTrabajo(); var dsC = new dsCliente();
+                Cargar(c, o.OT, ds, dsC, new dsVehiculoEspecificacion(), new dsEstado());
+                using (var op = new frmOpcionesFacturar(c, Sucursal, ds))
+                {
+                    op.Show();
+                    C<UltraCombo>(op, "cbxVendedor").Value = o.Vendedor;
+                    using (var d = new Dialogos(DialogResult.OK))
+                    {
+                        d.AlAbrir = f =>
+                        {
+                            C<Control>(f, "txtOrden").Text = "OCE-" + o.OT;
+                            C<Button>(f, "cmdAceptar").PerformClick();
+                        };
+                        C<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(op, "chkExcenta").Checked = true;
+                    }
+                    Assert.Equal("OCE-" + o.OT, op.txtCarnet.Text);
+                    using (var d = new Dialogos(DialogResult.OK))
+                    {
+                        C<UltraButton>(op, "cmdEfectivo").PerformClick();
+                        Assert.Contains(d.Vistos, v => v.Contains("debe ingresar el numero de carnet o orden de compra"));
+                    }
+                    Assert.NotEqual(DialogResult.OK, op.DialogResult);
+                    C<Control>(op, "txtOrdenCompra").Text = "OC-" + o.OT;
+                    C<UltraButton>(op, "cmdEfectivo").PerformClick();
+                    Assert.Equal(DialogResult.OK, op.DialogResult);
+
+                    using (var frm = Confirmar(c, ds, dsC, op))
+                    {
+                        frm.TipoDocumentoExonerado = op.TipoDocumentoExoneracion;
+                        frm.CarnetExoneracion = op.txtCarnet.Text.Trim();
+                        frm.Show();
+                        using (var d = new Dialogos(DialogResult.Yes))
+                            C<UltraButton>(frm, "cmdFacturaOriginal").PerformClick();
+                        Assert.True(frm.SeFacturo);
+                    }
+                }
+            }
+            Assert.Equal("0.00|180.00|2|OCE-" + o.OT, Valor("SELECT impuesto || '|' || total || '|' || tipo_documento_exonerado || '|' || carnetexoneracionimpuesto FROM public.facturas WHERE ordentrabajoid = :p0", o.OT));
+        }
+
+        /// <summary>
         /// The invoice, its lines, its commissions and the marking of the order lines are one
         /// transaction: when a step fails (the line's product left the catalogue after the order
         /// was loaded) nothing of the invoice stays and the line is not marked invoiced.
@@ -371,11 +423,11 @@ namespace WorkShop.Tests
             entregas.ActiveRow.Update();
         }
 
-        private static frmEntregaVehiculo EntregaVehiculo(PgSqlConnection c, int pOT)
+        private static frmEntregaVehiculo EntregaVehiculo(PgSqlConnection c, int pOT, string pUsuario = null)
         {
             var ds = new dsOrdenTrabajo(); var dsC = new dsCliente(); var dsV = new dsVehiculoEspecificacion(); var dsE = new dsEstado();
             Cargar(c, pOT, ds, dsC, dsV, dsE);
-            return new frmEntregaVehiculo(c, ds, dsC, dsV, Program.Usuario, dsE);
+            return new frmEntregaVehiculo(c, ds, dsC, dsV, pUsuario ?? Program.Usuario, dsE);
         }
 
         /// <summary>Job 3: an order whose line is invoiced and fully delivered is closed (state 7) when the vehicle is handed back.</summary>
@@ -407,6 +459,28 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, v => v.Contains("fue entregado y no ha sido facturado"));
                 frm.Show();
                 Assert.False(C<UltraButton>(frm, "cmdEntregar").Enabled);
+            }
+            Assert.Equal(5, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", o.OT)));
+        }
+
+        /// <summary>
+        /// An invoiced line not fully delivered only warns, but then the hand-back asks for the
+        /// permission: a user without it who declines the administrator's key leaves the order open.
+        /// </summary>
+        [Fact]
+        public void EntregarVehiculoConEntregaPendienteSinPermiso()
+        {
+            Orden o = CrearOrden();
+            Valor("UPDATE taller.ordentrabajodetalle SET es_facturado = true WHERE ordentrabajodetalleid = :p0", o.Linea);
+            Valor("INSERT INTO public.usuarios (usuario, nombre, sucursal, permisos) VALUES ('T16SINPERMISO', 'Sin permisos', 'T16', '00000000') ON CONFLICT DO NOTHING");
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.No))
+            using (var frm = EntregaVehiculo(c, o.OT, "T16SINPERMISO"))
+            {
+                Assert.Contains(d.Vistos, v => v.Contains("no ha sido entregado totalmente"));
+                frm.Show();
+                C<UltraButton>(frm, "cmdEntregar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("Clave de Administrador"));
             }
             Assert.Equal(5, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", o.OT)));
         }

@@ -9,6 +9,10 @@ using Galnelin.WorkShop.Gerencia.Ventanas;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecciones;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Tipo_Sistemas;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Mantenimineto_Vehiculos.Marcas;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Mantenimineto_Vehiculos.Modelo;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Permiso_Acceso;
+using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Deteccion_Productos_Historial_Vehiculos;
 using Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Ventanas;
 using Xunit;
 
@@ -51,7 +55,10 @@ namespace WorkShop.Tests
 
         private static frmMantenimientoSistemaNuevo Hub()
         {
-            var hub = new frmMantenimientoSistemaNuevo(Program.Conexion(), Program.UsuarioActual, Program.Sucursal);
+            PgSqlConnection conexion = Program.Conexion();
+            var hub = new frmMantenimientoSistemaNuevo(conexion, Program.UsuarioActual, Program.Sucursal);
+            // The hub leaves its connection to its opener: it is closed with the hub.
+            hub.FormClosed += delegate { conexion.Close(); };
             hub.Show();
             Application.DoEvents();
             return hub;
@@ -253,6 +260,96 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, v => v.Contains("Ya existe"));
             }
             Assert.Equal(1L, Valor("select count(*) from taller_conf.motivos_reproceso where descripcion = :p0", motivo));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Marca_y_su_modelo_se_agregan_desde_la_pagina_de_vehiculos_sin_repetir_la_marca()
+        {
+            var hub = Hub();
+            H(hub, "cmdVehiculo_Click", null, EventArgs.Empty);
+            var marcas = C<ctl_MarcasPrincipal>(hub, "ctl_MarcasPrincipal1");
+            string marca = Unico("MARCA");
+            marcas.cmdNueva.PerformClick();
+            Texto(marcas.ctl_Dialogo_Agregar11, "txtNombreLargo", marca.ToLower());
+            H(marcas.ctl_Dialogo_Agregar11, "picAceptar_Click", null, EventArgs.Empty);
+            int idMarca = Convert.ToInt32(Valor("select marcaid from taller.marca where marca = :p0", marca));
+
+            // The brand's card opens its models page, where the model is added.
+            marcas.flowMarcas.Controls.OfType<ctl_itemVehiculo>().Single(t => t.pro_idMarca == idMarca).cmdVehiculo.PerformClick();
+            var modelos = C<ctl_ModeloPrincipal>(hub, "ctl_ModeloPrincipal1");
+            modelos.cmdNuevo.PerformClick();
+            Texto(modelos.ctl_Dialogo_Agregar11, "txtNombreLargo", "Sedan XL");
+            H(modelos.ctl_Dialogo_Agregar11, "picAceptar_Click", null, EventArgs.Empty);
+            Assert.Equal(1L, Valor("select count(*) from taller.modelo where marcaid = :p0 and modelo = 'Sedan XL'", idMarca));
+            Assert.Single(modelos.flowModelos.Controls.OfType<ctl_itemVehiculo>());
+
+            H(hub, "cmdVehiculo_Click", null, EventArgs.Empty);
+            using (var d = new Dialogos())
+            {
+                marcas.cmdNueva.PerformClick();
+                Texto(marcas.ctl_Dialogo_Agregar11, "txtNombreLargo", marca);
+                H(marcas.ctl_Dialogo_Agregar11, "picAceptar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("Ya existe la marca"));
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.marca where marca = :p0", marca));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Permiso_de_un_modulo_se_da_y_se_quita_solo_a_un_empleado_que_existe()
+        {
+            string codigo = Unico("E");
+            Valor("insert into public.empleados (codigoempleado, sucursal, primernombre, primerapellido) values (:p0, :p1, 'ANA', 'LOPEZ')", codigo, Program.Sucursal);
+            var hub = Hub();
+            H(hub, "cmdPermisos_Click", null, EventArgs.Empty);
+            var permisos = C<ctl_PermisoModulos>(hub, "ctl_PermisoModulos1");
+            permisos.cmbModulo.SelectedIndex = 0;
+            int modulo = Convert.ToInt32(permisos.cmbModulo.SelectedValue);
+            using (var d = new Dialogos())
+            {
+                permisos.txtCodigoEmpleado.Text = "NO" + codigo;
+                permisos.cmdAgregar.PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("no existe"));
+            }
+            permisos.txtCodigoEmpleado.Text = codigo;
+            permisos.cmdAgregar.PerformClick();
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.permisos_modulos where codigo_empleado = :p0 and id_modulo = :p1", codigo, modulo));
+
+            DataGridViewRow fila = permisos.gridPermisos.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["codigo_empleado"].Value) == codigo);
+            Assert.Equal("ANA LOPEZ", fila.Cells["empleado"].Value);
+            permisos.gridPermisos.CurrentCell = fila.Cells["codigo_empleado"];
+            permisos.cmdQuitar.PerformClick();
+            Assert.Equal(0L, Valor("select count(*) from taller_conf.permisos_modulos where codigo_empleado = :p0", codigo));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Producto_detectado_en_el_historial_se_guarda_con_sus_meses_solo_si_existe()
+        {
+            string codigo = Unico("DH");
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'FILTRO DE AIRE')", codigo);
+            var hub = Hub();
+            H(hub, "cmdDeteccionProductosHistorial_Click", null, EventArgs.Empty);
+            var pagina = C<ctlDeteccionProductosHistorialVehiculos>(hub, "ctlDeteccionProductosHistorialVehiculos1");
+            using (var d = new Dialogos())
+            {
+                pagina.txtCodigoProducto.Text = "NO" + codigo;
+                pagina.cmdGuardar.PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("no existe"));
+            }
+            pagina.txtCodigoProducto.Text = codigo;
+            pagina.numMeses.Value = 12;
+            pagina.cmdGuardar.PerformClick();
+            Assert.Equal("12 True", Valor("select meses || ' ' || initcap(activo::text) from taller_conf.productos_deteccion_historial where codigoproducto = :p0", codigo));
+            DataGridViewRow fila = pagina.gridProductos.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["codigoproducto"].Value) == codigo);
+            Assert.Equal("FILTRO DE AIRE", fila.Cells["descripcion"].Value);
+
+            // Disabled, it leaves the list of active products.
+            pagina.gridProductos.CurrentCell = fila.Cells["codigoproducto"];
+            pagina.cmdHabilitado.PerformClick();
+            Assert.Equal(false, Valor("select activo from taller_conf.productos_deteccion_historial where codigoproducto = :p0", codigo));
+            Assert.DoesNotContain(pagina.gridProductos.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["codigoproducto"].Value) == codigo);
             hub.Close();
         }
     }

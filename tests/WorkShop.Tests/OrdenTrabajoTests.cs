@@ -92,16 +92,15 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>The order screen as the menu opens it (frmAbrirOrdenTrabajo).</summary>
+        /// <summary>The order screen as its openers (frmBuscarOrdenTrabajo, frmCrearOT) open it: the order recovered, then shown in the main window.</summary>
         private static frmOrden_Trabajo Abrir(frmPrincipal principal, int orden)
         {
-            ToolStripMenuItem grupo = (ToolStripMenuItem)principal.Menus["Orden de trabajo"];
-            grupo.DropDownItems["Abrir orden de trabajo"].PerformClick();
-            frmAbrirOrdenTrabajo abrir = principal.MdiChildren.OfType<frmAbrirOrdenTrabajo>().Last();
-            abrir.txtOrdenTrabajoID.Text = orden.ToString();
-            abrir.cmdAbrir.PerformClick();
+            frmOrden_Trabajo frm = new frmOrden_Trabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+            frm.RecuperarOrdenTrabajo(orden);
+            frm.MdiParent = principal;
+            frm.Show();
             Application.DoEvents();
-            return principal.MdiChildren.OfType<frmOrden_Trabajo>().LastOrDefault();
+            return frm;
         }
 
         private static cOrdenTrabajo Lineas(frmOrden_Trabajo frm)
@@ -112,24 +111,24 @@ namespace WorkShop.Tests
         }
 
         [Fact]
-        public void AbrirOrden_MuestraEncabezado_YRechazaUnNumeroInexistente()
+        public void AbrirOrden_MuestraEncabezado_YUnaOrdenCerradaNoAdmiteLineasNuevas()
         {
             string u = Unico();
             int orden = NuevaOrden(u);
+            int cerrada = NuevaOrden(Unico(), 7);
             using (var d = new Dialogos(DialogResult.OK))
             using (var principal = new frmPrincipal())
             {
                 principal.Show();
                 frmOrden_Trabajo frm = Abrir(principal, orden);
-                Assert.NotNull(frm);
                 Assert.Equal(orden.ToString(), Campo<Control>(frm, "txtOrdenTrabajoID").Text);
                 Assert.Equal("P" + u, Campo<Control>(frm, "ultraTextEditor10").Text.Trim());
                 Assert.Equal("VIN" + u, Campo<Control>(frm, "txtVIN").Text.Trim());
+                Assert.NotEqual(AllowAddNew.No, Campo<UltraGrid>(Lineas(frm), "grdDetalle").DisplayLayout.Override.AllowAddNew);
 
-                int antes = principal.MdiChildren.OfType<frmOrden_Trabajo>().Count();
-                Abrir(principal, -5);
-                Assert.Equal(antes, principal.MdiChildren.OfType<frmOrden_Trabajo>().Count());
-                Assert.Contains(d.Vistos, v => v.Contains("numero de la orden"));
+                UltraGrid grid = Campo<UltraGrid>(Lineas(Abrir(principal, cerrada)), "grdDetalle");
+                Assert.Equal(AllowAddNew.No, grid.DisplayLayout.Override.AllowAddNew);
+                Assert.Equal(Infragistics.Win.DefaultableBoolean.False, grid.DisplayLayout.Override.AllowDelete);
                 foreach (Form f in principal.MdiChildren) f.Close();
             }
         }
@@ -149,6 +148,8 @@ namespace WorkShop.Tests
                 UltraGridRow fila = grid.DisplayLayout.Bands[0].AddNew();
                 fila.Cells["codigoproducto"].Value = "A" + u;
                 fila.Cells["cantidad"].Value = 2;
+                Llamar(lineas, "cmdGuardar_Click", null, EventArgs.Empty);
+                // saved again (leaving the grid, then Guardar): still one line
                 Llamar(lineas, "cmdGuardar_Click", null, EventArgs.Empty);
 
                 Assert.Equal(2m, Convert.ToDecimal(Valor("select sum(cantidad) from taller.ordentrabajodetalle where ordentrabajoid = :o and codigoproducto = :c", "o", orden, "c", "A" + u)));
@@ -177,6 +178,74 @@ namespace WorkShop.Tests
                 Assert.Equal(1L, Convert.ToInt64(Valor("select count(*) from taller.ordentrabajodetalle where ordentrabajoid = :o", "o", orden)));
                 foreach (Form f in principal.MdiChildren) f.Close();
             }
+        }
+
+        private static UltraGridRow Fila(UltraGrid grid, string codigo)
+        {
+            return grid.Rows.Cast<UltraGridRow>().First(r => Convert.ToString(r.Cells["codigoproducto"].Value).Trim() == codigo);
+        }
+
+        [Fact]
+        public void Lineas_CambiarPrecioYBorrar_UnaLineaFacturadaNoSeBorra()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u);
+            foreach (string p in new[] { "F", "G", "H" }) NuevoProducto(p + u, 100m);
+            int f = NuevaLinea(orden, "F" + u, 2), g = NuevaLinea(orden, "G" + u, 1), h = NuevaLinea(orden, "H" + u, 1);
+            Valor("update taller.ordentrabajodetalle set es_facturado = true where ordentrabajodetalleid = :h", "h", h);
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                cOrdenTrabajo lineas = Lineas(Abrir(principal, orden));
+                UltraGrid grid = Campo<UltraGrid>(lineas, "grdDetalle");
+                UltraGridRow fila = Fila(grid, "F" + u);
+                fila.Activate();
+                grid.ActiveCell = fila.Cells["precio"];
+                fila.Cells["precio"].Value = 130m;
+                Llamar(lineas, "cmdGuardar_Click", null, EventArgs.Empty);
+                Assert.Equal(130m, Convert.ToDecimal(Valor("select precio from taller.ordentrabajodetalle where ordentrabajodetalleid = :f", "f", f)));
+
+                Fila(grid, "G" + u).Activate();
+                Llamar(lineas, "cmdBorrar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("borrar la fila seleccionada"));
+                Assert.Equal(0L, Convert.ToInt64(Valor("select count(*) from taller.ordentrabajodetalle where ordentrabajodetalleid = :g", "g", g)));
+
+                Fila(grid, "H" + u).Activate();
+                Llamar(lineas, "cmdBorrar_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("ya fueron facturados no se pueden eliminar"));
+                Assert.Equal(1L, Convert.ToInt64(Valor("select count(*) from taller.ordentrabajodetalle where ordentrabajodetalleid = :h", "h", h)));
+                foreach (Form form in principal.MdiChildren) form.Close();
+            }
+        }
+
+        [Fact]
+        public void Lineas_CantidadCeroYDescuentoMayorQueElPrecioSeRechazan()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u);
+            NuevoProducto("J" + u, 100m);
+            int j = NuevaLinea(orden, "J" + u, 2);
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                cOrdenTrabajo lineas = Lineas(Abrir(principal, orden));
+                UltraGrid grid = Campo<UltraGrid>(lineas, "grdDetalle");
+                UltraGridRow fila = Fila(grid, "J" + u);
+                fila.Activate();
+                grid.ActiveCell = fila.Cells["descuento"];
+                fila.Cells["descuento"].Value = 150m;
+                Assert.Contains(d.Vistos, v => v.Contains("El descuento no puede ser mayor que el precio"));
+                Assert.Equal(0m, Convert.ToDecimal(fila.Cells["descuento"].Value));
+                grid.ActiveCell = fila.Cells["cantidad"];
+                fila.Cells["cantidad"].Value = 0;
+                Assert.Contains(d.Vistos, v => v.Contains("Cantidad no puede ser cero"));
+                Llamar(lineas, "cmdGuardar_Click", null, EventArgs.Empty);
+                foreach (Form form in principal.MdiChildren) form.Close();
+            }
+            Assert.Equal(2m, Convert.ToDecimal(Valor("select cantidad from taller.ordentrabajodetalle where ordentrabajodetalleid = :j", "j", j)));
+            Assert.Equal(0m, Convert.ToDecimal(Valor("select descuento from taller.ordentrabajodetalle where ordentrabajodetalleid = :j", "j", j)));
         }
 
         [Fact]
@@ -222,6 +291,58 @@ namespace WorkShop.Tests
             using (var tipo = new frmTipoServicio(Campo<Galnelin.WorkShop.DataSets.dsCliente>(frm, "dsCliente1")))
                 Assert.True(Campo<Control>(tipo, "cmdServicioVIP").Enabled);
             frm.Dispose();
+        }
+
+        [Fact]
+        public void ServicioVIP_GuardaLosPlanesMarcados_YCreaLaHojaDeInspeccion()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u, 1);
+            Valor("insert into taller.club (clubid, descripcion) values (1, 'VIP') on conflict (clubid) do nothing");
+            Valor("insert into taller.t_vehiculo_club (vehiculoid, clubid) select vehiculoid, 1 from taller.ordentrabajo where ordentrabajoid = :o", "o", orden);
+            int area = Convert.ToInt32(Valor("insert into taller.areaservicio (descripcion) values (:d) returning areaservicioid", "d", "AREA " + u));
+            int[] planes = new int[2], servicios = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                servicios[i] = Convert.ToInt32(Valor("insert into taller.servicio (areaservicioid, descripcion) values (:a, :d) returning servicioid", "a", area, "d", "SERVICIO " + i + " " + u));
+                planes[i] = Convert.ToInt32(Valor("insert into taller.plantilla (nombre, kilometros, millas, meses) values (:n, :k, :k, 6) returning plantillaid", "n", "PLAN " + i + " " + u, "k", 5000 * (i + 1)));
+                Valor("insert into taller.t_plantilla_servicio (plantillaid, servicioid) values (:p, :s)", "p", planes[i], "s", servicios[i]);
+                // both plans fall due at 44,000: within the pending margin of the new reading (42,500)
+                Valor("insert into taller.t_plantilla_vehiculo (plantillaid, vehiculoid, kilometraje) select :p, vehiculoid, 44000 from taller.ordentrabajo where ordentrabajoid = :o", "p", planes[i], "o", orden);
+            }
+
+            frmOrden_Trabajo frm = new frmOrden_Trabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+            frm.RecuperarOrdenTrabajo(orden);
+            using (var d = new Dialogos(DialogResult.OK))
+            {
+                d.AlAbrir = f =>
+                {
+                    d.Respuesta = f is frmTipoServicio ? DialogResult.Yes : DialogResult.OK;
+                    if (f is frmKilometrajeVin)
+                    {
+                        Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "txtOdometro").Value = 42500;
+                        Dentro(d, () => Llamar(f, "cmdOk_Click", null, EventArgs.Empty));
+                    }
+                    if (f is frmServicioVIP)
+                    {
+                        // the user unticks the second plan
+                        foreach (Galnelin.WorkShop.DataSets.dsPlantillas.t_plantilla_vehiculoRow r in Campo<Galnelin.WorkShop.VIP.cServicioActual>(f, "cServicioActual1").Plantilla.t_plantilla_vehiculo)
+                            if (r.plantillaid == planes[1]) r.seleccionado = false;
+                        Dentro(d, () => Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty));
+                    }
+                };
+                frm.Show();
+                Application.DoEvents();
+                Assert.Empty(d.Errores);
+            }
+            frm.Close();
+
+            Assert.True((bool)Valor("select es_vip from taller.ordentrabajo where ordentrabajoid = :o", "o", orden));
+            Assert.Equal(planes[0], Convert.ToInt32(Valor("select string_agg(plantillaid::text, ',') from taller.t_ordentrabajo_plantilla where ordentrabajoid = :o", "o", orden)));
+            Assert.Equal(servicios[0], Convert.ToInt32(Valor("select string_agg(s.servicioid::text, ',') from taller.hojainspeccion h join taller.t_hojainspeccion_servicio s on s.hojainspeccionid = h.hojainspeccionid where h.ordentrabajoid = :o", "o", orden)));
+            // the plan done is next due one interval on (5,000 past 44,000 rounded to the interval)
+            Assert.Equal(45000, Convert.ToInt32(Valor("select kilometraje from taller.t_plantilla_vehiculo where plantillaid = :p", "p", planes[0])));
+            Assert.Equal(44000, Convert.ToInt32(Valor("select kilometraje from taller.t_plantilla_vehiculo where plantillaid = :p", "p", planes[1])));
         }
 
         [Fact]
@@ -313,6 +434,76 @@ namespace WorkShop.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("WORKSHOP_IMPRESIONES", null);
+            }
+        }
+
+        /// <summary>
+        /// Mailing the estimate from the order lines reads the salesperson from the saved order; an
+        /// order without one asks for it (frmvendedor): with none chosen nothing is sent, with one
+        /// it is saved and the estimate mailed.
+        /// </summary>
+        [Fact]
+        public void EnviarEstimado_PideElVendedor_YSinElegirloNoEnvia()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u);
+            Valor("insert into taller.clientecorreoelectronico (clienteid, correoelectronico) values (:c, 'cliente@ot.example')", "c", "OT" + u);
+            int vendedor = Convert.ToInt32(Valor("insert into public.vendedores (codigovendedor, nombre, sucursal) select coalesce(max(codigovendedor), 0) + 1, :n, :s from public.vendedores returning codigovendedor",
+                                                 "n", "VENDEDOR " + u, "s", Program.Sucursal));
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                cOrdenTrabajo lineas;
+                using (new Dialogos(DialogResult.Yes)) lineas = Lineas(Abrir(principal, orden));
+                using (var d = new Dialogos(DialogResult.Cancel))
+                {
+                    Llamar(lineas, "cmdEnviarEstimado_Click", null, EventArgs.Empty);
+                    Assert.DoesNotContain(d.Vistos, v => v.StartsWith("Envio de Correo"));
+                }
+                using (var d = new Dialogos(DialogResult.OK))
+                {
+                    d.AlAbrir = f =>
+                    {
+                        if (f is frmvendedor)
+                        {
+                            Campo<ComboBox>(f, "cbxVendedor").SelectedValue = vendedor;
+                            Llamar(f, "cmdAceptar_Click", f, EventArgs.Empty);
+                        }
+                        if (f is frmEmailHistorialVehiculo) Dentro(d, () => Llamar(f, "cmdsend_Click", f, EventArgs.Empty));
+                    };
+                    Llamar(lineas, "cmdEnviarEstimado_Click", null, EventArgs.Empty);
+                    Assert.Contains(d.Vistos, v => v.StartsWith("Envio de Correo"));
+                    Assert.Empty(d.Errores);
+                }
+                Assert.Equal(vendedor, Convert.ToInt32(Valor("select vendedorid from taller.ordentrabajo where ordentrabajoid = :o", "o", orden)));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+        }
+
+        /// <summary>
+        /// Marking the order as a claim of an earlier order in the history tab moves the screen to
+        /// the claims tab (the form listens to the tab's PublicarReclamo).
+        /// </summary>
+        [Fact]
+        public void Historial_MarcarReclamo_PasaALaPestanaDeReclamos()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u);
+            int anterior = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, estado, sucursal, conito, kilometraje, mecanicoid, tipoorden) " +
+                                                 "select clienteid, vehiculoid, 7, sucursal, 'B1', 30000, 0, 'N' from taller.ordentrabajo where ordentrabajoid = :o returning ordentrabajoid", "o", orden));
+            using (new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                frmOrden_Trabajo frm = Abrir(principal, orden);
+                frm.utTab.SelectedTab = frm.utTab.Tabs["historial"];
+                Application.DoEvents();
+                var historial = Campo<cOrdenTrabajo_Historial>(frm, "cOrdenTrabajo_Historial1");
+                UltraGrid grid = Campo<UltraGrid>(historial, "grdHistorial");
+                grid.ActiveRow = grid.Rows.Single(r => Convert.ToInt32(r.Cells["ordentrabajoid"].Value) == anterior);
+                Llamar(historial, "cmdReclamo_Click", historial, EventArgs.Empty);
+                Assert.Equal("reclamos", frm.utTab.SelectedTab.Key);
+                foreach (Form f in principal.MdiChildren) f.Close();
             }
         }
     }

@@ -85,7 +85,7 @@ namespace WorkShop.Tests
         private static dsCliente Cliente(PgSqlConnection c, int ot)
         {
             var ds = new dsCliente();
-            var da = new PgSqlDataAdapter("SELECT cl.*, cl.nombre1 || ' ' || cl.apellido1 AS nombre FROM taller.cliente cl WHERE clienteid = (SELECT clienteid FROM taller.ordentrabajo WHERE ordentrabajoid = :codigo);", c);
+            var da = new PgSqlDataAdapter("SELECT cl.* FROM taller.cliente cl WHERE clienteid = (SELECT clienteid FROM taller.ordentrabajo WHERE ordentrabajoid = :codigo);", c);
             da.SelectCommand.Parameters.Add("codigo", PgSqlType.Int).Value = ot;
             da.Fill(ds, "cliente");
             da.SelectCommand.CommandText = "SELECT * FROM taller.vehiculo WHERE vehiculoid = (SELECT vehiculoid FROM taller.ordentrabajo WHERE ordentrabajoid = :codigo);";
@@ -171,6 +171,103 @@ namespace WorkShop.Tests
                     Assert.Contains(d.Vistos, v => v.Contains("estan en la orden de trabajo"));
                 }
                 Assert.Equal("A" + u + " x2.00", Valor("select string_agg(codigoproducto || ' x' || cantidad, ',') from taller.ordentrabajodetalle where ordentrabajoid = :o", "o", ot));
+            }
+            padre.Close();
+        }
+
+        /// <summary>
+        /// The estimate of the suggested work: mailing it from an order without salesperson asks
+        /// for one first and sends it; printing "not authorized" writes only the line not authorized.
+        /// </summary>
+        [Fact]
+        public void TrabajoSugeridoEnviarEImprimirEstimado()
+        {
+            string u = Unico();
+            int ot = NuevaOrden(u);
+            NuevoProducto("A" + u, 100);
+            NuevoProducto("B" + u, 50);
+            Valor("insert into taller.trabajosugerido (ordentrabajoid, codigoproducto, descripcion, cantidadsugerida, cantidadautorizada, precio, autorizado) values " +
+                  "(:o, :a, 'PASTILLAS', 2, 2, 100, true), (:o, :b, 'ACEITE', 1, 0, 50, false)", "o", ot, "a", "A" + u, "b", "B" + u);
+            Valor("insert into taller.clientecorreoelectronico (clienteid, correoelectronico) values (:c, 'ana@cliente.example')", "c", "PT" + u);
+            int vendedor = Convert.ToInt32(Valor("insert into public.vendedores (codigovendedor, nombre, sucursal) select coalesce(max(codigovendedor), 0) + 1, :n, :s from public.vendedores returning codigovendedor",
+                                                 "n", "VENDEDOR " + u, "s", Program.Sucursal));
+            string carpeta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ts_impresiones_" + u);
+            Environment.SetEnvironmentVariable("WORKSHOP_IMPRESIONES", carpeta);
+            var padre = Principal();
+            try
+            {
+                using (var c = Program.Conexion())
+                {
+                    var ctl = TrabajoSugerido(c, ot, padre);
+                    Action<Form> noAutorizados = f => { if (f is frmOpcionesImprimirTrabajoSugerido) Clic(f, "cmdNo_Click"); };
+                    var vistos = new System.Collections.Generic.List<string>();
+                    using (var d = new Dialogos(DialogResult.OK))
+                    {
+                        d.AlAbrir = f =>
+                        {
+                            noAutorizados(f);
+                            if (f is frmvendedor)
+                            {
+                                Campo<ComboBox>(f, "cbxVendedor").SelectedValue = vendedor;
+                                Clic(f, "cmdAceptar_Click");
+                            }
+                            if (f is frmEmailHistorialVehiculo)
+                                using (var interior = new Dialogos(DialogResult.OK))
+                                {
+                                    Clic(f, "cmdsend_Click");
+                                    vistos.AddRange(interior.Vistos);
+                                }
+                        };
+                        Clic(ctl, "cmdEnviarCorreo_Click");
+                        Assert.Contains(d.Vistos, v => v.StartsWith("Envio de Estimado"));
+                    }
+                    Assert.Empty(vistos);
+                    Assert.Equal(vendedor, Convert.ToInt32(Valor("select vendedorid from taller.ordentrabajo where ordentrabajoid = :o", "o", ot)));
+
+                    using (new Dialogos(DialogResult.OK) { AlAbrir = noAutorizados }) Clic(ctl, "cmdImprimirTrabajoSugerido_Click");
+                    Form reporte = padre.MdiChildren.OfType<Galnelin.Reportes.frmReporteador>().Single();
+                    reporte.Controls.OfType<Button>().Single(b => b.Text == "Imprimir").PerformClick();
+                    string pdf = System.IO.File.ReadAllText(System.IO.Directory.GetFiles(carpeta, "*.pdf").Single(), System.Text.Encoding.GetEncoding(28591));
+                    Assert.Contains("(B" + u + ")", pdf);
+                    Assert.DoesNotContain("(A" + u + ")", pdf);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("WORKSHOP_IMPRESIONES", null);
+                padre.Close();
+            }
+        }
+
+        /// <summary>
+        /// Suggested work of an earlier order of the vehicle, chosen in the history search, is
+        /// copied to the order as new suggestions.
+        /// </summary>
+        [Fact]
+        public void TrabajoSugeridoCopiarDelHistorial()
+        {
+            string u = Unico();
+            int ot = NuevaOrden(u);
+            int anterior = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, sucursal, conito, kilometraje, tipoorden, estado) " +
+                                                 "select clienteid, vehiculoid, sucursal, 'B1', 900, 'S', 7 from taller.ordentrabajo where ordentrabajoid = :o returning ordentrabajoid", "o", ot));
+            NuevoProducto("F" + u, 30);
+            Valor("insert into taller.trabajosugerido (ordentrabajoid, codigoproducto, descripcion, cantidadsugerida, precio, autorizado) values (:a, :f, 'FILTRO', 1, 30, true)", "a", anterior, "f", "F" + u);
+            var padre = Principal();
+            using (var c = Program.Conexion())
+            {
+                var ctl = TrabajoSugerido(c, ot, padre);
+                using (var d = new Dialogos(DialogResult.OK))
+                {
+                    d.AlAbrir = f =>
+                    {
+                        if (!(f is frmBuscarOrdenTrabajo)) return;
+                        UltraGrid grid = Campo<UltraGrid>(f, "grdOrdenes");
+                        grid.ActiveRow = grid.Rows.First(r => Convert.ToInt32(r.Cells["ordentrabajoid"].Value) == anterior);
+                        using (new Dialogos(DialogResult.Yes)) Clic(f, "ultraButton1_Click");
+                    };
+                    Clic(ctl, "ts_Click");
+                }
+                Assert.Equal("F" + u + " false", Valor("select string_agg(codigoproducto || ' ' || autorizado::text, ',') from taller.trabajosugerido where ordentrabajoid = :o", "o", ot));
             }
             padre.Close();
         }
@@ -346,19 +443,22 @@ namespace WorkShop.Tests
             padre.Close();
         }
 
-        /// <summary>History: the vehicle's other orders; marking one as the claimed order saves it.</summary>
+        /// <summary>
+        /// History: the vehicle's other orders; marking one as the claimed order saves it; opening
+        /// one shows it in a new work-order screen.
+        /// </summary>
         [Fact]
         public void HistorialListaYMarcaReclamo()
         {
             string u = Unico();
             int ot = NuevaOrden(u);
-            int anterior = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, sucursal, conito, kilometraje, tipoorden, estado) " +
-                                                 "select clienteid, vehiculoid, sucursal, 'B1', 900, 'S', 7 from taller.ordentrabajo where ordentrabajoid = :o returning ordentrabajoid", "o", ot));
+            int anterior = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, sucursal, conito, kilometraje, tipoorden, estado, mecanicoid) " +
+                                                 "select clienteid, vehiculoid, sucursal, 'B1', 900, 'S', 7, 0 from taller.ordentrabajo where ordentrabajoid = :o returning ordentrabajoid", "o", ot));
             Valor("update taller.ordentrabajo set tipoorden = 'R' where ordentrabajoid = :o", "o", ot);
             var padre = Principal();
             using (var c = Program.Conexion())
             {
-                var ctl = new cOrdenTrabajo_Historial();
+                var ctl = new cOrdenTrabajo_Historial { UserActual = Program.UsuarioActual };
                 Alojar(ctl, padre);
                 ctl.Connection = c;
                 ctl.Cliente = Cliente(c, ot);
@@ -375,6 +475,11 @@ namespace WorkShop.Tests
                 Clic(ctl, "cmdReclamo_Click");
                 Assert.True(publicado);
                 Assert.Equal(anterior, Convert.ToInt32(Valor("select reclamo_ordentrabajoid from taller.ordentrabajo where ordentrabajoid = :o", "o", ot)));
+
+                using (new Dialogos(DialogResult.OK)) Clic(ctl, "grdHistorial_DoubleClick");
+                frmOrden_Trabajo abierta = padre.MdiChildren.OfType<frmOrden_Trabajo>().Single();
+                Assert.Equal(anterior.ToString(), Campo<Control>(abierta, "txtOrdenTrabajoID").Text);
+                abierta.Close();
             }
             padre.Close();
         }
@@ -443,6 +548,58 @@ namespace WorkShop.Tests
                 Assert.Equal(0, grid.Rows.Count);
             }
             padre.Close();
+        }
+
+        /// <summary>
+        /// Inspection sheets: double-clicking a sheet assigns the mechanic chosen in the dialog, and
+        /// printing the sheet writes it with that mechanic.
+        /// </summary>
+        [Fact]
+        public void HojaInspeccionAsignarMecanicoEImprimir()
+        {
+            string u = Unico();
+            int ot = NuevaOrden(u);
+            int hoja = Convert.ToInt32(Valor("insert into taller.hojainspeccion (ordentrabajoid, notas) values (:o, 'REVISAR') returning hojainspeccionid", "o", ot));
+            int mecanico = Convert.ToInt32(Valor("insert into taller.mecanico (sucursal, nombre, apellido, inactivo) values (:s, 'PEDRO', :u, false) returning mecanicoid", "s", Program.Sucursal, "u", u));
+            string carpeta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hi_impresiones_" + u);
+            Environment.SetEnvironmentVariable("WORKSHOP_IMPRESIONES", carpeta);
+            var padre = Principal();
+            try
+            {
+                using (var c = Program.Conexion())
+                {
+                    var ctl = new cOrdenTrabajo_HojaInspeccion { UserActual = Program.UsuarioActual };
+                    Alojar(ctl, padre);
+                    ctl.Connection = c;
+                    ctl.Cliente = Cliente(c, ot);
+                    ctl.DsMecanico = new dsMecanico();
+                    ctl.DsOrdenTrabajo = Orden(c, ot);
+                    ctl.DsVehiculoEspecificacion = Especificacion(c, ot);
+                    ctl.User = Program.Usuario;
+                    Assert.True(ctl.LoadData());
+                    UltraGrid grid = Campo<UltraGrid>(ctl, "grdHojaInspeccion");
+                    grid.ActiveRow = grid.Rows[0];
+                    using (var d = new Dialogos(DialogResult.OK))
+                    {
+                        d.AlAbrir = f => { if (f is frmAsignarEncargado) Campo<UltraCombo>(f, "cbxMecanico").Value = mecanico; };
+                        Clic(ctl, "grdHojaInspeccion_DoubleClick");
+                        Assert.Contains(d.Vistos, v => v.Contains("Se ha asignado el mecanico"));
+                    }
+                    Assert.Equal(mecanico, Convert.ToInt32(Valor("select mecanicoid from taller.hojainspeccion where hojainspeccionid = :h", "h", hoja)));
+
+                    grid.ActiveRow = grid.Rows[0];
+                    ctl.cmdImprimirHojaInspeccion_Click(ctl, EventArgs.Empty);
+                    Form reporte = padre.MdiChildren.OfType<Galnelin.Reportes.frmReporteador>().Single();
+                    reporte.Controls.OfType<Button>().Single(b => b.Text == "Imprimir").PerformClick();
+                    string pdf = System.IO.File.ReadAllText(System.IO.Directory.GetFiles(carpeta, "*.pdf").Single(), System.Text.Encoding.GetEncoding(28591));
+                    Assert.Contains("(PEDRO " + u + ")", pdf);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("WORKSHOP_IMPRESIONES", null);
+                padre.Close();
+            }
         }
 
         /// <summary>

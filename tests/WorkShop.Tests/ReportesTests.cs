@@ -2,8 +2,11 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Galnelin.WorkShop;
@@ -78,6 +81,222 @@ namespace WorkShop.Tests
             Valor("INSERT INTO taller.ordentrabajodetalle (ordentrabajoid, codigoproducto, descripcion, cantidad, precio, servicio, es_facturado, mecanicoid) VALUES (:p0, :p1, :p2, 2, 150, true, true, :p3)",
                   orden, "MO" + u, descripcion, mecanico);
             return orden;
+        }
+
+        /// <summary>An invoice of the order with one line per (product, price type, quantity, price, discount, cost).</summary>
+        private static void Factura(string numero, int orden, params object[][] lineas)
+        {
+            Valor("INSERT INTO public.facturas (numerofactura, sucursal, ordentrabajoid, subtotal, total) VALUES (:p0, '01', :p1, 0, 0)", numero, orden);
+            foreach (object[] l in lineas)
+            {
+                Valor("INSERT INTO public.producto (codigoproducto, descripcion) VALUES (:p0, :p0) ON CONFLICT DO NOTHING", l[0]);
+                Valor("INSERT INTO public.facturasdetalle (numerofactura, sucursal, codigoproducto, descripcion, tipoprecioacordado, cantidad, precioventa, descuento, costo, ordentrabajoid) " +
+                      "VALUES (:p0, '01', :p1, :p1, :p2, :p3, :p4, :p5, :p6, :p7)", numero, l[0], l[1], l[2], l[3], l[4], l[5], orden);
+            }
+        }
+
+        /// <summary>Answers the export's save dialog (Mono's file dialog form) as a user would: types the path and presses Save.</summary>
+        private static Action<Form> Guardar(string archivo)
+        {
+            return f =>
+            {
+                if (f.Text != "Guardar Reporte en:") return;
+                ComboBox nombre = Todos(f).OfType<ComboBox>().FirstOrDefault(c => c.Text.Contains("Reporte de Utilidades"));
+                // Never left open: without its name box the dialog is cancelled (and the test fails on the file).
+                if (nombre == null || f.AcceptButton == null) { f.DialogResult = DialogResult.Cancel; f.Close(); return; }
+                nombre.Text = archivo;
+                f.AcceptButton.PerformClick();
+            };
+        }
+
+        /// <summary>The spreadsheet row (XML) that holds the given text.</summary>
+        private static string Fila(string archivo, string texto)
+        {
+            return File.ReadAllText(archivo).Split(new[] { "<Row>" }, StringSplitOptions.None).Single(r => r.Contains(texto));
+        }
+
+        /// <summary>
+        /// The branch's mail server for one test: takes one message on a port of its own and keeps
+        /// its text (the shared receiver writes to the folder of the tree that started it).
+        /// </summary>
+        private sealed class ServidorCorreo : IDisposable
+        {
+            private readonly TcpListener oyente = new TcpListener(IPAddress.Loopback, 0);
+            public string Mensaje;
+            public int Puerto { get { return ((IPEndPoint)oyente.LocalEndpoint).Port; } }
+
+            public ServidorCorreo()
+            {
+                oyente.Start();
+                new Thread(Atender) { IsBackground = true }.Start();
+            }
+
+            private void Atender()
+            {
+                try
+                {
+                    using (TcpClient c = oyente.AcceptTcpClient())
+                    using (var lector = new StreamReader(c.GetStream(), Encoding.ASCII))
+                    using (var escritor = new StreamWriter(c.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
+                    {
+                        escritor.WriteLine("220 listo");
+                        var datos = new StringBuilder();
+                        bool enDatos = false;
+                        string linea;
+                        while ((linea = lector.ReadLine()) != null)
+                        {
+                            if (enDatos && linea == ".") { enDatos = false; Mensaje = datos.ToString(); escritor.WriteLine("250 ok"); }
+                            else if (enDatos) datos.Append(linea).Append("\r\n");
+                            else if (linea.StartsWith("DATA")) { enDatos = true; escritor.WriteLine("354 siga"); }
+                            else if (linea.StartsWith("QUIT")) { escritor.WriteLine("221 adios"); break; }
+                            else escritor.WriteLine("250 ok");
+                        }
+                    }
+                }
+                catch (Exception) { }
+            }
+
+            /// <summary>The text of the attached PDF (base64 after the attachment's headers).</summary>
+            public string Adjunto()
+            {
+                string[] lineas = Mensaje.Split(new[] { "\r\n" }, StringSplitOptions.None);
+                int i = Array.FindIndex(lineas, l => l.StartsWith("content-disposition: attachment", StringComparison.OrdinalIgnoreCase));
+                var b64 = new StringBuilder();
+                for (i = Array.IndexOf(lineas, "", i) + 1; i < lineas.Length && !lineas[i].StartsWith("--"); i++) b64.Append(lineas[i]);
+                return Encoding.GetEncoding(28591).GetString(Convert.FromBase64String(b64.ToString()));
+            }
+
+            public void Dispose() { oyente.Stop(); }
+        }
+
+        [Fact]
+        public void UtilidadesKardex_ExportaLaUtilidadDeCadaLinea_YCancelarNoEscribe()
+        {
+            string u = U();
+            int vehiculo;
+            int orden = Orden(u, "SERVICIO " + u, 0, out vehiculo);
+            // Detail price 130 less 10 of discount, cost 70; the same product at fleet price: 300, cost 200.
+            Factura("U" + u, orden, new object[] { "UT" + u, 1, 2, 130, 10, 70 }, new object[] { "UT" + u, 2, 1, 300, 0, 200 });
+            string archivo = Path.Combine(Path.GetTempPath(), "utilidades_" + u + ".xls");
+
+            using (PgSqlConnection c = Program.Conexion())
+            using (var frm = new frmConsultaUtilidadesEnKardex(c))
+            {
+                frm.Show();
+                Campo<Control>(frm, "txtCodigoProducto").Text = "UT" + u;
+                // Cancelling the save dialog writes nothing and asks nothing more.
+                using (var d = new Dialogos(DialogResult.Cancel))
+                {
+                    Llamar(frm, "cmdExportar_Click", frm, EventArgs.Empty);
+                    Assert.Equal(1, d.Vistos.Count);
+                    Assert.False(File.Exists(archivo));
+                }
+                using (var d = new Dialogos(DialogResult.No) { AlAbrir = Guardar(archivo) })
+                {
+                    Llamar(frm, "cmdExportar_Click", frm, EventArgs.Empty);
+                    Assert.Contains(d.Vistos, v => v.Contains("Desea abrir el Documento?"));
+                    Assert.Empty(d.Errores);
+                }
+                string fila = Fila(archivo, ">2.00<");
+                Assert.Contains(">" + orden + "<", fila);
+                Assert.Contains("\"String\">01<", fila);
+                Assert.Contains(">240.00<", fila);
+                Assert.Contains(">140.00<", fila);
+                Assert.Contains(">100.00<", fila);
+                Assert.Contains(">200.00<", Fila(archivo, "Totales"));
+            }
+
+            // The other screen filters by price type: only the fleet line is exported.
+            archivo = Path.Combine(Path.GetTempPath(), "utilidades2_" + u + ".xls");
+            using (var d = new Dialogos(DialogResult.No) { AlAbrir = Guardar(archivo) })
+            using (PgSqlConnection c = Program.Conexion())
+            using (var frm = new frmConsultaUtilidadesSegunKardex2(c))
+            {
+                frm.Show();
+                Campo<Control>(frm, "txtCodigoProducto").Text = "UT" + u;
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cmbTipoFacturacion").Value = "FLOTA";
+                Llamar(frm, "cmdExportar_Click", frm, EventArgs.Empty);
+                Assert.Empty(d.Errores);
+            }
+            Assert.DoesNotContain(">240.00<", File.ReadAllText(archivo));
+            Assert.Contains(">300.00<", Fila(archivo, ">1.00<"));
+            Assert.Contains(">100.00<", Fila(archivo, ">1.00<"));
+            File.Delete(archivo);
+            File.Delete(Path.Combine(Path.GetTempPath(), "utilidades_" + u + ".xls"));
+        }
+
+        [Fact]
+        public void OrdenTrabajo_ImprimeServiciosRepuestosYObservaciones()
+        {
+            string u = U();
+            int vehiculo;
+            int orden = Orden(u, "ALINEAR " + u, 0, out vehiculo);
+            Valor("INSERT INTO taller.ordentrabajodetalle (ordentrabajoid, codigoproducto, descripcion, cantidad, precio, servicio) VALUES (:p0, :p1, :p2, 3, 40, false)", orden, "RP" + u, "BUJIA " + u);
+            Valor("UPDATE taller.ordentrabajo SET notas = :p0 WHERE ordentrabajoid = :p1", "NOTA " + u, orden);
+
+            using (var d = new Dialogos())
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                var rpt = new rptOrdenTrabajo(c, orden, Program.Sucursal);
+                rpt.Run();
+                string texto = Texto(rpt);
+                Assert.Contains("ALINEAR " + u, texto);
+                Assert.Contains("BUJIA " + u, texto);
+                Assert.Contains("3.00", texto);
+                Assert.Contains("NOTA " + u, texto);
+                Assert.Contains("OT$$" + orden, texto);
+                Assert.Empty(d.Vistos);
+            }
+        }
+
+        [Fact]
+        public void EmailHistorial_EnviaElPdfDelHistorial_YRechazaUnaDireccionMala()
+        {
+            string u = U();
+            int vehiculo;
+            Orden(u, "FRENOS " + u, 0, out vehiculo);
+            using (var servidor = new ServidorCorreo())
+            {
+                // A branch of its own (inactive) whose sales mailbox goes to this test's server.
+                string sucursal = "M" + u.Substring(0, 5);
+                Valor("INSERT INTO public.localidades (sucursal, descripcion, activa, correo_ventas) VALUES (:p0, :p0, false, :p1)", sucursal, "taller" + u + "@taller.example");
+                Valor("INSERT INTO funciones.configuracion_correos_galnelin (email, password, smtp_server, smtp_server_port) VALUES (:p0, 'x', '127.0.0.1', :p1)", "taller" + u + "@taller.example", servidor.Puerto);
+
+                using (var d = new Dialogos())
+                using (PgSqlConnection c = Program.Conexion())
+                using (var frm = new frmRptHistorialVehiculo(c, sucursal))
+                {
+                    frm.Show();
+                    Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(frm, "txtCliente").Text = "CLI" + u;
+                    Llamar(frm, "CargarVinEncontrados");
+                    Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cmbVinEncontrados").Value = vehiculo;
+                    Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(frm, "cmbDesde").Value = DateTime.Today.AddDays(-1);
+                    Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frm, "Opcion2").Value = true;
+                    Llamar(frm, "cmdEnviarEmail2_Click", frm, EventArgs.Empty);
+                    var correo = Application.OpenForms.OfType<frmEmailHistorialVehiculo>().Last();
+                    Campo<Control>(correo, "txtSUBJECT").Text = "HISTORIAL " + u;
+                    Campo<Control>(correo, "txtbody").Text = "Adjunto el historial.";
+
+                    // An address without @ is refused and the form stays open to mend it.
+                    Campo<Control>(correo, "txtTO").Text = "cliente sin arroba";
+                    Llamar(correo, "cmdsend_Click", correo, EventArgs.Empty);
+                    Assert.Contains(d.Vistos, v => v.Contains("No se pudo enviar"));
+                    Assert.False(correo.IsDisposed);
+                    Assert.Null(servidor.Mensaje);
+
+                    Campo<Control>(correo, "txtTO").Text = "cliente" + u + "@correo.example";
+                    Llamar(correo, "cmdsend_Click", correo, EventArgs.Empty);
+                    Assert.True(correo.IsDisposed);
+                }
+                for (int i = 0; i < 100 && servidor.Mensaje == null; i++) Thread.Sleep(50);
+                Assert.Contains("Subject: HISTORIAL " + u, servidor.Mensaje);
+                Assert.Contains("To: cliente" + u + "@correo.example", servidor.Mensaje);
+                Assert.Contains("From: taller" + u + "@taller.example", servidor.Mensaje);
+                string pdf = servidor.Adjunto();
+                Assert.StartsWith("%PDF", pdf);
+                Assert.Contains("FRENOS " + u, pdf);
+                Assert.Contains("300.00", pdf);
+            }
         }
 
         [Fact]

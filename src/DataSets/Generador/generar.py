@@ -6,7 +6,8 @@
 # Formato de una especificacion:
 #   dataset NOMBRE NAMESPACE CARPETA(relativa a src/)
 #   table TABLA [key=col1,col2]
-#     columna tipo [null|notnull|nullvalue] [auto]      (nullvalue: DBNull se lee como null; tipos: int long short decimal double string datetime bool guid bytes object)
+#     columna tipo [null|notnull|nullvalue] [auto] [default=V] (nullvalue: DBNull se lee como null; default: valor de una fila nueva; tipos: int long short decimal double string datetime bool guid bytes object)
+#     columna tipo expr=EXPRESION                       (columna calculada de la fila: DataColumn.Expression, hasta el fin de la linea)
 #   relation NOMBRE padre.col -> hija.col [name=PropiedadPadre]
 #   end
 import sys, os, re
@@ -54,11 +55,19 @@ def leer(ruta):
         elif p[0] == 'end':
             t = None
         else:
+            expr = None
+            if ' expr=' in linea:
+                linea, expr = linea.split(' expr=', 1)
+                p = linea.split(); expr = expr.strip()
             if p[1] not in TIPOS:
                 raise SystemExit('%s:%d tipo desconocido %s' % (ruta, n, p[1]))
+            defecto = None
+            for x in p[2:]:
+                if x.startswith('default='):
+                    defecto = x[8:]
             t.cols.append({'nombre': p[0], 'tipo': p[1], 'auto': 'auto' in p[2:],
                            'notnull': 'notnull' in p[2:] or p[0] in t.clave,
-                           'nullvalue': 'nullvalue' in p[2:]})
+                           'nullvalue': 'nullvalue' in p[2:], 'expr': expr, 'default': defecto})
     return dss
 
 def ident(s):
@@ -80,10 +89,14 @@ def xsd(ds):
             extra = ''
             if c['auto']:
                 extra += ' msdata:AutoIncrement="true" msdata:AutoIncrementSeed="-1" msdata:AutoIncrementStep="-1"'
+            if c.get('default') is not None:
+                extra += ' default="%s"' % c['default']
             if c['tipo'] == 'guid':
                 extra += ' msdata:DataType="System.Guid, mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"'
             if c['tipo'] == 'object':
                 extra += ' msdata:DataType="System.Object, mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"'
+            if c['expr']:
+                extra += ' msdata:ReadOnly="true" msdata:Expression="%s"' % c['expr'].replace('&', '&amp;').replace('"', '&quot;').replace('<', '&lt;').replace('>', '&gt;')
             mo = '' if c['notnull'] else ' minOccurs="0"'
             o.append('              <xs:element name="%s"%s type="%s"%s />' % (c['nombre'], extra, TIPOS[c['tipo']][2], mo))
         o.append('            </xs:sequence>')
@@ -296,7 +309,7 @@ def cs(ds):
             if rel is not None:
                 params.append('%sRow parent%sRowBy%s' % (rel['padre'], rel['padre'], rel['nombre']))
                 valores.append(('rel', rel, c))
-            elif c['auto']:
+            elif c['auto'] or c['expr']:
                 valores.append(('auto', None, c))
             else:
                 params.append('%s %s' % (TIPOS[c['tipo']][0], ident(c['nombre'])))
@@ -346,7 +359,7 @@ def cs(ds):
         w('            ')
         w('            private void InitClass() {')
         for c in t.cols:
-            w('                this.column%s = new global::System.Data.DataColumn("%s", typeof(%s), null, global::System.Data.MappingType.Element);' % (c['nombre'], c['nombre'], TIPOS[c['tipo']][0] if c['tipo'] != 'object' else 'object'))
+            w('                this.column%s = new global::System.Data.DataColumn("%s", typeof(%s), %s, global::System.Data.MappingType.Element);' % (c['nombre'], c['nombre'], TIPOS[c['tipo']][0] if c['tipo'] != 'object' else 'object', '"%s"' % c['expr'].replace('\\', '\\\\').replace('"', '\\"') if c['expr'] else 'null'))
             w('                base.Columns.Add(this.column%s);' % c['nombre'])
         if t.clave:
             w('                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {')
@@ -356,6 +369,9 @@ def cs(ds):
                 w('                this.column%s.AutoIncrement = true;' % c['nombre'])
                 w('                this.column%s.AutoIncrementSeed = -1;' % c['nombre'])
                 w('                this.column%s.AutoIncrementStep = -1;' % c['nombre'])
+            if c.get('default') is not None:
+                v = '"%s"' % c['default'] if c['tipo'] == 'string' else c['default']
+                w('                this.column%s.DefaultValue = ((%s)(%s));' % (c['nombre'], TIPOS[c['tipo']][0], v))
             if c['notnull']:
                 w('                this.column%s.AllowDBNull = false;' % c['nombre'])
             if t.clave == [c['nombre']]:

@@ -201,6 +201,15 @@ namespace Galnelin.Core.Taller
                 if ((OperacionSql == OperacionSql.Insertar || OperacionSql == OperacionSql.Actualizar) && !Validar())
                     return false;
                 TablaTaller.Salvar(Connection, transaction, this, OperacionSql, !Recuperado);
+                // Guardado una vez, el renglon ya existe: salvarlo otra vez (cOrdenTrabajo lo
+                // salva al dejar la grilla y otra vez con Guardar) lo actualiza, no lo repite.
+                if (OperacionSql == OperacionSql.Insertar)
+                {
+                    OperacionSql = OperacionSql.Actualizar;
+                    Recuperado = true;
+                }
+                else if (OperacionSql == OperacionSql.Borrar)
+                    OperacionSql = OperacionSql.Ninguna;
                 return true;
             }
             catch (Exception e)

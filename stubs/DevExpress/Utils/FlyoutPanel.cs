@@ -1,6 +1,7 @@
 // Stands in for DevExpress.Utils.FlyoutPanel / FlyoutPanelControl and their options, event args and
 // DevExpress.Utils.Win anchor/animation enums, as the screens in src/ use them: a panel kept hidden
-// until ShowPopup() places it over its OwnerControl and shows it; HidePopup() hides it again.
+// until ShowPopup() moves it onto the owner's form, in front of the form's other controls, places it
+// over its OwnerControl and shows it; HidePopup() hides it again.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -96,6 +97,7 @@ namespace DevExpress.Utils
         }
 
         private FiltroClicFuera filtro;
+        private bool vigilado;
 
         private void QuitarFiltro()
         {
@@ -119,7 +121,9 @@ namespace DevExpress.Utils
             public bool PreFilterMessage(ref Message m)
             {
                 const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204;
-                if ((m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN) && panel.Visible && panel.IsHandleCreated)
+                // Only a click on the panel's own form counts: answering a message box it raised keeps it open.
+                if ((m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN) && panel.Visible && panel.IsHandleCreated
+                    && Control.FromHandle(m.HWnd)?.FindForm() == panel.FindForm())
                 {
                     var r = panel.RectangleToScreen(panel.ClientRectangle);
                     if (!r.Contains(Control.MousePosition)) panel.BeginInvoke(new Action(panel.HidePopup));
@@ -128,27 +132,31 @@ namespace DevExpress.Utils
             }
         }
 
-        /// <summary>Places the panel against the owner's bounds, in the parent's coordinates.</summary>
+        /// <summary>
+        /// Places the panel against the owner's bounds. A popup shows above everything on its form, so the
+        /// panel is moved onto the owner's form (in front of its other controls) before it is placed.
+        /// </summary>
         private void Colocar()
         {
             Control owner = OwnerControl ?? Parent;
-            if (Parent == null)
+            if (owner == null) return;
+            Control destino = owner as Form ?? owner.FindForm() ?? (owner.Parent ?? owner);
+            if (destino == this) return;
+            Point donde = Location;
+            if (Parent != destino)
             {
-                if (owner == null) return;
-                Control destino = owner is Form || owner.Parent == null ? owner : owner.Parent;
-                if (destino == this) return;
+                if (Parent != null) donde = EnDestino(Parent, Location, destino);
+                Parent?.Controls.Remove(this);
                 destino.Controls.Add(this);
             }
-            if (owner == null) return;
-            Rectangle r;
-            if (owner == Parent)
-                r = Parent.ClientRectangle;
-            else if (owner.Parent == Parent)
-                r = owner.Bounds;
-            else if (owner.IsHandleCreated && Parent.IsHandleCreated)
-                r = new Rectangle(Parent.PointToClient(owner.PointToScreen(Point.Empty)), owner.Size);
-            else
-                r = owner.Bounds;
+            if (OwnerControl != null && !vigilado)
+            {
+                // The owner (or the page holding it) hidden: the popup goes with it.
+                vigilado = true;
+                OwnerControl.VisibleChanged += delegate { if (!OwnerControl.Visible && Visible) HidePopup(); };
+            }
+            Rectangle r = owner == Parent ? Parent.ClientRectangle
+                : new Rectangle(owner.Parent == null ? owner.Location : EnDestino(owner.Parent, owner.Location, Parent), owner.Size);
             Point p;
             switch (Options.AnchorType)
             {
@@ -161,10 +169,20 @@ namespace DevExpress.Utils
                 case PopupToolWindowAnchor.Manual:
                     p = Parent.IsHandleCreated ? Parent.PointToClient(Options.Location) : Options.Location; break;
                 default:
-                    p = Location; break;
+                    p = donde; break;
             }
             p.X = Math.Max(0, p.X); p.Y = Math.Max(0, p.Y);
             Location = p;
+        }
+
+        /// <summary>A point given in the client coordinates of <paramref name="de"/>, in those of <paramref name="destino"/>.</summary>
+        private static Point EnDestino(Control de, Point punto, Control destino)
+        {
+            if (de == destino) return punto;
+            if (de.IsHandleCreated && destino.IsHandleCreated)
+                return destino.PointToClient(de.PointToScreen(punto));
+            for (Control c = de; c != null && c != destino; c = c.Parent) punto.Offset(c.Location);
+            return punto;
         }
     }
 

@@ -108,9 +108,10 @@ namespace Galnelin.Bodega.V2.Facturacion.Forms
             cmdCotizar.Click += delegate { Grabar(false); };
             cmdModificar.Click += delegate { Grabar(true); };
 
+            // The size is set before the anchored controls are added: their anchors keep the distances to the edges they are added with.
+            ClientSize = new Size(724, 392);
             Controls.AddRange(new Control[] { lblEncabezado, grdDetalle, lblTotales, cmdCotizar, cmdModificar, cmdCancelar });
             CancelButton = cmdCancelar;
-            ClientSize = new Size(724, 392);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Cotización";
         }
@@ -234,6 +235,8 @@ namespace Galnelin.Bodega.V2.Facturacion.Forms
         private void Grabar(bool pModificar)
         {
             grdDetalle.EndEdit();
+            // A line typed in the grid's new row stays out of the table until its edit is ended.
+            BindingContext[dsCotizacion1.cotizacionesdetalle].EndCurrentEdit();
             int lLineas = 0;
             foreach (dsCotizacion.cotizacionesdetalleRow lFila in dsCotizacion1.cotizacionesdetalle.Rows)
             {

@@ -1,0 +1,152 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Galnelin.WorkShop;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace WorkShop.Tests
+{
+    public partial class OrdenesTests
+    {
+        /// <summary>A branch of its own with one free cone, a seller, and a customer with a vehicle; gives branch, cone, seller, customer, vehicle.</summary>
+        private static object[] SucursalConClienteYVehiculo(string pPlaca)
+        {
+            string sucursal = Unico("S");
+            string cono = Unico("K");
+            string cliente = Unico("CO");
+            Valor("INSERT INTO public.localidades (sucursal, descripcion) VALUES (:p0, 'Pruebas crear orden')", sucursal);
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", sucursal, cono);
+            int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
+            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, sucursal);
+            Valor("INSERT INTO taller.cliente (clienteid, saludo, nombre1, nombre2, apellido1, apellido2, sucursal) VALUES (:p0, 'Sr.', 'Jorge', '', :p1, '', :p2)", cliente, "Prueba" + cliente, sucursal);
+            int especificacion = Convert.ToInt32(Valor("INSERT INTO taller.especificacion (motor) VALUES ('1.6') RETURNING especificacionid"));
+            int vehiculo = Convert.ToInt32(Valor("INSERT INTO taller.vehiculo (clienteid, especificacionid, placa, tipo_odometro, kilometraje) VALUES (:p0, :p1, :p2, 'K', 45000) RETURNING vehiculoid", cliente, especificacion, pPlaca));
+            return new object[] { sucursal, cono, vendedor, cliente, vehiculo };
+        }
+
+        private static void Esperar(Func<bool> pListo)
+        {
+            for (int i = 0; i < 100 && !pListo(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Creating a work order with no loyalty card: frmCrearOrdenTrabajo hands over to the wizard
+        /// frmCrearOT and closes; the wizard refuses to go on without a vehicle and without a
+        /// seller, and saves nothing while the branch has no free cone; with the vehicle found by
+        /// its plate it saves the order on the branch's free cone and opens it in frmOrden_Trabajo.
+        /// </summary>
+        [Fact]
+        public void CrearOrdenDeTrabajo()
+        {
+            string placa = Unico("O");
+            object[] c = SucursalConClienteYVehiculo(placa);
+            string sucursal = (string)c[0];
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                // The card dialogs are cancelled; the wizard's questions are answered Yes, but
+                // no new inspection sheet for the opened order.
+                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(crear);
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                Esperar(() => crear.IsDisposed);
+                Assert.True(crear.IsDisposed);
+                Assert.Equal(2, d.Vistos.Count(v => v.StartsWith("Tarjeta de Lealtad")));
+
+                // Next twice with no vehicle searched: back to the search step.
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("Usted debe asignar o crear un vehiculo a esta orden!"));
+
+                C<UltraTextEditor>(ot, "txtVehiculo").Text = placa;
+                C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
+                UltraGrid vehiculos = C<UltraGrid>(ot, "grdVehiculo");
+                vehiculos.ActiveRow = vehiculos.Rows[0];
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                // The header: the name on the invoice, then leaving the header (its Leave handler).
+                cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
+                encabezado.cEncabezadoFactura1.txtNombreCliente.Text = "Jorge Factura";
+                typeof(cCrearOT).GetMethod("cEncabezadoFactura1_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(encabezado, new object[] { encabezado.cEncabezadoFactura1, EventArgs.Empty });
+                C<UltraComboEditor>(ot, "cmbTipoOrden").Value = "S";
+
+                // No seller: refused.
+                siguiente.PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("El campo vendedor esta vacio"));
+                Assert.Null(Valor("SELECT ordentrabajoid FROM taller.ordentrabajo WHERE sucursal = :p0", sucursal));
+
+                C<UltraCombo>(ot, "cmbVendedor").Value = c[2];
+
+                // The branch's only cone is taken: refused; once it is free again, saved.
+                Valor("UPDATE taller.cono SET en_uso = true WHERE sucursal = :p0", sucursal);
+                siguiente.PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("No hay conos libres"));
+                Assert.Null(Valor("SELECT ordentrabajoid FROM taller.ordentrabajo WHERE sucursal = :p0", sucursal));
+                Valor("UPDATE taller.cono SET en_uso = false WHERE sucursal = :p0", sucursal);
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo") && v.Contains(c[1].ToString()));
+                Assert.True(ot.IsDisposed);
+
+                object id = Valor("SELECT ordentrabajoid FROM taller.ordentrabajo WHERE sucursal = :p0 AND conito = :p1 AND clienteid = :p2 AND vehiculoid = :p3 AND vendedorid = :p4 AND estado = 1 AND tipoorden = 'S' AND nombrecliente_enfactura = 'Jorge Factura'",
+                                  sucursal, c[1], c[3], c[4], c[2]);
+                Assert.NotNull(id);
+                Assert.Equal(true, Valor("SELECT en_uso FROM taller.cono WHERE sucursal = :p0 AND conito = :p1", sucursal, c[1]));
+                frmOrden_Trabajo abierta = principal.MdiChildren.OfType<frmOrden_Trabajo>().Last();
+                Assert.Equal(id.ToString(), C<Control>(abierta, "txtOrdenTrabajoID").Text);
+                abierta.Close();
+            }
+        }
+
+        /// <summary>
+        /// Searching work orders by plate: the open order of the vehicle is listed, a closed one
+        /// (state 7) only when "Ordenes sin terminar" is unticked; Enter on the order opens it in
+        /// frmOrden_Trabajo and closes the search.
+        /// </summary>
+        [Fact]
+        public void BuscarYAbrirOrden()
+        {
+            string placa = Unico("B");
+            object[] c = SucursalConClienteYVehiculo(placa);
+            int abierta = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, mecanicoid, tipoorden) VALUES (2, :p0, :p1, :p2, :p3, 0, 'S') RETURNING ordentrabajoid", c[0], c[1], c[3], c[4]));
+            int cerrada = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, mecanicoid, tipoorden) VALUES (7, :p0, :p1, :p2, :p3, 0, 'S') RETURNING ordentrabajoid", c[0], c[1], c[3], c[4]));
+            using (var d = new Dialogos(DialogResult.OK))
+            {
+                d.AlAbrir = f => d.Respuesta = d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                var frm = new frmBuscarOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                frm.Show();
+                C<UltraOptionSet>(frm, "osOptions").CheckedIndex = 5;
+                C<UltraTextEditor>(frm, "txtBusqueda").Text = placa;
+                C<UltraButton>(frm, "cmdBuscar").PerformClick();
+                UltraGrid grid = C<UltraGrid>(frm, "grdOrdenes");
+                Assert.Equal(new[] { abierta }, grid.Rows.Select(r => Convert.ToInt32(r.Cells["ordentrabajoid"].Value)).ToArray());
+
+                C<UltraCheckEditor>(frm, "chkSin").Checked = false;
+                C<UltraButton>(frm, "cmdBuscar").PerformClick();
+                Assert.Equal(new[] { abierta, cerrada }, grid.Rows.Select(r => Convert.ToInt32(r.Cells["ordentrabajoid"].Value)).ToArray());
+
+                // Enter on the order (the grid's KeyDown handler).
+                grid.ActiveRow = grid.Rows[0];
+                frm.GetType().GetMethod("grdOrdenes_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                   .Invoke(frm, new object[] { grid, new KeyEventArgs(Keys.Return) });
+                Assert.Empty(d.Errores);
+                Assert.True(frm.IsDisposed);
+                frmOrden_Trabajo orden = Application.OpenForms.OfType<frmOrden_Trabajo>().Last();
+                Assert.Equal(abierta.ToString(), C<Control>(orden, "txtOrdenTrabajoID").Text);
+                orden.Close();
+            }
+        }
+    }
+}
