@@ -770,7 +770,7 @@ namespace Galnelin.WorkShop.Reclamos
     /// until an area is chosen, and LoadCombos enables them again.
     /// </summary>
     private void cbxAreaServicio_Leave(object sender, System.EventArgs e) {
-      if( this.cbxAreaServicio.Value != null && this.cbxAreaServicio.Value != System.DBNull.Value ) {
+      if( this.cbxAreaServicio.Value != System.DBNull.Value ) {
         this.dsReclamo1.razon.Clear();
         PgSqlDataAdapter adapter = new PgSqlDataAdapter("", this.pscConnection);
         adapter.SelectCommand.CommandText = "SELECT * FROM taller.razon WHERE areaservicioid = :areaservicioid;";

@@ -105,15 +105,13 @@ namespace Infragistics.Win.UltraWinGrid
                     else if (selectedRow != null || !ValueList.SameValue(value, combo.Text))
                     {
                         selectedRow = null;
-                        SetValue(combo.Text.Length == 0 ? null : combo.Text);
+                        SetValue(combo.Text.Length == 0 ? Vacio : combo.Text);
                     }
                 }
             };
             combo.KeyDown += (s, e) => OnKeyDown(e);
             combo.KeyUp += (s, e) => OnKeyUp(e);
             combo.KeyPress += (s, e) => OnKeyPress(e);
-            combo.Enter += (s, e) => OnEnter(e);
-            combo.Leave += (s, e) => OnLeave(e);
             combo.Click += (s, e) => OnClick(e);
             combo.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
             combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
@@ -162,10 +160,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         void SetValue(object v)
         {
-            bool changed = !ValueList.SameValue(v, value) || (v == null) != (value == null);
+            bool changed = !ValueList.SameValue(v, value);
             value = v;
             if (changed && EventManager.IsEnabled(ComboEventIds.ValueChanged)) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>The value of a combo with nothing chosen: DBNull for a combo bound to a data field
+        /// (as the field holds it), null for an unbound one.</summary>
+        object Vacio => DataBindings["Value"] != null ? (object)DBNull.Value : null;
 
         public object Value
         {
@@ -182,7 +184,7 @@ namespace Infragistics.Win.UltraWinGrid
                     combo.Text = value == null || value is DBNull ? "" : value.ToString();
                 }
                 finally { filling = false; }
-                SetValue(value is DBNull ? null : value);
+                SetValue(value is DBNull || value == null ? Vacio : value);
                 FireRowSelected(null);
             }
         }
@@ -197,7 +199,7 @@ namespace Infragistics.Win.UltraWinGrid
                 filling = true;
                 try { combo.SelectedIndex = -1; if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = value ?? ""; } finally { filling = false; }
                 selectedRow = null;
-                SetValue(string.IsNullOrEmpty(value) ? null : value);
+                SetValue(string.IsNullOrEmpty(value) ? Vacio : value);
             }
         }
 

@@ -20,7 +20,9 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             var band = grid.DisplayLayout.Bands[0];
             var cols = new System.Collections.Generic.List<UltraGridColumn>();
             foreach (var c in band.Columns) if (!c.Hidden && c.DataType != typeof(byte[])) cols.Add(c);
-            cols.Sort((a, b) => a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition));
+            // in the order the grid shows them
+            Func<UltraGridColumn, int> lugar = c => { var vc = grid.view.Columns[c.Key]; return vc != null && vc.Tag == c ? vc.DisplayIndex : c.Header.VisiblePosition; };
+            cols.Sort((a, b) => lugar(a).CompareTo(lugar(b)));
             var sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\"?>");
             sb.AppendLine("<?mso-application progid=\"Excel.Sheet\"?>");
@@ -37,6 +39,8 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                 {
                     var v = r.Cells[c].Value;
                     if (v is DBNull || v == null) sb.Append("<Cell/>");
+                    // a value-list cell is written as the text it shows
+                    else if (r.Cells[c].ValueList != null || c.ValueList != null) sb.Append(Cell(r.Cells[c].Text));
                     else if (v is IConvertible && !(v is string) && !(v is bool) && !(v is DateTime) && !(v is char))
                         sb.Append("<Cell><Data ss:Type=\"Number\">" + Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) + "</Data></Cell>");
                     else sb.Append(Cell(r.Cells[c].Text));

@@ -37,6 +37,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.KeyData == Keys.Down && grid.AbrirFilaNueva(true)) return true;
                 if ((e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) && grid.AbrirLista()) return true;
                 if (e.KeyData == Keys.Escape && !IsCurrentCellInEditMode && grid.DeshacerFila()) return true;
+                if (e.KeyData == Keys.Delete && !IsCurrentCellInEditMode && grid.BorrarSeleccionadas()) return true;
                 return base.ProcessDataGridViewKey(e);
             }
             /// <summary>Enter, Tab and Escape in a cell being edited reach the grid's KeyDown handlers
@@ -79,7 +80,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(hijos);
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellBeginEdit += View_CellBeginEdit;
-            view.CellEndEdit += (s, e) => { if (EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty); };
+            view.CellEndEdit += (s, e) => { revertir = null; if (EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty); };
             view.CellValidating += View_CellValidating;
             view.CellValueChanged += View_CellValueChanged;
             view.CellFormatting += View_CellFormatting;
@@ -120,6 +121,12 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 OnMouseDown(e);
                 var hit = view.HitTest(e.X, e.Y);
+                // a click on a row selector makes that row the active row too
+                if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && IsHandleCreated)
+                {
+                    int fila = hit.RowIndex;
+                    BeginInvoke((Action)(() => ActivarDesdeSelector(fila)));
+                }
                 if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.None && e.Y > view.ColumnHeadersHeight && AbrirFilaNueva(false)) view.Focus();
             };
             view.MouseUp += (s, e) => OnMouseUp(e);
@@ -509,7 +516,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (be.Cancel) return;
             }
             cell.Row.WriteValue(cell.Column, value);
-            if (byUser) cell.Row.EditadaPorUsuario = true;
+            if (byUser || cell.Row == filaNueva) cell.Row.EditadaPorUsuario = true;
             if (view.Rows.Count > 0) view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
             if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
         }
@@ -631,10 +638,17 @@ namespace Infragistics.Win.UltraWinGrid
                 if (be.Cancel)
                 {
                     view.CancelEdit();
+                    // the view (under Mono) commits the refused value all the same: the cell gets back the
+                    // value it held (View_CellValueChanged)
+                    revertir = cell; valorRevertir = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                     if (EvOn(GridEventIds.AfterCellCancelUpdate)) AfterCellCancelUpdate?.Invoke(this, new CellEventArgs(cell));
                 }
             }
         }
+
+        /// <summary>The cell whose update was refused, and the value it held.</summary>
+        UltraGridCell revertir;
+        object valorRevertir;
 
         void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
@@ -654,6 +668,21 @@ namespace Infragistics.Win.UltraWinGrid
             if (syncing || e.RowIndex < 0) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
+            if (revertir != null)
+            {
+                var rc = revertir; revertir = null;
+                if (rc == cell)
+                {
+                    celdaEditada = null;
+                    if (!Equals(view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, valorRevertir))
+                    {
+                        syncing = true;
+                        try { cell.Row.WriteValue(cell.Column, valorRevertir ?? DBNull.Value); } finally { syncing = false; }
+                    }
+                    view.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                    return;
+                }
+            }
             var valor = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             bool igual = celdaEditada == cell && Equals(Vacio(valorAlEditar), Vacio(valor));
             celdaEditada = null;
@@ -858,6 +887,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell == null || item == null) return;
             if (EvOn(GridEventIds.CellChange)) CellChange?.Invoke(this, new CellEventArgs(cell));
             SetCellValue(cell, item.Value ?? DBNull.Value, true);
+            // a drop-down of rows tells which of its rows was picked
+            if (cell.Column.ValueList is UltraDropDownBase dd) dd.FireRowSelected(dd.RowByValue(item.Value));
         }
 
         void CerrarLista()
@@ -879,6 +910,31 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         bool borrandoPorUsuario;
+
+        /// <summary>Makes the row whose selector was clicked the active row, keeping the rows selected.</summary>
+        void ActivarDesdeSelector(int fila)
+        {
+            if (fila >= view.Rows.Count || (view.CurrentCell != null && view.CurrentCell.RowIndex == fila)) return;
+            var sel = new List<DataGridViewRow>();
+            foreach (DataGridViewRow vr in view.SelectedRows) sel.Add(vr);
+            int col = view.CurrentCell != null && view.Columns[view.CurrentCell.ColumnIndex].Visible ? view.CurrentCell.ColumnIndex : FirstVisibleColumn();
+            if (col < 0) return;
+            EndGridEdit();
+            try { view.CurrentCell = view.Rows[fila].Cells[col]; } catch { return; }
+            if (view.CurrentCell == null || view.CurrentCell.RowIndex != fila) return;
+            foreach (var vr in sel) if (vr.Index >= 0 && !vr.Selected) vr.Selected = true;
+        }
+
+        /// <summary>Delete on rows chosen by their selectors: deleted as the code deletes them
+        /// (BeforeRowsDeleted with the selected rows; a cancel keeps them).</summary>
+        internal bool BorrarSeleccionadas()
+        {
+            if (!view.AllowUserToDeleteRows || Selected.Rows.Count == 0) return false;
+            var filas = new List<UltraGridRow>(Selected.Rows.l).FindAll(r => !r.IsTemplate && Rows.Contains(r));
+            if (filas.Count == 0) return false;
+            DeleteRows(filas.ToArray(), true);
+            return true;
+        }
 
         void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
@@ -1009,7 +1065,17 @@ namespace Infragistics.Win.UltraWinGrid
                     return SetCurrent(NextVisibleRow(view.Rows.Count, -1), cur != null ? cur.ColumnIndex : FirstVisibleColumn());
                 case UltraGridAction.AddNew:
                 case UltraGridAction.AddNewRow:
-                    return AddNewRow(Band0) != null;
+                    {
+                        // as a row the user opens: the row left is committed first, and the new row
+                        // is the untouched new row until something is put in it
+                        if (filaNueva != null && !filaNueva.EditadaPorUsuario && Rows.Contains(filaNueva)) { filaNueva.Activate(); return true; }
+                        var dejada = ActiveRow;
+                        EndGridEdit();
+                        if (dejada != null && !dejada.IsTemplate && Rows.Contains(dejada) && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada)) return false;
+                        var nueva = AddNewRow(Band0);
+                        if (nueva != null) filaNueva = nueva;
+                        return nueva != null;
+                    }
                 case UltraGridAction.CellListSelect:
                     return true;
                 case UltraGridAction.ClearAllFilters:

@@ -135,8 +135,6 @@ namespace Infragistics.Win.UltraWinEditors
             combo.KeyDown += (s, e) => OnKeyDown(e);
             combo.KeyUp += (s, e) => OnKeyUp(e);
             combo.KeyPress += (s, e) => OnKeyPress(e);
-            combo.Enter += (s, e) => OnEnter(e);
-            combo.Leave += (s, e) => OnLeave(e);
             combo.Click += (s, e) => OnClick(e);
             combo.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
             combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
@@ -396,7 +394,6 @@ namespace Infragistics.Win.UltraWinEditors
             Controls.Add(box);
             box.ValueObjectChanged += (s, e) => { ValueChanged?.Invoke(this, EventArgs.Empty); OnTextChanged(e); };
             box.KeyDown += (s, e) => OnKeyDown(e);
-            box.Leave += (s, e) => OnLeave(e);
         }
         public event EventHandler ValueChanged;
         public object Value { get => box.ValueObject; set => box.ValueObject = value; }

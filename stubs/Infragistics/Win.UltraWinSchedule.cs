@@ -22,8 +22,6 @@ namespace Infragistics.Win.UltraWinSchedule
             Controls.Add(box);
             box.ValueObjectChanged += (s, e) => { ValueChanged?.Invoke(this, EventArgs.Empty); OnTextChanged(e); };
             box.KeyDown += (s, e) => OnKeyDown(e);
-            box.Leave += (s, e) => OnLeave(e);
-            box.Enter += (s, e) => OnEnter(e);
             box.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
         }
         public event EventHandler ValueChanged;

@@ -42,11 +42,13 @@ namespace WorkShop.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (abiertos.Contains(f) || !f.Modal) continue;
+                    // Taken once it shows (a dialog is listed before its controls can be used).
+                    if (abiertos.Contains(f) || !f.Modal || !f.Visible) continue;
                     abiertos.Add(f);
                     Vistos.Add(f.Text + ": " + Texto(f));
-                    AlAbrir?.Invoke(f);
-                    if (!f.IsDisposed && f.Visible) { f.DialogResult = Respuesta; f.Close(); }
+                    // Answered even when filling it in fails, so that no dialog is left open.
+                    try { AlAbrir?.Invoke(f); }
+                    finally { if (!f.IsDisposed && f.Visible) { f.DialogResult = Respuesta; f.Close(); } }
                 }
             };
             reloj.Start();
