@@ -7,6 +7,10 @@ ON CONFLICT (tipoclienteid) DO NOTHING;
 INSERT INTO taller.tipocorreo (tipo) VALUES ('PERSONAL'), ('TRABAJO')
 ON CONFLICT (tipo) DO NOTHING;
 
+-- Phone types: a phone row is kept only with its type picked from these (cTelefonos).
+INSERT INTO taller.tipotelefono (tipo) VALUES ('CASA'), ('CELULAR'), ('TRABAJO')
+ON CONFLICT (tipo) DO NOTHING;
+
 -- Titles offered by the customer screens ("Srs." marks a company).
 INSERT INTO taller.saludo (saludo) VALUES ('Sr.'), ('Sra.'), ('Srta.'), ('Srs.'), ('Dr.'), ('Ing.'), ('Lic.')
 ON CONFLICT (saludo) DO NOTHING;

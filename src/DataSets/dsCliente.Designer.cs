@@ -1002,6 +1002,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnzip);
                 this.columnborrar = new global::System.Data.DataColumn("borrar", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnborrar);
+                this.columnborrar.DefaultValue = ((bool)(false));
             }
             
             public clientedireccionRow NewclientedireccionRow() {
@@ -1480,6 +1481,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columntelefonos);
                 this.columnborrar = new global::System.Data.DataColumn("borrar", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnborrar);
+                this.columnborrar.DefaultValue = ((bool)(false));
             }
             
             public contactoRow NewcontactoRow() {

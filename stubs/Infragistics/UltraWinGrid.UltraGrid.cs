@@ -20,6 +20,29 @@ namespace Infragistics.Win.UltraWinGrid
     {
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view.Focus(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutChanged(); }
+        /// <summary>The focus is inside the grid. Under Mono, the focus passing between the view and a cell's
+        /// editor raises Enter on the grid again (with no Leave): the grid's Enter handlers run only when
+        /// the focus comes from outside.</summary>
+        bool enfocado;
+        protected override void OnEnter(EventArgs e)
+        {
+            if (enfocado) return;
+            enfocado = true;
+            base.OnEnter(e);
+        }
+        /// <summary>Leaving the grid: the code's Leave handlers run first, with the row left still as it
+        /// stands (an add row still an add row); then that row is committed, or taken out if untouched.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            enfocado = false;
+            // the cell being edited takes what was typed first
+            EndGridEdit();
+            base.OnLeave(e);
+            var cr = view.CurrentCell;
+            UltraGridRow r = null;
+            try { if (cr != null) r = RowAt(cr.RowIndex); } catch { }
+            if (r != null) DejarFila(r, true);
+        }
         public bool SupportThemes { get; set; }
         public bool FlatMode { get; set; }
         public UpdateMode UpdateMode { get; set; }
@@ -95,7 +118,6 @@ namespace Infragistics.Win.UltraWinGrid
             // (a Clear or a reload) do not.
             view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (!borrandoPorUsuario) return; borrandoPorUsuario = false; if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
             view.RowLeave += View_RowLeave;
-            view.Leave += (s, e) => { var cr = view.CurrentCell; if (cr != null) DejarFila(RowAt(cr.RowIndex), true); };
             view.DataError += View_DataError;
             view.DataBindingComplete += (s, e) => ApplyRowStates();
             view.MouseDoubleClick += (s, e) =>
@@ -110,7 +132,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 OnKeyPress(e);
                 // typing on a list cell opens its list at the first item that starts with the key
-                if (!e.Handled && char.IsLetterOrDigit(e.KeyChar) && AbrirLista())
+                if (!e.Handled && char.IsLetterOrDigit(e.KeyChar) && SoloLista() && AbrirLista())
                 {
                     int i = lista.FindString(e.KeyChar.ToString());
                     if (i >= 0) lista.SelectedIndex = i;
@@ -343,8 +365,8 @@ namespace Infragistics.Win.UltraWinGrid
                 vc.ReadOnly = !allowUpdate || act == Activation.NoEdit || act == Activation.ActivateOnly || act == Activation.Disabled
                     || c.Style == ColumnStyle.TextUneditable || (c.prop != null && c.prop.IsReadOnly);
                 if (vc is DataGridViewButtonColumn) vc.ReadOnly = false;
-                // a list cell is edited through its list (AbrirLista)
-                if (WantsCombo(c)) { if (!vc.ReadOnly) listas.Add(vc); else listas.Remove(vc); vc.ReadOnly = true; }
+                // a list cell is edited through its list (AbrirLista); the DropDown style also takes typed text
+                if (WantsCombo(c)) { if (!vc.ReadOnly) listas.Add(vc); else listas.Remove(vc); vc.ReadOnly = vc.ReadOnly || c.Style != ColumnStyle.DropDown; }
                 vc.DefaultCellStyle.Format = c.Format;
                 vc.DefaultCellStyle.NullValue = vc is DataGridViewCheckBoxColumn ? (object)false : c.NullText ?? "";
                 if (vc is DataGridViewTextBoxColumn tb && c.MaxLength > 0) tb.MaxInputLength = c.MaxLength;
@@ -597,6 +619,9 @@ namespace Infragistics.Win.UltraWinGrid
             var s = formatted as string;
             if (formatted != null && !(formatted is string)) return formatted;
             if (string.IsNullOrEmpty(s)) return type == typeof(string) ? (object)(s ?? "") : DBNull.Value;
+            // text typed in a list cell that is an item's text stands for that item's value
+            if (c.ValueList != null)
+                foreach (var p in PairsOf(c)) if (string.Equals(p.Text, s.Trim(), StringComparison.CurrentCultureIgnoreCase)) return p.Value ?? DBNull.Value;
             if (type == typeof(string) || type == typeof(object)) return c.Case == Case.Upper ? s.ToUpper() : s;
             return Convert.ChangeType(s.Trim(), type, CultureInfo.CurrentCulture);
         }
@@ -838,6 +863,38 @@ namespace Infragistics.Win.UltraWinGrid
                 if (k == Keys.Escape) { grid.CerrarLista(); return true; }
                 return base.ProcessDialogKey(keyData);
             }
+            /// <summary>Down or Up in a list opened on an empty cell goes to the first item.</summary>
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && SelectedIndex < 0 && Items.Count > 0) { SelectedIndex = 0; e.Handled = true; return; }
+                base.OnKeyDown(e);
+            }
+            /// <summary>A character typed in the open list of a DropDown cell is typed into the cell.</summary>
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                if (!char.IsControl(e.KeyChar) && grid.EscribirEnCelda(e.KeyChar)) { e.Handled = true; return; }
+                base.OnKeyPress(e);
+            }
+        }
+
+        /// <summary>The current cell is a list cell that only takes a pick from its list.</summary>
+        bool SoloLista()
+        {
+            var cur = view.CurrentCell;
+            return cur != null && listas.Contains(view.Columns[cur.ColumnIndex]) && view.Columns[cur.ColumnIndex].ReadOnly;
+        }
+
+        /// <summary>Closes the open list of a DropDown cell and starts editing the cell with the character typed.</summary>
+        internal bool EscribirEnCelda(char ch)
+        {
+            var cell = celdaLista;
+            var cur = view.CurrentCell;
+            if (cell == null || cur == null || view.Columns[cur.ColumnIndex].ReadOnly) return false;
+            CerrarLista();
+            if (!view.BeginEdit(false) || !(view.EditingControl is TextBox tb)) return true;
+            tb.Text = cell.Column.Case == Case.Upper ? char.ToUpper(ch).ToString() : ch.ToString();
+            tb.SelectionStart = tb.Text.Length;
+            return true;
         }
         UltraGridCell celdaLista;
 
@@ -856,6 +913,8 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeEnterEditMode(this, ce);
                 if (ce.Cancel) return false;
             }
+            // text being typed in the cell is committed first
+            EndGridEdit();
             // the list as it stands now (a handler above may have filtered the drop-down)
             var pairs = PairsOf(cell.Column);
             if (lista == null)
@@ -1012,6 +1071,15 @@ namespace Infragistics.Win.UltraWinGrid
                 Rows.Invalidate();
                 return;
             }
+            // what is being typed in the row counts; a row the grid added that nobody has written in since
+            // is no row yet: it goes, uncommitted
+            if (ActiveRow == r) EndGridEdit();
+            if (r.Agregada && !r.EditadaPorUsuario && !r.Pendiente)
+            {
+                if (r.ListObject is DataRowView nueva && nueva.IsNew) nueva.CancelEdit(); else r.DeleteItem();
+                Rows.Invalidate();
+                return;
+            }
             if (!r.EditadaPorUsuario && !r.IsAddRow) return;
             EndGridEdit();
             if (!ConfirmarFila(r)) { r.Activate(); if (saliendoDelGrid && IsHandleCreated) BeginInvoke((Action)(() => view.Focus())); }
@@ -1037,7 +1105,8 @@ namespace Infragistics.Win.UltraWinGrid
                 case UltraGridAction.EnterEditMode:
                 case UltraGridAction.EnterEditModeAndDropdown:
                     if (cur == null) return false;
-                    if (listas.Contains(view.Columns[cur.ColumnIndex])) return action == UltraGridAction.EnterEditModeAndDropdown ? AbrirLista() : true;
+                    if (listas.Contains(view.Columns[cur.ColumnIndex]) && (action == UltraGridAction.EnterEditModeAndDropdown || SoloLista()))
+                        return action == UltraGridAction.EnterEditModeAndDropdown ? AbrirLista() : true;
                     return view.BeginEdit(true);
                 case UltraGridAction.ExitEditMode:
                     if (!view.IsCurrentCellInEditMode) return false;
@@ -1160,6 +1229,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (EvOn(GridEventIds.AfterRowActivate)) AfterRowActivate?.Invoke(this, EventArgs.Empty);
             }
             if (EvOn(GridEventIds.AfterRowInsert)) AfterRowInsert?.Invoke(this, new RowEventArgs(r));
+            // the values the add itself gives (defaults, template, AfterRowInsert) are no edit of the row
+            r.Pendiente = false;
             return r;
         }
 
