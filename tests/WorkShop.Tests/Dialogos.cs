@@ -37,7 +37,8 @@ namespace WorkShop.Tests
             Respuesta = respuesta;
             // Caught here, so that a handler's exception neither ends a dialog's modal loop nor goes unseen.
             Application.ThreadException += AlError;
-            abiertos = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            // A modal dialog still open from before is answered too: only the windows already open stay as they are.
+            abiertos = new HashSet<Form>(Application.OpenForms.Cast<Form>().Where(f => !f.Modal));
             reloj.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

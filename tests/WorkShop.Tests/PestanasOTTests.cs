@@ -615,7 +615,7 @@ namespace WorkShop.Tests
                                                  "select clienteid, vehiculoid, sucursal, 'B1', 7 from taller.ordentrabajo where ordentrabajoid = :o returning ordentrabajoid", "o", ot));
             Valor("update taller.ordentrabajo set tipoorden = 'R', reclamo_ordentrabajoid = :a where ordentrabajoid = :o", "a", anterior, "o", ot);
             int area = Convert.ToInt32(Valor("insert into taller.areaservicio (descripcion, alias) values (:d, 'FRE') returning areaservicioid", "d", "FRENOS " + u));
-            int razon = Convert.ToInt32(Valor("insert into taller.razon (areaservicioid, descripcion) values (:a, :d) returning razonid", "a", area, "d", "MAL INSTALADO " + u));
+            int razon = Convert.ToInt32(Valor("insert into taller.razon (areaservicioid, descripcion, notas) values (:a, :d, '') returning razonid", "a", area, "d", "MAL INSTALADO " + u));
             var padre = Principal();
             using (var c = Program.Conexion())
             {
