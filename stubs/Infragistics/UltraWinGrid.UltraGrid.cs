@@ -57,6 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
             internal UltraGrid grid;
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
+                if (EsMovimiento(e.KeyCode) && !grid.dejoEnTecla && !grid.DejarCelda()) return true;
                 if (e.KeyData == Keys.Down && grid.AbrirFilaNueva(true)) return true;
                 if ((e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) && grid.AbrirLista()) return true;
                 if (e.KeyData == Keys.Escape && !IsCurrentCellInEditMode && grid.DeshacerFila()) return true;
@@ -68,19 +69,58 @@ namespace Infragistics.Win.UltraWinGrid
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 var k = keyData & Keys.KeyCode;
+                grid.dejoEnTecla = grid.celdaRetenida = false;
                 if (IsCurrentCellInEditMode && (k == Keys.Enter || k == Keys.Tab || k == Keys.Escape))
                 {
                     var e = new KeyEventArgs(keyData);
                     var antes = CurrentCell;
                     grid.OnKeyDown(e);
-                    if (e.Handled || CurrentCell != antes) return true;
+                    if (e.Handled || CurrentCell != antes || grid.celdaRetenida) return true;
                 }
+                if (EsMovimiento(k) && (!IsCurrentCellInEditMode || k == Keys.Enter || k == Keys.Tab) && !grid.dejoEnTecla && !grid.DejarCelda()) return true;
                 return base.ProcessDialogKey(keyData);
+            }
+            static bool EsMovimiento(Keys k) => k == Keys.Enter || k == Keys.Tab || k == Keys.Up || k == Keys.Down || k == Keys.Left || k == Keys.Right
+                || k == Keys.Home || k == Keys.End || k == Keys.PageUp || k == Keys.PageDown;
+            /// <summary>A click on another cell first asks the cell left (BeforeCellDeactivate); refused, the click does nothing.</summary>
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                var hit = HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell && CurrentCell != null
+                    && (hit.RowIndex != CurrentCell.RowIndex || hit.ColumnIndex != CurrentCell.ColumnIndex))
+                {
+                    bool deja = grid.DejarCelda();
+                    grid.dejoEnTecla = false;
+                    if (!deja) return;
+                }
+                base.OnMouseDown(e);
             }
         }
 
         internal readonly DataGridView view;
         bool syncing;
+        /// <summary>BeforeCellDeactivate: raised before the user (a key, a click, a handler's move action) leaves the
+        /// active cell, which is still the active cell, its edit committed; cancelled, the user stays in it. The view
+        /// raises nothing before it changes cells unless a cell is being edited (CellValidating), so the stand-in asks
+        /// in its own key and mouse handling. dejoEnTecla: already asked during this key; celdaRetenida: last ask refused.</summary>
+        bool dejandoCelda;
+        internal bool dejoEnTecla, celdaRetenida;
+        internal bool DejarCelda()
+        {
+            celdaRetenida = false;
+            if (dejandoCelda || syncing || BeforeCellDeactivate == null || !EvOn(GridEventIds.BeforeCellDeactivate)) return true;
+            var cur = view.CurrentCell;
+            if (cur == null || CellAt(cur.RowIndex, cur.ColumnIndex) == null) return true;
+            EndGridEdit();
+            if (view.IsCurrentCellInEditMode) return false;
+            dejoEnTecla = true;
+            var e = new CancelEventArgs();
+            dejandoCelda = true;
+            try { BeforeCellDeactivate(this, e); }
+            finally { dejandoCelda = false; }
+            celdaRetenida = e.Cancel;
+            return !e.Cancel;
+        }
         UltraGridRow lastActiveRow;
         UltraGridCell lastActiveCell;
         Control hookedEditor;
@@ -127,7 +167,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (r != null) { r.Activate(); Expandir(r, !r.Expanded); }
             };
             view.KeyDown += (s, e) => OnKeyDown(e);
-            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyUp += (s, e) => { dejoEnTecla = false; OnKeyUp(e); };
             view.KeyPress += (s, e) =>
             {
                 OnKeyPress(e);
@@ -1167,6 +1207,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (row < 0 || col < 0) return false;
             EndGridEdit();
+            if (!DejarCelda()) return false;
             try { view.CurrentCell = view.Rows[row].Cells[col]; return true; } catch { return false; }
         }
 
