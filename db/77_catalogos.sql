@@ -203,9 +203,10 @@ DROP TRIGGER IF EXISTS tg_catalogo_subclase ON taller.catalogo;
 CREATE TRIGGER tg_catalogo_subclase BEFORE INSERT OR UPDATE OF codigoproducto ON taller.catalogo
     FOR EACH ROW EXECUTE FUNCTION taller.tg_catalogo_subclase();
 
--- Catalogue candidates from the sales of a branch between two dates: each product invoiced on a
--- work order, for the engine (and suspension type) of the order's vehicle, that the catalogue does
--- not hold yet; with the product's subclass and the group/subgroup that subclass is filed under.
+-- Catalogue candidates from the sales of a branch between two dates (both days whole): each
+-- product invoiced on a work order, for the engine (and suspension type) of the order's vehicle,
+-- that the catalogue does not hold yet; with the product's subclass and the group/subgroup that
+-- subclass is filed under.
 CREATE SCHEMA IF NOT EXISTS autorizaciones_precio;
 CREATE OR REPLACE FUNCTION autorizaciones_precio.consulta_catalogo_crear_catalogo(p_fechainicio timestamp,
     p_fechafin timestamp, p_sucursal varchar)
@@ -227,7 +228,7 @@ LANGUAGE sql STABLE AS $$
           JOIN taller.especificacion e ON e.especificacionid = v.especificacionid
          WHERE NOT f.nula
            AND trim(f.sucursal) = trim(p_sucursal)
-           AND f.fechaemision >= p_fechainicio AND f.fechaemision < p_fechafin + interval '1 day'
+           AND f.fechaemision >= p_fechainicio::date AND f.fechaemision < p_fechafin::date + 1
            AND e.modelomotorid IS NOT NULL
            AND NOT EXISTS (SELECT 1 FROM taller.catalogo c
                             WHERE c.codigoproducto = fd.codigoproducto AND c.modelomotorid = e.modelomotorid

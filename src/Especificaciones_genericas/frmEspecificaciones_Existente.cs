@@ -79,8 +79,7 @@ namespace Galnelin.WorkShop.Especificaciones_genericas
         private string sql;
 
         /// <summary>
-        /// The connection belongs to the caller and must be closed when passed, because Load opens
-        /// it and this form never closes it.
+        /// The connection belongs to the caller, which passes it open and keeps it open.
         /// </summary>
         public frmEspecificaciones_Existente(PgSqlConnection psc, int modelo, int motorid, string p_traccion, string transmision, int ides)
         {
@@ -109,9 +108,6 @@ namespace Galnelin.WorkShop.Especificaciones_genericas
         {
             this.sql = "select * from taller.sp_existe_especificacion_update(@p_modeloid,@p_modelomotorid," + "@p_transmision,@p_traccion)";
             this.dsEspecificacionExistentes.existente.Clear();
-            // Opening an already open connection throws, so this form cannot be loaded twice on
-            // the same open connection.
-            this.pscConnection.Open();
             this.pscCommand.Connection = this.pscConnection;
             this.pscCommand.CommandText = this.sql;
             // Parameters are added to a field command; this is safe only because Load runs once

@@ -616,7 +616,7 @@ namespace DevExpress.XtraGrid.Views.Base
             r.EditingControlShowing += R_EditingControlShowing;
             r.CellFormatting += R_CellFormatting;
             r.CellPainting += R_CellPainting;
-            r.RowValidating += R_RowValidating;
+            r.AntesDeDejarFila = R_DejarFila;
             r.CellContentClick += R_CellContentClick;
             r.DataError += R_DataError;
             r.Click += R_Click;
@@ -640,7 +640,7 @@ namespace DevExpress.XtraGrid.Views.Base
             r.EditingControlShowing -= R_EditingControlShowing;
             r.CellFormatting -= R_CellFormatting;
             r.CellPainting -= R_CellPainting;
-            r.RowValidating -= R_RowValidating;
+            r.AntesDeDejarFila = null;
             r.CellContentClick -= R_CellContentClick;
             r.DataError -= R_DataError;
             r.Click -= R_Click;
@@ -792,6 +792,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 bool memo = col?.ColumnEdit is RepositoryItemMemoEdit;
                 tb.Multiline = memo;
                 tb.AcceptsReturn = memo;
+                tb.KeyDown -= E_CursorMovido;
+                tb.KeyDown += E_CursorMovido;
+                tb.KeyPress -= E_Reemplazar;
+                tb.KeyPress += E_Reemplazar;
+                recienEntrado = true;
             }
             Soltar();
             if (col?.ColumnEdit != null)
@@ -807,6 +812,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private Control controlEdicion;
         private RepositoryItem itemEdicion;
+
+        /// <summary>
+        /// The text typed first in a cell just entered replaces the cell's text, even where a click
+        /// put the caret inside it; once the caret is moved by keys, typing edits the text in place.
+        /// </summary>
+        private bool recienEntrado;
+        private void E_Reemplazar(object sender, KeyPressEventArgs e)
+        {
+            if (recienEntrado && !char.IsControl(e.KeyChar)) ((TextBox)sender).SelectAll();
+            recienEntrado = false;
+        }
+        private void E_CursorMovido(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Home || e.KeyCode == Keys.End) recienEntrado = false;
+        }
 
         /// <summary>Stops passing the last in-cell editor's keys and clicks to its item.</summary>
         private void Soltar()
@@ -888,10 +908,16 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        private void R_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        /// <summary>
+        /// The user leaves the focused row (a key, a click on another row): what is being typed is
+        /// taken, and the row the user edited is validated while it is still the focused row (the
+        /// view raises no RowValidating under Mono). Refused, the user stays on it.
+        /// </summary>
+        private bool R_DejarFila()
         {
-            if (!Activa(sender) || reconstruyendo || !filaModificada) return;
-            if (!ValidarFila(e.RowIndex)) e.Cancel = true;
+            if (Rejilla.IsCurrentCellInEditMode) Rejilla.EndEdit();
+            if (reconstruyendo || !filaModificada) return true;
+            return ValidarFila(FocusedRowHandle);
         }
 
         private bool ValidarFila(int h)

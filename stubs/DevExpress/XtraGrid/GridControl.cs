@@ -205,6 +205,23 @@ namespace DevExpress.XtraGrid
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         }
 
+        /// <summary>Asked before the user moves to another row by a key or a click; false keeps the user on the row.</summary>
+        internal Func<bool> AntesDeDejarFila;
+        private bool DejaFila(Keys k)
+        {
+            k &= Keys.KeyCode;
+            bool mueve = k == Keys.Enter || k == Keys.Up || k == Keys.Down || k == Keys.PageUp || k == Keys.PageDown;
+            return !mueve || CurrentCell == null || AntesDeDejarFila == null || AntesDeDejarFila();
+        }
+        protected override bool ProcessDialogKey(Keys keyData) { return !DejaFila(keyData) || base.ProcessDialogKey(keyData); }
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return !DejaFila(e.KeyData) || base.ProcessDataGridViewKey(e); }
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var hit = HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && hit.RowIndex >= 0 && CurrentCell != null && hit.RowIndex != CurrentCell.RowIndex
+                && AntesDeDejarFila != null && !AntesDeDejarFila()) return;
+            base.OnMouseDown(e);
+        }
     }
 
     public class BaseViewCollection : List<BaseView>

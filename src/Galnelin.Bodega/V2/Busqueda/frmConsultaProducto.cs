@@ -60,6 +60,7 @@ namespace Galnelin.Bodega.V2.Busqueda
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(667, 400);
             txtBuscar = new TextBox { Name = "txtBuscar", Location = new Point(12, 12), Size = new Size(560, 20), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
             cmdNuevo = new Button { Name = "cmdNuevo", Text = "Nuevo", Location = new Point(580, 10), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             grdProductos = new DataGridView
@@ -88,7 +89,6 @@ namespace Galnelin.Bodega.V2.Busqueda
 
             Controls.AddRange(new Control[] { txtBuscar, cmdNuevo, grdProductos, lblCantidad, nudCantidad, cmdSeleccionar, cmdAgregar, cmdCancelar });
             CancelButton = cmdCancelar;
-            ClientSize = new Size(667, 400);
             StartPosition = FormStartPosition.CenterParent;
             Text = "Consulta de Productos";
             Shown += delegate { txtBuscar.Focus(); };
