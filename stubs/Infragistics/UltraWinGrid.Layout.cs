@@ -477,7 +477,10 @@ namespace Infragistics.Win.UltraWinGrid
         internal PropertyDescriptor prop;
         public UltraGridColumn(string key) { Key = key; Header.column = this; Header.Changed += (s, e) => Changed(); }
         public UltraGridColumn(string key, int index, bool hidden) : this(key) { this.hidden = hidden; }
-        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key) { valueListKey = valueList; this.hidden = hidden; }
+        /// <summary>A designed column that the band groups its rows by (ViewStyleBand OutlookGroupBy shows a group
+        /// row per value); the screens that group hide it (GroupByColumnsHidden).</summary>
+        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool isGroupByColumn) : this(key) { valueListKey = valueList; this.hidden = agrupa = isGroupByColumn; }
+        internal bool agrupa;
         internal object valueListKey;
         internal void Changed() => Band?.Layout?.Grid?.LayoutChanged();
         public string Key { get; }

@@ -16,7 +16,7 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : UltraGridBase
+    public partial class UltraGrid : UltraGridBase
     {
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view.Focus(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutChanged(); }
@@ -455,6 +455,7 @@ namespace Infragistics.Win.UltraWinGrid
                 try { view.Rows[i].Visible = want[i]; } catch { }
             }
             ShowSelection();
+            MostrarGrupos();
         }
 
         internal override void FiltersChanged() { ApplyRowStates(); if (EvOn(GridEventIds.AfterRowFilterChanged)) AfterRowFilterChanged?.Invoke(this, new AfterRowFilterChangedEventArgs()); }
