@@ -59,12 +59,11 @@ namespace Galnelin.WorkShop.ValidacionVINGerencia
                     // must match the designer's Columns.AddRange order.
                     for (int i = 0; i <= dsValidacionVinJT1.comparador_vin.Columns.Count - 1; i++)
                     {
-                        // Assumes exactly three rows, each compared with the other two; with
-                        // fewer, this indexing throws, the catch moves on to the next row, and
-                        // nothing is added.
+                        // Each of the first three rows is compared with the other two; with two
+                        // rows the third stands for the second.
                         DataRow as1 = dsValidacionVinJT1.comparador_vin.Rows[0];
                         DataRow te1 = dsValidacionVinJT1.comparador_vin.Rows[1];
-                        DataRow tec1 = dsValidacionVinJT1.comparador_vin.Rows[2];
+                        DataRow tec1 = dsValidacionVinJT1.comparador_vin.Rows[Math.Min(2, dsValidacionVinJT1.comparador_vin.Rows.Count - 1)];
                         // c is the row's position (0, 1 or 2) and picks the two rows to compare
                         // against. It only advances when the row finishes without throwing.
                         switch (c)

@@ -264,7 +264,9 @@ namespace WorkShop.Tests
                 using (frm)
                 {
                     C<Button>(C<ctlHistorialVisitas>(h, "ctlHistorialVisitas1"), "cmdVer").PerformClick();
-                    var placa = C<ctlPrincipal>(h, "ctlPrincipal1").ctlFotoPlaca1;
+                    var detalle = C<ctlPrincipal>(h, "ctlPrincipal1");
+                    detalle.tabDetalle.SelectedTab = detalle.pageVin;
+                    var placa = detalle.ctlFotoPlaca1;
                     Assert.NotNull(C<DevExpress.XtraEditors.PictureEdit>(placa, "pictureView").Image);
                     Assert.Equal(v.Placa, C<Control>(placa, "txtVinPlaca").Text);
                     H(placa, "cmdEditarGuardar_Click", placa, EventArgs.Empty);
@@ -286,7 +288,9 @@ namespace WorkShop.Tests
                 using (frm)
                 {
                     C<Button>(C<ctlHistorialVisitas>(h, "ctlHistorialVisitas1"), "cmdVer").PerformClick();
-                    ctl_confirmacion_vin_comparador vin = C<ctlPrincipal>(h, "ctlPrincipal1").ctlComparadorVin1;
+                    var detalle = C<ctlPrincipal>(h, "ctlPrincipal1");
+                    detalle.tabDetalle.SelectedTab = detalle.pageVin;
+                    ctl_confirmacion_vin_comparador vin = detalle.ctlComparadorVin1;
                     Assert.Equal(3, C<System.Data.DataSet>(vin, "dsValidacionVinJT1").Tables[0].Rows.Count);
                     C<Control>(vin, "txtVin").Text = "1HGCM82633A00436";
                     H(vin, "cmdAceptar_Click", vin, EventArgs.Empty);

@@ -82,6 +82,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
 
             tabDetalle.Dock = DockStyle.Fill;
             tabDetalle.TabPages.AddRange(new[] { pageDetalle, pagePrueba, pageVin });
+            // El comparador se llena cuando su pestaña se muestra: su rejilla no espera filas antes de existir en pantalla.
+            tabDetalle.SelectedIndexChanged += (s, e) => { if (tabDetalle.SelectedTab == pageVin) CargarVin(); };
             Controls.Add(tabDetalle);
             Controls.Add(ctlEncabezado1);
         }
@@ -105,7 +107,6 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
             ctlTrabajosAutorizados1.ConstruirControl(Pro_Conexion, Pro_IdFicha);
             ctlTrabajosNoAutorizados1.ConstruirControl(Pro_Conexion, Pro_IdFicha);
             CargarPruebaCarretera();
-            CargarVin();
         }
 
         /// <summary>Ultima solicitud de prueba de carretera de la visita, si la hay.</summary>

@@ -270,7 +270,8 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
             //Buscando el directorio de las imagenes en el servidor
             PgSqlCommand pgsCommand = new PgSqlCommand(@"SELECT (SELECT * 
 	                        FROM area_servicio.ft_directorio_fotos_insp_visual('04')) || 
-        	                     '\' || 'Taller_Mantenimiento_Sistemas\';", pro_pgsConnection);
+        	                     :p_separador || 'Taller_Mantenimiento_Sistemas' || :p_separador;", pro_pgsConnection);
+            pgsCommand.Parameters.Add("p_separador", PgSqlType.VarChar).Value = System.IO.Path.DirectorySeparatorChar.ToString();
 
             try
             {
