@@ -430,11 +430,12 @@ CREATE TABLE IF NOT EXISTS taller.t_hojainspeccion_inspeccion (
     PRIMARY KEY (hojainspeccionid, inspeccionid)
 );
 
+-- No key: a service that a combo and a promotion of one order both hold comes once from each
+-- when their quantities differ, and the sheet keeps both rows.
 CREATE TABLE IF NOT EXISTS taller.t_hojainspeccion_servicio (
     hojainspeccionid integer NOT NULL REFERENCES taller.hojainspeccion(hojainspeccionid) ON DELETE CASCADE,
     servicioid       integer NOT NULL REFERENCES taller.servicio(servicioid),
-    cantidades       numeric(12,2) NOT NULL DEFAULT 1,
-    PRIMARY KEY (hojainspeccionid, servicioid)
+    cantidades       numeric(12,2) NOT NULL DEFAULT 1
 );
 
 CREATE TABLE IF NOT EXISTS taller.t_hojainspeccion_sintoma (

@@ -188,7 +188,15 @@ BEGIN
 END $$;
 
 -- Intake record: customer's expected date, web report message ----------------------
--- (area_servicio.ft_proc_update_numero_unidad_flota_vehiculo is in 76_facturacion.sql.)
+-- Fleet unit number of the order's vehicle (also asked for when invoicing to a credit customer
+-- that requires it).
+CREATE OR REPLACE FUNCTION area_servicio.ft_proc_update_numero_unidad_flota_vehiculo(p_numero_unidad varchar, p_vehiculoid integer)
+RETURNS boolean LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE taller.vehiculo SET numero_unidad = p_numero_unidad WHERE vehiculoid = p_vehiculoid;
+    RETURN FOUND;
+END $$;
+
 CREATE OR REPLACE FUNCTION area_servicio.ft_update_fecha_espectativa_cliente(p_fecha_promesa_espectativa_final date, p_id_ficha_ingreso integer)
 RETURNS boolean LANGUAGE plpgsql AS $$
 BEGIN

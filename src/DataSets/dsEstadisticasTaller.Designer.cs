@@ -729,6 +729,12 @@ namespace Galnelin.WorkShop.DataSets {
                 return rowdetalle_estadistica_por_bahiaRow;
             }
             
+            public detalle_estadistica_por_bahiaRow FindBygrupoidsucursal(int grupoid, string sucursal) {
+                return ((detalle_estadistica_por_bahiaRow)(this.Rows.Find(new object[] {
+                            grupoid,
+                            sucursal})));
+            }
+            
             public override global::System.Data.DataTable Clone() {
                 detalle_estadistica_por_bahiaDataTable cln = ((detalle_estadistica_por_bahiaDataTable)(base.Clone()));
                 cln.InitVars();
@@ -815,6 +821,11 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnsumagrupomensual);
                 this.columnsumagrupoanual = new global::System.Data.DataColumn("sumagrupoanual", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsumagrupoanual);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columngrupoid,
+                                this.columnsucursal}, true));
+                this.columngrupoid.AllowDBNull = false;
+                this.columnsucursal.AllowDBNull = false;
             }
             
             public detalle_estadistica_por_bahiaRow Newdetalle_estadistica_por_bahiaRow() {
@@ -1229,7 +1240,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public encabezadosRow AddencabezadosRow(string codigomecanico, string nombre, decimal montodiario, decimal montomensual, decimal montoanual, decimal porcentaje_unidadesdiarias_anuales, decimal porcentaje_montodiario_anual, decimal porcentaje_unidadesmensuales_anuales, decimal porcentaje_montomensual_anual, decimal unidadessemanales, decimal montosemanal, decimal porcentaje_unidadessemanales_anuales, decimal porcentaje_montosemanal_anual, decimal porcentaje_unidades_anuales, decimal porcentaje_monto_anual, decimal unidadesanuales, decimal unidadesmensuales, decimal unidadesdiarias, string clasificacion, bool inactivo) {
+            public encabezadosRow AddencabezadosRow(string codigomecanico, string nombre, decimal montodiario, decimal montomensual, decimal montoanual, decimal unidadessemanales, decimal montosemanal, decimal unidadesanuales, decimal unidadesmensuales, decimal unidadesdiarias, string clasificacion, bool inactivo) {
                 encabezadosRow rowencabezadosRow = ((encabezadosRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         codigomecanico,
@@ -1237,16 +1248,16 @@ namespace Galnelin.WorkShop.DataSets {
                         montodiario,
                         montomensual,
                         montoanual,
-                        porcentaje_unidadesdiarias_anuales,
-                        porcentaje_montodiario_anual,
-                        porcentaje_unidadesmensuales_anuales,
-                        porcentaje_montomensual_anual,
+                        null,
+                        null,
+                        null,
+                        null,
                         unidadessemanales,
                         montosemanal,
-                        porcentaje_unidadessemanales_anuales,
-                        porcentaje_montosemanal_anual,
-                        porcentaje_unidades_anuales,
-                        porcentaje_monto_anual,
+                        null,
+                        null,
+                        null,
+                        null,
                         unidadesanuales,
                         unidadesmensuales,
                         unidadesdiarias,
@@ -1301,25 +1312,25 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnmontomensual);
                 this.columnmontoanual = new global::System.Data.DataColumn("montoanual", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmontoanual);
-                this.columnporcentaje_unidadesdiarias_anuales = new global::System.Data.DataColumn("porcentaje_unidadesdiarias_anuales", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_unidadesdiarias_anuales = new global::System.Data.DataColumn("porcentaje_unidadesdiarias_anuales", typeof(decimal), "IIF(ISNULL(Sum(unidadesdiarias), 0) = 0, 0, ISNULL(unidadesdiarias, 0) * 100 / Sum(unidadesdiarias))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_unidadesdiarias_anuales);
-                this.columnporcentaje_montodiario_anual = new global::System.Data.DataColumn("porcentaje_montodiario_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_montodiario_anual = new global::System.Data.DataColumn("porcentaje_montodiario_anual", typeof(decimal), "IIF(ISNULL(Sum(montodiario), 0) = 0, 0, ISNULL(montodiario, 0) * 100 / Sum(montodiario))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_montodiario_anual);
-                this.columnporcentaje_unidadesmensuales_anuales = new global::System.Data.DataColumn("porcentaje_unidadesmensuales_anuales", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_unidadesmensuales_anuales = new global::System.Data.DataColumn("porcentaje_unidadesmensuales_anuales", typeof(decimal), "IIF(ISNULL(Sum(unidadesmensuales), 0) = 0, 0, ISNULL(unidadesmensuales, 0) * 100 / Sum(unidadesmensuales))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_unidadesmensuales_anuales);
-                this.columnporcentaje_montomensual_anual = new global::System.Data.DataColumn("porcentaje_montomensual_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_montomensual_anual = new global::System.Data.DataColumn("porcentaje_montomensual_anual", typeof(decimal), "IIF(ISNULL(Sum(montomensual), 0) = 0, 0, ISNULL(montomensual, 0) * 100 / Sum(montomensual))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_montomensual_anual);
                 this.columnunidadessemanales = new global::System.Data.DataColumn("unidadessemanales", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnunidadessemanales);
                 this.columnmontosemanal = new global::System.Data.DataColumn("montosemanal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmontosemanal);
-                this.columnporcentaje_unidadessemanales_anuales = new global::System.Data.DataColumn("porcentaje_unidadessemanales_anuales", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_unidadessemanales_anuales = new global::System.Data.DataColumn("porcentaje_unidadessemanales_anuales", typeof(decimal), "IIF(ISNULL(Sum(unidadessemanales), 0) = 0, 0, ISNULL(unidadessemanales, 0) * 100 / Sum(unidadessemanales))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_unidadessemanales_anuales);
-                this.columnporcentaje_montosemanal_anual = new global::System.Data.DataColumn("porcentaje_montosemanal_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_montosemanal_anual = new global::System.Data.DataColumn("porcentaje_montosemanal_anual", typeof(decimal), "IIF(ISNULL(Sum(montosemanal), 0) = 0, 0, ISNULL(montosemanal, 0) * 100 / Sum(montosemanal))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_montosemanal_anual);
-                this.columnporcentaje_unidades_anuales = new global::System.Data.DataColumn("porcentaje_unidades_anuales", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_unidades_anuales = new global::System.Data.DataColumn("porcentaje_unidades_anuales", typeof(decimal), "IIF(ISNULL(Sum(unidadesanuales), 0) = 0, 0, ISNULL(unidadesanuales, 0) * 100 / Sum(unidadesanuales))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_unidades_anuales);
-                this.columnporcentaje_monto_anual = new global::System.Data.DataColumn("porcentaje_monto_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_monto_anual = new global::System.Data.DataColumn("porcentaje_monto_anual", typeof(decimal), "IIF(ISNULL(Sum(montoanual), 0) = 0, 0, ISNULL(montoanual, 0) * 100 / Sum(montoanual))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_monto_anual);
                 this.columnunidadesanuales = new global::System.Data.DataColumn("unidadesanuales", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnunidadesanuales);
@@ -1537,7 +1548,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public encabezadosinspeccionesRow AddencabezadosinspeccionesRow(string codigomecanico, string nombre, decimal unidadesdiarias, decimal unidadesmensuales, decimal unidadesanuales, decimal unidadessemanales, string DataColumn1, decimal porcentaje_diario_anual, decimal porcentaje_semanal_anual, decimal porcentaje_mensual_anual, decimal porcentaje_anual, string clasificacion, bool inactivo) {
+            public encabezadosinspeccionesRow AddencabezadosinspeccionesRow(string codigomecanico, string nombre, decimal unidadesdiarias, decimal unidadesmensuales, decimal unidadesanuales, decimal unidadessemanales, string DataColumn1, string clasificacion, bool inactivo) {
                 encabezadosinspeccionesRow rowencabezadosinspeccionesRow = ((encabezadosinspeccionesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         codigomecanico,
@@ -1547,10 +1558,10 @@ namespace Galnelin.WorkShop.DataSets {
                         unidadesanuales,
                         unidadessemanales,
                         DataColumn1,
-                        porcentaje_diario_anual,
-                        porcentaje_semanal_anual,
-                        porcentaje_mensual_anual,
-                        porcentaje_anual,
+                        null,
+                        null,
+                        null,
+                        null,
                         clasificacion,
                         inactivo};
                 rowencabezadosinspeccionesRow.ItemArray = columnValuesArray;
@@ -1599,13 +1610,13 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnunidadessemanales);
                 this.columnDataColumn1 = new global::System.Data.DataColumn("DataColumn1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDataColumn1);
-                this.columnporcentaje_diario_anual = new global::System.Data.DataColumn("porcentaje_diario_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_diario_anual = new global::System.Data.DataColumn("porcentaje_diario_anual", typeof(decimal), "IIF(ISNULL(Sum(unidadesdiarias), 0) = 0, 0, ISNULL(unidadesdiarias, 0) * 100 / Sum(unidadesdiarias))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_diario_anual);
-                this.columnporcentaje_semanal_anual = new global::System.Data.DataColumn("porcentaje_semanal_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_semanal_anual = new global::System.Data.DataColumn("porcentaje_semanal_anual", typeof(decimal), "IIF(ISNULL(Sum(unidadessemanales), 0) = 0, 0, ISNULL(unidadessemanales, 0) * 100 / Sum(unidadessemanales))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_semanal_anual);
-                this.columnporcentaje_mensual_anual = new global::System.Data.DataColumn("porcentaje_mensual_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_mensual_anual = new global::System.Data.DataColumn("porcentaje_mensual_anual", typeof(decimal), "IIF(ISNULL(Sum(unidadesmensuales), 0) = 0, 0, ISNULL(unidadesmensuales, 0) * 100 / Sum(unidadesmensuales))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_mensual_anual);
-                this.columnporcentaje_anual = new global::System.Data.DataColumn("porcentaje_anual", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnporcentaje_anual = new global::System.Data.DataColumn("porcentaje_anual", typeof(decimal), "IIF(ISNULL(Sum(unidadesanuales), 0) = 0, 0, ISNULL(unidadesanuales, 0) * 100 / Sum(unidadesanuales))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporcentaje_anual);
                 this.columnclasificacion = new global::System.Data.DataColumn("clasificacion", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnclasificacion);
@@ -2222,12 +2233,7 @@ namespace Galnelin.WorkShop.DataSets {
             
             public int grupoid {
                 get {
-                    try {
-                        return ((int)(this[this.tabledetalle_estadistica_por_bahia.grupoidColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'grupoid\' de la tabla \'detalle_estadistica_por_bahia\' es DBNull.", e);
-                    }
+                    return ((int)(this[this.tabledetalle_estadistica_por_bahia.grupoidColumn]));
                 }
                 set {
                     this[this.tabledetalle_estadistica_por_bahia.grupoidColumn] = value;
@@ -2236,12 +2242,7 @@ namespace Galnelin.WorkShop.DataSets {
             
             public string sucursal {
                 get {
-                    try {
-                        return ((string)(this[this.tabledetalle_estadistica_por_bahia.sucursalColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'sucursal\' de la tabla \'detalle_estadistica_por_bahia\' es DBNull.", e);
-                    }
+                    return ((string)(this[this.tabledetalle_estadistica_por_bahia.sucursalColumn]));
                 }
                 set {
                     this[this.tabledetalle_estadistica_por_bahia.sucursalColumn] = value;

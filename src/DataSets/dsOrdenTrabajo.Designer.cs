@@ -30,6 +30,7 @@ namespace Galnelin.WorkShop.DataSets {
         private trabajosugeridoDataTable tabletrabajosugerido;
         private mecanicoDataTable tablemecanico;
         private t_ordentrabajo_estadoDataTable tablet_ordentrabajo_estado;
+        private global::System.Data.DataRelation relationordentrabajotrabajosugerido;
         private global::System.Data.DataRelation relationordentrabajoordentrabajodetalle;
         private global::System.Data.DataRelation relationordentrabajodetalleentregas;
         private global::System.Data.DataRelation relationordentrabajohojainspeccion;
@@ -40,7 +41,6 @@ namespace Galnelin.WorkShop.DataSets {
         private global::System.Data.DataRelation relationordentrabajot_ordentrabajo_cotizacion;
         private global::System.Data.DataRelation relationordentrabajot_ordentrabajo_plantilla;
         private global::System.Data.DataRelation relationmecanicoentregas;
-        private global::System.Data.DataRelation relationordentrabajotrabajosugerido;
         private global::System.Data.DataRelation relationcotizacionest_ordentrabajo_cotizacion;
         
         public dsOrdenTrabajo() {
@@ -174,6 +174,12 @@ namespace Galnelin.WorkShop.DataSets {
             }
         }
         
+        public global::System.Data.DataRelation ordentrabajotrabajosugerido {
+            get {
+                return this.relationordentrabajotrabajosugerido;
+            }
+        }
+        
         public global::System.Data.DataRelation ordentrabajoordentrabajodetalle {
             get {
                 return this.relationordentrabajoordentrabajodetalle;
@@ -231,12 +237,6 @@ namespace Galnelin.WorkShop.DataSets {
         public global::System.Data.DataRelation mecanicoentregas {
             get {
                 return this.relationmecanicoentregas;
-            }
-        }
-        
-        public global::System.Data.DataRelation ordentrabajotrabajosugerido {
-            get {
-                return this.relationordentrabajotrabajosugerido;
             }
         }
         
@@ -347,6 +347,7 @@ namespace Galnelin.WorkShop.DataSets {
                     this.tablet_ordentrabajo_estado.InitVars();
                 }
             }
+            this.relationordentrabajotrabajosugerido = this.Relations["ordentrabajotrabajosugerido"];
             this.relationordentrabajoordentrabajodetalle = this.Relations["ordentrabajoordentrabajodetalle"];
             this.relationordentrabajodetalleentregas = this.Relations["ordentrabajodetalleentregas"];
             this.relationordentrabajohojainspeccion = this.Relations["ordentrabajohojainspeccion"];
@@ -357,7 +358,6 @@ namespace Galnelin.WorkShop.DataSets {
             this.relationordentrabajot_ordentrabajo_cotizacion = this.Relations["ordentrabajot_ordentrabajo_cotizacion"];
             this.relationordentrabajot_ordentrabajo_plantilla = this.Relations["ordentrabajot_ordentrabajo_plantilla"];
             this.relationmecanicoentregas = this.Relations["mecanicoentregas"];
-            this.relationordentrabajotrabajosugerido = this.Relations["ordentrabajotrabajosugerido"];
             this.relationcotizacionest_ordentrabajo_cotizacion = this.Relations["cotizacionest_ordentrabajo_cotizacion"];
         }
         
@@ -397,7 +397,6 @@ namespace Galnelin.WorkShop.DataSets {
             base.Tables.Add(this.tablemecanico);
             this.tablet_ordentrabajo_estado = new t_ordentrabajo_estadoDataTable();
             base.Tables.Add(this.tablet_ordentrabajo_estado);
-            // Los hijos de ordentrabajo en el orden de las bandas que disenan sus grillas (trabajosugerido primero).
             this.relationordentrabajotrabajosugerido = new global::System.Data.DataRelation("ordentrabajotrabajosugerido", new global::System.Data.DataColumn[] {
                         this.tableordentrabajo.ordentrabajoidColumn}, new global::System.Data.DataColumn[] {
                         this.tabletrabajosugerido.ordentrabajoidColumn}, false);
@@ -2876,22 +2875,21 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnprecio_original);
                 this.columnsucursal = new global::System.Data.DataColumn("sucursal", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsucursal);
-                // Los valores por omision de taller.ordentrabajodetalle, para la fila nueva de la grilla de cOrdenTrabajo.
                 this.columncantidad.DefaultValue = ((int)(0));
-                this.columnprecio.DefaultValue = ((decimal)(0m));
-                this.columndescuento.DefaultValue = ((decimal)(0m));
+                this.columnprecio.DefaultValue = ((decimal)(0));
+                this.columndescuento.DefaultValue = ((decimal)(0));
                 this.columnservicio.DefaultValue = ((bool)(false));
-                this.columnsubtotal.DefaultValue = ((decimal)(0m));
+                this.columnsubtotal.DefaultValue = ((decimal)(0));
                 this.columnes_facturado.DefaultValue = ((bool)(false));
                 this.columnfacturar.DefaultValue = ((bool)(true));
                 this.columncantidadentregada.DefaultValue = ((int)(0));
                 this.columnes_agregado.DefaultValue = ((bool)(false));
                 this.columnpermitir_cambio_precio.DefaultValue = ((bool)(true));
                 this.columnpermitir_cambio_descuento.DefaultValue = ((bool)(true));
-                this.columnporcentaje_descuento_obligatorio.DefaultValue = ((decimal)(0m));
-                this.columncosto_producto_especial.DefaultValue = ((decimal)(0m));
-                this.columnprecio_original.DefaultValue = ((decimal)(0m));
                 this.columnunidadventa.DefaultValue = ((int)(1));
+                this.columnporcentaje_descuento_obligatorio.DefaultValue = ((decimal)(0));
+                this.columncosto_producto_especial.DefaultValue = ((decimal)(0));
+                this.columnprecio_original.DefaultValue = ((decimal)(0));
             }
             
             public ordentrabajodetalleRow NewordentrabajodetalleRow() {
@@ -4074,7 +4072,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public trabajosugeridoRow AddtrabajosugeridoRow(int trabajosugeridoid, ordentrabajoRow parentordentrabajoRowByordentrabajotrabajosugerido, int numerocotizacion, string codigoproducto, int cantidadsugerida, decimal precio, decimal descuento, bool autorizado, int cantidadautorizada, string descripcion, bool servicio, bool cancelado, string notas, bool requerido, string sugerido, bool en_ordentrabajo, decimal subtotal, decimal subtotal_autorizado, bool pre_autorizado, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, decimal porcentaje_descuento_obligatorio, string inventario, string unidadventa, string tipo, string objeto_promocion, int fila_padre_ordentrabajodetalleid, decimal costo_producto_especial, string hrs) {
+            public trabajosugeridoRow AddtrabajosugeridoRow(int trabajosugeridoid, ordentrabajoRow parentordentrabajoRowByordentrabajotrabajosugerido, int numerocotizacion, string codigoproducto, int cantidadsugerida, decimal precio, decimal descuento, bool autorizado, int cantidadautorizada, string descripcion, bool servicio, bool cancelado, string notas, bool requerido, string sugerido, bool en_ordentrabajo, decimal subtotal, decimal subtotal_autorizado, bool pre_autorizado, int tipoprecioacordado, bool permitir_cambio_precio, bool permitir_cambio_descuento, decimal porcentaje_descuento_obligatorio, string inventario, int unidadventa, string tipo, string objeto_promocion, int fila_padre_ordentrabajodetalleid, decimal costo_producto_especial, string hrs) {
                 trabajosugeridoRow rowtrabajosugeridoRow = ((trabajosugeridoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         trabajosugeridoid,
@@ -4207,7 +4205,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnporcentaje_descuento_obligatorio);
                 this.columninventario = new global::System.Data.DataColumn("inventario", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columninventario);
-                this.columnunidadventa = new global::System.Data.DataColumn("unidadventa", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnunidadventa = new global::System.Data.DataColumn("unidadventa", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnunidadventa);
                 this.columntipo = new global::System.Data.DataColumn("tipo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo);
@@ -4219,6 +4217,16 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columncosto_producto_especial);
                 this.columnhrs = new global::System.Data.DataColumn("hrs", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnhrs);
+                this.columncantidadsugerida.DefaultValue = ((int)(0));
+                this.columnprecio.DefaultValue = ((decimal)(0));
+                this.columndescuento.DefaultValue = ((decimal)(0));
+                this.columnautorizado.DefaultValue = ((bool)(false));
+                this.columncantidadautorizada.DefaultValue = ((int)(0));
+                this.columnrequerido.DefaultValue = ((bool)(false));
+                this.columnsubtotal.DefaultValue = ((decimal)(0));
+                this.columnpermitir_cambio_precio.DefaultValue = ((bool)(true));
+                this.columnpermitir_cambio_descuento.DefaultValue = ((bool)(true));
+                this.columnporcentaje_descuento_obligatorio.DefaultValue = ((decimal)(0));
             }
             
             public trabajosugeridoRow NewtrabajosugeridoRow() {
@@ -7068,6 +7076,15 @@ namespace Galnelin.WorkShop.DataSets {
                 this[this.tableordentrabajo.nombrecliente_enfacturaColumn] = global::System.Convert.DBNull;
             }
             
+            public trabajosugeridoRow[] GettrabajosugeridoRows() {
+                if ((this.Table.ChildRelations["ordentrabajotrabajosugerido"] == null)) {
+                    return new trabajosugeridoRow[0];
+                }
+                else {
+                    return ((trabajosugeridoRow[])(base.GetChildRows(this.Table.ChildRelations["ordentrabajotrabajosugerido"])));
+                }
+            }
+            
             public ordentrabajodetalleRow[] GetordentrabajodetalleRows() {
                 if ((this.Table.ChildRelations["ordentrabajoordentrabajodetalle"] == null)) {
                     return new ordentrabajodetalleRow[0];
@@ -7110,15 +7127,6 @@ namespace Galnelin.WorkShop.DataSets {
                 }
                 else {
                     return ((t_ordentrabajo_plantillaRow[])(base.GetChildRows(this.Table.ChildRelations["ordentrabajot_ordentrabajo_plantilla"])));
-                }
-            }
-            
-            public trabajosugeridoRow[] GettrabajosugeridoRows() {
-                if ((this.Table.ChildRelations["ordentrabajotrabajosugerido"] == null)) {
-                    return new trabajosugeridoRow[0];
-                }
-                else {
-                    return ((trabajosugeridoRow[])(base.GetChildRows(this.Table.ChildRelations["ordentrabajotrabajosugerido"])));
                 }
             }
             
@@ -8597,10 +8605,10 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
-            public string unidadventa {
+            public int unidadventa {
                 get {
                     try {
-                        return ((string)(this[this.tabletrabajosugerido.unidadventaColumn]));
+                        return ((int)(this[this.tabletrabajosugerido.unidadventaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'unidadventa\' de la tabla \'trabajosugerido\' es DBNull.", e);

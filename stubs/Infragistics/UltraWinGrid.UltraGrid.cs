@@ -569,8 +569,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (cell.Row.IsTemplate) { cell.Row.WriteValue(cell.Column, value); return; }
             // Code that sets a cell to the value it already holds makes no update (and raises no
-            // update events): cOrdenTrabajo recomputes the subtotal from AfterCellUpdate.
-            if (!byUser && Equals(cell.Row.ReadValue(cell.Column), value)) return;
+            // update events): cOrdenTrabajo recomputes the subtotal from AfterCellUpdate. The value
+            // is taken in the cell's type (0 into a decimal cell holding 0 is the same value).
+            if (!byUser && MismoValor(cell.Row.ReadValue(cell.Column), value)) return;
             if (EvOn(GridEventIds.BeforeCellUpdate) && BeforeCellUpdate != null)
             {
                 var be = new BeforeCellUpdateEventArgs(cell, value);
@@ -581,6 +582,14 @@ namespace Infragistics.Win.UltraWinGrid
             if (byUser || cell.Row == filaNueva) cell.Row.EditadaPorUsuario = true;
             if (view.Rows.Count > 0) view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
             if (EvOn(GridEventIds.AfterCellUpdate)) AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+        }
+
+        static bool MismoValor(object actual, object value)
+        {
+            if (Equals(actual, value)) return true;
+            if (actual == null || actual is DBNull || !(value is IConvertible) || value is DBNull) return false;
+            try { return Equals(actual, Convert.ChangeType(value, actual.GetType(), CultureInfo.InvariantCulture)); }
+            catch { return false; }
         }
 
         internal override bool DeleteRows(UltraGridRow[] toDelete, bool displayPrompt)

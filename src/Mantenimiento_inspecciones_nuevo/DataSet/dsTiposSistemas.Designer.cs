@@ -198,7 +198,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.DataSet {
                 this.Rows.Add(row);
             }
             
-            public PuntosInspeccionSistemasRow AddPuntosInspeccionSistemasRow(int id_inspeccion_punto, string descripcion, string picConfiguraciones, bool toggHabilitado, string suma_resta, string nivel, string cuadrante, string configuracion, bool es_medida) {
+            public PuntosInspeccionSistemasRow AddPuntosInspeccionSistemasRow(int id_inspeccion_punto, string descripcion, object picConfiguraciones, bool toggHabilitado, string suma_resta, string nivel, string cuadrante, string configuracion, bool es_medida) {
                 PuntosInspeccionSistemasRow rowPuntosInspeccionSistemasRow = ((PuntosInspeccionSistemasRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         id_inspeccion_punto,
@@ -242,7 +242,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.DataSet {
                 base.Columns.Add(this.columnid_inspeccion_punto);
                 this.columndescripcion = new global::System.Data.DataColumn("descripcion", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndescripcion);
-                this.columnpicConfiguraciones = new global::System.Data.DataColumn("picConfiguraciones", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnpicConfiguraciones = new global::System.Data.DataColumn("picConfiguraciones", typeof(object), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpicConfiguraciones);
                 this.columntoggHabilitado = new global::System.Data.DataColumn("toggHabilitado", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntoggHabilitado);
@@ -351,10 +351,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.DataSet {
                 }
             }
             
-            public string picConfiguraciones {
+            public object picConfiguraciones {
                 get {
                     try {
-                        return ((string)(this[this.tablePuntosInspeccionSistemas.picConfiguracionesColumn]));
+                        return ((object)(this[this.tablePuntosInspeccionSistemas.picConfiguracionesColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("El valor de la columna \'picConfiguraciones\' de la tabla \'PuntosInspeccionSistemas\' es DBNull.", e);
