@@ -57,7 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
             internal UltraGrid grid;
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
-                if (EsMovimiento(e.KeyCode) && !grid.dejoEnTecla && !grid.DejarCelda()) return true;
+                if (EsMovimiento(e.KeyCode) && !grid.dejoEnTecla && !grid.DejarCelda(FilaDestino(e.KeyCode))) return true;
                 if (e.KeyData == Keys.Down && grid.AbrirFilaNueva(true)) return true;
                 if ((e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) && grid.AbrirLista()) return true;
                 if (e.KeyData == Keys.Escape && !IsCurrentCellInEditMode && grid.DeshacerFila()) return true;
@@ -77,8 +77,19 @@ namespace Infragistics.Win.UltraWinGrid
                     grid.OnKeyDown(e);
                     if (e.Handled || CurrentCell != antes || grid.celdaRetenida) return true;
                 }
-                if (EsMovimiento(k) && (!IsCurrentCellInEditMode || k == Keys.Enter || k == Keys.Tab) && !grid.dejoEnTecla && !grid.DejarCelda()) return true;
+                if (EsMovimiento(k) && (!IsCurrentCellInEditMode || k == Keys.Enter || k == Keys.Tab) && !grid.dejoEnTecla && !grid.DejarCelda(FilaDestino(k))) return true;
                 return base.ProcessDialogKey(keyData);
+            }
+            /// <summary>The row a move key takes the user to (-1: none, or the row it stays on).</summary>
+            int FilaDestino(Keys k)
+            {
+                if (CurrentCell == null) return -1;
+                int fila = CurrentCell.RowIndex;
+                if (k == Keys.Up || k == Keys.PageUp) return grid.NextVisibleRow(fila, -1);
+                if (k == Keys.Down || k == Keys.PageDown || k == Keys.Enter) return grid.NextVisibleRow(fila, 1);
+                var cols = grid.VisibleColumns();
+                if (k == Keys.Tab && cols.Count > 0 && cols[cols.Count - 1].Index == CurrentCell.ColumnIndex) return grid.NextVisibleRow(fila, 1);
+                return -1;
             }
             static bool EsMovimiento(Keys k) => k == Keys.Enter || k == Keys.Tab || k == Keys.Up || k == Keys.Down || k == Keys.Left || k == Keys.Right
                 || k == Keys.Home || k == Keys.End || k == Keys.PageUp || k == Keys.PageDown;
@@ -89,7 +100,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell && CurrentCell != null
                     && (hit.RowIndex != CurrentCell.RowIndex || hit.ColumnIndex != CurrentCell.ColumnIndex))
                 {
-                    bool deja = grid.DejarCelda();
+                    bool deja = grid.DejarCelda(hit.RowIndex);
                     grid.dejoEnTecla = false;
                     if (!deja) return;
                 }
@@ -105,8 +116,16 @@ namespace Infragistics.Win.UltraWinGrid
         /// in its own key and mouse handling. dejoEnTecla: already asked during this key; celdaRetenida: last ask refused.</summary>
         bool dejandoCelda;
         internal bool dejoEnTecla, celdaRetenida;
-        internal bool DejarCelda()
+        internal bool DejarCelda(int filaDestino = -1)
         {
+            // a move to another row first asks the row left (BeforeRowDeactivate)
+            var actual = view.CurrentCell;
+            if (filaDestino >= 0 && actual != null && filaDestino != actual.RowIndex && !dejandoCelda && !syncing)
+            {
+                EndGridEdit();
+                dejoEnTecla = true;
+                if (!SalirDeFila(RowAt(actual.RowIndex))) { celdaRetenida = true; return false; }
+            }
             celdaRetenida = false;
             if (dejandoCelda || syncing || BeforeCellDeactivate == null || !EvOn(GridEventIds.BeforeCellDeactivate)) return true;
             var cur = view.CurrentCell;
@@ -1075,11 +1094,22 @@ namespace Infragistics.Win.UltraWinGrid
             // the row being left is committed first (the add itself raises no RowLeave); a cancel keeps the user on it
             var dejada = cur == null ? null : RowAt(cur.RowIndex);
             EndGridEdit();
+            if (!SalirDeFila(dejada)) return true;
             if (dejada != null && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada)) return true;
             var r = AddNewRow(Band0);
             if (r == null) return false;
             filaNueva = r;
             return true;
+        }
+
+        /// <summary>BeforeRowDeactivate: raised while the row the user leaves is still the active row; false
+        /// when a handler refused to let it go.</summary>
+        bool SalirDeFila(UltraGridRow r)
+        {
+            if (r == null || r.IsTemplate || !Rows.Contains(r) || BeforeRowDeactivate == null || !EvOn(GridEventIds.BeforeRowDeactivate)) return true;
+            var e = new CancelEventArgs();
+            BeforeRowDeactivate(this, e);
+            return !e.Cancel;
         }
 
         /// <summary>Escape on a row the user changed but did not commit: its changes are dropped, and a row
@@ -1216,7 +1246,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (row < 0 || col < 0) return false;
             EndGridEdit();
-            if (!DejarCelda()) return false;
+            if (!DejarCelda(row)) return false;
             try { view.CurrentCell = view.Rows[row].Cells[col]; return true; } catch { return false; }
         }
 
