@@ -1103,10 +1103,11 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>BeforeRowDeactivate: raised while the row the user leaves is still the active row; false
-        /// when a handler refused to let it go.</summary>
+        /// when a handler refused to let it go. A new row nobody has written in is no row yet: nothing is raised.</summary>
         bool SalirDeFila(UltraGridRow r)
         {
-            if (r == null || r.IsTemplate || !Rows.Contains(r) || BeforeRowDeactivate == null || !EvOn(GridEventIds.BeforeRowDeactivate)) return true;
+            if (r == null || r.IsTemplate || !Rows.Contains(r) || (r == filaNueva && !r.EditadaPorUsuario)) return true;
+            if (BeforeRowDeactivate == null || !EvOn(GridEventIds.BeforeRowDeactivate)) return true;
             var e = new CancelEventArgs();
             BeforeRowDeactivate(this, e);
             return !e.Cancel;
