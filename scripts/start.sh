@@ -4,4 +4,5 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build src/WorkShop.csproj -nologo -v q
 if [ -z "${DISPLAY:-}" ]; then export DISPLAY=:99; fi
-MONO_IOMAP=all exec mono src/bin/Debug/net48/WorkShop.exe
+# The users' culture (Spanish, Honduras): dates day-first, as the screens are written for.
+LANG=es_HN.UTF-8 MONO_IOMAP=all exec mono src/bin/Debug/net48/WorkShop.exe

@@ -5,5 +5,6 @@ cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 dotnet build WorkShop.sln -nologo -v q
 rm -rf tests/results
-DISPLAY=:99 MONO_IOMAP=all dotnet test tests/WorkShop.Tests/WorkShop.Tests.csproj --no-build -nologo \
+# Under the users' culture (Spanish, Honduras), as the program runs.
+DISPLAY=:99 LANG=es_HN.UTF-8 MONO_IOMAP=all dotnet test tests/WorkShop.Tests/WorkShop.Tests.csproj --no-build -nologo \
   --logger "trx;LogFileName=results.trx" --results-directory tests/results "$@"

@@ -894,7 +894,7 @@ namespace Galnelin.WorkShop
 			// values from the designer.
 			myCommand.Parameters.Add("ot",PgSqlType.Int).Value = e.Item.Key;
 			PgSqlDataReader dr = myCommand.ExecuteReader();
-			// Stays 0 when the order has no row, which CargarContactos reads as "no contact".
+			// Stays 0 when the order has no row or no contact, which CargarContactos reads as "no contact".
 			object contactoid = 0;
 			if(dr.Read())
 			{
@@ -904,7 +904,7 @@ namespace Galnelin.WorkShop
 				this.txtClienteID.Value = dr.GetString(3);
 				this.txtNombre.Value = dr.GetString(4);
 				this.txtVehiculo.Value = dr.GetString(5);
-				contactoid = dr.GetInt32(6);
+				contactoid = dr.IsDBNull(6) ? 0 : dr.GetInt32(6);
 			}
 			dr.Close();			
 			// Ahora cargar los contactos

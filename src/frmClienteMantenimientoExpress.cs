@@ -571,7 +571,7 @@ namespace Galnelin.WorkShop
 
 		#region FORM EVENTS
 		/// <summary>
-		/// F9 in the KeyDown switch routes here. This chain also saves addresses and e-mails,
+		/// Nothing routes here. This chain also saves addresses and e-mails,
 		/// unlike cmdGuardar_Click_1.
 		/// </summary>
 		private void cmdGuardar_Click(object sender, System.EventArgs e)
@@ -957,24 +957,24 @@ namespace Galnelin.WorkShop
 
 		#region KEY DOWN + FUNCTION KEYS
 		/// <summary>
-		/// KeyPreview is on, so these keys reach the form from any child control. F4, F8 and F12
-		/// call the handlers without the _1 suffix, and F9 calls cmdGuardar_Click.
+		/// KeyPreview is on, so these keys reach the form from any child control. F4, F8, F9 and
+		/// F12 call the handlers wired to the buttons (the _1 suffix).
 		/// </summary>
 		private void frmClienteMantenimiento_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			switch(e.KeyCode)
 			{
 				case Keys.F4:
-					cmdRecuperar_Click(sender,EventArgs.Empty);
+					cmdRecuperar_Click_1(sender,EventArgs.Empty);
 					break;
 				case Keys.F8:
-					cmdNuevo_Click(sender,EventArgs.Empty);
+					cmdNuevo_Click_1(sender,EventArgs.Empty);
 					break;
 				case Keys.F9:
-					cmdGuardar_Click(sender,EventArgs.Empty);
+					cmdGuardar_Click_1(sender,EventArgs.Empty);
 					break;
 				case Keys.F12:
-					cmdCerrar_Click(sender,EventArgs.Empty);
+					cmdCerrar_Click_1(sender,EventArgs.Empty);
 					break;
 			}
 		}

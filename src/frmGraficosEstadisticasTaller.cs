@@ -35,6 +35,7 @@ namespace Galnelin.WorkShop
         { 
             InitializeComponent();
             this.dtEncabezadoInspecciones = pEstadisticasTallerEncabezadoInspecciones;
+            this.uChart.DataSource = this.dtEncabezadoInspecciones;
         }
     }
 }

@@ -858,7 +858,7 @@ namespace Galnelin.WorkShop
                 case "cantidad":
                 case "precio":
                     // After a quantity edit of 3 at a price of 12.50, the subtotal becomes 37.50.
-                    e.Cell.Row.Cells["subtotal"].Value = Convert.ToDecimal(e.Cell.Row.Cells["precio"].Value) * (Decimal)Convert.ToInt32(e.Cell.Value);
+                    e.Cell.Row.Cells["subtotal"].Value = Convert.ToDecimal(e.Cell.Row.Cells["precio"].Value) * (Decimal)Convert.ToInt32(e.Cell.Row.Cells["cantidad"].Value);
                     break;
             
             }

@@ -1071,6 +1071,8 @@ namespace Galnelin.WorkShop.DataSets {
             private global::System.Data.DataColumn columnnumero_equivocado;
             private global::System.Data.DataColumn columnverificar_numero_equivocado;
             private global::System.Data.DataColumn columnfecha_creacion;
+            private global::System.Data.DataColumn columnnombre;
+            private global::System.Data.DataColumn columnapellido;
             
             public clientetelefonosDataTable() {
                 this.TableName = "clientetelefonos";
@@ -1135,6 +1137,18 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
+            public global::System.Data.DataColumn nombreColumn {
+                get {
+                    return this.columnnombre;
+                }
+            }
+            
+            public global::System.Data.DataColumn apellidoColumn {
+                get {
+                    return this.columnapellido;
+                }
+            }
+            
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1160,7 +1174,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public clientetelefonosRow AddclientetelefonosRow(clienteRow parentclienteRowByclienteclientetelefonos, string telefono, string tipo, bool numero_equivocado, bool verificar_numero_equivocado, global::System.DateTime fecha_creacion) {
+            public clientetelefonosRow AddclientetelefonosRow(clienteRow parentclienteRowByclienteclientetelefonos, string telefono, string tipo, bool numero_equivocado, bool verificar_numero_equivocado, global::System.DateTime fecha_creacion, string nombre, string apellido) {
                 clientetelefonosRow rowclientetelefonosRow = ((clientetelefonosRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1168,7 +1182,9 @@ namespace Galnelin.WorkShop.DataSets {
                         tipo,
                         numero_equivocado,
                         verificar_numero_equivocado,
-                        fecha_creacion};
+                        fecha_creacion,
+                        nombre,
+                        apellido};
                 if ((parentclienteRowByclienteclientetelefonos != null)) {
                     columnValuesArray[0] = parentclienteRowByclienteclientetelefonos[0];
                 }
@@ -1194,6 +1210,8 @@ namespace Galnelin.WorkShop.DataSets {
                 this.columnnumero_equivocado = base.Columns["numero_equivocado"];
                 this.columnverificar_numero_equivocado = base.Columns["verificar_numero_equivocado"];
                 this.columnfecha_creacion = base.Columns["fecha_creacion"];
+                this.columnnombre = base.Columns["nombre"];
+                this.columnapellido = base.Columns["apellido"];
             }
             
             private void InitClass() {
@@ -1209,6 +1227,10 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnverificar_numero_equivocado);
                 this.columnfecha_creacion = new global::System.Data.DataColumn("fecha_creacion", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfecha_creacion);
+                this.columnnombre = new global::System.Data.DataColumn("nombre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnombre);
+                this.columnapellido = new global::System.Data.DataColumn("apellido", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnapellido);
             }
             
             public clientetelefonosRow NewclientetelefonosRow() {
@@ -1408,7 +1430,7 @@ namespace Galnelin.WorkShop.DataSets {
                 this.Rows.Add(row);
             }
             
-            public contactoRow AddcontactoRow(int contactoid, clienteRow parentclienteRowByclientecontacto, string nombre, string apellido, string telefono, string celular, string cedula, string correoelectronico, string extension, string nombrecompleto, string telefonos, bool borrar) {
+            public contactoRow AddcontactoRow(int contactoid, clienteRow parentclienteRowByclientecontacto, string nombre, string apellido, string telefono, string celular, string cedula, string correoelectronico, string extension, string telefonos, bool borrar) {
                 contactoRow rowcontactoRow = ((contactoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         contactoid,
@@ -1420,7 +1442,7 @@ namespace Galnelin.WorkShop.DataSets {
                         cedula,
                         correoelectronico,
                         extension,
-                        nombrecompleto,
+                        null,
                         telefonos,
                         borrar};
                 if ((parentclienteRowByclientecontacto != null)) {
@@ -1475,7 +1497,7 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columncorreoelectronico);
                 this.columnextension = new global::System.Data.DataColumn("extension", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnextension);
-                this.columnnombrecompleto = new global::System.Data.DataColumn("nombrecompleto", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnnombrecompleto = new global::System.Data.DataColumn("nombrecompleto", typeof(string), "TRIM(ISNULL(nombre, '') + ' ' + ISNULL(apellido, ''))", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnombrecompleto);
                 this.columntelefonos = new global::System.Data.DataColumn("telefonos", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntelefonos);
@@ -3372,6 +3394,34 @@ namespace Galnelin.WorkShop.DataSets {
                 }
             }
             
+            public string nombre {
+                get {
+                    try {
+                        return ((string)(this[this.tableclientetelefonos.nombreColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'nombre\' de la tabla \'clientetelefonos\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableclientetelefonos.nombreColumn] = value;
+                }
+            }
+            
+            public string apellido {
+                get {
+                    try {
+                        return ((string)(this[this.tableclientetelefonos.apellidoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("El valor de la columna \'apellido\' de la tabla \'clientetelefonos\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableclientetelefonos.apellidoColumn] = value;
+                }
+            }
+            
             public clienteRow clienteRow {
                 get {
                     return ((clienteRow)(this.GetParentRow(this.Table.ParentRelations["clienteclientetelefonos"])));
@@ -3427,6 +3477,22 @@ namespace Galnelin.WorkShop.DataSets {
             
             public void Setfecha_creacionNull() {
                 this[this.tableclientetelefonos.fecha_creacionColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsnombreNull() {
+                return this.IsNull(this.tableclientetelefonos.nombreColumn);
+            }
+            
+            public void SetnombreNull() {
+                this[this.tableclientetelefonos.nombreColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsapellidoNull() {
+                return this.IsNull(this.tableclientetelefonos.apellidoColumn);
+            }
+            
+            public void SetapellidoNull() {
+                this[this.tableclientetelefonos.apellidoColumn] = global::System.Convert.DBNull;
             }
             
         }

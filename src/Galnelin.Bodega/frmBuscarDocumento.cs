@@ -56,10 +56,10 @@ namespace Galnelin.Bodega
             cmdAceptar.Click += delegate { Aceptar(); };
             grdDocumentos.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) Aceptar(); };
 
+            ClientSize = new Size(624, 385);
             Controls.AddRange(new Control[] { lblBuscar, txtBuscar, cmdBuscar, grdDocumentos, cmdAceptar, cmdCancelar });
             AcceptButton = cmdBuscar;
             CancelButton = cmdCancelar;
-            ClientSize = new Size(624, 385);
             StartPosition = FormStartPosition.CenterParent;
             Load += delegate { Buscar(); };
         }
