@@ -7,6 +7,13 @@ if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v 
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb postgresql >/dev/null
 fi
+# The users' locale (Spanish, Honduras), under which start.sh and test.sh run the program: the C
+# library must have it, or libX11's input method crashes the program on a typed letter such as Ñ.
+if ! locale -a | grep -qx 'es_HN.utf8'; then
+  command -v locale-gen >/dev/null || { apt-get update -qq; DEBIAN_FRONTEND=noninteractive apt-get install -y -qq locales >/dev/null; }
+  grep -qx 'es_HN.UTF-8 UTF-8' /etc/locale.gen || echo 'es_HN.UTF-8 UTF-8' >> /etc/locale.gen
+  locale-gen >/dev/null
+fi
 pg_lsclusters -h | grep -q '^15 *main' || pg_createcluster 15 main >/dev/null
 pg_ctlcluster 15 main start 2>/dev/null || true
 for i in $(seq 1 30); do pg_isready -h 127.0.0.1 -q && break; sleep 1; done
