@@ -141,6 +141,9 @@ namespace Infragistics.Win.UltraWinGrid
             };
             Controls.Add(view);
             Controls.Add(hijos);
+            cajaAgregar.Controls.Add(botonAgregar);
+            Controls.Add(cajaAgregar);
+            botonAgregar.Click += (s, e) => { if (PerformAction(UltraGridAction.AddNewRow)) view.Focus(); };
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellBeginEdit += View_CellBeginEdit;
             view.CellEndEdit += (s, e) => { revertir = null; if (EvOn(GridEventIds.AfterExitEditMode)) AfterExitEditMode?.Invoke(this, EventArgs.Empty); };
@@ -158,6 +161,8 @@ namespace Infragistics.Win.UltraWinGrid
             // (a Clear or a reload) do not.
             view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (!borrandoPorUsuario) return; borrandoPorUsuario = false; if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
             view.RowLeave += View_RowLeave;
+            // back from a child band's rows, the current row of the first band is the active row again
+            view.Enter += View_CurrentCellChanged;
             view.DataError += View_DataError;
             view.DataBindingComplete += (s, e) => ApplyRowStates();
             view.MouseDoubleClick += (s, e) =>
@@ -385,6 +390,9 @@ namespace Infragistics.Win.UltraWinGrid
             bool allowAdd = addNew != 0 && addNew != AllowAddNew.No && allowUpdate && boundList is IBindingList bl && bl.AllowNew
                 && !tpl.Hidden && tpl.Activation == Activation.AllowEdit;
             permiteAgregar = allowAdd;
+            // the add-new box, where shown, adds rows unless the layout refuses adding (No)
+            cajaAgregar.Visible = !DisplayLayout.AddNewBox.Hidden && addNew != AllowAddNew.No && allowUpdate && boundList is IBindingList lb && lb.AllowNew;
+            botonAgregar.Text = Band0.AddButtonCaption ?? Band0.Key;
             var click = bo.CellClickAction != 0 ? bo.CellClickAction : ov.CellClickAction;
             var mode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
             if (view.SelectionMode != mode) view.SelectionMode = mode;
@@ -457,7 +465,14 @@ namespace Infragistics.Win.UltraWinGrid
             ShowSelection();
         }
 
-        internal override void FiltersChanged() { ApplyRowStates(); if (EvOn(GridEventIds.AfterRowFilterChanged)) AfterRowFilterChanged?.Invoke(this, new AfterRowFilterChangedEventArgs()); }
+        internal override void FiltersChanged()
+        {
+            ApplyRowStates();
+            // the rows evaluated against the band's column filters raise FilterRow, each telling whether it passed
+            if (FilterRow != null && System.Linq.Enumerable.Any(Band0.ColumnFilters.d.Values, f => f.FilterConditions.Count > 0))
+                foreach (var r in Rows) FilterRow(this, new FilterRowEventArgs(r, r.IsFilteredOut));
+            if (EvOn(GridEventIds.AfterRowFilterChanged)) AfterRowFilterChanged?.Invoke(this, new AfterRowFilterChangedEventArgs());
+        }
         internal override void RowHiddenChanged(UltraGridRow row) { if (row.IsTemplate) LayoutChanged(); else ApplyRowStates(); }
         internal override void RefreshView() => view.Invalidate();
 
@@ -535,6 +550,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override UltraGridRow GetActiveRow()
         {
+            if (lastActiveRow != null && lastActiveRow.ParentCollection != Rows && !lastActiveRow.IsTemplate && lastActiveRow == base.GetActiveRow()) return lastActiveRow;
             var cr = view.CurrentCell;
             if (cr != null) { var r = RowAt(cr.RowIndex); if (r != null) return r; }
             return base.GetActiveRow();
@@ -815,6 +831,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // the view (under Mono) ticks a box without marking the cell dirty: the tick, readable in the cell's
+            // Text, reaches CellChange here, and then the row
+            if (e.RowIndex >= 0 && view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && view.IsCurrentCellInEditMode && !view.IsCurrentCellDirty)
+            {
+                var ck = CellAt(e.RowIndex, e.ColumnIndex);
+                if (ck != null && EvOn(GridEventIds.CellChange)) CellChange?.Invoke(this, new CellEventArgs(ck));
+                view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                return;
+            }
             if (e.RowIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell != null && EvOn(GridEventIds.ClickCellButton)) ClickCellButton?.Invoke(this, new CellEventArgs(cell));
@@ -835,6 +860,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// shown child band, below the rows (the user expands or collapses a row by double-clicking its header).</summary>
         readonly TabControl hijos = new TabControl { Dock = DockStyle.Bottom, Height = 150, Visible = false };
         UltraGridRow filaHijos;
+        /// <summary>The add-new box above the rows: a button that adds a row to the first band.</summary>
+        readonly Panel cajaAgregar = new Panel { Dock = DockStyle.Top, Height = 30, Visible = false };
+        readonly Button botonAgregar = new Button { AutoSize = true, Location = new Point(4, 2) };
 
         void Expandir(UltraGridRow r, bool expandir)
         {
@@ -862,7 +890,9 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var cb in bandas)
             {
                 var banda = cb.Band;
-                var vista = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
+                // the child band's cells take edits where the layout and the band allow updates and the column's activation does
+                bool editable = DisplayLayout.Override.AllowUpdate != DefaultableBoolean.False && banda.Override.AllowUpdate != DefaultableBoolean.False;
+                var vista = new DataGridView { Dock = DockStyle.Fill, ReadOnly = !editable, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
                 vista.DataBindingComplete += (s, e) =>
                 {
                     foreach (DataGridViewColumn vc in vista.Columns)
@@ -870,8 +900,16 @@ namespace Infragistics.Win.UltraWinGrid
                         var c = banda.Columns.Find(vc.DataPropertyName);
                         vc.Visible = c != null && !c.Hidden;
                         if (c != null) vc.HeaderText = c.Header.Caption ?? c.Key;
+                        if (editable) vc.ReadOnly = c == null || c.CellActivation == Activation.NoEdit || c.CellActivation == Activation.ActivateOnly || c.CellActivation == Activation.Disabled;
                     }
                 };
+                // a tick is written to the row at once
+                vista.CurrentCellDirtyStateChanged += (s, e) => { if (vista.IsCurrentCellDirty && vista.CurrentCell is DataGridViewCheckBoxCell) vista.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+                // the child row the user goes to becomes the grid's active row
+                var filas = cb.Rows;
+                EventHandler activar = (s, e) => { if (vista.ContainsFocus && vista.CurrentCell != null) ActivarHija(filas.RowFor(vista.Rows[vista.CurrentCell.RowIndex].DataBoundItem)); };
+                vista.CurrentCellChanged += activar;
+                vista.Enter += activar;
                 vista.CellFormatting += (s, e) =>
                 {
                     var c = e.ColumnIndex < 0 ? null : banda.Columns.Find(vista.Columns[e.ColumnIndex].DataPropertyName);
@@ -885,6 +923,16 @@ namespace Infragistics.Win.UltraWinGrid
                 vista.DataSource = cb.Rows.list;
             }
             hijos.Visible = true;
+        }
+
+        /// <summary>A row of a child band made active by the user: BeforeRowActivate and AfterRowActivate, as for the rows of the first band.</summary>
+        void ActivarHija(UltraGridRow r)
+        {
+            if (r == null || r == lastActiveRow) return;
+            lastActiveRow = r;
+            SetActiveRowField(r);
+            if (EvOn(GridEventIds.BeforeRowActivate)) BeforeRowActivate?.Invoke(this, new RowEventArgs(r));
+            if (EvOn(GridEventIds.AfterRowActivate)) AfterRowActivate?.Invoke(this, EventArgs.Empty);
         }
 
         // ---------------------------------------------------------------- drop-down cells

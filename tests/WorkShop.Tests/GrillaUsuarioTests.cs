@@ -1,0 +1,269 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.WorkShop;
+using Galnelin.WorkShop.COrdenTrabajo;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace WorkShop.Tests
+{
+    /// <summary>
+    /// What the grid does when a user (not the code) acts on it, through the screens that rely on it:
+    /// the rows are clicked and the keys pressed as Windows messages to the grid's own view.
+    /// </summary>
+    public class GrillaUsuarioTests
+    {
+        private static T C<T>(object pantalla, string nombre)
+        {
+            return (T)pantalla.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pantalla);
+        }
+
+        private static object Valor(string sql, params object[] parametros)
+        {
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                PgSqlCommand cmd = new PgSqlCommand(sql, c);
+                for (int i = 0; i < parametros.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, parametros[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string Unico(string prefijo)
+        {
+            return prefijo + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        private static void Esperar()
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        private static readonly MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        private static void Mensaje(Control c, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            WndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, wParam, lParam) });
+        }
+
+        /// <summary>A left click (button down and up) at a point of a control.</summary>
+        private static void Clic(Control c, Point p, bool doble = false)
+        {
+            IntPtr lp = (IntPtr)((p.Y << 16) | (p.X & 0xFFFF));
+            Mensaje(c, 0x201, (IntPtr)1, lp);
+            Mensaje(c, 0x202, IntPtr.Zero, lp);
+            if (doble) { Mensaje(c, 0x203, (IntPtr)1, lp); Mensaje(c, 0x202, IntPtr.Zero, lp); }
+            Esperar();
+        }
+
+        /// <summary>The grid's own view (what the user sees and clicks).</summary>
+        private static DataGridView Vista(UltraGrid grid)
+        {
+            return grid.Controls.OfType<DataGridView>().First();
+        }
+
+        /// <summary>The middle of a shown cell: the row whose column holds the value.</summary>
+        private static Point Celda(DataGridView v, string columnaBusqueda, object valor, string columna)
+        {
+            DataGridViewRow fila = v.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columnaBusqueda].Value) == Convert.ToString(valor));
+            Rectangle rc = v.GetCellDisplayRectangle(v.Columns[columna].Index, fila.Index, false);
+            // a check box is clicked on its box
+            if (fila.Cells[columna] is DataGridViewCheckBoxCell)
+            {
+                Rectangle caja = fila.Cells[columna].ContentBounds;
+                return new Point(rc.X + caja.X + caja.Width / 2, rc.Y + caja.Y + caja.Height / 2);
+            }
+            return new Point(rc.X + rc.Width / 2, rc.Y + rc.Height / 2);
+        }
+
+        /// <summary>Clicks the cell of the row whose column holds the value.</summary>
+        private static void ClicEnCelda(UltraGrid grid, string columnaBusqueda, object valor, string columna)
+        {
+            DataGridView v = Vista(grid);
+            Clic(v, Celda(v, columnaBusqueda, valor, columna));
+        }
+
+        /// <summary>A key pressed where the keyboard focus is, as the message loop hands it over.</summary>
+        private static void Tecla(Keys k)
+        {
+            Control c = Enfocado(Application.OpenForms.Cast<Form>());
+            Assert.NotNull(c);
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)k, IntPtr.Zero);
+            if (!c.PreProcessMessage(ref m)) WndProc.Invoke(c, new object[] { m });
+            Esperar();
+        }
+
+        private static Control Enfocado(System.Collections.Generic.IEnumerable<Control> controles)
+        {
+            foreach (Control c in controles)
+            {
+                if (c.Focused) return c;
+                Control d = Enfocado(c.Controls.Cast<Control>());
+                if (d != null) return d;
+            }
+            return null;
+        }
+
+        private static string Cliente(string apellido, params string[] placas)
+        {
+            string cliente = Unico("GU");
+            Valor("INSERT INTO taller.cliente (clienteid, saludo, nombre1, nombre2, apellido1, apellido2, sucursal) VALUES (:p0, 'Sr.', 'Jorge', '', :p1, '', :p2)", cliente, apellido, Program.Sucursal);
+            int especificacion = Convert.ToInt32(Valor("INSERT INTO taller.especificacion (motor) VALUES ('1.6') RETURNING especificacionid"));
+            foreach (string placa in placas)
+                Valor("INSERT INTO taller.vehiculo (clienteid, especificacionid, placa, tipo_odometro, kilometraje) VALUES (:p0, :p1, :p2, 'K', 45000)", cliente, especificacion, placa);
+            return cliente;
+        }
+
+        private static int Vehiculo(string placa)
+        {
+            return Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE placa = :p0", placa));
+        }
+
+        // ------------------------------------------------------------------ 1. FilterRow
+        /// <summary>
+        /// Order wizard, customer search: the vehicle step filters the customer's vehicles (FilterRow
+        /// marks a vehicle as chosen); the user clicks the second vehicle and the order is saved on it.
+        /// </summary>
+        [Fact]
+        public void AsistenteGuardaLaOrdenEnElVehiculoElegido()
+        {
+            string apellido = Unico("F");
+            string placa1 = Unico("A"), placa2 = Unico("B");
+            string cliente = Cliente(apellido, placa1, placa2);
+            string cono = Unico("K");
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", Program.Sucursal, cono);
+            int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
+            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, Program.Sucursal);
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual));
+                for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
+                buscar.txtCliente.Text = apellido;
+                buscar.cmdBuscarCliente.PerformClick();
+                ClicEnCelda(C<UltraGrid>(buscar, "grdCliente"), "clienteid", cliente, "nombre");
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                siguiente.PerformClick();
+                UltraGrid vehiculos = C<cSeleccionVehiculo>(ot, "cSeleccionVehiculo1").grdVehiculo;
+                ClicEnCelda(vehiculos, "placa", placa2, "placa");
+                siguiente.PerformClick();
+                Assert.DoesNotContain(d.Vistos, v => v.Contains("Usted debe asignar o crear un vehiculo"));
+                siguiente.PerformClick();
+                cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
+                encabezado.cEncabezadoFactura1.txtNombreCliente.Text = "Jorge Factura";
+                typeof(cCrearOT).GetMethod("cEncabezadoFactura1_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(encabezado, new object[] { encabezado.cEncabezadoFactura1, EventArgs.Empty });
+                encabezado.cmbTipoOrden.Value = "S";
+                encabezado.cmbVendedor.Value = vendedor;
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo"));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.ordentrabajo WHERE clienteid = :p0 AND vehiculoid = :p1", cliente, Vehiculo(placa2)));
+        }
+
+        // ------------------------------------------------------------------ 2. CellChange on a tick
+        /// <summary>
+        /// Combos and promotions of an order: the user's tick on a combo and on a promotion is counted
+        /// at once (CellChange reads the new state), with the promotion's total, and the promotion is sold on the order.
+        /// </summary>
+        [Fact]
+        public void TildarComboYPromocionLosCuenta()
+        {
+            // a branch of its own: its only combo and promotion are the ones listed
+            string sucursal = Unico("S");
+            Valor("INSERT INTO public.localidades (sucursal, descripcion, codigomoneda) SELECT :p0, 'Pruebas grilla', codigomoneda FROM public.localidades WHERE sucursal = :p1", sucursal, Program.Sucursal);
+            string producto = Unico("AC");
+            string cliente = Cliente(Unico("P"), Unico("P"));
+            int vehiculo = Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente));
+            int orden = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (clienteid, vehiculoid, sucursal) VALUES (:p0, :p1, :p2) RETURNING ordentrabajoid", cliente, vehiculo, sucursal));
+            Valor("INSERT INTO public.producto (codigoproducto, descripcion) VALUES (:p0, :p1)", producto, "ACEITE " + producto);
+            Valor("INSERT INTO public.producto_precio (codigoproducto, tipoprecio, precio_detalle, precio_flota, precio_mayorista) " +
+                  "SELECT :p0, codigomoneda, 20, 18, 16 FROM public.localidades WHERE sucursal = :p1", producto, sucursal);
+            int combo = Convert.ToInt32(Valor("INSERT INTO taller.combos (descripcion, sucursal) VALUES (:p0, :p1) RETURNING comboid", Unico("COMBO "), sucursal));
+            Valor("INSERT INTO taller.combo_productos (comboid, codigoproducto, cantidad) VALUES (:p0, :p1, 2)", combo, producto);
+            int promocion = Convert.ToInt32(Valor("INSERT INTO taller.promociones (sucursal, descripcion, fechainicio, fechafin) VALUES (:p0, :p1, current_date, current_date + 7) RETURNING promocionid", sucursal, Unico("PROMO ")));
+            Valor("INSERT INTO taller.promo_productos (promocionid, codigoproducto, cantidad, precio) VALUES (:p0, :p1, 4, 15)", promocion, producto);
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var pantalla = new frmPromocionesComboTaller(Program.Conexion(), sucursal, vehiculo, orden, cliente, 0))
+            {
+                pantalla.WindowState = FormWindowState.Maximized;
+                pantalla.Show();
+                Esperar();
+                cCombosTaller combos = C<cCombosTaller>(pantalla, "cCombosTaller1");
+                cPromociones promociones = C<cPromociones>(pantalla, "cPromociones1");
+                ClicEnCelda(combos.grdCombos, "comboid", combo, "seleccionar");
+                Assert.Equal(1, Convert.ToInt32(C<UltraNumericEditor>(combos, "txtCantidadPromocionesSeleccionadas").Value));
+                ClicEnCelda(promociones.grdPromociones, "promocionid", promocion, "seleccionar");
+                Assert.Equal(1, Convert.ToInt32(C<UltraNumericEditor>(promociones, "txtCantidadPromocionesSeleccionadas").Value));
+                Assert.Equal(60m, Convert.ToDecimal(C<UltraNumericEditor>(promociones, "txtTotalPagarPromociones").Value));
+                C<UltraButton>(pantalla, "cmdGenerarOT").PerformClick();
+                Assert.Empty(d.Errores);
+            }
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.promo_historial_ventas WHERE ordentrabajoid = :p0 AND promocionid = :p1", orden, promocion));
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.combo_historial_ventas WHERE ordentrabajoid = :p0 AND comboid = :p1", orden, combo));
+        }
+
+        // ------------------------------------------------------------------ 3. child rows made active
+        /// <summary>The vehicle (child) rows of the customer found: the row is expanded by a double click on its selector and the vehicle clicked.</summary>
+        private static void ElegirVehiculo(cBuscarCliente buscar, string apellido, string placa)
+        {
+            buscar.txtCliente.Text = apellido;
+            buscar.cmdBuscarCliente.PerformClick();
+            UltraGrid grid = C<UltraGrid>(buscar, "grdCliente");
+            DataGridView v = Vista(grid);
+            Rectangle selector = v.GetCellDisplayRectangle(-1, 0, false);
+            Clic(v, new Point(selector.X + selector.Width / 2, selector.Y + selector.Height / 2), true);
+            TabControl hijos = grid.Controls.OfType<TabControl>().First();
+            TabPage pagina = hijos.TabPages.Cast<TabPage>().First(p => p.Controls.OfType<DataGridView>().First().Columns.Contains("placa"));
+            Rectangle pestana = hijos.GetTabRect(hijos.TabPages.IndexOf(pagina));
+            Clic(hijos, new Point(pestana.X + pestana.Width / 2, pestana.Y + pestana.Height / 2));
+            DataGridView filas = pagina.Controls.OfType<DataGridView>().First();
+            Clic(filas, Celda(filas, "placa", placa, "placa"));
+        }
+
+        /// <summary>
+        /// Merging two vehicles of one customer: each is chosen among the customer's vehicles (the
+        /// child rows of the search grid); the one to delete goes, its orders move to the one kept.
+        /// </summary>
+        [Fact]
+        public void FusionarDosVehiculosDeUnCliente()
+        {
+            string apellido = Unico("V");
+            string placa1 = Unico("A"), placa2 = Unico("B");
+            string cliente = Cliente(apellido, placa1, placa2);
+            int v1 = Vehiculo(placa1), v2 = Vehiculo(placa2);
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var frm = new frmFusionarVehiculos(Program.Conexion(), Program.Sucursal))
+            {
+                frm.Show();
+                Esperar();
+                UltraButton siguiente = C<UltraButton>(frm, "cmdSiguiente");
+                siguiente.PerformClick();
+                ElegirVehiculo(C<cBuscarCliente>(frm, "cBuscarCliente1"), apellido, placa1);
+                siguiente.PerformClick();
+                ElegirVehiculo(C<cBuscarCliente>(frm, "cBuscarCliente2"), apellido, placa2);
+                siguiente.PerformClick();
+                Assert.Equal(3, C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "uTab").SelectedTab.Index);
+                C<UltraComboEditor>(frm, "cmbVehiculoPrincipal").Value = 1;
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("Vehiculo Fuzionado satisfactoriamente"));
+            }
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.vehiculo WHERE clienteid = :p0", cliente));
+            Assert.Equal(v1, Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente)));
+        }
+    }
+}
