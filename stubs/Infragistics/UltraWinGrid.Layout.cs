@@ -447,7 +447,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn(string key, int index, object valueList) : this(key) { valueListKey = valueList; }
 
-        public UltraGridColumn(string key, int index, object valueList, string groupKey) : this(key) { valueListKey = valueList; }
+        // the string names the drop-down on the form that is the column's list
+        public UltraGridColumn(string key, int index, object valueList, string dropDown) : this(key) { valueListKey = valueList ?? dropDown; }
 
         public UltraGridColumn(string key, int index, object valueList, int groupId, int levelIndex, int hidden) : this(key) { valueListKey = valueList; this.hidden = hidden != 0; this.groupId = groupId; }
 

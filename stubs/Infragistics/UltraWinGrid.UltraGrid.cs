@@ -904,7 +904,7 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 };
                 // a tick is written to the row at once
-                vista.CurrentCellDirtyStateChanged += (s, e) => { if (vista.IsCurrentCellDirty && vista.CurrentCell is DataGridViewCheckBoxCell) vista.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+                vista.CellContentClick += (s, e) => { if (vista.CurrentCell is DataGridViewCheckBoxCell && vista.IsCurrentCellInEditMode) vista.CommitEdit(DataGridViewDataErrorContexts.Commit); };
                 // the child row the user goes to becomes the grid's active row
                 var filas = cb.Rows;
                 EventHandler activar = (s, e) => { if (vista.ContainsFocus && vista.CurrentCell != null) ActivarHija(filas.RowFor(vista.Rows[vista.CurrentCell.RowIndex].DataBoundItem)); };

@@ -221,16 +221,21 @@ namespace WorkShop.Tests
         {
             buscar.txtCliente.Text = apellido;
             buscar.cmdBuscarCliente.PerformClick();
-            UltraGrid grid = C<UltraGrid>(buscar, "grdCliente");
+            DataGridView filas = Hijos(C<UltraGrid>(buscar, "grdCliente"), "placa");
+            Clic(filas, Celda(filas, "placa", placa, "placa"));
+        }
+
+        /// <summary>Expands the first row (a double click on its selector) and clicks the tab of the child rows that have the column.</summary>
+        private static DataGridView Hijos(UltraGrid grid, string columna)
+        {
             DataGridView v = Vista(grid);
             Rectangle selector = v.GetCellDisplayRectangle(-1, 0, false);
             Clic(v, new Point(selector.X + selector.Width / 2, selector.Y + selector.Height / 2), true);
             TabControl hijos = grid.Controls.OfType<TabControl>().First();
-            TabPage pagina = hijos.TabPages.Cast<TabPage>().First(p => p.Controls.OfType<DataGridView>().First().Columns.Contains("placa"));
+            TabPage pagina = hijos.TabPages.Cast<TabPage>().First(p => p.Controls.OfType<DataGridView>().First().Columns.Contains(columna));
             Rectangle pestana = hijos.GetTabRect(hijos.TabPages.IndexOf(pagina));
             Clic(hijos, new Point(pestana.X + pestana.Width / 2, pestana.Y + pestana.Height / 2));
-            DataGridView filas = pagina.Controls.OfType<DataGridView>().First();
-            Clic(filas, Celda(filas, "placa", placa, "placa"));
+            return pagina.Controls.OfType<DataGridView>().First();
         }
 
         /// <summary>
@@ -264,6 +269,105 @@ namespace WorkShop.Tests
             }
             Assert.Equal(1L, Valor("SELECT count(*) FROM taller.vehiculo WHERE clienteid = :p0", cliente));
             Assert.Equal(v1, Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente)));
+        }
+    
+        // ------------------------------------------------------------------ issue 29, 1. child rows take edits
+        /// <summary>
+        /// Product catalogue by vehicle, tab Eliminar: the vehicle loaded, the user expands it and ticks
+        /// "borrar" on two of its three products; Guardar deletes those two.
+        /// </summary>
+        [Fact]
+        public void CatalogoBorraLosDosProductosTildados()
+        {
+            int marca = Convert.ToInt32(Valor("INSERT INTO taller.marca (marca, version) VALUES (:p0, 'V') RETURNING marcaid", Unico("MARCA")));
+            int modelo = Convert.ToInt32(Valor("INSERT INTO taller.modelo (marcaid, modelo, anio, estilo) VALUES (:p0, :p1, 2015, 'SEDAN') RETURNING modeloid", marca, Unico("MODELO")));
+            int motor = Convert.ToInt32(Valor("INSERT INTO taller.modelomotor (modeloid, motor) VALUES (:p0, '1.6 L4') RETURNING modelomotorid", modelo));
+            int subclase = new Random().Next(100000, 2000000000);
+            int grupo = Convert.ToInt32(Valor("INSERT INTO taller.catalogo_grupo (descripcion) VALUES (:p0) RETURNING catalogo_grupoid", Unico("GRUPO")));
+            int subgrupo = Convert.ToInt32(Valor("INSERT INTO taller.catalogo_subgrupo (catalogo_grupoid, descripcion) VALUES (:p0, :p1) RETURNING catalogo_subgrupoid", grupo, Unico("SUBGRUPO")));
+            Valor("INSERT INTO taller.t_subclase_catalogo_subgrupo (subclaseid, catalogo_subgrupoid) VALUES (:p0, :p1)", subclase, subgrupo);
+            string[] productos = { Unico("P1"), Unico("P2"), Unico("P3") };
+            foreach (string p in productos)
+            {
+                Valor("INSERT INTO public.producto (codigoproducto, descripcion, subclaseid) VALUES (:p0, :p1, :p2)", p, "FILTRO " + p, subclase);
+                Valor("INSERT INTO taller.catalogo (codigoproducto, modelomotorid, descripcion_adicional_producto, clasificacion_item_catalogo) VALUES (:p0, :p1, '', '1')", p, motor);
+            }
+            using (var frm = new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario))
+            using (var d = new Dialogos())
+            {
+                frm.WindowState = FormWindowState.Maximized;
+                frm.Show();
+                Esperar();
+                var pestanas = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "ultraTabControl1");
+                pestanas.SelectedTab = pestanas.Tabs[1];
+                d.AlAbrir = f =>
+                {
+                    if (!(f is Galnelin.Bodega.V2.Catalogo.Formas.frmBusquedaPorCatalogo)) return;
+                    C<UltraComboEditor>(f, "cbxMarca").Value = marca;
+                    C<UltraComboEditor>(f, "cbxModelo").Value = modelo;
+                    C<UltraComboEditor>(f, "cbxEspecificacion").Value = motor;
+                };
+                d.Respuesta = DialogResult.OK;
+                C<Button>(frm, "cmdAgregar2").PerformClick();
+                d.AlAbrir = null;
+                DataGridView filas = Hijos(C<UltraGrid>(frm, "grdVehiculos2"), "borrar");
+                Clic(filas, Celda(filas, "codigoproducto", productos[0], "borrar"));
+                Clic(filas, Celda(filas, "codigoproducto", productos[2], "borrar"));
+                d.Respuesta = DialogResult.Yes;
+                C<Button>(frm, "cmdGuardar2").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, x => x.Contains("realizado satisfactoriamente"));
+            }
+            Assert.Equal(productos[1], Valor("SELECT string_agg(codigoproducto, ',') FROM taller.catalogo WHERE modelomotorid = :p0", motor));
+        }
+    
+        // ------------------------------------------------------------------ 4. the add-new box
+        /// <summary>Picks an item of the open value list of a cell by clicking it.</summary>
+        private static void ElegirDeLista(UltraGrid grid, string texto)
+        {
+            ListBox lista = Vista(grid).Controls.OfType<ListBox>().Single(l => l.Visible);
+            int i = lista.FindStringExact(texto);
+            Assert.True(i >= 0, texto);
+            Rectangle r = lista.GetItemRectangle(i);
+            Clic(lista, new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+        }
+
+        /// <summary>
+        /// Inspections and their tasks: a new inspection gets two tasks, each added with the grid's
+        /// add-new box and picked from the task list of its cell; both are saved.
+        /// </summary>
+        [Fact]
+        public void InspeccionConDosTareasAgregadasEnLaCajaDeAgregar()
+        {
+            string tarea1 = Unico("TAREA "), tarea2 = Unico("TAREA ");
+            int t1 = Convert.ToInt32(Valor("INSERT INTO taller.tareainspeccion (descripcion) VALUES (:p0) RETURNING tareainspeccionid", tarea1));
+            int t2 = Convert.ToInt32(Valor("INSERT INTO taller.tareainspeccion (descripcion) VALUES (:p0) RETURNING tareainspeccionid", tarea2));
+            string nombre = Unico("INSPECCION ");
+            using (var frm = new frmInspeccionMantenimiento(Program.ConnectionString))
+            using (var d = new Dialogos())
+            {
+                frm.WindowState = FormWindowState.Maximized;
+                frm.Show();
+                Esperar();
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                C<UltraComboEditor>(frm, "cbxPosicion").SelectedIndex = 0;
+                UltraGrid tareas = C<UltraGrid>(frm, "grdDetalle");
+                Button agregar = tareas.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single();
+                Assert.True(agregar.Visible);
+                foreach (string tarea in new[] { tarea1, tarea2 })
+                {
+                    Clic(agregar, new Point(agregar.Width / 2, agregar.Height / 2));
+                    DataGridView v = Vista(tareas);
+                    Rectangle rc = v.GetCellDisplayRectangle(v.Columns["tareainspeccionid"].Index, v.CurrentCell.RowIndex, false);
+                    Clic(v, new Point(rc.X + rc.Width / 2, rc.Y + rc.Height / 2));
+                    ElegirDeLista(tareas, tarea);
+                }
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal(t1 + "," + t2, Valor("SELECT string_agg(t.tareainspeccionid::text, ',' ORDER BY t.tareainspeccionid) FROM taller.inspeccion i JOIN taller.t_inspeccion_tareainspeccion t USING (inspeccionid) WHERE i.descripcion = :p0", nombre));
         }
     }
 }
