@@ -161,6 +161,7 @@ namespace Infragistics.Win.UltraWinGrid
             // (a Clear or a reload) do not.
             view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (!borrandoPorUsuario) return; borrandoPorUsuario = false; if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
             view.RowLeave += View_RowLeave;
+            view.Resize += (s, e) => Llenar();
             // back from a child band's rows, the current row of the first band is the active row again
             view.Enter += View_CurrentCellChanged;
             view.DataError += View_DataError;
@@ -399,16 +400,19 @@ namespace Infragistics.Win.UltraWinGrid
             view.MultiSelect = ov.MaxSelectedRows != 1 && ov.SelectTypeRow != SelectType.Single && ov.SelectTypeRow != SelectType.None;
             view.ColumnHeadersVisible = Band0.ColHeadersVisible;
             view.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
-            view.AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            bool llenar = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns;
+            view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             var ordered = new List<DataGridViewColumn>();
             foreach (DataGridViewColumn vc in view.Columns)
             {
                 var c = (UltraGridColumn)vc.Tag;
                 vc.Visible = !c.Hidden;
                 vc.HeaderText = c.Header.Caption ?? c.Key;
-                // fill weights in tenths of the widths: the view refuses weights that add up past 65535
-                if (view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) vc.FillWeight = Math.Max(1, c.Width > 0 ? c.Width : 100) / 10f;
-                else if (c.Width > 0) vc.Width = c.Width;
+                // a band laid out in rows and columns gives its cells the width the layout prefers
+                int ancho = (Band0.RowLayoutStyle != RowLayoutStyle.None || Band0.UseRowLayout) && c.RowLayoutColumnInfo.PreferredCellSize.Width > 0 ? c.RowLayoutColumnInfo.PreferredCellSize.Width : c.Width;
+                // fill weights in tenths of the widths (the view refuses weights that add up past 65535), shared out by Llenar
+                if (llenar) vc.FillWeight = Math.Max(1, ancho > 0 ? ancho : 100) / 10f;
+                else if (ancho > 0) vc.Width = ancho;
                 var act = c.CellActivation;
                 vc.ReadOnly = !allowUpdate || act == Activation.NoEdit || act == Activation.ActivateOnly || act == Activation.Disabled
                     || c.Style == ColumnStyle.TextUneditable || (c.prop != null && c.prop.IsReadOnly);
@@ -430,6 +434,21 @@ namespace Infragistics.Win.UltraWinGrid
             };
             ordered.Sort((a, b) => place(a) != place(b) ? place(a).CompareTo(place(b)) : a.Index.CompareTo(b.Index));
             for (int i = 0; i < ordered.Count; i++) if (ordered[i].DisplayIndex != i) ordered[i].DisplayIndex = i;
+            if (llenar) Llenar();
+        }
+
+        /// <summary>Columns resized to fill the grid (AutoFitStyle.ResizeAllColumns): the shown columns share the width
+        /// by their weights. The view's own fill (under Mono) shares it equally among all its columns, hidden ones too.</summary>
+        void Llenar()
+        {
+            if (DisplayLayout.AutoFitStyle != AutoFitStyle.ResizeAllColumns) return;
+            var cols = VisibleColumns();
+            float total = 0;
+            foreach (var vc in cols) total += vc.FillWeight;
+            int libre = view.ClientSize.Width - (view.RowHeadersVisible ? view.RowHeadersWidth : 0) - 2;
+            foreach (Control b in view.Controls) if (b is VScrollBar && b.Visible) libre -= b.Width;
+            if (total <= 0 || libre <= 0) return;
+            foreach (var vc in cols) vc.Width = Math.Max(vc.MinimumWidth, (int)(libre * vc.FillWeight / total));
         }
 
 

@@ -369,5 +369,73 @@ namespace WorkShop.Tests
             }
             Assert.Equal(t1 + "," + t2, Valor("SELECT string_agg(t.tareainspeccionid::text, ',' ORDER BY t.tareainspeccionid) FROM taller.inspeccion i JOIN taller.t_inspeccion_tareainspeccion t USING (inspeccionid) WHERE i.descripcion = :p0", nombre));
         }
+    
+        // ------------------------------------------------------------------ 5. a click gives the grid the keyboard
+        /// <summary>An open order of a new customer's vehicle, with two product lines.</summary>
+        private static int Orden(string placa)
+        {
+            string cliente = Cliente(Unico("O"), placa);
+            int orden = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, mecanicoid, tipoorden) VALUES (2, :p0, :p1, :p2, :p3, 0, 'S') RETURNING ordentrabajoid",
+                                              Program.Sucursal, Unico("K"), cliente, Vehiculo(placa)));
+            foreach (string p in new[] { Unico("A").Substring(0, 6), Unico("F").Substring(0, 6) })
+            {
+                Valor("INSERT INTO public.producto (codigoproducto, descripcion) VALUES (:p0, :p1)", p, "PRODUCTO " + p);
+                Valor("INSERT INTO taller.ordentrabajodetalle (ordentrabajoid, codigoproducto, cantidad) VALUES (:p0, :p1, 12)", orden, p);
+            }
+            return orden;
+        }
+
+        /// <summary>Order search: the user clicks the order found and presses Enter; the order opens.</summary>
+        [Fact]
+        public void ClicYEnterAbreLaOrden()
+        {
+            string placa = Unico("E");
+            int orden = Orden(placa);
+            using (var d = new Dialogos(DialogResult.No))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmBuscarOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(frm);
+                C<UltraOptionSet>(frm, "osOptions").CheckedIndex = 5;
+                C<UltraTextEditor>(frm, "txtBusqueda").Text = placa;
+                C<UltraButton>(frm, "cmdBuscar").PerformClick();
+                C<UltraTextEditor>(frm, "txtBusqueda").Focus();
+                ClicEnCelda(C<UltraGrid>(frm, "grdOrdenes"), "ordentrabajoid", orden, "ordentrabajoid");
+                Tecla(Keys.Enter);
+                Assert.Empty(d.Errores);
+                Assert.True(frm.IsDisposed);
+                frmOrden_Trabajo abierta = principal.MdiChildren.OfType<frmOrden_Trabajo>().Single();
+                Assert.Equal(orden.ToString(), abierta.Controls.Find("txtOrdenTrabajoID", true)[0].Text);
+                abierta.Close();
+            }
+        }
+
+        // ------------------------------------------------------------------ 6. row-layout column widths
+        /// <summary>The deliveries tab of an order: the product code and the quantity of its lines are shown whole.</summary>
+        [Fact]
+        public void EntregasMuestranCodigoYCantidad()
+        {
+            string placa = Unico("W");
+            int orden = Orden(placa);
+            using (var d = new Dialogos(DialogResult.No))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmOrden_Trabajo(Program.Conexion(), Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                frm.RecuperarOrdenTrabajo(orden);
+                principal.Abrir(frm);
+                frm.utTab.SelectedTab = frm.utTab.Tabs["entregas"];
+                Esperar();
+                DataGridView v = Vista((UltraGrid)frm.Controls.Find("grdDetalle_Entregas", true)[0]);
+                foreach (string columna in new[] { "codigoproducto", "cantidad" })
+                    foreach (DataGridViewRow fila in v.Rows)
+                    {
+                        string texto = Convert.ToString(fila.Cells[columna].FormattedValue);
+                        Assert.True(TextRenderer.MeasureText(texto, v.Font).Width <= v.Columns[columna].Width, columna + ": " + texto + " (" + TextRenderer.MeasureText(texto, v.Font).Width + ") in " + v.Columns[columna].Width);
+                    }
+                frm.Close();
+            }
+        }
     }
 }
