@@ -162,6 +162,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.UserDeletedRow += (s, e) => { Rows.Invalidate(); if (!borrandoPorUsuario) return; borrandoPorUsuario = false; if (EvOn(GridEventIds.AfterRowsDeleted)) AfterRowsDeleted?.Invoke(this, EventArgs.Empty); };
             view.RowLeave += View_RowLeave;
             view.Resize += (s, e) => Llenar();
+            foreach (Control b in view.Controls) if (b is VScrollBar) b.VisibleChanged += (s, e) => Llenar();
             // back from a child band's rows, the current row of the first band is the active row again
             view.Enter += View_CurrentCellChanged;
             view.DataError += View_DataError;
@@ -449,6 +450,8 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (Control b in view.Controls) if (b is VScrollBar && b.Visible) libre -= b.Width;
             if (total <= 0 || libre <= 0) return;
             foreach (var vc in cols) vc.Width = Math.Max(vc.MinimumWidth, (int)(libre * vc.FillWeight / total));
+            // the view (under Mono) counts hidden columns in when it scrolls a clicked cell into view
+            foreach (DataGridViewColumn vc in view.Columns) if (!vc.Visible) { vc.MinimumWidth = 2; vc.Width = 2; }
         }
 
 

@@ -120,6 +120,14 @@ namespace WorkShop.Tests
             return cliente;
         }
 
+        /// <summary>A branch of its own (the orders and lists of a test stay out of the others' way).</summary>
+        private static string Sucursal()
+        {
+            string sucursal = Unico("S");
+            Valor("INSERT INTO public.localidades (sucursal, descripcion, codigomoneda) SELECT :p0, 'Pruebas grilla', codigomoneda FROM public.localidades WHERE sucursal = :p1", sucursal, Program.Sucursal);
+            return sucursal;
+        }
+
         private static int Vehiculo(string placa)
         {
             return Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE placa = :p0", placa));
@@ -136,17 +144,18 @@ namespace WorkShop.Tests
             string apellido = Unico("F");
             string placa1 = Unico("A"), placa2 = Unico("B");
             string cliente = Cliente(apellido, placa1, placa2);
+            string sucursal = Sucursal();
             string cono = Unico("K");
-            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", Program.Sucursal, cono);
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", sucursal, cono);
             int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
-            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, Program.Sucursal);
+            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, sucursal);
             using (var d = new Dialogos(DialogResult.Cancel))
             using (var principal = new frmPrincipal())
             {
                 principal.Show();
                 d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
                                              : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
-                principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual));
+                principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual));
                 for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
                 frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
                 cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
@@ -182,8 +191,7 @@ namespace WorkShop.Tests
         public void TildarComboYPromocionLosCuenta()
         {
             // a branch of its own: its only combo and promotion are the ones listed
-            string sucursal = Unico("S");
-            Valor("INSERT INTO public.localidades (sucursal, descripcion, codigomoneda) SELECT :p0, 'Pruebas grilla', codigomoneda FROM public.localidades WHERE sucursal = :p1", sucursal, Program.Sucursal);
+            string sucursal = Sucursal();
             string producto = Unico("AC");
             string cliente = Cliente(Unico("P"), Unico("P"));
             int vehiculo = Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente));
@@ -328,6 +336,9 @@ namespace WorkShop.Tests
             ListBox lista = Vista(grid).Controls.OfType<ListBox>().Single(l => l.Visible);
             int i = lista.FindStringExact(texto);
             Assert.True(i >= 0, texto);
+            // the user scrolls the list to the item
+            lista.TopIndex = i;
+            Esperar();
             Rectangle r = lista.GetItemRectangle(i);
             Clic(lista, new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
@@ -372,11 +383,11 @@ namespace WorkShop.Tests
     
         // ------------------------------------------------------------------ 5. a click gives the grid the keyboard
         /// <summary>An open order of a new customer's vehicle, with two product lines.</summary>
-        private static int Orden(string placa)
+        private static int Orden(string placa, string sucursal)
         {
             string cliente = Cliente(Unico("O"), placa);
             int orden = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, mecanicoid, tipoorden) VALUES (2, :p0, :p1, :p2, :p3, 0, 'S') RETURNING ordentrabajoid",
-                                              Program.Sucursal, Unico("K"), cliente, Vehiculo(placa)));
+                                              sucursal, Unico("K"), cliente, Vehiculo(placa)));
             foreach (string p in new[] { Unico("A").Substring(0, 6), Unico("F").Substring(0, 6) })
             {
                 Valor("INSERT INTO public.producto (codigoproducto, descripcion) VALUES (:p0, :p1)", p, "PRODUCTO " + p);
@@ -390,12 +401,13 @@ namespace WorkShop.Tests
         public void ClicYEnterAbreLaOrden()
         {
             string placa = Unico("E");
-            int orden = Orden(placa);
+            string sucursal = Sucursal();
+            int orden = Orden(placa, sucursal);
             using (var d = new Dialogos(DialogResult.No))
             using (var principal = new frmPrincipal())
             {
                 principal.Show();
-                var frm = new frmBuscarOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                var frm = new frmBuscarOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
                 principal.Abrir(frm);
                 C<UltraOptionSet>(frm, "osOptions").CheckedIndex = 5;
                 C<UltraTextEditor>(frm, "txtBusqueda").Text = placa;
@@ -417,12 +429,13 @@ namespace WorkShop.Tests
         public void EntregasMuestranCodigoYCantidad()
         {
             string placa = Unico("W");
-            int orden = Orden(placa);
+            string sucursal = Sucursal();
+            int orden = Orden(placa, sucursal);
             using (var d = new Dialogos(DialogResult.No))
             using (var principal = new frmPrincipal())
             {
                 principal.Show();
-                var frm = new frmOrden_Trabajo(Program.Conexion(), Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                var frm = new frmOrden_Trabajo(Program.Conexion(), sucursal, Program.Usuario, Program.UsuarioActual);
                 frm.RecuperarOrdenTrabajo(orden);
                 principal.Abrir(frm);
                 frm.utTab.SelectedTab = frm.utTab.Tabs["entregas"];
