@@ -186,6 +186,8 @@ namespace WorkShop.Tests
             vista.CurrentCell = vista[columna.Index, vista.CurrentCell.RowIndex];
             vista.BeginEdit(true);
             vista.EditingControl.Text = texto;
+            // the last key typed is let go: the grid's KeyUp handlers run, as on a user's typing
+            typeof(Control).GetMethod("OnKeyUp", Todo).Invoke(vista.EditingControl, new object[] { new KeyEventArgs((Keys)char.ToUpper(texto[texto.Length - 1])) });
             vista.EndEdit();
             Application.DoEvents();
         }
