@@ -487,8 +487,17 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeRowUpdate(this, ce);
                 if (ce.Cancel) return false;
             }
-            // the handler may have reloaded the data: a row no longer in it has nothing to commit
-            try { if (r.ListObject is IEditableObject eo) eo.EndEdit(); } catch (Exception) { }
+            // the handler may have reloaded the data: a row no longer in it has nothing to commit; a row
+            // still in it that the data refuses is a data error (Error, else a message), the user stays on it
+            try { if (r.ListObject is IEditableObject eo) eo.EndEdit(); }
+            catch (Exception ex) when (Rows.Contains(r))
+            {
+                var ee = new ErrorEventArgs(ErrorType.Data, ex.Message, ex);
+                if (Error != null && EvOn(GridEventIds.Error)) Error(this, ee);
+                if (!ee.Cancel) MessageBox.Show(ee.ErrorText, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            catch (Exception) { }
             r.IsAddRow = false;
             r.Pendiente = false;
             r.EditadaPorUsuario = false;

@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.WorkShop;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace WorkShop.Tests
+{
+    /// <summary>Issue 26: error paths, editors and disposal of the stand-ins, run through the screens as a user does.</summary>
+    public class ErroresEdicionTests
+    {
+        private static T C<T>(object pantalla, string nombre)
+        {
+            FieldInfo campo = pantalla.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)campo.GetValue(pantalla);
+        }
+
+        private static object Valor(string sql, params object[] parametros)
+        {
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                PgSqlCommand cmd = new PgSqlCommand(sql, c);
+                for (int i = 0; i < parametros.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, parametros[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static DataGridView Vista(UltraGrid grid) => grid.Controls.OfType<DataGridView>().First();
+
+        /// <summary>A key pressed on a control, as its window gets it: a key the control does not take as input goes to
+        /// the dialog-key step first; unless that handles it, the control's KeyDown handling gets it.</summary>
+        private static void Tecla(Control control, Keys tecla)
+        {
+            Func<string, object, object> llamar = (metodo, arg) =>
+            {
+                MethodInfo m = null;
+                for (Type t = control.GetType(); m == null && t != null; t = t.BaseType)
+                    m = t.GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, new[] { arg.GetType() }, null);
+                return m.Invoke(control, new[] { arg });
+            };
+            if ((bool)llamar("IsInputKey", tecla) || !(bool)llamar("ProcessDialogKey", tecla)) llamar("OnKeyDown", new KeyEventArgs(tecla));
+            Application.DoEvents();
+        }
+
+        /// <summary>Opens the list of the current cell (F4) and clicks its item number <paramref name="n"/> (from 0).</summary>
+        private static void Elegir(UltraGrid grid, int n)
+        {
+            Tecla(Vista(grid), Keys.F4);
+            ListBox lista = Vista(grid).Controls.OfType<ListBox>().First(l => l.Visible);
+            lista.SelectedIndex = n;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Application.DoEvents();
+        }
+
+        // ---- 1. A new row whose commit fails is reported and keeps the user on it
+
+        [Fact]
+        public void TipoDeSuspensionRepetidoSeAvisaYSeCorrige()
+        {
+            int modeloMotor = new Random().Next(900000, 999999);
+            using (var frm = new Galnelin.WorkShop.TipoSuspenciones.frmMantenimientoTipoSuspencionesModeloMotor(Program.Conexion(), modeloMotor))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                frm.Show();
+                Application.DoEvents();
+                UltraGrid grid = C<UltraGrid>(frm, "grdDetalle");
+                DataGridView vista = Vista(grid);
+                vista.Focus();
+                // a click below the rows opens a new row; BAJA picked, Down opens the next one, BAJA again
+                var clic = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                clic.Invoke(vista, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 50, vista.Height - 5, 0) });
+                Application.DoEvents();
+                Elegir(grid, 0);
+                Tecla(vista, Keys.Down);
+                Elegir(grid, 0);
+                Tecla(vista, Keys.Down);
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("unique"));
+                // still on the refused row: ALTA instead, and saved
+                Assert.Equal(2, grid.Rows.Count);
+                Elegir(grid, 1);
+                C<Control>(frm, "cmdAceptar").GetType().GetMethod("PerformClick").Invoke(C<Control>(frm, "cmdAceptar"), null);
+                Assert.Empty(d.Errores);
+            }
+            Assert.Equal("1 2", Valor("select string_agg(tipo_suspencion::text, ' ' order by tipo_suspencion) from taller.tipos_suspenciones where modelomotorid = :p0", modeloMotor));
+        }
+    }
+}
