@@ -95,6 +95,13 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 base.OnMouseDown(e);
             }
+            /// <summary>A move out of a cell whose typed text can't be read is refused with the data error: the user
+            /// corrects the text, or Escape undoes it (the view's own failed commit would end the row's edit as it stands).</summary>
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                if (IsCurrentCellInEditMode && (columnIndex != CurrentCell.ColumnIndex || rowIndex != CurrentCell.RowIndex) && !grid.TextoLegible()) return false;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
         }
 
         internal readonly DataGridView view;
@@ -717,6 +724,26 @@ namespace Infragistics.Win.UltraWinGrid
                     revertir = cell; valorRevertir = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                     if (EvOn(GridEventIds.AfterCellCancelUpdate)) AfterCellCancelUpdate?.Invoke(this, new CellEventArgs(cell));
                 }
+            }
+        }
+
+        /// <summary>The text typed in the current cell reads as a value of its column; if not, the data error is
+        /// reported (CellDataError, Error, else a message).</summary>
+        internal bool TextoLegible()
+        {
+            var cur = view.CurrentCell;
+            var c = cur == null ? null : ColumnAt(cur.ColumnIndex);
+            if (c == null || cur is DataGridViewCheckBoxCell) return true;
+            try { ParseEdited(c, cur, cur.EditedFormattedValue); return true; }
+            catch (Exception ex)
+            {
+                var ce = new CellDataErrorEventArgs();
+                if (CellDataError != null && EvOn(GridEventIds.CellDataError)) CellDataError(this, ce);
+                if (!ce.RaiseErrorEvent) return false;
+                var ee = new ErrorEventArgs(ErrorType.Data, ex.Message, ex);
+                if (Error != null && EvOn(GridEventIds.Error)) Error(this, ee);
+                if (!ee.Cancel) MessageBox.Show(ee.ErrorText, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 

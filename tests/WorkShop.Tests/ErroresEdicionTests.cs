@@ -88,5 +88,50 @@ namespace WorkShop.Tests
             }
             Assert.Equal("1 2", Valor("select string_agg(tipo_suspencion::text, ' ' order by tipo_suspencion) from taller.tipos_suspenciones where modelomotorid = :p0", modeloMotor));
         }
+
+        // ---- 2. A cell whose text can't be read lets the user correct it or undo it
+
+        /// <summary>Starts editing the row's cell of a column (F2) and types the text into it, as a user does.</summary>
+        private static TextBox Teclear(UltraGrid grid, string columna, string texto)
+        {
+            DataGridView vista = Vista(grid);
+            vista.CurrentCell = vista.CurrentRow.Cells[columna];
+            Tecla(vista, Keys.F2);
+            var editor = (TextBox)vista.EditingControl;
+            editor.Text = texto;
+            return editor;
+        }
+
+        [Fact]
+        public void FechaIlegibleSeCorrigeOSeDeshace()
+        {
+            string descripcion = "Promo " + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var frm = new frmMantenimientoPromociones(Program.Conexion(), Program.Sucursal, Program.Usuario))
+            {
+                frm.Show();
+                Application.DoEvents();
+                UltraGrid grid = C<UltraGrid>(frm, "grdPromociones");
+                DataGridView vista = Vista(grid);
+                vista.Focus();
+                Application.DoEvents();
+                Tecla(Teclear(grid, "descripcion", descripcion), Keys.Tab);
+                // a date that can't be read: refused once, the user still in the cell; Escape undoes it
+                Tecla(Teclear(grid, "fechainicio", "45/13/2026"), Keys.Tab);
+                Assert.Single(d.Vistos, v => v.StartsWith("Data Error"));
+                Assert.True(vista.IsCurrentCellInEditMode);
+                Tecla(vista.EditingControl, Keys.Escape);
+                Assert.Equal(DBNull.Value, grid.ActiveRow.Cells["fechainicio"].Value);
+                // typed wrong again and corrected in place, the row is posted
+                TextBox editor = Teclear(grid, "fechainicio", "13/13/2026");
+                Tecla(editor, Keys.Tab);
+                editor.Text = DateTime.Today.ToString("d");
+                Tecla(editor, Keys.Tab);
+                Tecla(Teclear(grid, "fechafin", DateTime.Today.AddDays(10).ToString("d")), Keys.Enter);
+                Assert.Contains(d.Vistos, v => v.Contains("Guardado Satisfactoriamente"));
+                Assert.Empty(d.Errores);
+            }
+            Assert.Equal(DateTime.Today, Valor("select fechainicio from taller.promociones where descripcion = :p0", descripcion));
+        }
     }
 }
