@@ -131,10 +131,10 @@ namespace Infragistics.Win.UltraWinEditors
             Controls.Add(combo);
             list.ValueListItems.Changed += (s, e) => Refill();
             combo.SelectedIndexChanged += (s, e) => { hasPending = false; SelectionChanged?.Invoke(this, EventArgs.Empty); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); OnValueChanged(); };
-            combo.TextChanged += (s, e) => { base.Text = combo.Text; if (combo.SelectedIndex < 0) { hasPending = false; OnValueChanged(); } OnTextChanged(e); };
+            combo.TextChanged += (s, e) => { if (tecleado) Completar(); base.Text = combo.Text; if (combo.SelectedIndex < 0) { hasPending = false; OnValueChanged(); } OnTextChanged(e); };
             combo.KeyDown += (s, e) => OnKeyDown(e);
             combo.KeyUp += (s, e) => OnKeyUp(e);
-            combo.KeyPress += (s, e) => OnKeyPress(e);
+            combo.KeyPress += (s, e) => { OnKeyPress(e); tecleado = !e.Handled && !char.IsControl(e.KeyChar); };
             combo.Click += (s, e) => OnClick(e);
             combo.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
             combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
@@ -223,7 +223,23 @@ namespace Infragistics.Win.UltraWinEditors
         public new bool Focus() => combo.Focus();
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); combo.Enabled = Enabled; }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); combo.Font = Font; }
-        public AutoCompleteMode AutoCompleteMode { get; set; }
+        AutoCompleteMode autoCompleteMode; bool completa, tecleado;
+        public AutoCompleteMode AutoCompleteMode { get => autoCompleteMode; set { autoCompleteMode = value; completa = true; } }
+        /// <summary>Append: text typed that starts an item's text selects the first such item, the rest of its
+        /// text appended and selected, so that typing on replaces it.</summary>
+        void Completar()
+        {
+            tecleado = false;
+            var t = combo.Text;
+            if (!completa || t.Length == 0) return;
+            foreach (ValueListItem i in combo.Items)
+                if (i.DisplayText != null && i.DisplayText.StartsWith(t, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    if (combo.SelectedItem != i) combo.SelectedItem = i; else combo.Text = i.DisplayText;
+                    combo.Select(t.Length, combo.Text.Length - t.Length);
+                    return;
+                }
+        }
         public bool AutoComplete { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();

@@ -133,5 +133,40 @@ namespace WorkShop.Tests
             }
             Assert.Equal(DateTime.Today, Valor("select fechainicio from taller.promociones where descripcion = :p0", descripcion));
         }
+
+        // ---- 3. Typing into an auto-completing combo
+
+        [Fact]
+        public void AnioTecleadoEnElSelectorDeEspecificacion()
+        {
+            string u = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            int marca = Convert.ToInt32(Valor("insert into taller.marca (marca, version) values (:p0, 'V') returning marcaid", "MARCA " + u));
+            Valor("insert into taller.modelo (marcaid, modelo, anio, estilo) values (:p0, :p1, 2015, 'SEDAN'), (:p0, :p2, 2026, 'SEDAN')", marca, "VIEJO " + u, "NUEVO " + u);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
+            {
+                f.Show();
+                Application.DoEvents();
+                var sel = C<Galnelin.WorkShop.CVehiculo.cEspecificacionSeleccion>(f, "cEspecificacionSeleccion1");
+                C<UltraCombo>(sel, "cbxMarca").Value = "MARCA " + u;
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(sel, "cbxVersion").Value = "V";
+                var anio = C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(sel, "cbxAnio");
+                ComboBox caja = anio.Controls.OfType<ComboBox>().First();
+                caja.Focus();
+                // typed key by key: each key goes to the combo, then into its text where the selection was
+                foreach (char ch in "2015")
+                {
+                    var tecla = new KeyPressEventArgs(ch);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(caja, new object[] { tecla });
+                    if (!tecla.Handled) caja.SelectedText = ch.ToString();
+                    Application.DoEvents();
+                }
+                Assert.Empty(d.Errores);
+                Assert.Equal(2015, anio.Value);
+                Assert.Equal("2015", anio.Text);
+                Assert.Contains("VIEJO " + u, C<UltraCombo>(sel, "cbxModelo").Rows.Select(r => Convert.ToString(r.Cells["modelo"].Value)));
+            }
+        }
     }
 }
