@@ -13,12 +13,12 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    /// <summary>Text editor: a TextBox with Value.</summary>
+    /// <summary>Text editor: a TextBox with Value (no value, DBNull, until something is put in).</summary>
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        bool valorNulo;
+        bool valorNulo = true;
         public object Value
         {
             get => valorNulo && Text.Length == 0 ? (object)DBNull.Value : Text;

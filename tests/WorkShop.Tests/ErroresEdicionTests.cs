@@ -168,5 +168,38 @@ namespace WorkShop.Tests
                 Assert.Contains("VIEJO " + u, C<UltraCombo>(sel, "cbxModelo").Rows.Select(r => Convert.ToString(r.Cells["modelo"].Value)));
             }
         }
+
+        // ---- 4. The card number path of the order creation reaches the loyalty page
+
+        [Fact]
+        public void TarjetaDeLealtadLlevaALaPaginaDeLealtad()
+        {
+            string tarjeta = "T" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            int cliente = Convert.ToInt32(Valor("insert into lealtad.clientes (tipo_cliente, nombres, apellido1) values (3, 'ANA', 'LEAL') returning cliente_id"));
+            Valor("insert into lealtad.tarjetas (numero_tarjeta, cliente_id) values (:p0, :p1)", tarjeta, cliente);
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                // the card dialog: the number typed and Enter
+                d.AlAbrir = f =>
+                {
+                    if (!(f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta)) return;
+                    TextBox caja = C<TextBox>(f, "txtTarjeta");
+                    caja.Text = tarjeta;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(caja, new object[] { new KeyEventArgs(Keys.Return) });
+                    d.Respuesta = f.DialogResult;
+                };
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(crear);
+                Application.DoEvents();
+                Assert.Empty(d.Errores);
+                Assert.False(crear.IsDisposed);
+                Assert.True(C<Control>(crear, "cmdSiguiente").Enabled);
+                // sent to the loyalty page for the card's customer (Mono's browser has no engine: the pane stays blank)
+                Assert.Equal(cliente, C<int>(crear, "lealtadClienteId"));
+                crear.Close();
+            }
+        }
     }
 }
