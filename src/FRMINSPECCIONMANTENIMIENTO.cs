@@ -951,7 +951,7 @@ this.ResumeLayout(false);
         {
             // When no record is loaded yet, the row selected in the grid is loaded first. If there
             // is no selection, the method returns quietly.
-            if (!iInspeccion.Recuperado)
+            if (!iInspeccion.Recuperado || utTab.SelectedTab.Key == "grid")
             {
                 try
                 {

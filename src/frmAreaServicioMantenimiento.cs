@@ -455,7 +455,7 @@ namespace Galnelin.WorkShop {
 		private void cmdBorrar_Click(object sender, System.EventArgs e) {
 			// A record already loaded on the edit tab is deleted as is; otherwise the grid's
 			// active row is loaded first. With no active row the click does nothing.
-			if(!this.asServicio.Recuperado) {
+			if(!this.asServicio.Recuperado || this.utTab.SelectedTab.Key == "grid") {
 				try {
 					int iIndex = Convert.ToInt32(this.grdAreas.ActiveRow.Cells["areaservicioid"].Value);
 					if(!this.asServicio.RecuperarRegistro(iIndex)) {

@@ -649,7 +649,7 @@ namespace Galnelin.WorkShop
         {
             // When the edit tab already loaded a record, delete acts on that record. Otherwise it
             // loads the grid's active row first.
-            if (!mMarca.Recuperado)
+            if (!mMarca.Recuperado || utTab.SelectedTab.Key == "grid")
             {
                 try
                 {

@@ -741,7 +741,7 @@ namespace Galnelin.WorkShop
 			// While a record is loaded on the edit tab, that record is the one deleted. Otherwise
 			// the grid's active row is fetched first, and nothing is deleted when no row is
 			// active.
-			if( !this.mMarca.Recuperado )
+			if( !this.mMarca.Recuperado || this.utTab.SelectedTab.Key == "grid" )
 			{
                 try
                 {

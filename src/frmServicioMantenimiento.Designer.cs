@@ -730,7 +730,7 @@ namespace Galnelin.WorkShop {
         }
 
         private void cmdBorrar_Click(object sender, EventArgs e) {
-            if (!sServicio.Recuperado) {
+            if (!sServicio.Recuperado || utTab.SelectedTab.Key == "grid") {
                 try {
                     int idServicio = Convert.ToInt32(grdServicios.ActiveRow.Cells["servicioid"].Value);
 

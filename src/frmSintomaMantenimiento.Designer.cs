@@ -768,7 +768,7 @@ namespace Galnelin.WorkShop
 
 		private void cmdBorrar_Click(object sender, System.EventArgs e)
 		{
-			if(!sSintoma.Recuperado)
+			if(!sSintoma.Recuperado || utTab.SelectedTab.Key == "grid")
 			{
 				try
 				{

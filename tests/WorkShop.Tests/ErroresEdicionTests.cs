@@ -201,5 +201,36 @@ namespace WorkShop.Tests
                 crear.Close();
             }
         }
+
+        // ---- 5. Borrar deletes the row the user chose, after a No on another
+
+        [Fact]
+        public void BorrarTrasUnNoBorraLaFilaElegida()
+        {
+            string u = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            int a = Convert.ToInt32(Valor("insert into taller.marca (marca, version) values (:p0, 'V') returning marcaid", "A " + u));
+            int b = Convert.ToInt32(Valor("insert into taller.marca (marca, version) values (:p0, 'V') returning marcaid", "B " + u));
+            using (var frm = new frmMarcaMantenimiento(Program.ConnectionString))
+            using (var d = new Dialogos(DialogResult.No))
+            {
+                frm.Show();
+                Application.DoEvents();
+                DataGridView vista = Vista(C<UltraGrid>(frm, "grdMarcas"));
+                Action<int> elegir = id =>
+                {
+                    DataGridViewRow fila = vista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["marcaid"].Value) == id);
+                    vista.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Application.DoEvents();
+                };
+                elegir(a);
+                C<Button>(frm, "cmdBorrar").PerformClick();
+                d.Respuesta = DialogResult.Yes;
+                elegir(b);
+                C<Button>(frm, "cmdBorrar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Equal(2, d.Vistos.Count(v => v.Contains("esta seguro que desea borralo")));
+            }
+            Assert.Equal("A " + u, Valor("select string_agg(marca, ',') from taller.marca where marca like :p0", "% " + u));
+        }
     }
 }
