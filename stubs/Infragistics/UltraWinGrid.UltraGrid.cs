@@ -99,7 +99,7 @@ namespace Infragistics.Win.UltraWinGrid
             /// corrects the text, or Escape undoes it (the view's own failed commit would end the row's edit as it stands).</summary>
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                if (IsCurrentCellInEditMode && (columnIndex != CurrentCell.ColumnIndex || rowIndex != CurrentCell.RowIndex) && !grid.TextoLegible()) return false;
+                if (IsCurrentCellInEditMode && (columnIndex != CurrentCell.ColumnIndex || rowIndex != CurrentCell.RowIndex) && !grid.TextoLegible()) { EditingControl?.Focus(); return false; }
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
         }
