@@ -134,7 +134,7 @@ namespace Infragistics.Win.UltraWinEditors
             combo.TextChanged += (s, e) => { if (tecleado) Completar(); base.Text = combo.Text; if (combo.SelectedIndex < 0) { hasPending = false; OnValueChanged(); } OnTextChanged(e); };
             combo.KeyDown += (s, e) => OnKeyDown(e);
             combo.KeyUp += (s, e) => OnKeyUp(e);
-            combo.KeyPress += (s, e) => { OnKeyPress(e); tecleado = !e.Handled && !char.IsControl(e.KeyChar); };
+            combo.KeyPress += (s, e) => { OnKeyPress(e); tecleado = !e.Handled && !char.IsControl(e.KeyChar); if (tecleado && combo.DropDownStyle == ComboBoxStyle.DropDownList) e.Handled = Buscar(e.KeyChar); };
             combo.Click += (s, e) => OnClick(e);
             combo.DropDown += (s, e) => BeforeDropDown?.Invoke(this, new CancelEventArgs());
             combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
@@ -240,6 +240,19 @@ namespace Infragistics.Win.UltraWinEditors
                     return;
                 }
         }
+        /// <summary>Append on a list the user only picks from: the keys typed one after another (within a second)
+        /// pick the first item whose text starts with them.</summary>
+        bool Buscar(char c)
+        {
+            tecleado = false;
+            if (!completa) return false;
+            buscado = Environment.TickCount - ultimaTecla < 1000 ? buscado + c : c.ToString();
+            ultimaTecla = Environment.TickCount;
+            foreach (ValueListItem i in combo.Items)
+                if (i.DisplayText != null && i.DisplayText.StartsWith(buscado, StringComparison.CurrentCultureIgnoreCase)) { combo.SelectedItem = i; break; }
+            return true;
+        }
+        string buscado = ""; int ultimaTecla;
         public bool AutoComplete { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
