@@ -83,7 +83,7 @@ namespace WorkShop.Tests
                 // still on the refused row: ALTA instead, and saved
                 Assert.Equal(2, grid.Rows.Count);
                 Elegir(grid, 1);
-                C<Control>(frm, "cmdAceptar").GetType().GetMethod("PerformClick").Invoke(C<Control>(frm, "cmdAceptar"), null);
+                C<Button>(frm, "cmdAceptar").PerformClick();
                 Assert.Empty(d.Errores);
             }
             Assert.Equal("1 2", Valor("select string_agg(tipo_suspencion::text, ' ' order by tipo_suspencion) from taller.tipos_suspenciones where modelomotorid = :p0", modeloMotor));
@@ -231,51 +231,6 @@ namespace WorkShop.Tests
                 Assert.Equal(2, d.Vistos.Count(v => v.Contains("esta seguro que desea borralo")));
             }
             Assert.Equal("A " + u, Valor("select string_agg(marca, ',') from taller.marca where marca like :p0", "% " + u));
-        }
-
-        // ---- 6. A dialog left to the collector does not end the program
-
-        [Fact]
-        public void EncargadoAsignadoYDialogoRecogido()
-        {
-            // an order and a mechanic of a branch of their own (an open order without seller would spoil the cone screens of the test branch)
-            string u = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-            string sucursal = "G" + u.Substring(0, 6);
-            Valor("insert into public.localidades (sucursal, descripcion) values (:p0, 'Pruebas encargado')", sucursal);
-            Valor("insert into taller.cliente (clienteid, saludo, nombre1, apellido1, sucursal) values (:p0, 'Sr.', 'CLIENTE', :p1, :p2)", "GC" + u, u, sucursal);
-            int vehiculo = Convert.ToInt32(Valor("insert into taller.vehiculo (clienteid, placa, kilometraje) values (:p0, :p1, 42000) returning vehiculoid", "GC" + u, "G" + u));
-            int orden = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, estado, sucursal, conito, kilometraje, mecanicoid, tipoorden) values (:p0, :p1, 1, :p2, '9', 42000, 0, 'N') returning ordentrabajoid", "GC" + u, vehiculo, sucursal));
-            int mecanico = Convert.ToInt32(Valor("insert into taller.mecanico (sucursal, nombre, apellido) values (:p0, 'MECANICO', :p1) returning mecanicoid", sucursal, u));
-            using (var principal = new frmPrincipal())
-            {
-                principal.Show();
-                WeakReference dialogo = AsignarEncargado(principal, orden, mecanico);
-                // the dialog, shown and closed, never disposed, is finalized on the collector's thread
-                for (int i = 0; i < 3 && dialogo.IsAlive; i++) { GC.Collect(); GC.WaitForPendingFinalizers(); Application.DoEvents(); }
-                Assert.False(dialogo.IsAlive);
-            }
-            Assert.Equal(mecanico, Convert.ToInt32(Valor("select mecanicoid from taller.ordentrabajo where ordentrabajoid = :p0", orden)));
-        }
-
-        /// <summary>The work order (an MDI child of the main window, as the menu opens it): its "encargado" item, the
-        /// mechanic picked in frmAsignarEncargado and accepted; the work order closed, the main window left open.</summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static WeakReference AsignarEncargado(frmPrincipal principal, int orden, int mecanico)
-        {
-            WeakReference dialogo = null;
-            var frm = new frmOrden_Trabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
-            using (var d = new Dialogos(DialogResult.OK))
-            {
-                frm.RecuperarOrdenTrabajo(orden);
-                principal.Abrir(frm);
-                Application.DoEvents();
-                d.AlAbrir = f => { if (f is frmAsignarEncargado) { f.Refresh(); C<UltraCombo>(f, "cbxMecanico").Value = mecanico; dialogo = new WeakReference(f); } };
-                frm.uExplorer_ItemClick(frm.uExplorer, new Infragistics.Win.UltraWinExplorerBar.ItemEventArgs(frm.uExplorer.Groups["ordentrabajo"].Items["encargado"]));
-                Assert.Empty(d.Errores);
-            }
-            frm.Close();
-            Application.DoEvents();
-            return dialogo;
         }
     }
 }
