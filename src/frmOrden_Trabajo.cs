@@ -444,6 +444,7 @@ namespace Galnelin.WorkShop
                 {
                     ActualizarMecanico(frmAsig.Mecanico, drw);
                 }
+                frmAsig.Dispose();
             }
             catch (GalnelinException)
             {
@@ -465,6 +466,7 @@ namespace Galnelin.WorkShop
                             {
                                 ActualizarMecanico(frmAsig.Mecanico, drw);
                             }
+                            frmAsig.Dispose();
                         }
                         catch (GalnelinException)
                         {

@@ -162,6 +162,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                             {
                                 grdDetalle.ActiveCell.Value = Encargado.Mecanico;
                             }
+                            Encargado.Dispose();
                             break;
                     }
                 }

@@ -1127,6 +1127,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                         AlertasSistema.Error("No se pudo actualizar la hoja de inspección, intente de nuevo asignar el mecanico" + "\n" + "Si el problema persiste contacte a Soporte Tecnico.", ex.StackTrace);
                     }
                 }
+                frm3.Dispose();
             }
         }
         #region Printing

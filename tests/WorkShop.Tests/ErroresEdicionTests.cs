@@ -232,5 +232,61 @@ namespace WorkShop.Tests
             }
             Assert.Equal("A " + u, Valor("select string_agg(marca, ',') from taller.marca where marca like :p0", "% " + u));
         }
+
+        // ---- 6. The mechanic dialog is given back once closed, not left to the collector
+
+        [Fact]
+        public void EncargadoTrasAvisoDejaElDialogoLiberado()
+        {
+            // an order and a mechanic of a branch of their own (an open order without seller would spoil the cone screens of the test branch)
+            string u = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string sucursal = "G" + u.Substring(0, 6);
+            Valor("insert into public.localidades (sucursal, descripcion) values (:p0, 'Pruebas encargado')", sucursal);
+            Valor("insert into taller.cliente (clienteid, saludo, nombre1, apellido1, sucursal) values (:p0, 'Sr.', 'CLIENTE', :p1, :p2)", "GC" + u, u, sucursal);
+            int vehiculo = Convert.ToInt32(Valor("insert into taller.vehiculo (clienteid, placa, kilometraje) values (:p0, :p1, 42000) returning vehiculoid", "GC" + u, "G" + u));
+            int orden = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, estado, sucursal, conito, kilometraje, mecanicoid, tipoorden) values (:p0, :p1, 1, :p2, '9', 42000, 0, 'N') returning ordentrabajoid", "GC" + u, vehiculo, sucursal));
+            int mecanico = Convert.ToInt32(Valor("insert into taller.mecanico (sucursal, nombre, apellido) values (:p0, 'MECANICO', :p1) returning mecanicoid", sucursal, u));
+            Form dialogo = null;
+            string visto = null;
+            using (var principal = new frmPrincipal())
+            using (var d = new Dialogos(DialogResult.OK))
+            {
+                principal.Show();
+                var frm = new frmOrden_Trabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+                frm.RecuperarOrdenTrabajo(orden);
+                principal.Abrir(frm);
+                Application.DoEvents();
+                d.AlAbrir = f =>
+                {
+                    if (!(f is frmAsignarEncargado)) return;
+                    dialogo = f;
+                    f.Refresh();
+                    // Aceptar with no mechanic: the warning (a message box Mono keeps owned by the dialog) answered by a timer of
+                    // its own, as this one waits in the dialog; then the mechanic picked
+                    var aviso = new Timer { Interval = 50 };
+                    aviso.Tick += delegate
+                    {
+                        Form m = f.OwnedForms.FirstOrDefault(o => o.Visible);
+                        if (m == null) return;
+                        aviso.Stop();
+                        visto = Convert.ToString(m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m));
+                        m.Close();
+                    };
+                    aviso.Start();
+                    C<Button>(f, "cmdAceptar").PerformClick();
+                    aviso.Dispose();
+                    C<UltraCombo>(f, "cbxMecanico").Value = mecanico;
+                    C<Button>(f, "cmdAceptar").PerformClick();
+                };
+                frm.uExplorer_ItemClick(frm.uExplorer, new Infragistics.Win.UltraWinExplorerBar.ItemEventArgs(frm.uExplorer.Groups["ordentrabajo"].Items["encargado"]));
+                Assert.Empty(d.Errores);
+                Assert.StartsWith("No ha seleccionado ningun mecanico", visto);
+                frm.Close();
+            }
+            Assert.Equal(mecanico, Convert.ToInt32(Valor("select mecanicoid from taller.ordentrabajo where ordentrabajoid = :p0", orden)));
+            // Left undisposed, Mono's finalizer of the dialog (or of its message box) lays the dialog out again on the
+            // collector's thread with fonts already freed: GDI+ InvalidParameter, and the program ends.
+            Assert.True(dialogo.IsDisposed);
+        }
     }
 }
