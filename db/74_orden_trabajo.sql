@@ -187,7 +187,6 @@ BEGIN
     RETURN FOUND;
 END $$;
 
--- Intake record: customer's expected date, web report message ----------------------
 -- Fleet unit number of the order's vehicle (also asked for when invoicing to a credit customer
 -- that requires it).
 CREATE OR REPLACE FUNCTION area_servicio.ft_proc_update_numero_unidad_flota_vehiculo(p_numero_unidad varchar, p_vehiculoid integer)
@@ -197,6 +196,7 @@ BEGIN
     RETURN FOUND;
 END $$;
 
+-- Intake record: customer's expected date, web report message ----------------------
 CREATE OR REPLACE FUNCTION area_servicio.ft_update_fecha_espectativa_cliente(p_fecha_promesa_espectativa_final date, p_id_ficha_ingreso integer)
 RETURNS boolean LANGUAGE plpgsql AS $$
 BEGIN
