@@ -61,6 +61,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.KeyData == Keys.Down && grid.AbrirFilaNueva(true)) return true;
                 if ((e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) && grid.AbrirLista()) return true;
                 if (e.KeyData == Keys.Escape && !IsCurrentCellInEditMode && grid.DeshacerFila()) return true;
+                // Escape in a cell being edited undoes the typing; the user stays in the cell, the keyboard with the grid
+                // (the view's own cancel drops the editor that holds the keyboard and gives it to no one)
+                if (e.KeyData == Keys.Escape && IsCurrentCellInEditMode) { CancelEdit(); Focus(); return true; }
                 if (e.KeyData == Keys.Delete && !IsCurrentCellInEditMode && grid.BorrarSeleccionadas()) return true;
                 return base.ProcessDataGridViewKey(e);
             }

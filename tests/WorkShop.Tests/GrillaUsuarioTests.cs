@@ -450,5 +450,53 @@ namespace WorkShop.Tests
                 frm.Close();
             }
         }
+    
+        // ------------------------------------------------------------------ Escape in a cell being edited
+        /// <summary>Types letters, digits and spaces where the keyboard focus is (each key down, then its character).</summary>
+        private static void Escribir(string texto)
+        {
+            foreach (char ch in texto)
+            {
+                Tecla((Keys)char.ToUpper(ch));
+                Mensaje(Enfocado(Application.OpenForms.Cast<Form>()), 0x102, (IntPtr)ch, IntPtr.Zero);
+            }
+        }
+
+        /// <summary>
+        /// Clientes, Mantenimiento de clientes, Nuevo: in the addresses grid the user types into Calle, presses
+        /// Escape, then types the address all the same; the customer is saved with it.
+        /// </summary>
+        [Fact]
+        public void DireccionTecleadaTrasEscape()
+        {
+            string apellido = Unico("ESC");
+            using (var d = new Dialogos())
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario);
+                principal.Abrir(frm);
+                C<UltraButton>(frm, "cmdNuevo").PerformClick();
+                Esperar();
+                C<Control>(C<Control>(frm, "cDatosCliente1"), "cbxTitulo").Text = "Sr.";
+                foreach (string campo in new[] { "", "ANA", "", apellido, "" })
+                {
+                    Escribir(campo);
+                    Tecla(Keys.Enter);
+                }
+                Escribir("CALLE UNO");
+                Tecla(Keys.Escape);
+                foreach (string campo in new[] { "CALLE 5", "AVENIDA 2", "CENTRO", "", "", "TEGUCIGALPA", "FRANCISCO MORAZAN", "HONDURAS" })
+                {
+                    Escribir(campo);
+                    Tecla(Keys.Enter);
+                }
+                UltraButton guardar = C<UltraButton>(frm, "cmdGuardar");
+                Clic(guardar, new Point(guardar.Width / 2, guardar.Height / 2));
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            Assert.Equal("CALLE 5 AVENIDA 2 HONDURAS", Valor("SELECT calle || ' ' || avenida || ' ' || pais FROM taller.clientedireccion JOIN taller.cliente USING (clienteid) WHERE apellido1 = :p0", apellido));
+        }
     }
 }
