@@ -298,6 +298,8 @@ namespace Infragistics.Win.UltraWinGrid
         bool resyncQueued;
         protected override void OnRowsChanged()
         {
+            // the row of the cell being edited left the data (its rows were reset): the edit ends uncommitted
+            if (view.IsCurrentCellInEditMode && celdaEditada != null && !Rows.Contains(celdaEditada.Row)) view.CancelEdit();
             ApplyRowStates();
             if (filaHijos != null && !Rows.Contains(filaHijos)) MostrarHijos();
             // the view's own row list can drift from the data on adds; check once the change is through

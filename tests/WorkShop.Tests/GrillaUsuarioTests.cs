@@ -450,5 +450,53 @@ namespace WorkShop.Tests
                 frm.Close();
             }
         }
+
+        // ------------------------------------------------------------------ 7. rows reset while a cell is edited
+        /// <summary>
+        /// Order wizard: from the order step (its hidden row's Tipo de Orden in edit mode) the user goes
+        /// back and on again; the order row is thrown away and added again, and the order is saved.
+        /// </summary>
+        [Fact]
+        public void AtrasYSiguienteEnElAsistenteGuardanLaOrden()
+        {
+            string apellido = Unico("V");
+            string placa = Unico("R");
+            string cliente = Cliente(apellido, placa);
+            string sucursal = Sucursal();
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", sucursal, Unico("K"));
+            int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
+            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, sucursal);
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual));
+                for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
+                buscar.txtCliente.Text = apellido;
+                buscar.cmdBuscarCliente.PerformClick();
+                ClicEnCelda(C<UltraGrid>(buscar, "grdCliente"), "clienteid", cliente, "nombre");
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                siguiente.PerformClick();
+                ClicEnCelda(C<cSeleccionVehiculo>(ot, "cSeleccionVehiculo1").grdVehiculo, "placa", placa, "placa");
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                UltraButton atras = C<UltraButton>(ot, "cmdAtras");
+                Clic(atras, new Point(atras.Width / 2, atras.Height / 2));
+                Clic(siguiente, new Point(siguiente.Width / 2, siguiente.Height / 2));
+                cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
+                encabezado.cmbTipoOrden.Value = "S";
+                encabezado.cmbVendedor.Value = vendedor;
+                Clic(siguiente, new Point(siguiente.Width / 2, siguiente.Height / 2));
+                Assert.Empty(d.Errores);
+                Assert.DoesNotContain(d.Vistos, v => v.StartsWith("Data Error"));
+                Assert.Contains(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo"));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.ordentrabajo WHERE clienteid = :p0 AND vehiculoid = :p1", cliente, Vehiculo(placa)));
+        }
     }
 }
