@@ -997,6 +997,8 @@ namespace Infragistics.Win.UltraWinGrid
                 EventHandler activar = (s, e) => { if (vista.ContainsFocus && vista.CurrentCell != null) ActivarHija(filas.RowFor(vista.Rows[vista.CurrentCell.RowIndex].DataBoundItem)); };
                 vista.CurrentCellChanged += activar;
                 vista.Enter += activar;
+                // a click takes the focus, even where no window of the program holds it (a message box just closed)
+                vista.MouseDown += (s, e) => vista.Focus();
                 vista.CellFormatting += (s, e) =>
                 {
                     var c = e.ColumnIndex < 0 ? null : banda.Columns.Find(vista.Columns[e.ColumnIndex].DataPropertyName);

@@ -450,5 +450,44 @@ namespace WorkShop.Tests
                 frm.Close();
             }
         }
+
+        // ------------------------------------------------------------------ issue 32, 6. child row picked again after a refusal
+        /// <summary>Merging vehicles from the main window: the same vehicle picked twice is refused; the user then clicks the other vehicle and the two are merged.</summary>
+        [Fact]
+        public void FusionarTrasElegirElMismoVehiculo()
+        {
+            string apellido = Unico("V");
+            string placa1 = Unico("A"), placa2 = Unico("B");
+            string cliente = Cliente(apellido, placa1, placa2);
+            int v1 = Vehiculo(placa1);
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmFusionarVehiculos(Program.Conexion(), Program.Sucursal);
+                principal.Abrir(frm);
+                Esperar();
+                UltraButton siguiente = C<UltraButton>(frm, "cmdSiguiente");
+                siguiente.PerformClick();
+                ElegirVehiculo(C<cBuscarCliente>(frm, "cBuscarCliente1"), apellido, placa1);
+                siguiente.PerformClick();
+                var buscar2 = C<cBuscarCliente>(frm, "cBuscarCliente2");
+                ElegirVehiculo(buscar2, apellido, placa1);
+                siguiente.PerformClick();
+                Esperar();
+                Assert.Contains(d.Vistos, v => v.Contains("mismo vehiculo"));
+                DataGridView filas = C<UltraGrid>(buscar2, "grdCliente").Controls.OfType<TabControl>().First().SelectedTab.Controls.OfType<DataGridView>().First();
+                Clic(filas, Celda(filas, "placa", placa2, "placa"));
+                siguiente.PerformClick();
+                Assert.Equal(3, C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "uTab").SelectedTab.Index);
+                C<UltraComboEditor>(frm, "cmbVehiculoPrincipal").Value = 1;
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.vehiculo WHERE clienteid = :p0", cliente));
+            Assert.Equal(v1, Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente)));
+        }
     }
 }
