@@ -53,6 +53,15 @@ namespace Galnelin.WorkShop
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // What Windows Forms does on .NET Framework when no handler is set (Mono prints the
+            // error and exits instead): an error no handler catches shows the exception dialog;
+            // Abort (Quit) ends the program, Ignore (Continue) goes on.
+            Application.ThreadException += (sender, e) =>
+            {
+                using (ThreadExceptionDialog dialogo = new ThreadExceptionDialog(e.Exception))
+                    if (dialogo.ShowDialog() == DialogResult.Abort)
+                        Application.Exit();
+            };
             Application.Run(new frmPrincipal());
         }
     }

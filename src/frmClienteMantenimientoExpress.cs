@@ -1130,7 +1130,7 @@ namespace Galnelin.WorkShop
 									pstTrans.Commit();
 									AlertasSistema.Saved();
 									string sClienteNuevoCreado = cCliente.Codigo;
-									cmdNuevo_Click(sender,e);
+									cmdNuevo_Click_1(sender,e);
 									if(bDialog)
 									{
 										DialogResult=DialogResult.OK;
@@ -1153,7 +1153,7 @@ namespace Galnelin.WorkShop
 						pstTrans.Commit();
 						AlertasSistema.Saved();
 						string sClienteNuevoCreado = cCliente.Codigo;
-						cmdNuevo_Click(sender,e);
+						cmdNuevo_Click_1(sender,e);
 						if(bDialog)
 						{
 							DialogResult=DialogResult.OK;

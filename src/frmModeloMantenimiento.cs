@@ -751,6 +751,8 @@ namespace Galnelin.WorkShop
                         AlertasSistema.Error(this.mMarca.Message);
                         return;
                     }
+                    // The save below reads the brand from the edit tab's combo.
+                    this.cbxMarca.Value = this.mMarca.Marca.Codigo;
                 }
                 catch (IndexOutOfRangeException)
                 {

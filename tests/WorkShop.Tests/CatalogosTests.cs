@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
@@ -715,6 +716,27 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, v => v.Contains("No se pudieron guardar"));
             }
             Assert.Equal(antes, Valor("select count(*) from taller.marca"));
+        }
+
+        /// <summary>Issue 33 item 1: Borrar from the list tab of a freshly opened Modelos window deletes the model picked.</summary>
+        [Fact]
+        public void ModeloBorradoDesdeElListadoDeUnaVentanaNueva()
+        {
+            int marca = Id("insert into taller.marca (marca, version) values (:p0, 'V') returning marcaid", Unico("MARCA"));
+            int modelo = Id("insert into taller.modelo (marcaid, modelo, anio, estilo) values (:p0, :p1, 2015, 'SEDAN') returning modeloid", marca, Unico("MODELO"));
+            using (var frm = Abrir(new frmModeloMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                // The user clicks the model's row in the list, then Borrar, and answers Sí.
+                DataGridView vista = C<Control>(frm, "grdMarcas").Controls.OfType<DataGridView>().First();
+                foreach (DataGridViewRow fila in vista.Rows)
+                    if (Convert.ToInt32(fila.Cells["modeloid"].Value) == modelo) vista.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Application.DoEvents();
+                C<Button>(frm, "cmdBorrar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.modelo where modeloid = :p0", modelo));
         }
     }
 }

@@ -484,5 +484,52 @@ namespace WorkShop.Tests
                 Assert.True(2500.Equals(Convert.ToInt32(Valor("select kilometraje from taller.vehiculo where vehiculoid = :v", "v", v))), string.Join(" | ", d.Vistos));
             }
         }
+
+        /// <summary>
+        /// Issue 33 item 2: after a person is saved with F9 in the quick entry, the form is left as
+        /// its Nuevo button leaves it, so the next customer, a company, is typed and saved in it.
+        /// </summary>
+        [Fact]
+        public void IngresoRapidoTrasGuardarConF9GuardaUnaEmpresa()
+        {
+            string apellido = "P" + Unico(), empresa = "EMPRESA " + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimientoExpress(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                DataSet ds = Campo<DataSet>(f, "dsCliente1");
+                datos.cbxTitulo.Text = "Sra.";
+                datos.txtPrimerNombre.Text = "ANA";
+                datos.txtPrimerApellido.Text = apellido;
+                Clic(datos, "txtPrimerApellido_Validated");
+                // Enter in the last name box ends the general data (LastControl locks them).
+                Llamar(datos, "txtSegundoApellido_KeyDown", null, new KeyEventArgs(Keys.Return));
+                DataRow tel = ds.Tables["clientetelefonos"].NewRow();
+                tel["clienteid"] = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                tel["telefono"] = "(504)8888-" + apellido.Substring(1, 5);
+                tel["tipo"] = "CELULAR";
+                ds.Tables["clientetelefonos"].Rows.Add(tel);
+                Llamar(f, "OnKeyDown", new KeyEventArgs(Keys.F9));
+                Assert.Equal(1L, Valor("select count(*) from taller.cliente where apellido1 = :a", "a", apellido));
+                // The next customer is a company: its name box takes the name once "Srs." is picked.
+                datos.cbxTitulo.Text = "Srs.";
+                Assert.True(datos.txtNombreEmpresa.Enabled, "el nombre de la empresa no se puede escribir");
+                datos.txtNombreEmpresa.Text = empresa;
+                Clic(datos, "txtNombreEmpresa_Validated");
+                Llamar(datos, "txtNombreEmpresa_KeyDown", null, new KeyEventArgs(Keys.Return));
+                string codigo = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                DataRow contacto = ds.Tables["contacto"].NewRow();
+                contacto["contactoid"] = 1;
+                contacto["clienteid"] = codigo;
+                contacto["nombre"] = "LUIS";
+                contacto["apellido"] = apellido;
+                contacto["borrar"] = false;
+                ds.Tables["contacto"].Rows.Add(contacto);
+                Llamar(f, "OnKeyDown", new KeyEventArgs(Keys.F9));
+                Assert.Empty(d.Errores);
+                Assert.Equal(empresa, Valor("select nombre_empresa from taller.cliente where clienteid = :c", "c", codigo));
+            }
+        }
     }
 }
