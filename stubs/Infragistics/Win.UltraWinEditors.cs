@@ -32,6 +32,8 @@ namespace Infragistics.Win.UltraWinEditors
         public string NullText { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        // A box the user can't be in (disabled or hidden) is not validated; Mono's form close validates every box.
+        protected override void OnValidating(CancelEventArgs e) { if (Enabled && Visible) base.OnValidating(e); }
     }
 
     /// <summary>Numeric editor: a TextBox that takes numbers and gives them back as Value.</summary>

@@ -486,8 +486,8 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Issue 33 item 2: after a person is saved with F9 in the quick entry, the form is left as
-        /// its Nuevo button leaves it, so the next customer, a company, is typed and saved in it.
+        /// Quick entry: after a person is saved with F9, the form is left as its Nuevo button leaves it:
+        /// the next customer, a company, is typed and saved in it, and the window closes.
         /// </summary>
         [Fact]
         public void IngresoRapidoTrasGuardarConF9GuardaUnaEmpresa()
@@ -529,6 +529,9 @@ namespace WorkShop.Tests
                 Llamar(f, "OnKeyDown", new KeyEventArgs(Keys.F9));
                 Assert.Empty(d.Errores);
                 Assert.Equal(empresa, Valor("select nombre_empresa from taller.cliente where clienteid = :c", "c", codigo));
+                // and the window closes (it refused with "Existe un error en el primer nombre")
+                f.Close();
+                Assert.True(f.IsDisposed, string.Join(" | ", d.Vistos));
             }
         }
     }
