@@ -34,6 +34,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Pendiente;
         /// <summary>The user changed a cell of the row in the grid since it was last committed.</summary>
         internal bool EditadaPorUsuario;
+        /// <summary>The row's values before the user's first change since it was last committed.</summary>
+        internal object[] Antes;
         public object Tag { get; set; }
         public string Description { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();

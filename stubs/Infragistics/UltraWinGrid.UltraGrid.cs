@@ -540,8 +540,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Commits a row's pending changes from code (row Update, CommitRow, UpdateData),
-        /// raising BeforeRowUpdate (which may cancel) and AfterRowUpdate as a user's commit does.</summary>
-        internal bool ConfirmarFila(UltraGridRow r)
+        /// raising BeforeRowUpdate (which may cancel) and AfterRowUpdate as a user's commit does. A row the
+        /// user leaves (alDejarla) whose update is refused has its changes undone, and the user goes on.</summary>
+        internal bool ConfirmarFila(UltraGridRow r, bool alDejarla = false)
         {
             EndGridEdit();
             bool cambio = r.DataChanged;
@@ -549,7 +550,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var ce = new CancelableRowEventArgs(r);
                 BeforeRowUpdate(this, ce);
-                if (ce.Cancel) return false;
+                if (ce.Cancel) return alDejarla && DeshacerFila(r);
             }
             // the handler may have reloaded the data: a row no longer in it has nothing to commit; a row
             // still in it that the data refuses is a data error (Error, else a message), the user stays on it
@@ -565,6 +566,7 @@ namespace Infragistics.Win.UltraWinGrid
             r.IsAddRow = false;
             r.Pendiente = false;
             r.EditadaPorUsuario = false;
+            r.Antes = null;
             if (filaNueva == r) filaNueva = null;
             if (cambio && EvOn(GridEventIds.RowUpdating) && EvOn(GridEventIds.AfterRowUpdate)) AfterRowUpdate?.Invoke(this, new RowEventArgs(r));
             return true;
@@ -652,6 +654,7 @@ namespace Infragistics.Win.UltraWinGrid
                 BeforeCellUpdate(this, be);
                 if (be.Cancel) return;
             }
+            if (byUser && !cell.Row.EditadaPorUsuario) cell.Row.Antes = (cell.Row.ListObject as DataRowView)?.Row.ItemArray;
             cell.Row.WriteValue(cell.Column, value);
             if (byUser || cell.Row == filaNueva) cell.Row.EditadaPorUsuario = true;
             if (view.Rows.Count > 0) view.InvalidateRow(Math.Max(0, Math.Min(view.Rows.Count - 1, ViewRowOf(cell.Row))));
@@ -727,6 +730,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             valorAlEditar = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             celdaEditada = cell;
+            if (!cell.Row.EditadaPorUsuario) cell.Row.Antes = (cell.Row.ListObject as DataRowView)?.Row.ItemArray;
             if (EvOn(GridEventIds.AfterEnterEditMode)) AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
         }
 
@@ -1198,11 +1202,13 @@ namespace Infragistics.Win.UltraWinGrid
             var cur = view.CurrentCell;
             if (desdeUltima && (cur == null || NextVisibleRow(cur.RowIndex, 1) >= 0)) return false;
             if (filaNueva != null && !filaNueva.EditadaPorUsuario && Rows.Contains(filaNueva)) { filaNueva.Activate(); return true; }
-            // the row being left is committed first (the add itself raises no RowLeave); a cancel keeps the user on it
+            // the row being left is committed first (the add itself raises no RowLeave); a BeforeRowDeactivate cancel keeps the user on it
             var dejada = cur == null ? null : RowAt(cur.RowIndex);
             EndGridEdit();
             if (!SalirDeFila(dejada)) return true;
-            if (dejada != null && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada)) return true;
+            // a row the grid added that nobody has written in is the new row already
+            if (dejada != null && dejada.Agregada && !dejada.EditadaPorUsuario && !dejada.Pendiente) { dejada.Activate(); return true; }
+            if (dejada != null && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada, true)) return true;
             var r = AddNewRow(Band0);
             if (r == null) return false;
             filaNueva = r;
@@ -1220,15 +1226,18 @@ namespace Infragistics.Win.UltraWinGrid
             return !e.Cancel;
         }
 
-        /// <summary>Escape on a row the user changed but did not commit: its changes are dropped, and a row
-        /// added and never committed goes.</summary>
-        internal bool DeshacerFila()
+        /// <summary>Escape on a row the user changed but did not commit (or the row whose update was refused as
+        /// the user left it): its changes are dropped, and a row added and never committed goes.</summary>
+        internal bool DeshacerFila(UltraGridRow r = null)
         {
-            var r = ActiveRow;
+            r = r ?? ActiveRow;
             if (r == null || r.IsTemplate || !(r.EditadaPorUsuario || r.IsAddRow)) return false;
             var drv = r.ListObject as DataRowView;
             if (drv != null && (drv.IsEdit || drv.IsNew)) drv.CancelEdit();
             if (r.IsAddRow && drv != null && drv.Row.RowState == DataRowState.Added) drv.Row.Delete();
+            // what the user put in went to the data at once: the values the row held before come back
+            else if (drv != null && r.Antes != null && drv.Row.RowState != DataRowState.Detached)
+                for (int i = 0; i < r.Antes.Length; i++) if (!Equals(drv.Row[i], r.Antes[i])) drv.Row[i] = r.Antes[i];
             r.EditadaPorUsuario = false; r.IsAddRow = false;
             if (filaNueva == r) filaNueva = null;
             Rows.Invalidate();
@@ -1246,7 +1255,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Commits a row the user leaves (another row, or the grid): BeforeRowUpdate (which may
-        /// cancel and keep the user on it), the data source's EndEdit and AfterRowUpdate, as ConfirmarFila.</summary>
+        /// cancel: the row's changes are undone), the data source's EndEdit and AfterRowUpdate, as ConfirmarFila.</summary>
         void DejarFila(UltraGridRow r, bool saliendoDelGrid)
         {
             if (r == null || r.IsTemplate || r.ParentCollection != Rows || !Rows.Contains(r)) return;
@@ -1269,7 +1278,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (!r.EditadaPorUsuario && !r.IsAddRow) return;
             EndGridEdit();
-            if (!ConfirmarFila(r)) { r.Activate(); if (saliendoDelGrid && IsHandleCreated) BeginInvoke((Action)(() => view.Focus())); }
+            if (!ConfirmarFila(r, true)) { r.Activate(); if (saliendoDelGrid && IsHandleCreated) BeginInvoke((Action)(() => view.Focus())); }
         }
 
         void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -1327,7 +1336,8 @@ namespace Infragistics.Win.UltraWinGrid
                         if (filaNueva != null && !filaNueva.EditadaPorUsuario && Rows.Contains(filaNueva)) { filaNueva.Activate(); return true; }
                         var dejada = ActiveRow;
                         EndGridEdit();
-                        if (dejada != null && !dejada.IsTemplate && Rows.Contains(dejada) && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada)) return false;
+                        if (dejada != null && dejada.Agregada && !dejada.EditadaPorUsuario && !dejada.Pendiente && Rows.Contains(dejada)) { dejada.Activate(); return true; }
+                        if (dejada != null && !dejada.IsTemplate && Rows.Contains(dejada) && (dejada.EditadaPorUsuario || dejada.IsAddRow) && !ConfirmarFila(dejada, true)) return false;
                         var nueva = AddNewRow(Band0);
                         if (nueva != null) filaNueva = nueva;
                         return nueva != null;

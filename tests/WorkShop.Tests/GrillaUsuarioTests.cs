@@ -450,5 +450,103 @@ namespace WorkShop.Tests
                 frm.Close();
             }
         }
+
+        // ------------------------------------------------------------------ issue 32, 2. a row refused in BeforeRowUpdate
+        /// <summary>
+        /// Catálogos → Crear catálogo (today's sales of a branch): the user ticks three products; the one
+        /// with no group is refused as the user leaves its row (its tick undone, the user goes on), and
+        /// Guardar saves the other two.
+        /// </summary>
+        [Fact]
+        public void CrearCatalogoNoGuardaElProductoSinGrupo()
+        {
+            string sucursal = Sucursal();
+            int marca = Convert.ToInt32(Valor("INSERT INTO taller.marca (marca, version) VALUES (:p0, 'V') RETURNING marcaid", Unico("MARCA")));
+            int modelo = Convert.ToInt32(Valor("INSERT INTO taller.modelo (marcaid, modelo, anio, estilo) VALUES (:p0, :p1, 2015, 'SEDAN') RETURNING modeloid", marca, Unico("MODELO")));
+            int motor = Convert.ToInt32(Valor("INSERT INTO taller.modelomotor (modeloid, motor) VALUES (:p0, '1.6 L4') RETURNING modelomotorid", modelo));
+            int especificacion = Convert.ToInt32(Valor("INSERT INTO taller.especificacion (modeloid, modelomotorid, motor) VALUES (:p0, :p1, '1.6 L4') RETURNING especificacionid", modelo, motor));
+            string cliente = Cliente(Unico("G"));
+            int vehiculo = Convert.ToInt32(Valor("INSERT INTO taller.vehiculo (clienteid, especificacionid, placa) VALUES (:p0, :p1, :p2) RETURNING vehiculoid", cliente, especificacion, Unico("C")));
+            int orden = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (clienteid, vehiculoid, sucursal) VALUES (:p0, :p1, :p2) RETURNING ordentrabajoid", cliente, vehiculo, sucursal));
+            string factura = Unico("F");
+            Valor("INSERT INTO public.facturas (numerofactura, sucursal, ordentrabajoid) VALUES (:p0, :p1, :p2)", factura, sucursal, orden);
+            int conGrupo = new Random().Next(100000, 2000000000), sinGrupo = conGrupo + 1;
+            int grupo = Convert.ToInt32(Valor("INSERT INTO taller.catalogo_grupo (descripcion) VALUES (:p0) RETURNING catalogo_grupoid", Unico("GRUPO")));
+            int subgrupo = Convert.ToInt32(Valor("INSERT INTO taller.catalogo_subgrupo (catalogo_grupoid, descripcion) VALUES (:p0, :p1) RETURNING catalogo_subgrupoid", grupo, Unico("SUBGRUPO")));
+            Valor("INSERT INTO taller.t_subclase_catalogo_subgrupo (subclaseid, catalogo_subgrupoid) VALUES (:p0, :p1)", conGrupo, subgrupo);
+            string[] productos = { Unico("P1"), Unico("P2"), Unico("P3") };
+            foreach (string p in productos)
+            {
+                Valor("INSERT INTO public.producto (codigoproducto, descripcion, subclaseid) VALUES (:p0, :p1, :p2)", p, "FILTRO " + p, p == productos[1] ? sinGrupo : conGrupo);
+                Valor("INSERT INTO public.facturasdetalle (numerofactura, sucursal, codigoproducto, cantidad, precioventa, ordentrabajoid) VALUES (:p0, :p1, :p2, 1, 50, :p3)", factura, sucursal, p, orden);
+            }
+            using (var d = new Dialogos())
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmCrearCatalogo(Program.ConnectionString, sucursal);
+                principal.Abrir(frm);
+                C<UltraButton>(frm, "cmdBuscar").PerformClick();
+                UltraGrid grid = C<UltraGrid>(C<Control>(frm, "cDetalleCatalogo1"), "grdData");
+                foreach (string p in productos) ClicEnCelda(grid, "codigoproducto", p, "operar");
+                UltraButton guardar = C<UltraButton>(frm, "cmdGuardar");
+                Clic(guardar, new Point(guardar.Width / 2, guardar.Height / 2));
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("guardaron"));
+                frm.Close();
+            }
+            Assert.Equal(productos[0] + "," + productos[2], Valor("SELECT string_agg(codigoproducto, ',' ORDER BY codigoproducto) FROM taller.catalogo WHERE modelomotorid = :p0", motor));
+        }
+
+        // ------------------------------------------------------------------ issue 32, 4. a click into an untouched new row
+        /// <summary>Characters typed where the keyboard focus is.</summary>
+        private static void Escribir(string texto)
+        {
+            Control c = Enfocado(Application.OpenForms.Cast<Form>());
+            foreach (char ch in texto) Mensaje(c, 0x102, (IntPtr)ch, IntPtr.Zero);
+            Esperar();
+        }
+
+        /// <summary>
+        /// Clientes → Mantenimiento de clientes, Nuevo: a name, a phone with its type, Ctrl+Enter, a click
+        /// into the empty body of the e-mail grid (which has opened its new row), the e-mail typed with its
+        /// type, Ctrl+Enter, F9: the customer is saved with the phone and the e-mail.
+        /// </summary>
+        [Fact]
+        public void ClienteConTelefonoYCorreoTrasUnClicEnLosCorreos()
+        {
+            // an e-mail type already in use (the type list holds the types stored)
+            Valor("INSERT INTO taller.clientecorreoelectronico (clienteid, correoelectronico, tipo) VALUES (:p0, 'otro@correo.hn', 'PERSONAL')", Cliente(Unico("M")));
+            string apellido = "Z" + new string(Guid.NewGuid().ToString("N").Substring(0, 8).Select(ch => (char)('A' + ch % 26)).ToArray());
+            string correo = apellido.ToLower() + "@correo.hn";
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario);
+                principal.Abrir(frm);
+                Esperar();
+                Tecla(Keys.F8);
+                Escribir("Sr."); Tecla(Keys.Return);
+                Escribir("JUAN"); Tecla(Keys.Return); Tecla(Keys.Return);
+                Escribir(apellido); Tecla(Keys.Return); Tecla(Keys.Return);
+                // no address: Ctrl+Enter goes on to the phones
+                Tecla(Keys.Control | Keys.Return);
+                Escribir("99887766"); Tecla(Keys.Return);
+                Escribir("C"); Tecla(Keys.Return);
+                Tecla(Keys.Control | Keys.Return);
+                DataGridView correos = Vista(C<UltraGrid>(C<Control>(frm, "cCorreoElectronico1"), "grdData"));
+                Clic(correos, new Point(correos.Width / 2, correos.Height - 5));
+                Tecla(Keys.F2); Escribir(correo); Tecla(Keys.Return);
+                Escribir("P"); Tecla(Keys.Return);
+                Tecla(Keys.Control | Keys.Return);
+                Tecla(Keys.F9);
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            string cliente = Convert.ToString(Valor("SELECT clienteid FROM taller.cliente WHERE apellido1 = :p0", apellido));
+            Assert.Equal(1L, Valor("SELECT count(*) FROM taller.clientetelefonos WHERE clienteid = :p0", cliente));
+            Assert.Equal(correo + " PERSONAL", Valor("SELECT string_agg(correoelectronico || ' ' || tipo, ',') FROM taller.clientecorreoelectronico WHERE clienteid = :p0", cliente));
+        }
     }
 }
