@@ -57,6 +57,9 @@ namespace Galnelin.Core
                 return;
             if (pConnection.State != ConnectionState.Open)
                 return;
+            // A transaction left open (an error before its commit or rollback) ends here: the pool
+            // hands the connection on clean.
+            new PgSqlCommand("ROLLBACK", pConnection).ExecuteNonQuery();
             lock (Libres)
             {
                 if (!Libres.Contains(pConnection))

@@ -106,6 +106,21 @@ namespace WorkShop.Tests
             }
         }
 
+        /// <summary>
+        /// Guardar on a fresh customer screen fails after its transaction has begun (no customer row yet); once
+        /// that window is closed, the next one saves a customer on the pooled connection it hands back.
+        /// </summary>
+        [Fact]
+        public void TrasUnGuardarFallidoLaSiguienteVentanaGuarda()
+        {
+            using (var f = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                Assert.IsType<IndexOutOfRangeException>(Assert.Throws<TargetInvocationException>(() => Clic(f, "cmdGuardar_Click")).InnerException);
+            }
+            MantenimientoDeClientesGuardaClienteConTelefono();
+        }
+
         /// <summary>Job 3: the vehicle's owner is changed to the customer picked in the search.</summary>
         [Fact]
         public void ModificarClienteCambiaElDuenioDelVehiculo()
