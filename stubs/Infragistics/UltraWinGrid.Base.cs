@@ -169,6 +169,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // a change made on another thread is taken on the grid's own thread, the other thread waiting
+            if (IsHandleCreated && InvokeRequired) { Invoke((ListChangedEventHandler)OnListChanged, sender, e); return; }
             switch (e.ListChangedType)
             {
                 case ListChangedType.PropertyDescriptorAdded:

@@ -289,11 +289,32 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Columns.Clear();
                 listas.Clear();
                 BuildViewColumns();
-                if (boundList != null) view.DataSource = boundList;
+                if (enlace == null) enlace = new Enlace(this);
+                enlace.DataSource = boundList;
+                if (boundList != null) view.DataSource = enlace;
             }
             finally { syncing = false; }
             MostrarHijos();
         }
+
+        /// <summary>What the view reads the data through. A change made on another thread (a screen filling its
+        /// tables in a worker) is not handed to the view there: the view takes it on its own thread, the worker
+        /// waiting meanwhile, so that the view reads the data as the change left it. A new row is the data's own,
+        /// as when the view was bound to the data itself.</summary>
+        sealed class Enlace : BindingSource, ICancelAddNew
+        {
+            readonly Control grid;
+            internal Enlace(Control grid) { this.grid = grid; }
+            public override object AddNew() => ((IBindingList)List).AddNew();
+            void ICancelAddNew.CancelNew(int i) => (List as ICancelAddNew)?.CancelNew(i);
+            void ICancelAddNew.EndNew(int i) => (List as ICancelAddNew)?.EndNew(i);
+            protected override void OnListChanged(ListChangedEventArgs e)
+            {
+                if (grid != null && grid.IsHandleCreated && grid.InvokeRequired) grid.Invoke((Action)(() => base.OnListChanged(e)));
+                else base.OnListChanged(e);
+            }
+        }
+        Enlace enlace;
 
         bool resyncQueued;
         protected override void OnRowsChanged()
@@ -313,7 +334,7 @@ namespace Infragistics.Win.UltraWinGrid
             var cur = view.CurrentCell;
             int r = cur?.RowIndex ?? -1, c = cur?.ColumnIndex ?? -1;
             syncing = true;
-            try { view.DataSource = null; view.DataSource = boundList; }
+            try { view.DataSource = null; view.DataSource = enlace; }
             finally { syncing = false; }
             ApplyColumnSettings();
             ApplyRowStates();
@@ -1397,7 +1418,7 @@ namespace Infragistics.Win.UltraWinGrid
             agregandoFila = true;
             try
             {
-                var cm = BindingContext?[boundList] as CurrencyManager;
+                var cm = BindingContext?[enlace] as CurrencyManager;
                 if (cm != null) { cm.AddNew(); item = cm.Current; }
                 else item = bl.AddNew();
             }

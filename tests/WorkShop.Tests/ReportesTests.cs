@@ -433,5 +433,33 @@ namespace WorkShop.Tests
                 Assert.Equal("RUIDO " + u, rpt.Pro_observaciones);
             }
         }
+
+        [Fact]
+        public void Estadisticas_CargarDatosCuatroVeces_MuestraLasCifras()
+        {
+            string u = U();
+            int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido) VALUES ('01', :p0, 'HILO') RETURNING mecanicoid", "MEC" + u));
+            int vehiculo;
+            Orden(u, "ALINEAMIENTO " + u, mecanico, out vehiculo);
+
+            using (var d = new Dialogos())
+            using (var frm = new frmEstadisticasTaller(Program.Conexion(), Program.Sucursal))
+            {
+                frm.Show();
+                var vista = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT").Controls.OfType<DataGridView>().First();
+                var carga = Campo<System.ComponentModel.BackgroundWorker>(frm, "backgroundWorker1");
+                for (int vez = 1; vez <= 4; vez++)
+                {
+                    // Cargar Datos fills the tables in the form's worker, while the window takes its messages.
+                    Campo<Infragistics.Win.Misc.UltraButton>(frm, "cmdCargar").PerformClick();
+                    for (int i = 0; i < 400 && carga.IsBusy; i++) { Application.DoEvents(); Thread.Sleep(25); }
+                    Application.DoEvents();
+                    DataGridViewRow fila = vista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["nombre"].FormattedValue) == "MEC" + u + " HILO");
+                    Assert.Equal("300", fila.Cells["montoanual"].FormattedValue);
+                }
+                Assert.Empty(d.Vistos);
+                Assert.Empty(d.Errores);
+            }
+        }
     }
 }
