@@ -133,6 +133,37 @@ namespace WorkShop.Tests
             return Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE placa = :p0", placa));
         }
 
+        /// <summary>A free cone and a new seller in a branch, for an order made in the wizard; the seller's code.</summary>
+        private static int ConoYVendedor(string sucursal)
+        {
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", sucursal, Unico("K"));
+            int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
+            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, sucursal);
+            return vendedor;
+        }
+
+        /// <summary>
+        /// The order wizard opened from the main window (card prompts cancelled, later questions answered Yes,
+        /// the inspection-sheet one No): the customer searched and clicked, Siguiente, the vehicle clicked, Siguiente.
+        /// </summary>
+        private static frmCrearOT AsistenteConVehiculo(frmPrincipal principal, Dialogos d, string sucursal, string apellido, string cliente, string placa)
+        {
+            d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                         : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+            principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual));
+            for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
+            frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+            cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
+            buscar.txtCliente.Text = apellido;
+            buscar.cmdBuscarCliente.PerformClick();
+            ClicEnCelda(C<UltraGrid>(buscar, "grdCliente"), "clienteid", cliente, "nombre");
+            UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+            siguiente.PerformClick();
+            ClicEnCelda(C<cSeleccionVehiculo>(ot, "cSeleccionVehiculo1").grdVehiculo, "placa", placa, "placa");
+            siguiente.PerformClick();
+            return ot;
+        }
+
         // ------------------------------------------------------------------ 1. FilterRow
         /// <summary>
         /// Order wizard, customer search: the vehicle step filters the customer's vehicles (FilterRow
@@ -145,28 +176,13 @@ namespace WorkShop.Tests
             string placa1 = Unico("A"), placa2 = Unico("B");
             string cliente = Cliente(apellido, placa1, placa2);
             string sucursal = Sucursal();
-            string cono = Unico("K");
-            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", sucursal, cono);
-            int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
-            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, sucursal);
+            int vendedor = ConoYVendedor(sucursal);
             using (var d = new Dialogos(DialogResult.Cancel))
             using (var principal = new frmPrincipal())
             {
                 principal.Show();
-                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
-                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
-                principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual));
-                for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
-                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
-                cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
-                buscar.txtCliente.Text = apellido;
-                buscar.cmdBuscarCliente.PerformClick();
-                ClicEnCelda(C<UltraGrid>(buscar, "grdCliente"), "clienteid", cliente, "nombre");
+                frmCrearOT ot = AsistenteConVehiculo(principal, d, sucursal, apellido, cliente, placa2);
                 UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
-                siguiente.PerformClick();
-                UltraGrid vehiculos = C<cSeleccionVehiculo>(ot, "cSeleccionVehiculo1").grdVehiculo;
-                ClicEnCelda(vehiculos, "placa", placa2, "placa");
-                siguiente.PerformClick();
                 Assert.DoesNotContain(d.Vistos, v => v.Contains("Usted debe asignar o crear un vehiculo"));
                 siguiente.PerformClick();
                 cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
@@ -511,26 +527,13 @@ namespace WorkShop.Tests
             string placa = Unico("R");
             string cliente = Cliente(apellido, placa);
             string sucursal = Sucursal();
-            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, en_uso) VALUES (:p0, :p1, 'S', 1, false)", sucursal, Unico("K"));
-            int vendedor = Convert.ToInt32(Valor("SELECT coalesce(max(codigovendedor), 0) + 1 FROM public.vendedores"));
-            Valor("INSERT INTO public.vendedores (codigovendedor, nombre, sucursal) VALUES (:p0, 'Ana Vendedora', :p1)", vendedor, sucursal);
+            int vendedor = ConoYVendedor(sucursal);
             using (var d = new Dialogos(DialogResult.Cancel))
             using (var principal = new frmPrincipal())
             {
                 principal.Show();
-                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
-                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
-                principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual));
-                for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
-                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
-                cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
-                buscar.txtCliente.Text = apellido;
-                buscar.cmdBuscarCliente.PerformClick();
-                ClicEnCelda(C<UltraGrid>(buscar, "grdCliente"), "clienteid", cliente, "nombre");
+                frmCrearOT ot = AsistenteConVehiculo(principal, d, sucursal, apellido, cliente, placa);
                 UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
-                siguiente.PerformClick();
-                ClicEnCelda(C<cSeleccionVehiculo>(ot, "cSeleccionVehiculo1").grdVehiculo, "placa", placa, "placa");
-                siguiente.PerformClick();
                 siguiente.PerformClick();
                 UltraButton atras = C<UltraButton>(ot, "cmdAtras");
                 Clic(atras, new Point(atras.Width / 2, atras.Height / 2));
