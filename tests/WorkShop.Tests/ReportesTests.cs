@@ -461,5 +461,28 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
         }
+
+        [Fact]
+        public void EstimadoYOrden_ImprimenMontosConSeparadoresYFechaDiaPrimero()
+        {
+            string u = U();
+            int vehiculo;
+            int orden = Orden(u, "AFINADO " + u, 0, out vehiculo);
+            Valor("INSERT INTO taller.ordentrabajodetalle (ordentrabajoid, codigoproducto, descripcion, cantidad, precio, servicio) VALUES (:p0, :p1, :p2, 1, 3447.25, false)", orden, "RP" + u, "MOTOR " + u);
+            Valor("UPDATE taller.ordentrabajo SET fecha = :p0 WHERE ordentrabajoid = :p1", new DateTime(2026, 3, 5, 14, 30, 0), orden);
+
+            using (PgSqlConnection c = Program.Conexion())
+            {
+                var estimado = new rptEstimado(c, orden, Program.Sucursal, "ESTIMADO O/T");
+                estimado.Run();
+                string texto = Texto(estimado);
+                Assert.Contains("3,747.25", texto);
+                Assert.Contains("05/03/2026", texto);
+
+                var rpt = new rptOrdenTrabajo(c, orden, Program.Sucursal);
+                rpt.Run();
+                Assert.Contains("05/03/2026", Texto(rpt));
+            }
+        }
     }
 }
