@@ -83,6 +83,14 @@ namespace Infragistics.Win.UltraWinGrid
                 if (EsMovimiento(k) && (!IsCurrentCellInEditMode || k == Keys.Enter || k == Keys.Tab) && !grid.dejoEnTecla && !grid.DejarCelda(FilaDestino(k))) return true;
                 return base.ProcessDialogKey(keyData);
             }
+            /// <summary>A function key pressed in a cell being edited goes on to the form (KeyPreview) as from any other
+            /// control; the view's own preview keeps every key for the cell's editor.</summary>
+            protected override bool ProcessKeyPreview(ref Message m)
+            {
+                var k = (Keys)(int)m.WParam & Keys.KeyCode;
+                if (m.Msg == 0x100 && IsCurrentCellInEditMode && k >= Keys.F1 && k <= Keys.F24) return grid.ProcessKeyPreview(ref m);
+                return base.ProcessKeyPreview(ref m);
+            }
             /// <summary>The row a move key takes the user to (-1: none, or the row it stays on).</summary>
             int FilaDestino(Keys k)
             {

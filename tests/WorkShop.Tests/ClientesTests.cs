@@ -549,5 +549,35 @@ namespace WorkShop.Tests
                 Assert.True(f.IsDisposed, string.Join(" | ", d.Vistos));
             }
         }
+
+        /// <summary>
+        /// Mantenimiento de clientes from the main window, Nuevo: a name, a phone with its type, Ctrl+Enter, an
+        /// e-mail being typed and F9 with its cell still in edit: the form (KeyPreview) saves the customer with the phone.
+        /// </summary>
+        [Fact]
+        public void F9EnUnaCeldaEnEdicionGuardaElClienteConSuTelefono()
+        {
+            string apellido = "F" + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario);
+                principal.Abrir(frm);
+                GrillaUsuarioTests.Tecla(Keys.F8);
+                GrillaUsuarioTests.Escribir("Sr."); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir("ANA"); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir(apellido); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
+                GrillaUsuarioTests.Escribir("9" + new Random().Next(1000000, 9999999)); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir("C"); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
+                GrillaUsuarioTests.Escribir("ana");
+                GrillaUsuarioTests.Tecla(Keys.F9);
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos join taller.cliente using (clienteid) where apellido1 = :a", "a", apellido));
+        }
     }
 }

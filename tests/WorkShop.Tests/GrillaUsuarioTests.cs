@@ -90,7 +90,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>A key pressed where the keyboard focus is, as the message loop hands it over.</summary>
-        private static void Tecla(Keys k)
+        internal static void Tecla(Keys k)
         {
             Control c = Enfocado(Application.OpenForms.Cast<Form>());
             Assert.NotNull(c);
@@ -469,7 +469,7 @@ namespace WorkShop.Tests
     
         // ------------------------------------------------------------------ Escape in a cell being edited
         /// <summary>Types text where the keyboard focus is (letters, digits and spaces with their key down, then each character).</summary>
-        private static void Escribir(string texto)
+        internal static void Escribir(string texto)
         {
             foreach (char ch in texto)
             {
