@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinChart
             foreach (DataColumn c in table.Columns)
             {
                 if (c.DataType == typeof(string)) { if (label == null) label = c; }
-                else if (c.DataType.IsPrimitive || c.DataType == typeof(decimal)) values.Add(c);
+                else if (Type.GetTypeCode(c.DataType) >= TypeCode.SByte && Type.GetTypeCode(c.DataType) <= TypeCode.Decimal) values.Add(c);
             }
             if (values.Count == 0) return;
             double max = 0;

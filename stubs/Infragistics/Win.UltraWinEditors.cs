@@ -383,7 +383,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Colour picker: a button showing the colour that opens a ColorDialog.</summary>
     public class UltraColorPicker : Control, ISupportInitialize
     {
-        public bool AllowEmpty { get; set; }
+        public bool AllowEmpty { get; set; } = true;
         public Color DefaultColor { get; set; }
         readonly Button button = new Button { Dock = DockStyle.Fill, FlatStyle = System.Windows.Forms.FlatStyle.Flat };
         Color color = Color.Empty;
@@ -401,7 +401,13 @@ namespace Infragistics.Win.UltraWinEditors
         public Color Color
         {
             get => color;
-            set { color = value; button.BackColor = value.IsEmpty ? SystemColors.Control : value; button.Text = value.IsEmpty ? "" : value.Name; ColorChanged?.Invoke(this, EventArgs.Empty); ValueChanged?.Invoke(this, EventArgs.Empty); }
+            set { color = value; button.BackColor = value.IsEmpty ? SystemColors.Control : value; button.Text = value.IsEmpty ? "" : value.Name; base.Text = value.IsNamedColor ? value.Name : new ColorConverter().ConvertToInvariantString(value); ColorChanged?.Invoke(this, EventArgs.Empty); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        /// <summary>The colour as text, read and written: a name ("Red", or the hex Color.Name gives an unnamed colour, as screens store it) or "R, G, B"; empty is DefaultColor unless AllowEmpty.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set { int argb; Color = string.IsNullOrEmpty(value) ? (AllowEmpty ? Color.Empty : DefaultColor) : value.Contains(",") ? (Color)new ColorConverter().ConvertFromInvariantString(value) : !Color.FromName(value).IsKnownColor && int.TryParse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out argb) ? Color.FromArgb(argb) : Color.FromName(value); }
         }
         public object Value { get => color; set => Color = value is Color c ? c : value is int argb ? Color.FromArgb(argb) : Color.Empty; }
         public event EventHandler ColorChanged, ValueChanged;

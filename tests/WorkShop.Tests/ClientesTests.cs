@@ -549,5 +549,51 @@ namespace WorkShop.Tests
                 Assert.True(f.IsDisposed, string.Join(" | ", d.Vistos));
             }
         }
+
+        /// <summary>
+        /// The vehicle screen keeps the colour: a Red vehicle edited (as the customer confirmation opens
+        /// it) without touching its colour is saved Red, and a new one (as Crear Vehiculo opens it)
+        /// saved without a pick is the screen's White.
+        /// </summary>
+        [Fact]
+        public void VehiculoBaseConservaElColor()
+        {
+            string a = NuevoCliente("COLOR" + Unico()), placa = "C" + Unico().Substring(0, 6);
+            int v = NuevoVehiculo(a, placa);
+            Valor("update taller.vehiculo set color = 'Red' where vehiculoid = :v", "v", v);
+            int especificacion = Convert.ToInt32(Valor("select especificacionid from taller.vehiculo where vehiculoid = :v", "v", v));
+            using (PgSqlConnection c = Program.Conexion())
+            using (var d = new Dialogos(DialogResult.OK))
+            {
+                using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
+                {
+                    f.RecuperarVehiculo(a, v);
+                    f.Show();
+                    Application.DoEvents();
+                    f.txtKilometraje.Value = 2500;
+                    Clic(f, "cmdGuardar_Click");
+                }
+                Assert.Equal("Red", Valor("select color from taller.vehiculo where vehiculoid = :v", "v", v));
+
+                using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
+                {
+                    f.BuscarCliente(a);
+                    f.Show();
+                    Application.DoEvents();
+                    var sel = Campo<Galnelin.WorkShop.CVehiculo.cEspecificacionSeleccion>(f, "cEspecificacionSeleccion1");
+                    Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cbxMarca").Value = "MARCA" + placa;
+                    Campo<UltraComboEditor>(sel, "cbxVersion").Value = "STD";
+                    Campo<UltraComboEditor>(sel, "cbxAnio").Value = 2015;
+                    Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cbxModelo").Value = Convert.ToInt32(Valor("select modeloid from taller.especificacion where especificacionid = :e", "e", especificacion));
+                    Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cmbMotor").Value = Convert.ToInt32(Valor("select modelomotorid from taller.especificacion where especificacionid = :e", "e", especificacion));
+                    Llamar(sel, "cmbSuspencion_Validating", sel, new System.ComponentModel.CancelEventArgs());
+                    sel.cbxEspecificaciones.Value = especificacion;
+                    Llamar(sel, "cbxEspecificaciones_KeyDown", sel.cbxEspecificaciones, new KeyEventArgs(Keys.Return));
+                    Clic(f, "cmdGuardar_Click");
+                }
+                Assert.Equal("White", Valor("select color from taller.vehiculo where clienteid = :a and vehiculoid <> :v", "a", a, "v", v));
+                Assert.Empty(d.Errores);
+            }
+        }
     }
 }

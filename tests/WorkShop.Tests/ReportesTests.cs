@@ -461,5 +461,46 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
         }
+
+        /// <summary>
+        /// Estadísticas de mecánicos → Ver Grafico → "Inspecciones por mecanico": an inactive mechanic
+        /// with one sheet today gets one bar for each amount (four counts, four percentages) and none
+        /// for the true/false column.
+        /// </summary>
+        [Fact]
+        public void Estadisticas_GraficoSinBarraParaInactivo()
+        {
+            string u = U(), sucursal = "I" + u.Substring(0, 5);
+            int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido, inactivo) VALUES (:p0, :p1, 'BAJA', true) RETURNING mecanicoid", sucursal, "MEC" + u));
+            Valor("INSERT INTO taller.hojainspeccion (mecanicoid, fecha) VALUES (:p0, now())", mecanico);
+            using (var d = new Dialogos())
+            using (var frm = new frmEstadisticasTaller(Program.Conexion(), sucursal))
+            {
+                frm.Show();
+                Campo<Infragistics.Win.Misc.UltraButton>(frm, "cmdGraficoPorMecanico").PerformClick();
+                var sel = Application.OpenForms.OfType<frmSeleccionarTipoGraficoEstadisticasTaller>().Last();
+                Campo<RadioButton>(sel, "opInspeccionesMecanico").PerformClick();
+                sel.cmdAceptar.PerformClick();
+                var grafico = Application.OpenForms.OfType<frmGraficosEstadisticasTaller>().Last();
+                var chart = Campo<Infragistics.Win.UltraWinChart.UltraChart>(grafico, "uChart");
+                var colores = new[] { System.Drawing.Color.SteelBlue, System.Drawing.Color.IndianRed, System.Drawing.Color.SeaGreen, System.Drawing.Color.Goldenrod }.Select(c => c.ToArgb()).ToList();
+                int barras = 0;
+                using (var bmp = new System.Drawing.Bitmap(chart.Width, chart.Height))
+                {
+                    chart.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, chart.Width, chart.Height));
+                    // the bars standing side by side: the coloured runs along the row that crosses the most
+                    for (int y = 0; y < bmp.Height; y++)
+                    {
+                        int n = 0;
+                        for (int x = 0; x < bmp.Width; x++)
+                            if (colores.Contains(bmp.GetPixel(x, y).ToArgb()) && (x == 0 || !colores.Contains(bmp.GetPixel(x - 1, y).ToArgb()))) n++;
+                        barras = Math.Max(barras, n);
+                    }
+                }
+                Assert.Equal(8, barras);
+                grafico.Close();
+                Assert.Empty(d.Errores);
+            }
+        }
     }
 }
