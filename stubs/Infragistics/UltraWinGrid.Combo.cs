@@ -75,7 +75,26 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraCombo : UltraDropDownBase
     {
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); combo.Focus(); }
-        readonly ComboBox combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
+        readonly ComboBox combo = new ListaCombo { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
+        /// <summary>A pick-only list takes the characters typed in quick succession as one prefix
+        /// (Mono's list jumps by each character alone); a single character still goes to the next
+        /// item starting with it.</summary>
+        sealed class ListaCombo : ComboBox
+        {
+            string tecleado = ""; int hora; bool fijo;
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                if (DropDownStyle == ComboBoxStyle.DropDownList && !char.IsControl(e.KeyChar))
+                {
+                    tecleado = Environment.TickCount - hora < 1000 ? tecleado + e.KeyChar : e.KeyChar.ToString();
+                    hora = Environment.TickCount;
+                    int i = tecleado.Length > 1 ? FindString(tecleado) : -1;
+                    if (i >= 0) { SelectedIndex = i; fijo = true; }
+                }
+                try { base.OnKeyPress(e); } finally { fijo = false; }
+            }
+            public override int SelectedIndex { get => base.SelectedIndex; set { if (!fijo) base.SelectedIndex = value; } }
+        }
         /// <summary>Longest text the user may type.</summary>
         public int MaxLength { get => combo.MaxLength; set => combo.MaxLength = value; }
         /// <summary>A combo on a hidden page (e.g. a tab not shown) is not validated: only what the user can reach is.</summary>
@@ -166,7 +185,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The value of a combo with nothing chosen: DBNull for a combo bound to a data field
-        /// (as the field holds it), null for an unbound one.</summary>
+        /// (as the field holds it), null for an unbound one. A Value set to DBNull stays DBNull.</summary>
         object Vacio => DataBindings["Value"] != null ? (object)DBNull.Value : null;
 
         public object Value
@@ -184,7 +203,7 @@ namespace Infragistics.Win.UltraWinGrid
                     combo.Text = value == null || value is DBNull ? "" : value.ToString();
                 }
                 finally { filling = false; }
-                SetValue(value is DBNull || value == null ? Vacio : value);
+                SetValue(value ?? Vacio);
                 FireRowSelected(null);
             }
         }

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Galnelin.WorkShop;
 using Infragistics.Win.Misc;
@@ -66,6 +68,75 @@ namespace WorkShop.Tests
                 using (var d = new Dialogos(DialogResult.Yes))
                     C<UltraButton>(frm, "cmdGuardar").PerformClick();
                 Assert.Equal(nuevo, Convert.ToInt32(Valor("SELECT contactoid FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", ot)));
+            }
+        }
+
+        /// <summary>A message to a control, as the message loop hands it over (a key down goes through its preprocessing first).</summary>
+        private static void Mensaje(Control pControl, int pMsg, int pWParam, int pLParam = 0)
+        {
+            Message m = Message.Create(pControl.Handle, pMsg, (IntPtr)pWParam, (IntPtr)pLParam);
+            if (pMsg != 0x100 || !pControl.PreProcessMessage(ref m))
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pControl, new object[] { m });
+            Application.DoEvents();
+        }
+
+        /// <summary>Types into the control that has the keyboard focus: each letter or digit with its key down, then its character; a tab as its key.</summary>
+        private static void Teclear(Form pVentana, string pTexto)
+        {
+            foreach (char ch in pTexto)
+            {
+                Func<Control, Control> enfocado = null;
+                enfocado = p => p.Focused ? p : p.Controls.Cast<Control>().Select(enfocado).FirstOrDefault(x => x != null);
+                if (ch == '\t') { Mensaje(enfocado(pVentana), 0x100, (int)Keys.Tab); continue; }
+                if (char.IsLetterOrDigit(ch)) Mensaje(enfocado(pVentana), 0x100, char.ToUpper(ch));
+                Mensaje(enfocado(pVentana), 0x102, ch);
+            }
+        }
+
+        /// <summary>
+        /// Órdenes abiertas y contactos, from the menu: the cone of an order with no contact is clicked, and the
+        /// first contact of its customer is typed in the grid; it is stored and the screen goes on (no error).
+        /// </summary>
+        [Fact]
+        public void PrimerContactoDeUnaOrdenSinContacto()
+        {
+            object[] c = ClienteConVehiculo(Unico("P"));
+            Valor("DELETE FROM taller.contacto WHERE clienteid = :p0", c[0]);
+            int ot = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, vendedorid) " +
+                                           "VALUES (2, :p0, :p1, :p2, :p3, :p4) RETURNING ordentrabajoid", Program.Sucursal, Unico("A"), c[0], c[1], c[2]));
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                ToolStripMenuItem ordenes = principal.Menus.OfType<ToolStripMenuItem>().First(m => m.Text == "Órdenes");
+                ordenes.DropDownItems.OfType<ToolStripItem>().First(m => m.Text == "Órdenes abiertas y contactos").PerformClick();
+                Application.DoEvents();
+                frmAsociarContactosOT frm = principal.MdiChildren.OfType<frmAsociarContactosOT>().Single();
+                UltraExplorerBar conos = C<UltraExplorerBar>(frm, "ExplorerTaller");
+                UltraExplorerBarItem item = conos.Groups[0].Items.Single(i => i.Key == ot.ToString());
+                Button cono = conos.Controls[0].Controls.OfType<Button>().Single(b => b.Tag == item);
+                Mensaje(cono, 0x201, 1, 0x00050005);
+                Mensaje(cono, 0x202, 0, 0x00050005);
+                Assert.Equal(c[0], C<Control>(frm, "txtClienteID").Text);
+
+                // a click below the (no) rows opens a new row; name, surname and phone typed, Down leaves the row
+                DataGridView vista = C<UltraGrid>(frm, "grdDetalle").Controls.OfType<DataGridView>().First();
+                vista.Focus();
+                Rectangle celda = vista.GetColumnDisplayRectangle(vista.Columns["nombre"].Index, false);
+                Mensaje(vista, 0x201, 1, ((vista.ColumnHeadersHeight + 10) << 16) | (celda.X + 10));
+                Mensaje(vista, 0x202, 0, ((vista.ColumnHeadersHeight + 10) << 16) | (celda.X + 10));
+                Teclear(frm, "Rosa\tDos\t22220002");
+                Mensaje(vista, 0x100, (int)Keys.Down);
+                Assert.Empty(d.Errores);
+                object contacto = Valor("SELECT contactoid FROM taller.contacto WHERE clienteid = :p0 AND nombre = 'Rosa' AND apellido = 'Dos' AND telefono = '22220002'", c[0]);
+                Assert.NotNull(contacto);
+                // and the order is saved with it (the row just stored is the one shown as Atención)
+                UltraButton guardar = C<UltraButton>(frm, "cmdGuardar");
+                Mensaje(guardar, 0x201, 1, 0x00050005);
+                Mensaje(guardar, 0x202, 0, 0x00050005);
+                Assert.Empty(d.Errores);
+                Assert.Equal(contacto, Valor("SELECT contactoid FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", ot));
+                frm.Close();
             }
         }
     }
