@@ -725,7 +725,7 @@ namespace Galnelin.WorkShop.CVehiculo
         /// </summary>
         public int EspecificacionId
         {
-            get { return Convert.ToInt32(cbxEspecificaciones.Value); }
+            get { return cbxEspecificaciones.Value is DBNull ? 0 : Convert.ToInt32(cbxEspecificaciones.Value); }
         }
 
         public string VersionSeleccionado

@@ -699,6 +699,12 @@ namespace WorkShop.Tests
                 nueva.Update();
                 C<Button>(frm, "cmdModificar").PerformClick();
                 Assert.Contains(d.Vistos, x => x.Contains("Propiedades salvadas"));
+
+                // Another brand picked clears the specification: Modificar is refused with its message.
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(sel, "cbxMarca").Value = "OTRA";
+                C<Button>(frm, "cmdModificar").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("Debe seleccionar una especificación"));
+                Assert.Empty(d.Errores);
             }
             Assert.Equal("ROJO", Valor("select valor from taller.especificacion_otras_propiedades p join taller.especificacion_propiedades_tipos t using (propiedadid) where p.especificacionid = :p0 and t.descripcion = :p1", especificacion, tipo));
         }
