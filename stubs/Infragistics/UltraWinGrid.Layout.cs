@@ -426,18 +426,32 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() => l.GetEnumerator();
     }
 
-    /// <summary>A footer total of a column: stored (the screens compute their totals from the rows).</summary>
+    /// <summary>A footer total of a column: the grid shows it under the band's rows, in the column (UltraGrid.PieResumen).</summary>
     public class SummarySettings
     {
-        internal SummarySettings(SummaryType type, UltraGridColumn column) { SummaryType = type; }
+        internal SummarySettings(SummaryType type, UltraGridColumn column) { SummaryType = type; Column = column; }
         public SummaryType SummaryType { get; }
+        internal UltraGridColumn Column { get; }
         public string DisplayFormat { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
+
+        /// <summary>The total of the rows given (Count: how many; Sum: their values, empty ones left out) in the DisplayFormat.</summary>
+        internal string Texto(IEnumerable<UltraGridRow> filas)
+        {
+            int cuenta = 0; decimal suma = 0;
+            foreach (var r in filas)
+            {
+                cuenta++;
+                var v = SummaryType == SummaryType.Sum ? r.ReadValue(Column) : null;
+                if (v != null && !(v is DBNull)) suma += Convert.ToDecimal(v);
+            }
+            return string.Format(DisplayFormat ?? "{0}", SummaryType == SummaryType.Count ? (object)cuenta : suma);
+        }
     }
 
     public class SummarySettingsCollection
     {
-        readonly List<SummarySettings> l = new List<SummarySettings>();
+        internal readonly List<SummarySettings> l = new List<SummarySettings>();
         public SummarySettings Add(SummaryType type, UltraGridColumn column) { var s = new SummarySettings(type, column); l.Add(s); return s; }
     }
 

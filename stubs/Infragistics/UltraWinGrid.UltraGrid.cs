@@ -172,6 +172,10 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(hijos);
             cajaAgregar.Controls.Add(botonAgregar);
             Controls.Add(cajaAgregar);
+            // the band's totals, right under its rows
+            var pie = new PieResumen(view, () => Band0, RowAt);
+            Controls.Add(pie);
+            Controls.SetChildIndex(pie, Controls.GetChildIndex(view) + 1);
             botonAgregar.Click += (s, e) => { if (PerformAction(UltraGridAction.AddNewRow)) view.Focus(); };
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellBeginEdit += View_CellBeginEdit;
@@ -1038,6 +1042,8 @@ namespace Infragistics.Win.UltraWinGrid
                 };
                 var pagina = new TabPage(banda.Header.Caption ?? banda.Key);
                 pagina.Controls.Add(vista);
+                // the child band's totals of this row's child rows, under them
+                pagina.Controls.Add(new PieResumen(vista, () => banda, i => filas.RowFor(vista.Rows[i].DataBoundItem)));
                 hijos.TabPages.Add(pagina);
                 vista.DataSource = cb.Rows.list;
             }
@@ -1052,6 +1058,57 @@ namespace Infragistics.Win.UltraWinGrid
             SetActiveRowField(r);
             if (EvOn(GridEventIds.BeforeRowActivate)) BeforeRowActivate?.Invoke(this, new RowEventArgs(r));
             if (EvOn(GridEventIds.AfterRowActivate)) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+        }
+
+        // ---------------------------------------------------------------- footer totals
+        /// <summary>The footer of a band under the view that shows its rows: the band's SummaryFooterCaption, and under
+        /// each column with a summary that summary's value over the rows shown, in its DisplayFormat. It is worked out
+        /// again each time the view paints, so it follows the data (a load, a row added, a value changed, a filter).</summary>
+        sealed class PieResumen : Panel
+        {
+            readonly DataGridView vista;
+            readonly Func<UltraGridBand> banda;
+            readonly Func<int, UltraGridRow> filaEn;
+            readonly Label titulo = new Label { Dock = DockStyle.Top, Height = 18, TextAlign = ContentAlignment.MiddleLeft, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold) };
+            readonly List<Label> valores = new List<Label>();
+            internal PieResumen(DataGridView vista, Func<UltraGridBand> banda, Func<int, UltraGridRow> filaEn)
+            {
+                this.vista = vista; this.banda = banda; this.filaEn = filaEn;
+                Dock = DockStyle.Bottom; Height = 38; Visible = false; BackColor = SystemColors.Control;
+                Controls.Add(titulo);
+                vista.Paint += (s, e) => Mostrar();
+            }
+
+            void Mostrar()
+            {
+                var sumas = banda().Summaries.l;
+                Visible = sumas.Count > 0;
+                if (sumas.Count == 0) return;
+                // a field named in brackets (a scroll tip field) that the band does not set shows nothing
+                titulo.Text = System.Text.RegularExpressions.Regex.Replace(banda().SummaryFooterCaption ?? "", @"\s*\[[A-Z]+\]", "");
+                var filas = new List<UltraGridRow>();
+                for (int i = 0; i < vista.Rows.Count; i++)
+                {
+                    var r = vista.Rows[i].Visible && !vista.Rows[i].IsNewRow ? filaEn(i) : null;
+                    if (r != null && !r.IsTemplate) filas.Add(r);
+                }
+                while (valores.Count < sumas.Count) { var l = new Label { AutoSize = false }; valores.Add(l); Controls.Add(l); }
+                for (int i = 0; i < valores.Count; i++)
+                {
+                    var s = i < sumas.Count ? sumas[i] : null;
+                    DataGridViewColumn vc = null;
+                    if (s != null) foreach (DataGridViewColumn c in vista.Columns) if (c.Tag == s.Column || (c.Tag == null && c.DataPropertyName == s.Column.Key)) vc = c;
+                    // where the view shows the column (none while it is scrolled out of sight)
+                    var rc = vc == null || !vc.Visible ? Rectangle.Empty : vista.GetColumnDisplayRectangle(vc.Index, false);
+                    valores[i].Visible = rc.Width > 0;
+                    if (rc.Width <= 0) continue;
+                    valores[i].SetBounds(rc.X, 19, rc.Width, 18);
+                    var a = s.Appearance;
+                    valores[i].TextAlign = a.TextHAlign == HAlign.Right ? ContentAlignment.MiddleRight : a.TextHAlign == HAlign.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
+                    valores[i].BackColor = a.BackColor.IsEmpty ? SystemColors.Window : a.BackColor;
+                    valores[i].Text = s.Texto(filas);
+                }
+            }
         }
 
         // ---------------------------------------------------------------- drop-down cells

@@ -303,5 +303,75 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Valor("select count(*) from public.clientescredito_listaprecio_detalle where cuentacredito = :p0", c[0]));
         }
+
+        // ------------------------------------------------------------------ footer totals (issue 36)
+        /// <summary>A message to a control as the message loop hands it over, then the window's own messages.</summary>
+        private static void Mensaje(Control c, int msg, int wParam, int lParam)
+        {
+            Message m = Message.Create(c.Handle, msg, (IntPtr)wParam, (IntPtr)lParam);
+            if (msg != 0x100 || !c.PreProcessMessage(ref m))
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        /// <summary>The user clicks the shown cell of the column in the row whose other column holds the value.</summary>
+        private static void ClicEnCelda(UltraGrid grid, string columnaBusqueda, object valor, string columna)
+        {
+            DataGridView v = grid.Controls.OfType<DataGridView>().First();
+            DataGridViewRow fila = v.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columnaBusqueda].Value) == Convert.ToString(valor));
+            System.Drawing.Rectangle rc = v.GetCellDisplayRectangle(v.Columns[columna].Index, fila.Index, false);
+            int punto = ((rc.Y + rc.Height / 2) << 16) | (rc.X + rc.Width / 2);
+            Mensaje(v, 0x201, 1, punto);
+            Mensaje(v, 0x202, 0, punto);
+        }
+
+        /// <summary>The user types into the grid where the keyboard is (each key down, then its character).</summary>
+        private static void Teclear(UltraGrid grid, string texto)
+        {
+            foreach (char ch in texto)
+            {
+                Control enfocado = grid.Controls.OfType<DataGridView>().First();
+                if (enfocado.ContainsFocus && !enfocado.Focused) enfocado = enfocado.Controls.Cast<Control>().First(c => c.ContainsFocus);
+                Mensaje(enfocado, 0x100, char.ToUpper(ch), 0);
+                if (ch != '\t') Mensaje(enfocado, 0x102, ch, 0);
+            }
+        }
+
+        /// <summary>What the footer under a grid's rows shows, left to right: its caption, then each total.</summary>
+        private static string Pie(UltraGrid grid)
+        {
+            Control pie = grid.Controls.Cast<Control>().Single(c => c.Dock == DockStyle.Bottom && c.Controls.OfType<Label>().Any());
+            return string.Join(" | ", pie.Controls.OfType<Label>().Where(l => l.Visible).OrderBy(l => l.Top).ThenBy(l => l.Left).Select(l => l.Text.Trim()));
+        }
+
+        /// <summary>
+        /// Promociones por sucursal from the menu: the user clicks a promotion with 2 at 12.50 and 3 at 1,000.00;
+        /// under its products the footer shows "Totales", how many, the quantity and the sub-total. The user types 4
+        /// as the first one's quantity and the totals follow.
+        /// </summary>
+        [Fact]
+        public void TotalesBajoLosProductosDeLaPromocion()
+        {
+            string descripcion = Unico("PROMO ");
+            string aceite = Unico("AC"), filtro = Unico("FI");
+            int promocion = Id("insert into taller.promociones (sucursal, descripcion, fechainicio, fechafin) values (:p0, :p1, current_date, current_date + 7) returning promocionid", Program.Sucursal, descripcion);
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'ACEITE'), (:p1, 'FILTRO')", aceite, filtro);
+            Valor("insert into taller.promo_productos (promocionid, codigoproducto, cantidad, precio) values (:p0, :p1, 2, 12.50), (:p0, :p2, 3, 1000)", promocion, aceite, filtro);
+            using (var dialogos = new Dialogos(DialogResult.No))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
+                Form pantalla = principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+                ClicEnCelda(Grid(pantalla, "grdPromociones"), "descripcion", descripcion, "descripcion");
+                UltraGrid productos = Grid(pantalla, "grdProductos");
+                Assert.Equal("Totales | 2 | 5.00 | 3,025.00", Pie(productos));
+                ClicEnCelda(productos, "codigoproducto", aceite, "cantidad");
+                Teclear(productos, "4\t");
+                Assert.Equal("Totales | 2 | 7.00 | 3,050.00", Pie(productos));
+                Assert.Empty(dialogos.Errores);
+                pantalla.Close();
+            }
+        }
     }
 }
