@@ -348,13 +348,26 @@ namespace Infragistics.Win.UltraWinGrid
 
         sealed class Pair { public object Value { get; set; } public string Text { get; set; } }
 
+        /// <summary>A text cell of the view. The view (under Mono) reads the text typed with its type's converter, raising
+        /// no CellParsing: an empty cell of a column that holds no text holds no value.</summary>
+        sealed class CeldaTexto : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var c = OwningColumn?.Tag as UltraGridColumn;
+                var type = c == null || !c.IsBound ? null : Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
+                if (formattedValue is string s && s.Length == 0 && type != null && type != typeof(string) && type != typeof(object)) return DBNull.Value;
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
         DataGridViewColumn MakeViewColumn(UltraGridColumn c)
         {
             DataGridViewColumn vc;
             var type = Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
             // a column with a value list shows the item's text and is edited through the list (AbrirLista)
             if (WantsCombo(c))
-                vc = new DataGridViewTextBoxColumn();
+                vc = new DataGridViewTextBoxColumn { CellTemplate = new CeldaTexto() };
             else if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton)
                 vc = new DataGridViewButtonColumn { UseColumnTextForButtonValue = false };
             else if (c.Style == ColumnStyle.CheckBox || type == typeof(bool))
@@ -365,7 +378,7 @@ namespace Infragistics.Win.UltraWinGrid
                 vc = ck;
             }
             else
-                vc = new DataGridViewTextBoxColumn();
+                vc = new DataGridViewTextBoxColumn { CellTemplate = new CeldaTexto() };
             vc.Name = c.Key;
             vc.Tag = c;
             if (c.IsBound) vc.DataPropertyName = c.Key;

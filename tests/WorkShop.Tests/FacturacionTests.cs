@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Galnelin.Core;
@@ -483,6 +485,84 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, v => v.Contains("Clave de Administrador"));
             }
             Assert.Equal(5, Convert.ToInt32(Valor("SELECT estado FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", o.OT)));
+        }
+
+        private static void Esperar()
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        private static readonly MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>A left click (button down and up) at a point of a control, as the message loop hands it over.</summary>
+        private static void Clic(Control c, Point p)
+        {
+            IntPtr lp = (IntPtr)((p.Y << 16) | (p.X & 0xFFFF));
+            WndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x201, (IntPtr)1, lp) });
+            WndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x202, IntPtr.Zero, lp) });
+            Esperar();
+        }
+
+        private static void Clic(Control c)
+        {
+            Clic(c, new Point(c.Width / 2, c.Height / 2));
+        }
+
+        /// <summary>A key pressed (and its character typed) where the keyboard focus is.</summary>
+        private static void Tecla(Keys k, char ch = '\0')
+        {
+            Control c = Application.OpenForms.Cast<Form>().SelectMany(Todos).FirstOrDefault(x => x.Focused);
+            Assert.NotNull(c);
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)k, IntPtr.Zero);
+            if (!c.PreProcessMessage(ref m)) WndProc.Invoke(c, new object[] { m });
+            if (ch != '\0') WndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x102, (IntPtr)ch, IntPtr.Zero) });
+            Esperar();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Todos(Control c)
+        {
+            foreach (Control h in c.Controls) { yield return h; foreach (Control n in Todos(h)) yield return n; }
+        }
+
+        /// <summary>
+        /// Entregas a mecánicos from the main window: the order typed in the cone filter and clicked, the line's Recargar,
+        /// Nueva, then Guardar with nothing typed or picked: the empty quantity holds no value, so the row is skipped and the
+        /// save answered; the keyboard still reaches the screen (F8 opens the next delivery, where 1 is typed).
+        /// </summary>
+        [Fact]
+        public void GuardarEntregaVaciaDejaLaPantallaUsable()
+        {
+            Orden o = CrearOrden();
+            string cono = Convert.ToString(Valor("SELECT conito FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", o.OT));
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmEntregas(Program.ConnectionString, Sucursal, Program.Usuario);
+                principal.Abrir(frm);
+                Esperar();
+                Control filtro = C<Control>(frm, "txtFiltro");
+                Clic(filtro);
+                foreach (char ch in cono) Tecla((Keys)char.ToUpper(ch), ch);
+                DataGridView ordenes = C<UltraGrid>(frm, "grdOrdenes").Controls.OfType<DataGridView>().First();
+                Rectangle rc = ordenes.GetCellDisplayRectangle(ordenes.Columns["ordentrabajoid"].Index, ordenes.Rows.Cast<DataGridViewRow>().First(r => r.Visible).Index, false);
+                Clic(ordenes, new Point(rc.X + rc.Width / 2, rc.Y + rc.Height / 2));
+                Assert.Equal(o.OT, Convert.ToInt32(C<UltraGrid>(frm, "grdOrdenes").ActiveRow.Cells["ordentrabajoid"].Value));
+                Clic(C<UltraButton>(frm, "cmdRecargar"));
+                Clic(C<UltraButton>(frm, "cmdNuevo"));
+                Clic(C<UltraButton>(frm, "cmdGuardar"));
+                Assert.DoesNotContain(d.Vistos, v => v.Contains("not a valid value"));
+                Assert.Contains(d.Vistos, v => v.Contains("Los datos se guardaron correctamente"));
+                // after the message box the user clicks the screen again
+                Clic(filtro);
+                Tecla(Keys.F8);
+                Tecla(Keys.D1, '1');
+                DataGridView entregas = C<UltraGrid>(frm, "grdEntregas").Controls.OfType<DataGridView>().First();
+                Assert.Equal("1", Convert.ToString(entregas.CurrentCell.EditedFormattedValue));
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            Assert.Equal(0L, Convert.ToInt64(Valor("SELECT count(*) FROM taller.entrega WHERE ordentrabajodetalleid = :p0", o.Linea)));
         }
     }
 }
