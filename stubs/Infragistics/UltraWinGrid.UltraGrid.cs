@@ -172,6 +172,10 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(hijos);
             cajaAgregar.Controls.Add(botonAgregar);
             Controls.Add(cajaAgregar);
+            // the group headers lie right above the view's column headers
+            var grupos = new EncabezadoGrupos(view, vc => vc.Tag as UltraGridColumn);
+            Controls.Add(grupos);
+            Controls.SetChildIndex(grupos, 1);
             botonAgregar.Click += (s, e) => { if (PerformAction(UltraGridAction.AddNewRow)) view.Focus(); };
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellBeginEdit += View_CellBeginEdit;
@@ -1038,6 +1042,7 @@ namespace Infragistics.Win.UltraWinGrid
                 };
                 var pagina = new TabPage(banda.Header.Caption ?? banda.Key);
                 pagina.Controls.Add(vista);
+                pagina.Controls.Add(new EncabezadoGrupos(vista, vc => banda.Columns.Find(vc.DataPropertyName)));
                 hijos.TabPages.Add(pagina);
                 vista.DataSource = cb.Rows.list;
             }
@@ -1460,5 +1465,71 @@ namespace Infragistics.Win.UltraWinGrid
             return r;
         }
 
+    }
+
+    /// <summary>The group headers of a band whose columns are in its groups (Column.Group): a row above the
+    /// column headers where each group's caption (its Header.Caption, else its key) spans its shown columns,
+    /// one caption over each run of them side by side. It follows the columns' order, widths and shown state
+    /// and the horizontal scroll; the band's GroupHeadersVisible false hides it.</summary>
+    sealed class EncabezadoGrupos : Panel
+    {
+        readonly DataGridView vista;
+        readonly Func<DataGridViewColumn, UltraGridColumn> columna;
+
+        internal EncabezadoGrupos(DataGridView vista, Func<DataGridViewColumn, UltraGridColumn> columna)
+        {
+            this.vista = vista; this.columna = columna;
+            Dock = DockStyle.Top; Visible = false;
+            vista.Scroll += (s, e) => Rehacer();
+            vista.ColumnWidthChanged += (s, e) => Rehacer();
+            vista.ColumnDisplayIndexChanged += (s, e) => Rehacer();
+            vista.ColumnStateChanged += (s, e) => Rehacer();
+            vista.ColumnAdded += (s, e) => Rehacer();
+            vista.ColumnRemoved += (s, e) => Rehacer();
+            vista.DataBindingComplete += (s, e) => Rehacer();
+            vista.RowHeadersWidthChanged += (s, e) => Rehacer();
+            vista.Resize += (s, e) => Rehacer();
+        }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rehacer(); }
+
+        void Rehacer()
+        {
+            var cols = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn vc in vista.Columns) if (vc.Visible) cols.Add(vc);
+            cols.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            // the runs of side-by-side columns of one group, each over the part of its columns the view shows
+            // (the view under Mono gives whole columns past its right edge too)
+            var tramos = new List<Tuple<UltraGridGroup, Rectangle>>();
+            int fin = vista.ClientSize.Width;
+            foreach (Control b in vista.Controls) if (b is VScrollBar && b.Visible) fin -= b.Width;
+            UltraGridGroup anterior = null;
+            foreach (var vc in cols)
+            {
+                var c = columna(vc);
+                var g = c != null && c.Band != null && c.Band.GroupHeadersVisible ? c.Group : null;
+                var r = vista.GetColumnDisplayRectangle(vc.Index, true);
+                r.Width = Math.Min(r.Right, fin) - r.X;
+                if (g != null && g != anterior) tramos.Add(Tuple.Create(g, Rectangle.Empty));
+                anterior = g;
+                var t = g == null ? null : tramos[tramos.Count - 1];
+                if (t != null && r.Width > 0) tramos[tramos.Count - 1] = Tuple.Create(g, t.Item2.Width > 0 ? Rectangle.Union(t.Item2, r) : r);
+            }
+            Visible = tramos.Count > 0 && vista.ColumnHeadersVisible;
+            Height = vista.ColumnHeadersHeight;
+            if (!Visible || !IsHandleCreated || !vista.IsHandleCreated) return;
+            SuspendLayout();
+            int n = 0;
+            foreach (var t in tramos)
+            {
+                if (t.Item2.Width <= 0) continue;
+                if (n == Controls.Count) Controls.Add(new Label { BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter, AutoEllipsis = true });
+                var l = Controls[n++];
+                l.Text = t.Item1.Header.Caption ?? t.Item1.Key;
+                l.Bounds = new Rectangle(PointToClient(vista.PointToScreen(t.Item2.Location)).X, 0, t.Item2.Width, Height);
+            }
+            while (Controls.Count > n) Controls[n].Dispose();
+            ResumeLayout();
+        }
     }
 }

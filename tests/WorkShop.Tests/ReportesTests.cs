@@ -461,5 +461,35 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
         }
+
+        [Fact]
+        public void Estadisticas_CadaPeriodoMuestraSuTituloSobreSusColumnas()
+        {
+            using (var d = new Dialogos())
+            using (var frm = new frmEstadisticasTaller(Program.Conexion(), Program.Sucursal))
+            {
+                frm.Show();
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT");
+                var vista = grid.Controls.OfType<DataGridView>().First();
+                var carga = Campo<System.ComponentModel.BackgroundWorker>(frm, "backgroundWorker1");
+                Campo<Infragistics.Win.Misc.UltraButton>(frm, "cmdCargar").PerformClick();
+                for (int i = 0; i < 400 && carga.IsBusy; i++) { Application.DoEvents(); Thread.Sleep(25); }
+                Application.DoEvents();
+                // the four "Monto" (and other) columns told apart by the period's caption right above their header
+                var titulos = Todos(grid).OfType<Label>().Where(l => l.Visible).ToList();
+                foreach (var par in new[] { "nombre:Datos del Mecanico", "montodiario:Diario", "unidadesdiarias:Diario", "montosemanal:Semanal", "montomensual:Mensual", "montoanual:Anual", "porcentaje_unidades_anuales:Anual" })
+                {
+                    string[] p = par.Split(':');
+                    System.Drawing.Rectangle celda = vista.RectangleToScreen(vista.GetCellDisplayRectangle(vista.Columns[p[0]].Index, -1, false));
+                    Label titulo = titulos.Single(l =>
+                    {
+                        System.Drawing.Rectangle r = l.Parent.RectangleToScreen(l.Bounds);
+                        return r.Left <= celda.Left && r.Right >= celda.Right && r.Bottom <= celda.Top && r.Bottom >= celda.Top - 2;
+                    });
+                    Assert.Equal(p[1], titulo.Text);
+                }
+                Assert.Empty(d.Errores);
+            }
+        }
     }
 }
