@@ -94,24 +94,23 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Órdenes abiertas y contactos, from the menu: the cone of an order with no contact is clicked, and the
+        /// Órdenes abiertas y contactos (a branch of its own): the cone of an order with no contact is clicked, and the
         /// first contact of its customer is typed in the grid; it is stored and the screen goes on (no error).
         /// </summary>
         [Fact]
         public void PrimerContactoDeUnaOrdenSinContacto()
         {
+            string sucursal = Unico("S");
+            Valor("INSERT INTO public.localidades (sucursal, descripcion) VALUES (:p0, 'Pruebas contactos')", sucursal);
             object[] c = ClienteConVehiculo(Unico("P"));
             Valor("DELETE FROM taller.contacto WHERE clienteid = :p0", c[0]);
             int ot = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, vendedorid) " +
-                                           "VALUES (2, :p0, :p1, :p2, :p3, :p4) RETURNING ordentrabajoid", Program.Sucursal, Unico("A"), c[0], c[1], c[2]));
+                                           "VALUES (2, :p0, :p1, :p2, :p3, :p4) RETURNING ordentrabajoid", sucursal, Unico("A"), c[0], c[1], c[2]));
             using (var d = new Dialogos(DialogResult.Yes))
-            using (var principal = new frmPrincipal())
+            using (var frm = new frmAsociarContactosOT(Program.Conexion(), sucursal))
             {
-                principal.Show();
-                ToolStripMenuItem ordenes = principal.Menus.OfType<ToolStripMenuItem>().First(m => m.Text == "Órdenes");
-                ordenes.DropDownItems.OfType<ToolStripItem>().First(m => m.Text == "Órdenes abiertas y contactos").PerformClick();
+                frm.Show();
                 Application.DoEvents();
-                frmAsociarContactosOT frm = principal.MdiChildren.OfType<frmAsociarContactosOT>().Single();
                 UltraExplorerBar conos = C<UltraExplorerBar>(frm, "ExplorerTaller");
                 UltraExplorerBarItem item = conos.Groups[0].Items.Single(i => i.Key == ot.ToString());
                 Button cono = conos.Controls[0].Controls.OfType<Button>().Single(b => b.Tag == item);
@@ -136,7 +135,6 @@ namespace WorkShop.Tests
                 Mensaje(guardar, 0x202, 0, 0x00050005);
                 Assert.Empty(d.Errores);
                 Assert.Equal(contacto, Valor("SELECT contactoid FROM taller.ordentrabajo WHERE ordentrabajoid = :p0", ot));
-                frm.Close();
             }
         }
     }
