@@ -122,6 +122,14 @@ namespace Infragistics.Win.UltraWinGrid
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
                 if (IsCurrentCellInEditMode && (columnIndex != CurrentCell.ColumnIndex || rowIndex != CurrentCell.RowIndex) && !grid.TextoLegible()) { EditingControl?.Focus(); return false; }
+                // a move off the untouched new row: the view leaves it and it goes before the view enters the other row
+                // (the view's own move would commit it to the data, which, sorted, moves it among the rows being entered)
+                var nueva = grid.filaNueva;
+                if (rowIndex >= 0 && CurrentCell != null && rowIndex != CurrentCell.RowIndex && nueva != null && !nueva.EditadaPorUsuario && grid.RowAt(CurrentCell.RowIndex) == nueva)
+                {
+                    CurrentCell = null;
+                    grid.DejarFila(nueva, true);
+                }
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
         }

@@ -373,5 +373,39 @@ namespace WorkShop.Tests
                 pantalla.Close();
             }
         }
+
+        /// <summary>
+        /// Promociones por sucursal from the menu: the user clicks below the rows (an empty new row opens), clicks the
+        /// Descripcion header (the promotions sort) and clicks a saved promotion: the untouched new row goes, the clicked
+        /// promotion is the active row and its products show.
+        /// </summary>
+        [Fact]
+        public void ClicEnPromocionOrdenadaDesdeFilaNuevaSinTocar()
+        {
+            string descripcion = Unico("A PROMO ");
+            string aceite = Unico("AC");
+            int promocion = Id("insert into taller.promociones (sucursal, descripcion, fechainicio, fechafin) values (:p0, :p1, current_date, current_date + 7) returning promocionid", Program.Sucursal, descripcion);
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'ACEITE')", aceite);
+            Valor("insert into taller.promo_productos (promocionid, codigoproducto, cantidad, precio) values (:p0, :p1, 2, 12.50)", promocion, aceite);
+            using (var dialogos = new Dialogos(DialogResult.No))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
+                Form pantalla = principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+                UltraGrid promociones = Grid(pantalla, "grdPromociones");
+                DataGridView v = promociones.Controls.OfType<DataGridView>().First();
+                Mensaje(v, 0x201, 1, ((v.Height - 10) << 16) | 60);
+                Mensaje(v, 0x202, 0, ((v.Height - 10) << 16) | 60);
+                System.Drawing.Rectangle encabezado = v.GetCellDisplayRectangle(v.Columns["descripcion"].Index, -1, false);
+                Mensaje(v, 0x201, 1, ((encabezado.Y + encabezado.Height / 2) << 16) | (encabezado.X + 20));
+                Mensaje(v, 0x202, 0, ((encabezado.Y + encabezado.Height / 2) << 16) | (encabezado.X + 20));
+                ClicEnCelda(promociones, "descripcion", descripcion, "descripcion");
+                Assert.Equal(descripcion, promociones.ActiveRow.Cells["descripcion"].Value);
+                Assert.Equal(new[] { aceite }, Grid(pantalla, "grdProductos").Rows.Select(r => r.Cells["codigoproducto"].Value));
+                Assert.Empty(dialogos.Errores);
+                pantalla.Close();
+            }
+        }
     }
 }
