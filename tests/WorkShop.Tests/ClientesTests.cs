@@ -480,13 +480,14 @@ namespace WorkShop.Tests
 
         /// <summary>
         /// Job 8: a customer's vehicle opened in the vehicle screen (as the customer confirmation
-        /// opens it) is saved with the color and odometer entered.
+        /// opens it) is saved with the odometer entered, and keeps its colour (Red) that was not touched.
         /// </summary>
         [Fact]
         public void VehiculoBaseGuardaElVehiculo()
         {
             string a = NuevoCliente("CARRO" + Unico());
             int v = NuevoVehiculo(a, "C" + Unico().Substring(0, 6));
+            Valor("update taller.vehiculo set color = 'Red' where vehiculoid = :v", "v", v);
             using (PgSqlConnection c = Program.Conexion())
             using (var d = new Dialogos(DialogResult.OK))
             using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
@@ -497,6 +498,7 @@ namespace WorkShop.Tests
                 f.txtKilometraje.Value = 2500;
                 Clic(f, "cmdGuardar_Click");
                 Assert.True(2500.Equals(Convert.ToInt32(Valor("select kilometraje from taller.vehiculo where vehiculoid = :v", "v", v))), string.Join(" | ", d.Vistos));
+                Assert.Equal("Red", Valor("select color from taller.vehiculo where vehiculoid = :v", "v", v));
             }
         }
 
@@ -610,30 +612,18 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// The vehicle screen keeps the colour: a Red vehicle edited (as the customer confirmation opens
-        /// it) without touching its colour is saved Red, and a new one (as Crear Vehiculo opens it)
-        /// saved without a pick is the screen's White.
+        /// The vehicle screen's colour: a new vehicle (as Crear Vehiculo opens the screen) saved without
+        /// a pick is the screen's White.
         /// </summary>
         [Fact]
         public void VehiculoBaseConservaElColor()
         {
             string a = NuevoCliente("COLOR" + Unico()), placa = "C" + Unico().Substring(0, 6);
             int v = NuevoVehiculo(a, placa);
-            Valor("update taller.vehiculo set color = 'Red' where vehiculoid = :v", "v", v);
             int especificacion = Convert.ToInt32(Valor("select especificacionid from taller.vehiculo where vehiculoid = :v", "v", v));
             using (PgSqlConnection c = Program.Conexion())
             using (var d = new Dialogos(DialogResult.OK))
             {
-                using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
-                {
-                    f.RecuperarVehiculo(a, v);
-                    f.Show();
-                    Application.DoEvents();
-                    f.txtKilometraje.Value = 2500;
-                    Clic(f, "cmdGuardar_Click");
-                }
-                Assert.Equal("Red", Valor("select color from taller.vehiculo where vehiculoid = :v", "v", v));
-
                 using (var f = new frmVehiculoBase(c, true, Program.Usuario, Program.Sucursal))
                 {
                     f.BuscarCliente(a);
