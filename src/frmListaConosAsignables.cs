@@ -197,6 +197,7 @@ namespace Galnelin.WorkShop
 			frmTipo frm = new frmTipo(this.psConnection, this.sSucursal);
 
 			frm.ShowDialog(this);
+			frm.Dispose();
 
 			// Reloads after frmTipo closes so a cone added there shows up. The combo is unbound
 			// while the table is emptied and refilled.

@@ -309,6 +309,7 @@ namespace Galnelin.WorkShop
                                 Close();
                             }
                         }
+                        frmKilometraje.Dispose();
 
                         this.utTab.SelectedTab = this.utTab.Tabs["hojainspeccion"];
                     }

@@ -392,6 +392,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
             frmOrdenTrabajo_Pendientes f = new frmOrdenTrabajo_Pendientes(pscConnection, dsOrdenTrabajo1, dsCliente1);
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void grdDetalle_AfterRowUpdate(object sender, RowEventArgs e)
@@ -907,6 +908,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
                 LoadDetalle();
             }
+            frm.Dispose();
         }
 
         /// <summary>

@@ -572,6 +572,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                         AlertasSistema.Error("No se pudo crear el enlace entre cotizacion y orden trabajo, solicite ayuda a su administrador.");
                 }
             }
+            frmNC.Dispose();
         }
 
         public void LoadData()
@@ -691,6 +692,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                         AlertasSistema.Error("No se pudo crear el enlace entre cotizacion y orden trabajo, solicite ayuda a su administrador.");
                 }
             }
+            frmNC.Dispose();
         }
 
         private void grdCotizacion_InitializeLayout(object sender, InitializeLayoutEventArgs e)

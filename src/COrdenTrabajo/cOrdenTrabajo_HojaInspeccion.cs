@@ -826,6 +826,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
             // The sheet number to print is read from the dialog after it has closed.
             n_hoja_inspeccion = frmHoja.hoja_inspeccion;
+            frmHoja.Dispose();
             Print(pscConnection, n_hoja_inspeccion);
             grdHojaInspeccion.Focus();
         }

@@ -89,7 +89,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 			// This cast expects the order to exist and to have a non-null vehiculoid. If the query
 			// returns null, the cast throws.
 			var idVehiculo = (int)pcmd.ExecuteScalar();
-			new frmBuscarOrdenTrabajo(pscConnection, sSucursal, sUser, idVehiculo.ToString(), idOrdenTrabajo, UserActual) { WindowState = FormWindowState.Normal }.ShowDialog();
+			using (var frm = new frmBuscarOrdenTrabajo(pscConnection, sSucursal, sUser, idVehiculo.ToString(), idOrdenTrabajo, UserActual) { WindowState = FormWindowState.Normal }) frm.ShowDialog();
 		}
 
 		private void cmdEnviarCorreo_Click(object sender, EventArgs e)

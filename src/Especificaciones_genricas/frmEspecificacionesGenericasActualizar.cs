@@ -377,6 +377,7 @@ namespace Galnelin.WorkShop.Especificaciones_genricas
                     {
                        DialogResult = DialogResult.OK;
                     }
+                    ee.Dispose();
                    
                 }
             }

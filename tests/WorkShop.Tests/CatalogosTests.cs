@@ -620,6 +620,7 @@ namespace WorkShop.Tests
                 C<Control>(frm, "cmbEnergia").Text = "GASOLINA";
                 C<Control>(frm, "cmbTipoSuspec").Text = "NINGUNA";
             };
+            Form confirmacion = null;
             using (var d = new Dialogos(DialogResult.Yes))
             {
                 using (var frm = abrir())
@@ -631,10 +632,11 @@ namespace WorkShop.Tests
                     {
                         // The user presses Guardar on the confirmation; its own message box is answered too.
                         if (f is Galnelin.WorkShop.Especificaciones_genricas.frmEspecificacionConfirmacion)
-                            using (var d2 = new Dialogos()) { C<Button>(f, "cmdAceptar").PerformClick(); d.Vistos.AddRange(d2.Vistos); }
+                            using (var d2 = new Dialogos()) { confirmacion = f; C<Button>(f, "cmdAceptar").PerformClick(); d.Vistos.AddRange(d2.Vistos); }
                     };
                     C<Button>(frm, "cmdGuardar").PerformClick();
                 }
+                Assert.True(confirmacion.IsDisposed);
                 Assert.Contains(d.Vistos, x => x.Contains("Creo la marca"));
                 Assert.Contains(d.Vistos, x => x.Contains("Creo el motor 1.6 L4 DOHC"));
                 Assert.Equal("1.6 L4 DOHC DISCO NINGUNA", Valor("select g.motor || ' ' || g.frenos || ' ' || g.tipo from taller.v_especificacion_generica g where g.marca = :p0", marca));

@@ -313,6 +313,7 @@ namespace WorkShop.Tests
 
             frmOrden_Trabajo frm = new frmOrden_Trabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
             frm.RecuperarOrdenTrabajo(orden);
+            Form kilometraje = null;
             using (var d = new Dialogos(DialogResult.OK))
             {
                 d.AlAbrir = f =>
@@ -320,6 +321,7 @@ namespace WorkShop.Tests
                     d.Respuesta = f is frmTipoServicio ? DialogResult.Yes : DialogResult.OK;
                     if (f is frmKilometrajeVin)
                     {
+                        kilometraje = f;
                         Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "txtOdometro").Value = 42500;
                         Dentro(d, () => Llamar(f, "cmdOk_Click", null, EventArgs.Empty));
                     }
@@ -336,6 +338,7 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
             frm.Close();
+            Assert.True(kilometraje.IsDisposed);
 
             Assert.True((bool)Valor("select es_vip from taller.ordentrabajo where ordentrabajoid = :o", "o", orden));
             Assert.Equal(planes[0], Convert.ToInt32(Valor("select string_agg(plantillaid::text, ',') from taller.t_ordentrabajo_plantilla where ordentrabajoid = :o", "o", orden)));
@@ -354,6 +357,7 @@ namespace WorkShop.Tests
             string cliente = "OT" + u;
             int vieja = Convert.ToInt32(Valor("insert into taller.ordentrabajo (clienteid, vehiculoid, estado, sucursal, mecanicoid) select clienteid, vehiculoid, 7, sucursal, 0 from taller.ordentrabajo where ordentrabajoid = :o returning ordentrabajoid", "o", orden));
             int linea = NuevaLinea(vieja, "C" + u, 3);
+            Form pendientes = null;
             using (var d = new Dialogos(DialogResult.OK))
             using (var principal = new frmPrincipal())
             {
@@ -362,6 +366,7 @@ namespace WorkShop.Tests
                 d.AlAbrir = f =>
                 {
                     if (!(f is frmOrdenTrabajo_Pendientes)) return;
+                    pendientes = f;
                     System.Data.DataTable detalle = Campo<System.Data.DataSet>(f, "dsOrdenTrabajo1").Tables["ordentrabajodetalle"];
                     Assert.Equal(1, detalle.Rows.Count);
                     detalle.Rows[0]["facturar"] = true;
@@ -372,6 +377,7 @@ namespace WorkShop.Tests
             }
             Assert.Equal(orden, Convert.ToInt32(Valor("select ordentrabajoid from taller.ordentrabajodetalle where ordentrabajodetalleid = :l", "l", linea)));
             Assert.Equal(cliente, Valor("select clienteid from taller.ordentrabajo where ordentrabajoid = :o", "o", orden));
+            Assert.True(pendientes.IsDisposed);
         }
 
         [Fact]
@@ -384,6 +390,7 @@ namespace WorkShop.Tests
             int canje = Convert.ToInt32(Valor("insert into lealtad_premios.canjes (cliente_id, procesado_en_caja, contiene_servicios) values (:c, true, true) returning canje_id", "c", clienteLealtad));
             Valor("insert into lealtad_premios.canjes_detalle (canje_id, codigoproducto, cantidad) values (:c, :p, 1)", "c", canje, "p", "D" + u);
             int sinLiberar = Convert.ToInt32(Valor("insert into lealtad_premios.canjes (cliente_id, procesado_en_caja, contiene_servicios) values (:c, false, true) returning canje_id", "c", clienteLealtad));
+            Form dialogo = null;
             using (var d = new Dialogos(DialogResult.OK))
             using (var principal = new frmPrincipal())
             {
@@ -393,6 +400,7 @@ namespace WorkShop.Tests
                 d.AlAbrir = f =>
                 {
                     if (!(f is Galnelin.WorkShop.CanjePremiosAsociadosOT.frmBuscarPremioAsociarAOTCanje_Id)) return;
+                    dialogo = dialogo ?? f;
                     Campo<Control>(f, "txtCanje_id").Text = numero.ToString();
                     Dentro(d, () => Llamar(f, "cargar_canje"));
                 };
@@ -407,6 +415,8 @@ namespace WorkShop.Tests
             }
             Assert.Equal(canje, Convert.ToInt32(Valor("select canje_id from taller.ordentrabajodetalle where ordentrabajoid = :o and codigoproducto = :p", "o", orden, "p", "D" + u)));
             Assert.Equal(orden, Convert.ToInt32(Valor("select ordentrabajoid from lealtad_premios.canjes where canje_id = :c", "c", canje)));
+            // the dialog that showed a message box is given back, not left to Mono's finalizer, which lays it out on its own thread
+            Assert.True(dialogo.IsDisposed);
         }
 
         [Fact]

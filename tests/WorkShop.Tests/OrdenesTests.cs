@@ -140,15 +140,17 @@ namespace WorkShop.Tests
                 frm.Show();
                 UltraCombo conos = C<UltraCombo>(frm, "cmbConos");
                 Assert.Equal(new[] { "M2" }, conos.Rows.Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+                Form tipo = null;
                 using (var d = new Dialogos(DialogResult.OK))
                 {
                     d.AlAbrir = f =>
                     {
                         if (f is frmTipo)
-                            using (new Dialogos(DialogResult.OK)) C<UltraButton>(f, "cmdAceptar").PerformClick();
+                            using (new Dialogos(DialogResult.OK)) { tipo = f; C<UltraButton>(f, "cmdAceptar").PerformClick(); }
                     };
                     C<UltraButton>(frm, "cmdSumarCono").PerformClick();
                 }
+                Assert.True(tipo.IsDisposed);
                 Assert.Equal(true, Valor("SELECT en_uso FROM taller.cono WHERE sucursal = :p0 AND conito = 'M1'", sucursal));
                 Assert.Equal(new[] { "M1", "M2" }, conos.Rows.Select(r => Convert.ToString(r.Cells[0].Value)).OrderBy(x => x).ToArray());
                 conos.Text = "M1";

@@ -253,6 +253,7 @@ namespace WorkShop.Tests
             NuevoProducto("F" + u, 30);
             Valor("insert into taller.trabajosugerido (ordentrabajoid, codigoproducto, descripcion, cantidadsugerida, precio, autorizado) values (:a, :f, 'FILTRO', 1, 30, true)", "a", anterior, "f", "F" + u);
             var padre = Principal();
+            Form buscar = null;
             using (var c = Program.Conexion())
             {
                 var ctl = TrabajoSugerido(c, ot, padre);
@@ -261,6 +262,7 @@ namespace WorkShop.Tests
                     d.AlAbrir = f =>
                     {
                         if (!(f is frmBuscarOrdenTrabajo)) return;
+                        buscar = f;
                         UltraGrid grid = Campo<UltraGrid>(f, "grdOrdenes");
                         grid.ActiveRow = grid.Rows.First(r => Convert.ToInt32(r.Cells["ordentrabajoid"].Value) == anterior);
                         using (new Dialogos(DialogResult.Yes)) Clic(f, "ultraButton1_Click");
@@ -269,6 +271,7 @@ namespace WorkShop.Tests
                 }
                 Assert.Equal("F" + u + " false", Valor("select string_agg(codigoproducto || ' ' || autorizado::text, ',') from taller.trabajosugerido where ordentrabajoid = :o", "o", ot));
             }
+            Assert.True(buscar.IsDisposed);
             padre.Close();
         }
 
@@ -329,6 +332,7 @@ namespace WorkShop.Tests
                     else dt.Rows[0]["cantidad"] = cantidad;
                     using (new Dialogos(DialogResult.OK)) ((Button)frm.Controls.Find(boton, true)[0]).PerformClick();
                 };
+                Form cotizacion = null;
                 using (var d = new Dialogos(DialogResult.Cancel))
                 {
                     d.AlAbrir = frm => { if (frm is Galnelin.Bodega.V2.Facturacion.Forms.frmFacturacion_Nuevo) cotizar(frm, 2, "cmdCotizar"); };
@@ -343,9 +347,10 @@ namespace WorkShop.Tests
                 grid.ActiveRow = grid.Rows[0];
                 using (var d = new Dialogos(DialogResult.Cancel))
                 {
-                    d.AlAbrir = frm => { if (frm is Galnelin.Bodega.V2.Facturacion.Forms.frmFacturacion_Nuevo) cotizar(frm, 3, "cmdModificar"); };
+                    d.AlAbrir = frm => { if (frm is Galnelin.Bodega.V2.Facturacion.Forms.frmFacturacion_Nuevo) { cotizacion = frm; cotizar(frm, 3, "cmdModificar"); } };
                     Clic(ctl, "cmdModificarCotizacion_Click");
                 }
+                Assert.True(cotizacion.IsDisposed);
                 Assert.Equal(1L, Convert.ToInt64(Valor("select count(*) from taller.t_ordentrabajo_cotizacion where ordentrabajoid = :o", "o", ot)));
                 Assert.Equal(300m, Convert.ToDecimal(Valor("select subtotal from public.cotizaciones where numerocotizacion = :n", "n", numero)));
             }
@@ -513,11 +518,13 @@ namespace WorkShop.Tests
                 ctl.User = Program.Usuario;
                 Assert.False(ctl.LoadData());
 
+                Form hojaInspeccion = null;
                 using (var d = new Dialogos(DialogResult.OK))
                 {
                     d.AlAbrir = frm =>
                     {
                         if (!(frm is frmHojaInspeccion)) return;
+                        hojaInspeccion = frm;
                         var arbol = Campo<Infragistics.Win.UltraWinTree.UltraTree>(frm, "tAreas");
                         arbol.GetNodeByKey("S_" + servicio).CheckedState = CheckState.Checked;
                         arbol.GetNodeByKey("Si_" + sintoma).CheckedState = CheckState.Checked;
@@ -526,6 +533,7 @@ namespace WorkShop.Tests
                     };
                     ctl.cmdNuevoHojaInspeccion_Click(ctl, EventArgs.Empty);
                 }
+                Assert.True(hojaInspeccion.IsDisposed);
                 int hoja = Convert.ToInt32(Valor("select hojainspeccionid from taller.hojainspeccion where ordentrabajoid = :o", "o", ot));
                 Assert.Equal("REVISAR FRENOS", Valor("select notas from taller.hojainspeccion where hojainspeccionid = :h", "h", hoja));
                 Assert.Equal(servicio, Convert.ToInt32(Valor("select servicioid from taller.t_hojainspeccion_servicio where hojainspeccionid = :h", "h", hoja)));
