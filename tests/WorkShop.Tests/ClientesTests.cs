@@ -552,36 +552,6 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>The control that has the keyboard focus in a window.</summary>
-        private static Control Enfocado(Control c)
-        {
-            if (c.Focused) return c;
-            foreach (Control h in c.Controls)
-            {
-                Control e = Enfocado(h);
-                if (e != null) return e;
-            }
-            return null;
-        }
-
-        /// <summary>Types where the keyboard focus is, as the message loop hands the keys over: a letter or digit
-        /// with its key down, then each character; "\r" is the Enter key.</summary>
-        private static void Teclear(Form ventana, string texto)
-        {
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Todo);
-            foreach (char ch in texto)
-            {
-                Control c = Enfocado(ventana);
-                if (ch == '\r' || char.IsLetterOrDigit(ch))
-                {
-                    Message m = Message.Create(c.Handle, 0x100, (IntPtr)(ch == '\r' ? (int)Keys.Enter : char.ToUpper(ch)), IntPtr.Zero);
-                    if (!c.PreProcessMessage(ref m)) wndProc.Invoke(c, new object[] { m });
-                }
-                if (ch != '\r') wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x102, (IntPtr)ch, IntPtr.Zero) });
-                Application.DoEvents();
-            }
-        }
-
         /// <summary>
         /// Mantenimiento de clientes, from the menu: "Sra." typed in the title list picks Sra. (not Sr. by its first
         /// letter); the names typed after it and Guardar clicked, the customer is saved as Sra.
@@ -599,7 +569,9 @@ namespace WorkShop.Tests
                         if (entrada.Text == "Mantenimiento de clientes") entrada.PerformClick();
                 Application.DoEvents();
                 Form f = principal.MdiChildren[0];
-                Teclear(f, "Sra.\rANA\r\r" + apellido + "\r\r");
+                GrillaUsuarioTests.Escribir("Sra."); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir("ANA"); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir(apellido); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
                 Control guardar = Campo<Control>(f, "cmdGuardar");
                 MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Todo);
                 wndProc.Invoke(guardar, new object[] { Message.Create(guardar.Handle, 0x201, (IntPtr)1, (IntPtr)0x00050005) });
