@@ -71,6 +71,19 @@ namespace Infragistics.Win.UltraWinGrid
         public override string Text { get; set; }
     }
 
+    /// <summary>The characters typed in a pick-only list less than a second apart, taken as one prefix.</summary>
+    sealed class PrefijoTecleado
+    {
+        string tecleado = ""; int hora;
+        /// <summary>The prefix with this character; a new one when it starts one (or after a pause).</summary>
+        internal string Con(char c, bool nuevo = false)
+        {
+            tecleado = !nuevo && Environment.TickCount - hora < 1000 ? tecleado + c : c.ToString();
+            hora = Environment.TickCount;
+            return tecleado;
+        }
+    }
+
     /// <summary>Combo of rows: a ComboBox listing the bound rows by DisplayMember; Value is the ValueMember.</summary>
     public class UltraCombo : UltraDropDownBase
     {
@@ -81,14 +94,13 @@ namespace Infragistics.Win.UltraWinGrid
         /// item starting with it.</summary>
         sealed class ListaCombo : ComboBox
         {
-            string tecleado = ""; int hora; bool fijo;
+            readonly PrefijoTecleado tecleado = new PrefijoTecleado(); bool fijo;
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
                 if (DropDownStyle == ComboBoxStyle.DropDownList && !char.IsControl(e.KeyChar))
                 {
-                    tecleado = Environment.TickCount - hora < 1000 ? tecleado + e.KeyChar : e.KeyChar.ToString();
-                    hora = Environment.TickCount;
-                    int i = tecleado.Length > 1 ? FindString(tecleado) : -1;
+                    string t = tecleado.Con(e.KeyChar);
+                    int i = t.Length > 1 ? FindString(t) : -1;
                     if (i >= 0) { SelectedIndex = i; fijo = true; }
                 }
                 try { base.OnKeyPress(e); } finally { fijo = false; }

@@ -231,10 +231,11 @@ namespace Infragistics.Win.UltraWinGrid
             view.KeyPress += (s, e) =>
             {
                 OnKeyPress(e);
-                // typing on a list cell opens its list at the first item that starts with the key
+                // typing on a list cell opens its list at the first item that starts with the key,
+                // the first of the prefix typed on in the list (ListaValores.OnKeyPress)
                 if (!e.Handled && char.IsLetterOrDigit(e.KeyChar) && SoloLista() && AbrirLista())
                 {
-                    int i = lista.FindString(e.KeyChar.ToString());
+                    int i = lista.FindString(lista.tecleado.Con(e.KeyChar, true));
                     if (i >= 0) lista.SelectedIndex = i;
                     e.Handled = true;
                 }
@@ -1148,7 +1149,7 @@ namespace Infragistics.Win.UltraWinGrid
         // ---------------------------------------------------------------- drop-down cells
         /// <summary>The view columns whose value list the user may pick from.</summary>
         readonly HashSet<DataGridViewColumn> listas = new HashSet<DataGridViewColumn>();
-        ListBox lista;
+        ListaValores lista;
 
         /// <summary>The open value list: Enter or Tab picks the item, Escape closes it.</summary>
         sealed class ListaValores : ListBox
@@ -1167,10 +1168,16 @@ namespace Infragistics.Win.UltraWinGrid
                 if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && SelectedIndex < 0 && Items.Count > 0) { SelectedIndex = 0; e.Handled = true; return; }
                 base.OnKeyDown(e);
             }
-            /// <summary>A character typed in the open list of a DropDown cell is typed into the cell.</summary>
+            /// <summary>A character typed in the open list of a DropDown cell is typed into the cell; in a
+            /// pick-only list the characters typed in quick succession are taken as one prefix (Mono's
+            /// list has jumped by this character alone on its key down).</summary>
+            internal readonly PrefijoTecleado tecleado = new PrefijoTecleado();
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
                 if (!char.IsControl(e.KeyChar) && grid.EscribirEnCelda(e.KeyChar)) { e.Handled = true; return; }
+                string t = char.IsControl(e.KeyChar) ? "" : tecleado.Con(e.KeyChar);
+                int i = t.Length > 1 ? FindString(t) : -1;
+                if (i >= 0) SelectedIndex = i;
                 base.OnKeyPress(e);
             }
         }

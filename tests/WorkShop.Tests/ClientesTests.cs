@@ -618,8 +618,8 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Mantenimiento de clientes from the main window, Nuevo: a name, a phone with its type, Ctrl+Enter, an
-        /// e-mail being typed and F9 with its cell still in edit: the form (KeyPreview) saves the customer with the phone.
+        /// Mantenimiento de clientes from the main window, Nuevo: a name, a phone with its type typed (CASA), Ctrl+Enter, an
+        /// e-mail being typed and F9 with its cell still in edit: the form (KeyPreview) saves the customer with the phone and its type.
         /// </summary>
         [Fact]
         public void F9EnUnaCeldaEnEdicionGuardaElClienteConSuTelefono()
@@ -637,14 +637,14 @@ namespace WorkShop.Tests
                 GrillaUsuarioTests.Escribir(apellido); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
                 GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
                 GrillaUsuarioTests.Escribir("9" + new Random().Next(1000000, 9999999)); GrillaUsuarioTests.Tecla(Keys.Return);
-                GrillaUsuarioTests.Escribir("C"); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir("CASA"); GrillaUsuarioTests.Tecla(Keys.Return);
                 GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
                 GrillaUsuarioTests.Escribir("ana");
                 GrillaUsuarioTests.Tecla(Keys.F9);
                 Assert.Empty(d.Errores);
                 frm.Close();
             }
-            Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos join taller.cliente using (clienteid) where apellido1 = :a", "a", apellido));
+            Assert.Equal("CASA", Valor("select tipo from taller.clientetelefonos join taller.cliente using (clienteid) where apellido1 = :a", "a", apellido));
         }
     }
 }
