@@ -150,8 +150,9 @@ namespace WorkShop.Tests
         {
             d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
                                          : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
-            principal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual));
-            for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
+            var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
+            principal.Abrir(crear);
+            OrdenesTests.Esperar(() => crear.IsDisposed);
             frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
             cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
             buscar.txtCliente.Text = apellido;

@@ -28,7 +28,10 @@ namespace WorkShop.Tests
             return new object[] { sucursal, cono, vendedor, cliente, vehiculo };
         }
 
-        private static void Esperar(Func<bool> pListo)
+        /// <summary>Pumps the UI until pListo, at most 2 s. The card form hands over to frmCrearOT and closes
+        /// itself from its worker thread once this pump takes the close; left open, the main window's close
+        /// activates it again and its worker disposes it while the main window does.</summary>
+        internal static void Esperar(Func<bool> pListo)
         {
             for (int i = 0; i < 100 && !pListo(); i++)
             {

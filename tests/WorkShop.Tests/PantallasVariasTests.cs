@@ -91,7 +91,9 @@ namespace WorkShop.Tests
             {
                 d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
                                              : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
-                pPrincipal.Abrir(new frmCrearOrdenTrabajo(Program.ConnectionString, pSucursal, Program.Usuario, Program.UsuarioActual));
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, pSucursal, Program.Usuario, Program.UsuarioActual);
+                pPrincipal.Abrir(crear);
+                OrdenesTests.Esperar(() => crear.IsDisposed);
                 frmCrearOT ot = pPrincipal.MdiChildren.OfType<frmCrearOT>().Last();
                 C<UltraTextEditor>(ot, "txtVehiculo").Text = pPlaca;
                 C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
