@@ -508,7 +508,7 @@ namespace Galnelin.WorkShop.CCliente
         /// avenida, which the cell checks do not require. Otherwise it is discarded.
         /// </summary>
         private void grdData_Leave(object sender, System.EventArgs e) {
-            if (grdData.ActiveRow.IsAddRow) {
+            if (grdData.ActiveRow != null && grdData.ActiveRow.IsAddRow) {
                 UltraGridRow objFila = grdData.ActiveRow;
                 if (objFila.Cells["calle"].Value is DBNull || (string)objFila.Cells["calle"].Value == "" ||
                     objFila.Cells["avenida"].Value is DBNull || (string)objFila.Cells["avenida"].Value == "" ||

@@ -14,8 +14,8 @@ namespace Galnelin.Core
         public enum OperacionSql
         {
             Ninguna = 0, OSNinguna = 0,
-            Insert = 1, Insertar = 1, INSERT = 1, Insercion = 1, Add = 1, ADD = 1, Crear = 1, Guardar = 1,
-            Update = 2, UPDATE = 2, Actualizar = 2, Actualizacion = 2, Modificar = 2, OSUpdate = 2,
+            Insert = 1, Insertar = 1, INSERT = 1, Insercion = 1, Add = 1, ADD = 1, Crear = 1,
+            Update = 2, UPDATE = 2, Actualizar = 2, Actualizacion = 2, Modificar = 2, OSUpdate = 2, Guardar = 2,
             Delete = 3, DELETE = 3, Eliminar = 3, Borrar = 3,
             Select = 4,
             Reporte = 5,

@@ -620,6 +620,7 @@ namespace WorkShop.Tests
         /// <summary>
         /// Mantenimiento de clientes from the main window, Nuevo: a name, a phone with its type, Ctrl+Enter, an
         /// e-mail being typed and F9 with its cell still in edit: the form (KeyPreview) saves the customer with the phone.
+        /// Before it, F9 and F8 with an address cell in edit go on the same way, and F12 closes the window at the end.
         /// </summary>
         [Fact]
         public void F9EnUnaCeldaEnEdicionGuardaElClienteConSuTelefono()
@@ -631,10 +632,21 @@ namespace WorkShop.Tests
                 principal.Show();
                 var frm = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario);
                 principal.Abrir(frm);
-                GrillaUsuarioTests.Tecla(Keys.F8);
-                GrillaUsuarioTests.Escribir("Sr."); GrillaUsuarioTests.Tecla(Keys.Return);
-                GrillaUsuarioTests.Escribir("ANA"); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
-                GrillaUsuarioTests.Escribir(apellido); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
+                Action<string> nuevo = a =>
+                {
+                    GrillaUsuarioTests.Tecla(Keys.F8);
+                    GrillaUsuarioTests.Escribir("Sr."); GrillaUsuarioTests.Tecla(Keys.Return);
+                    GrillaUsuarioTests.Escribir("ANA"); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
+                    GrillaUsuarioTests.Escribir(a); GrillaUsuarioTests.Tecla(Keys.Return); GrillaUsuarioTests.Tecla(Keys.Return);
+                };
+                // F9, then F8, with an address cell in edit: the save or the clear leaves the address grid with no row
+                foreach (Keys k in new[] { Keys.F9, Keys.F8 })
+                {
+                    nuevo(apellido + k);
+                    GrillaUsuarioTests.Escribir("CALLE 7");
+                    GrillaUsuarioTests.Tecla(k);
+                }
+                nuevo(apellido);
                 GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
                 GrillaUsuarioTests.Escribir("9" + new Random().Next(1000000, 9999999)); GrillaUsuarioTests.Tecla(Keys.Return);
                 GrillaUsuarioTests.Escribir("C"); GrillaUsuarioTests.Tecla(Keys.Return);
@@ -642,7 +654,8 @@ namespace WorkShop.Tests
                 GrillaUsuarioTests.Escribir("ana");
                 GrillaUsuarioTests.Tecla(Keys.F9);
                 Assert.Empty(d.Errores);
-                frm.Close();
+                GrillaUsuarioTests.Tecla(Keys.F12);
+                Assert.True(frm.IsDisposed);
             }
             Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos join taller.cliente using (clienteid) where apellido1 = :a", "a", apellido));
         }

@@ -120,6 +120,18 @@ namespace WorkShop.Tests
             return p;
         }
 
+        /// <summary>The document search (frmBuscarDocumento): the number typed, Buscar, Aceptar.</summary>
+        private static Action<Form> Escoger(string numero)
+        {
+            return frm =>
+            {
+                if (!(frm is Galnelin.Bodega.frmBuscarDocumento)) return;
+                frm.Controls.Find("txtBuscar", true)[0].Text = numero;
+                ((Button)frm.Controls.Find("cmdBuscar", true)[0]).PerformClick();
+                ((Button)frm.Controls.Find("cmdAceptar", true)[0]).PerformClick();
+            };
+        }
+
         private static cOrdenTrabajo_TrabajoSugerido TrabajoSugerido(PgSqlConnection c, int ot, Form padre)
         {
             var ctl = new cOrdenTrabajo_TrabajoSugerido();
@@ -303,7 +315,8 @@ namespace WorkShop.Tests
 
         /// <summary>
         /// Quotes: with none, the tab opens a new quotation; it is linked to the order and listed;
-        /// modifying it keeps the one link and saves the new amounts.
+        /// modifying it (two lines) keeps the one link and saves the new amounts; recovered into the
+        /// suggested work, each of its lines is stored there once.
         /// </summary>
         [Fact]
         public void CotizacionesCrearYModificar()
@@ -311,6 +324,7 @@ namespace WorkShop.Tests
             string u = Unico();
             int ot = NuevaOrden(u);
             NuevoProducto("A" + u, 100);
+            NuevoProducto("B" + u, 50);
             var padre = Principal();
             using (var c = Program.Conexion())
             {
@@ -329,7 +343,13 @@ namespace WorkShop.Tests
                         r["codigoproducto"] = "A" + u; r["descripcion"] = "PASTILLAS"; r["precioventa"] = 100; r["descuento"] = 0; r["cantidad"] = cantidad;
                         dt.Rows.Add(r);
                     }
-                    else dt.Rows[0]["cantidad"] = cantidad;
+                    else
+                    {
+                        dt.Rows[0]["cantidad"] = cantidad;
+                        DataRow r = dt.NewRow();
+                        r["codigoproducto"] = "B" + u; r["descripcion"] = "ACEITE"; r["precioventa"] = 50; r["descuento"] = 0; r["cantidad"] = 2;
+                        dt.Rows.Add(r);
+                    }
                     using (new Dialogos(DialogResult.OK)) ((Button)frm.Controls.Find(boton, true)[0]).PerformClick();
                 };
                 Form cotizacion = null;
@@ -352,7 +372,14 @@ namespace WorkShop.Tests
                 }
                 Assert.True(cotizacion.IsDisposed);
                 Assert.Equal(1L, Convert.ToInt64(Valor("select count(*) from taller.t_ordentrabajo_cotizacion where ordentrabajoid = :o", "o", ot)));
-                Assert.Equal(300m, Convert.ToDecimal(Valor("select subtotal from public.cotizaciones where numerocotizacion = :n", "n", numero)));
+                Assert.Equal(400m, Convert.ToDecimal(Valor("select subtotal from public.cotizaciones where numerocotizacion = :n", "n", numero)));
+
+                // recovered into the suggested work, then the user leaves its last line: each line is stored once
+                var ts = TrabajoSugerido(c, ot, padre);
+                using (new Dialogos(DialogResult.OK) { AlAbrir = Escoger(numero) }) Clic(ts, "cmdRecuperarCotizacion_Click");
+                UltraGrid sugerido = Campo<UltraGrid>(ts, "grdTrabajoSugerido");
+                sugerido.ActiveRow = sugerido.Rows[0];
+                Assert.Equal("A" + u + " x3.00,B" + u + " x2.00", Valor("select string_agg(codigoproducto || ' x' || cantidadsugerida, ',' order by trabajosugeridoid) from taller.trabajosugerido where ordentrabajoid = :o", "o", ot));
             }
             padre.Close();
         }
@@ -418,16 +445,9 @@ namespace WorkShop.Tests
                 UltraGrid grid = Campo<UltraGrid>(ctl, "grdFacturas");
                 Assert.Equal(0, grid.Rows.Count);
 
-                Func<string, Action<Form>> escoger = numero => frm =>
-                {
-                    if (!(frm is Galnelin.Bodega.frmBuscarDocumento)) return;
-                    frm.Controls.Find("txtBuscar", true)[0].Text = numero;
-                    ((Button)frm.Controls.Find("cmdBuscar", true)[0]).PerformClick();
-                    ((Button)frm.Controls.Find("cmdAceptar", true)[0]).PerformClick();
-                };
-                using (var d = new Dialogos(DialogResult.Yes) { AlAbrir = escoger("FA" + u) }) Clic(ctl, "cmdAddFactura_Click");
-                using (var d = new Dialogos(DialogResult.Yes) { AlAbrir = escoger("FB" + u) }) Clic(ctl, "cmdAddFactura_Click");
-                using (var d = new Dialogos(DialogResult.Yes) { AlAbrir = escoger("FC" + u) })
+                using (var d = new Dialogos(DialogResult.Yes) { AlAbrir = Escoger("FA" + u) }) Clic(ctl, "cmdAddFactura_Click");
+                using (var d = new Dialogos(DialogResult.Yes) { AlAbrir = Escoger("FB" + u) }) Clic(ctl, "cmdAddFactura_Click");
+                using (var d = new Dialogos(DialogResult.Yes) { AlAbrir = Escoger("FC" + u) })
                 {
                     Clic(ctl, "cmdAddFactura_Click");
                     Assert.Contains(d.Vistos, v => v.Contains("ya pertenece a la orden de trabajo " + otra));
