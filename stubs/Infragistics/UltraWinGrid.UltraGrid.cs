@@ -57,6 +57,8 @@ namespace Infragistics.Win.UltraWinGrid
             internal UltraGrid grid;
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
+                // a key the grid's KeyDown handlers handled, or answered by moving the cell, is not the view's to act on too
+                if (e.Handled) return true;
                 if (EsMovimiento(e.KeyCode) && !grid.dejoEnTecla && !grid.DejarCelda(FilaDestino(e.KeyCode))) return true;
                 if (e.KeyData == Keys.Down && grid.AbrirFilaNueva(true)) return true;
                 if ((e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) && grid.AbrirLista()) return true;
@@ -107,6 +109,8 @@ namespace Infragistics.Win.UltraWinGrid
             /// <summary>A click on another cell first asks the cell left (BeforeCellDeactivate); refused, the click does nothing.</summary>
             protected override void OnMouseDown(MouseEventArgs e)
             {
+                // a click takes the focus, even where no window of the program holds it (a message box just closed)
+                Focus();
                 var hit = HitTest(e.X, e.Y);
                 if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.Cell && CurrentCell != null
                     && (hit.RowIndex != CurrentCell.RowIndex || hit.ColumnIndex != CurrentCell.ColumnIndex))
@@ -144,13 +148,16 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool dejoEnTecla, celdaRetenida;
         internal bool DejarCelda(int filaDestino = -1)
         {
-            // a move to another row first asks the row left (BeforeRowDeactivate)
+            // a move to another row first asks the row left (BeforeRowDeactivate), then checks and commits it while it is
+            // still the active row (BeforeRowUpdate): a new row refused keeps the user on it
             var actual = view.CurrentCell;
             if (filaDestino >= 0 && actual != null && filaDestino != actual.RowIndex && !dejandoCelda && !syncing)
             {
                 EndGridEdit();
                 dejoEnTecla = true;
-                if (!SalirDeFila(RowAt(actual.RowIndex))) { celdaRetenida = true; return false; }
+                var dejada = RowAt(actual.RowIndex);
+                if (!SalirDeFila(dejada)) { celdaRetenida = true; return false; }
+                if (dejada != null && dejada.EditadaPorUsuario && !ConfirmarFila(dejada, !dejada.IsAddRow)) { celdaRetenida = true; return false; }
             }
             celdaRetenida = false;
             if (dejandoCelda || syncing || BeforeCellDeactivate == null || !EvOn(GridEventIds.BeforeCellDeactivate)) return true;
@@ -226,7 +233,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var r = hit.Type == DataGridViewHitTestType.RowHeader ? RowAt(hit.RowIndex) : null;
                 if (r != null) { r.Activate(); Expandir(r, !r.Expanded); }
             };
-            view.KeyDown += (s, e) => OnKeyDown(e);
+            view.KeyDown += (s, e) => { var antes = view.CurrentCellAddress; OnKeyDown(e); if (view.CurrentCellAddress != antes) e.Handled = true; };
             view.KeyUp += (s, e) => { dejoEnTecla = false; OnKeyUp(e); };
             view.KeyPress += (s, e) =>
             {
@@ -367,7 +374,8 @@ namespace Infragistics.Win.UltraWinGrid
             finally { syncing = false; }
             ApplyColumnSettings();
             ApplyRowStates();
-            if (r >= 0 && r < view.Rows.Count && c >= 0) { try { view.CurrentCell = view.Rows[r].Cells[c]; } catch { } }
+            // the cell current before is current again, the same row: the view's RowLeave for it leaves no row
+            if (r >= 0 && r < view.Rows.Count && c >= 0) { syncing = true; try { view.CurrentCell = view.Rows[r].Cells[c]; } catch { } finally { syncing = false; } }
         }
 
         sealed class Pair { public object Value { get; set; } public string Text { get; set; } }

@@ -69,7 +69,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>A branch with a product priced 25.00 for promotions; gives the product code.</summary>
-        private static string Producto()
+        internal static string Producto()
         {
             string producto = Unico("PR");
             Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'FILTRO ' || :p0)", producto);

@@ -304,6 +304,45 @@ namespace WorkShop.Tests
             Assert.Equal(0L, Valor("select count(*) from public.clientescredito_listaprecio_detalle where cuentacredito = :p0", c[0]));
         }
 
+        /// <summary>
+        /// Promociones por sucursal from the menu, a saved promotion: on the new product line the user types a code, the
+        /// quantity, Tab into Precio (the product's price), Enter and Sí; then a second product the same way. Each line is
+        /// saved once, with no error, and a new line is left. A third line with quantity 0, left by a click on the first
+        /// line, is refused once with the screen's message; the user stays on it and it is not saved.
+        /// </summary>
+        [Fact]
+        public void ProductosAgregadosConEnterYLineaIncompletaDejadaConClic()
+        {
+            string descripcion = Unico("PROMO ");
+            string[] codigos = { PantallasVariasTests.Producto(), PantallasVariasTests.Producto(), PantallasVariasTests.Producto() };
+            int promocion = Id("insert into taller.promociones (sucursal, descripcion, fechainicio, fechafin) values (:p0, :p1, current_date, current_date + 7) returning promocionid", Program.Sucursal, descripcion);
+            using (var dialogos = new Dialogos(DialogResult.Yes))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
+                Form pantalla = principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+                ClicEnCelda(Grid(pantalla, "grdPromociones"), "descripcion", descripcion, "descripcion");
+                UltraGrid productos = Grid(pantalla, "grdProductos");
+                DataGridView v = productos.Controls.OfType<DataGridView>().First();
+                Mensaje(v, 0x201, 1, ((v.Height - 10) << 16) | 60);
+                Mensaje(v, 0x202, 0, ((v.Height - 10) << 16) | 60);
+                foreach (string codigo in codigos)
+                {
+                    ClicEnCelda(productos, "codigoproducto", "", "codigoproducto");
+                    Teclear(productos, codigo + (codigo == codigos[2] ? "\t\t0\t" : "\t\t2\t\r"));
+                }
+                Assert.Equal(2, dialogos.Vistos.Count(x => x.Contains("Producto Guardado Satisfactoriamente")));
+                ClicEnCelda(productos, "codigoproducto", codigos[0], "codigoproducto");
+                Assert.Single(dialogos.Vistos, x => x.Contains("No se puede guardar la informacion porque esta incompleta"));
+                Assert.Equal(2, dialogos.Vistos.Count(x => x.Contains("Desea agregar")));
+                Assert.Equal(codigos[2], productos.ActiveRow.Cells["codigoproducto"].Value);
+                Assert.Empty(dialogos.Errores);
+                pantalla.Close();
+            }
+            Assert.Equal("2,2", Valor("select string_agg(cantidad::text, ',') from taller.promo_productos where promocionid = :p0", promocion));
+        }
+
         // ------------------------------------------------------------------ footer totals (issue 36)
         /// <summary>A message to a control as the message loop hands it over, then the window's own messages.</summary>
         private static void Mensaje(Control c, int msg, int wParam, int lParam)
