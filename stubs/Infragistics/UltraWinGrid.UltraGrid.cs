@@ -55,6 +55,10 @@ namespace Infragistics.Win.UltraWinGrid
         internal class VistaGrid : DataGridView
         {
             internal UltraGrid grid;
+            /// <summary>While the grid hides a row its filters leave out: the view (under Mono) reads its data position
+            /// through its BindingContext and refuses to hide the row that position stands on, even where no row passes.</summary>
+            internal bool sinPosicion;
+            public override BindingContext BindingContext { get => sinPosicion ? null : base.BindingContext; set => base.BindingContext = value; }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
                 if (EsMovimiento(e.KeyCode) && !grid.dejoEnTecla && !grid.DejarCelda(FilaDestino(e.KeyCode))) return true;
@@ -330,15 +334,19 @@ namespace Infragistics.Win.UltraWinGrid
         /// as when the view was bound to the data itself.</summary>
         sealed class Enlace : BindingSource, ICancelAddNew
         {
-            readonly Control grid;
-            internal Enlace(Control grid) { this.grid = grid; }
+            readonly UltraGrid grid;
+            internal Enlace(UltraGrid grid) { this.grid = grid; }
             public override object AddNew() => ((IBindingList)List).AddNew();
             void ICancelAddNew.CancelNew(int i) => (List as ICancelAddNew)?.CancelNew(i);
             void ICancelAddNew.EndNew(int i) => (List as ICancelAddNew)?.EndNew(i);
             protected override void OnListChanged(ListChangedEventArgs e)
             {
-                if (grid != null && grid.IsHandleCreated && grid.InvokeRequired) grid.Invoke((Action)(() => base.OnListChanged(e)));
-                else base.OnListChanged(e);
+                if (grid != null && grid.IsHandleCreated && grid.InvokeRequired) { grid.Invoke((Action)(() => OnListChanged(e))); return; }
+                base.OnListChanged(e);
+                // the rows the data brings (a load) meet the band's filters once the view has them (the grid sees the
+                // change first); not a row the grid adds or commits
+                if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded) && grid != null
+                    && !grid.agregandoFila && grid.RowAt(e.NewIndex)?.IsAddRow != true) grid.ApplyRowStates();
             }
         }
         Enlace enlace;
@@ -503,6 +511,10 @@ namespace Infragistics.Win.UltraWinGrid
                 // fill weights in tenths of the widths (the view refuses weights that add up past 65535), shared out by Llenar
                 if (llenar) vc.FillWeight = Math.Max(1, ancho > 0 ? ancho : 100) / 10f;
                 else if (ancho > 0) vc.Width = ancho;
+                // the view (under Mono) counts hidden columns' widths in when it scrolls sideways or a clicked cell
+                // into view: a hidden column takes 2 px, and a shown one the view's width where the layout gives none
+                if (c.Hidden) { vc.MinimumWidth = 2; vc.Width = 2; }
+                else if (!llenar && ancho <= 0 && vc.Width == 2) vc.Width = 100;
                 var act = c.CellActivation;
                 vc.ReadOnly = !allowUpdate || act == Activation.NoEdit || act == Activation.ActivateOnly || act == Activation.Disabled
                     || c.Style == ColumnStyle.TextUneditable || (c.prop != null && c.prop.IsReadOnly);
@@ -523,6 +535,9 @@ namespace Infragistics.Win.UltraWinGrid
                 return c.designed ? (long)c.RowLayoutColumnInfo.OriginY * 100000 + c.RowLayoutColumnInfo.OriginX : long.MaxValue / 2;
             };
             ordered.Sort((a, b) => place(a) != place(b) ? place(a).CompareTo(place(b)) : a.Index.CompareTo(b.Index));
+            // the view (under Mono) scrolls sideways by its columns in the order it holds them, not the order it shows
+            // them in: it holds them in the order shown
+            for (int i = 0; i < ordered.Count; i++) if (ordered[i].Index != i) { view.Columns.Remove(ordered[i]); view.Columns.Insert(i, ordered[i]); }
             for (int i = 0; i < ordered.Count; i++) if (ordered[i].DisplayIndex != i) ordered[i].DisplayIndex = i;
             if (llenar) Llenar();
         }
@@ -539,8 +554,6 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (Control b in view.Controls) if (b is VScrollBar && b.Visible) libre -= b.Width;
             if (total <= 0 || libre <= 0) return;
             foreach (var vc in cols) vc.Width = Math.Max(vc.MinimumWidth, (int)(libre * vc.FillWeight / total));
-            // the view (under Mono) counts hidden columns in when it scrolls a clicked cell into view
-            foreach (DataGridViewColumn vc in view.Columns) if (!vc.Visible) { vc.MinimumWidth = 2; vc.Width = 2; }
         }
 
 
@@ -553,7 +566,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var r = RowAt(i);
                 want[i] = r == null || r.IsTemplate || (!r.Hidden && !r.IsFilteredOut);
             }
-            // the view cannot hide the row its data position stands on: move to the first row that stays
+            // the data position (the active row) moves off a row left out to the first row that stays
             CurrencyManager cm = null;
             try { cm = view.DataSource == null ? null : BindingContext?[view.DataSource] as CurrencyManager; } catch { }
             int pos = cm != null && cm.Position >= 0 ? cm.Position : view.CurrentCell?.RowIndex ?? -1;
@@ -568,10 +581,13 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 catch { }
             }
+            var vista = (VistaGrid)view;
             for (int i = 0; i < want.Length; i++)
             {
                 if (view.Rows[i].Visible == want[i]) continue;
+                vista.sinPosicion = true;
                 try { view.Rows[i].Visible = want[i]; } catch { }
+                finally { vista.sinPosicion = false; }
             }
             ShowSelection();
             MostrarGrupos();
@@ -1053,6 +1069,8 @@ namespace Infragistics.Win.UltraWinGrid
                     {
                         var c = banda.Columns.Find(vc.DataPropertyName);
                         vc.Visible = c != null && !c.Hidden;
+                        // as in the first band's view, a hidden column takes 2 px (the view scrolls sideways by their widths too)
+                        if (!vc.Visible) { vc.MinimumWidth = 2; vc.Width = 2; }
                         if (c != null) vc.HeaderText = c.Header.Caption ?? c.Key;
                         if (editable) vc.ReadOnly = c == null || c.CellActivation == Activation.NoEdit || c.CellActivation == Activation.ActivateOnly || c.CellActivation == Activation.Disabled;
                     }

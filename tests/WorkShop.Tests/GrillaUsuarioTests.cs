@@ -53,7 +53,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>A left click (button down and up) at a point of a control.</summary>
-        private static void Clic(Control c, Point p, bool doble = false)
+        internal static void Clic(Control c, Point p, bool doble = false)
         {
             IntPtr lp = (IntPtr)((p.Y << 16) | (p.X & 0xFFFF));
             Mensaje(c, 0x201, (IntPtr)1, lp);

@@ -529,6 +529,66 @@ namespace WorkShop.Tests
                     });
                     Assert.Equal(p[1], titulo.Text);
                 }
+                // the window narrowed, the grid's bar scrolls it sideways to its last columns, the Anual ones
+                frm.Width = 600;
+                Application.DoEvents();
+                HScrollBar barra = vista.Controls.OfType<HScrollBar>().Single();
+                for (int i = 0; i < 30; i++) GrillaUsuarioTests.Clic(barra, new System.Drawing.Point(barra.Width - 5, barra.Height / 2));
+                int derecha = vista.ClientSize.Width - vista.Controls.OfType<VScrollBar>().Where(b => b.Visible).Sum(b => b.Width);
+                foreach (string anual in new[] { "montoanual", "porcentaje_monto_anual", "unidadesanuales", "porcentaje_unidades_anuales" })
+                {
+                    System.Drawing.Rectangle celda = vista.GetCellDisplayRectangle(vista.Columns[anual].Index, -1, false);
+                    Assert.True(celda.Width == vista.Columns[anual].Width && celda.Right <= derecha, anual + " " + celda);
+                }
+                Assert.Empty(d.Errores);
+            }
+        }
+
+        /// <summary>
+        /// Estadísticas de mecánicos of a branch with an active and an inactive mechanic, a sale each: Activos ticked
+        /// stays through Cargar Datos (the active one shown, the footer its total); the inactive one's name then typed
+        /// in the search leaves no row that passes: none shown, the footer 0.
+        /// </summary>
+        [Fact]
+        public void Estadisticas_ActivosSigueTrasCargarDatos()
+        {
+            string sucursal = "T" + U().Substring(0, 5), activo = "ACT" + U(), baja = "BAJ" + U();
+            foreach (string nombre in new[] { activo, baja })
+            {
+                int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido, inactivo) VALUES (:p0, :p1, 'EST', :p2) RETURNING mecanicoid", sucursal, nombre, nombre == baja));
+                int vehiculo;
+                Valor("UPDATE taller.ordentrabajo SET sucursal = :p0 WHERE ordentrabajoid = :p1", sucursal, Orden(U(), "FRENOS", mecanico, out vehiculo));
+            }
+            using (var d = new Dialogos())
+            using (var frm = new frmEstadisticasTaller(Program.Conexion(), sucursal))
+            {
+                frm.Show();
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT");
+                var vista = grid.Controls.OfType<DataGridView>().First();
+                var carga = Campo<System.ComponentModel.BackgroundWorker>(frm, "backgroundWorker1");
+                Action cargar = () =>
+                {
+                    Campo<Infragistics.Win.Misc.UltraButton>(frm, "cmdCargar").PerformClick();
+                    for (int i = 0; i < 400 && carga.IsBusy; i++) { Application.DoEvents(); Thread.Sleep(25); }
+                    Application.DoEvents();
+                };
+                // the mechanics shown, and the footer's total right under Monto Anual
+                Func<string> mostrados = () => string.Join(",", vista.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells["nombre"].Value));
+                Func<string> total = () =>
+                {
+                    System.Drawing.Rectangle col = vista.RectangleToScreen(vista.GetColumnDisplayRectangle(vista.Columns["montoanual"].Index, false));
+                    return Todos(grid).OfType<Label>().Single(l => l.Visible && l.Parent.RectangleToScreen(l.Bounds).Left == col.Left && l.Parent.RectangleToScreen(l.Bounds).Top >= col.Bottom).Text;
+                };
+                cargar();
+                Assert.Equal("600", total());
+                Todos(frm).OfType<RadioButton>().Single(r => r.Text == "Activos").PerformClick();
+                cargar();
+                Assert.Equal(activo + " EST", mostrados());
+                Assert.Equal("300", total());
+                Campo<Control>(frm, "txtNombreMecanico").Focus();
+                GrillaUsuarioTests.Escribir(baja);
+                Assert.Equal("", mostrados());
+                Assert.Equal("0", total());
                 Assert.Empty(d.Errores);
             }
         }
