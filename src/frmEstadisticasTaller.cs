@@ -494,13 +494,13 @@ namespace Galnelin.WorkShop
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            imgLoading.Visible = true;
+            this.Invoke((MethodInvoker)delegate { imgLoading.Visible = true; });
             PgSqlConnection psSQLConnection;
             psSQLConnection = new PgSqlConnection(this.psConnection.ConnectionString);
             psSQLConnection.Password = this.psConnection.Password;
             psSQLConnection.Open();
             // The title is refreshed here so it matches the date actually being loaded.
-            this.Text = "Reporte de Estadisticas Taller GALNELIN - [ " + this.cmbSucursal.Value + " ] [ A la Fecha: " + Convert.ToDateTime(this.cmbFecha.Value).ToLongDateString() + " ]";
+            this.Invoke((MethodInvoker)delegate { this.Text = "Reporte de Estadisticas Taller GALNELIN - [ " + this.cmbSucursal.Value + " ] [ A la Fecha: " + Convert.ToDateTime(this.cmbFecha.Value).ToLongDateString() + " ]"; });
             // Clearing the whole data set also drops the detalle rows that earlier expansions
             // fetched for the previous date.
             this.dsEstadisticasTaller1.Clear();
@@ -535,12 +535,12 @@ namespace Galnelin.WorkShop
             }
             // The work grid is enabled as soon as its own data is in, before the inspections and
             // vehicles queries finish.
-            this.grdEstadisticasOT.Enabled = true;
+            this.Invoke((MethodInvoker)delegate { this.grdEstadisticasOT.Enabled = true; });
             psSQLConnection.Close();
             CargarGridInspecciones();
 
             CargarVehiculosIngresados();
-            imgLoading.Visible = false;
+            this.Invoke((MethodInvoker)delegate { imgLoading.Visible = false; });
            
         }
 

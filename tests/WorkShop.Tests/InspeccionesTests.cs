@@ -154,8 +154,14 @@ namespace WorkShop.Tests
             string sistema = Unico("LUCES");
             int idSistema = NuevoSistema(sistema);
             var hub = Hub();
-            H(hub, "simpleButton1_Click", null, EventArgs.Empty);
             var sintomas = C<Control>(hub, "ctl_sintoma_principal1");
+            // the systems' table is walked (pintar) on the window's thread when the page loads it, not by a worker
+            var tabla = C<Control>(sintomas, "ctl_Tabla_Sistemas");
+            int hilo = System.Threading.Thread.CurrentThread.ManagedThreadId, ajenos = 0;
+            C<DevExpress.XtraGrid.Views.Grid.GridView>(tabla, "gridView1").FocusedRowChanged += (s, e) => { if (System.Threading.Thread.CurrentThread.ManagedThreadId != hilo) ajenos++; };
+            H(hub, "simpleButton1_Click", null, EventArgs.Empty);
+            for (int i = 0; i < 100 && C<System.ComponentModel.BackgroundWorker>(tabla, "backgroundWorker1").IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.Equal(0, ajenos);
             var dialogo = C<ctl_Dialogo_Agregar1>(sintomas, "ctl_Dialogo_Agregar11");
             string descripcion = Unico("NO ENCIENDE ");
             H(sintomas, "picAddSistemaOpcion_Click", null, EventArgs.Empty);
@@ -169,7 +175,6 @@ namespace WorkShop.Tests
             lista.tomarFilaSeleccionada();
             H(sintomas, "Ctl_Lista_Taller1_ON_Click_Lista", lista, EventArgs.Empty);
 
-            var tabla = C<Control>(sintomas, "ctl_Tabla_Sistemas");
             var filas = C<DataSet>(tabla, "dsEstructuraTaller").Tables[0].Rows.Cast<DataRow>().ToList();
             C<DevExpress.XtraGrid.Views.Grid.GridView>(tabla, "gridView1").FocusedRowHandle = filas.FindIndex(r => Convert.ToInt32(r["id"]) == idSistema);
             H(tabla, "chkContiene_CheckStateChanged", null, EventArgs.Empty);

@@ -448,6 +448,12 @@ namespace WorkShop.Tests
                 frm.Show();
                 var vista = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT").Controls.OfType<DataGridView>().First();
                 var carga = Campo<System.ComponentModel.BackgroundWorker>(frm, "backgroundWorker1");
+                // the worker changes no control itself (title, loading image, grid enabled): each change comes on the window's thread
+                int hilo = Thread.CurrentThread.ManagedThreadId, ajenos = 0;
+                EventHandler cambio = (s, e) => { if (Thread.CurrentThread.ManagedThreadId != hilo) ajenos++; };
+                frm.TextChanged += cambio;
+                Campo<PictureBox>(frm, "imgLoading").VisibleChanged += cambio;
+                Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT").EnabledChanged += cambio;
                 for (int vez = 1; vez <= 4; vez++)
                 {
                     // Cargar Datos fills the tables in the form's worker, while the window takes its messages.
@@ -457,6 +463,7 @@ namespace WorkShop.Tests
                     DataGridViewRow fila = vista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["nombre"].FormattedValue) == "MEC" + u + " HILO");
                     Assert.Equal("300", fila.Cells["montoanual"].FormattedValue);
                 }
+                Assert.Equal(0, ajenos);
                 Assert.Empty(d.Vistos);
                 Assert.Empty(d.Errores);
             }

@@ -96,9 +96,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEs
 
         public ctl_Tabla_Producion()
         {
-            // Turns off the WinForms cross-thread check. pintar runs on backgroundWorker1's thread
-            // from cargarTabla and reads and moves the grid there, which would otherwise throw
-            // InvalidOperationException when a debugger is attached.
+            // Turns off the WinForms cross-thread check.
             CheckForIllegalCrossThreadCalls = false;
             InitializeComponent();
         }
@@ -145,7 +143,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEs
 
             }
 
-            this.backgroundWorker1.RunWorkerAsync();
+            // Painted on the grid's own thread, as cargarContenedorSintomas and cargarContenedorServicios do:
+            // under Mono a worker that moves the grid races the window drawing it.
+            pintar();
         }
 
         private void vargarListaAndPintadoHilo()

@@ -10,8 +10,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Manteni
     {
         public ctl_itemVehiculo()
         {
-            // The flag is process-wide; it lets cargarDatos set control properties from the
-            // background worker thread without the cross-thread exception.
+            // The flag is process-wide.
             Control.CheckForIllegalCrossThreadCalls = false;
             this.InitializeComponent();
 
@@ -40,8 +39,8 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Manteni
         public event EventHandler OnCambiarActivo;
 
         /// <summary>
-        /// Stores the values, then loads them onto the controls off the UI thread. Calling it again
-        /// before the worker finishes makes RunWorkerAsync throw.
+        /// Stores the values, then loads them onto the controls, on the caller's (the window's) thread:
+        /// under Mono a worker that sets them races the window drawing them.
         /// </summary>
         public void ContruirItem(Devart.Data.PostgreSql.PgSqlConnection p_pgsConnection, int p_id_marca, int p_id_modelo, String p_descripcion, String p_icono, Boolean p_activo)
         {
@@ -53,10 +52,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Manteni
             this.pro_icono = p_icono;
             this.pro_activo = p_activo;
 
-            // Turns off DevExpress's own cross-thread detection for the same background load.
+            // Turns off DevExpress's own cross-thread detection.
             DevExpress.Data.CurrencyDataController.DisableThreadingProblemsDetection = true;
 
-            this.backgroundWorker1.RunWorkerAsync();
+            this.cargarDatos();
 
         }
 
