@@ -59,6 +59,21 @@ namespace Infragistics.Win.UltraWinGrid
             /// through its BindingContext and refuses to hide the row that position stands on, even where no row passes.</summary>
             internal bool sinPosicion;
             public override BindingContext BindingContext { get => sinPosicion ? null : base.BindingContext; set => base.BindingContext = value; }
+            /// <summary>The view (under Mono) shows whole columns from the one its bar's value falls in, so at the bar's end the
+            /// last ones could stay cut (beside a vertical bar): scrolled right to the end (arrow, track or thumb), the bar's value
+            /// goes on to the first column from which all the rest fit, and the view shows from there when the bar ends its scroll.</summary>
+            internal VistaGrid()
+            {
+                HorizontalScrollBar.Scroll += (s, e) =>
+                {
+                    if (e.Type == ScrollEventType.EndScroll || e.Type == ScrollEventType.SmallDecrement || e.Type == ScrollEventType.LargeDecrement
+                        || e.NewValue <= HorizontalScrollBar.Maximum - HorizontalScrollBar.LargeChange) return;
+                    int resto = 0, izq = 0, libre = ClientSize.Width - (RowHeadersVisible ? RowHeadersWidth : 0) - 2 - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0);
+                    foreach (DataGridViewColumn c in Columns) if (c.Visible) resto += c.Width;
+                    foreach (DataGridViewColumn c in Columns) { if (resto <= libre) break; izq += c.Width; if (c.Visible) resto -= c.Width; }
+                    if (izq > e.NewValue) HorizontalScrollBar.Value = e.NewValue = izq;
+                };
+            }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
                 // a key the grid's KeyDown handlers handled, or answered by moving the cell, is not the view's to act on too

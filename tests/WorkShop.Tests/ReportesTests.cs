@@ -506,8 +506,16 @@ namespace WorkShop.Tests
         [Fact]
         public void Estadisticas_CadaPeriodoMuestraSuTituloSobreSusColumnas()
         {
+            // a branch of its own with 12 mechanics with a sale each: the grid shows its vertical bar too
+            string sucursal = "T" + U().Substring(0, 5);
+            for (int m = 0; m < 12; m++)
+            {
+                int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido) VALUES (:p0, :p1, 'EST') RETURNING mecanicoid", sucursal, "MEC" + U()));
+                int vehiculo;
+                Valor("UPDATE taller.ordentrabajo SET sucursal = :p0 WHERE ordentrabajoid = :p1", sucursal, Orden(U(), "FRENOS", mecanico, out vehiculo));
+            }
             using (var d = new Dialogos())
-            using (var frm = new frmEstadisticasTaller(Program.Conexion(), Program.Sucursal))
+            using (var frm = new frmEstadisticasTaller(Program.Conexion(), sucursal))
             {
                 frm.Show();
                 var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT");
