@@ -152,8 +152,9 @@ namespace WorkShop.Tests
                                          : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
             var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
             principal.Abrir(crear);
-            OrdenesTests.Esperar(() => crear.IsDisposed);
+            for (int i = 0; i < 100 && !principal.MdiChildren.OfType<frmCrearOT>().Any(); i++) Esperar();
             frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+            OrdenesTests.Esperar(() => crear.IsDisposed);
             cBuscarCliente buscar = C<cBuscarCliente>(ot, "cBuscarCliente1");
             buscar.txtCliente.Text = apellido;
             buscar.cmdBuscarCliente.PerformClick();

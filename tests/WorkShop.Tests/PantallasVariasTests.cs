@@ -93,8 +93,8 @@ namespace WorkShop.Tests
                                              : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
                 var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, pSucursal, Program.Usuario, Program.UsuarioActual);
                 pPrincipal.Abrir(crear);
-                OrdenesTests.Esperar(() => crear.IsDisposed);
                 frmCrearOT ot = pPrincipal.MdiChildren.OfType<frmCrearOT>().Last();
+                OrdenesTests.Esperar(() => crear.IsDisposed);
                 C<UltraTextEditor>(ot, "txtVehiculo").Text = pPlaca;
                 C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
                 UltraGrid vehiculos = C<UltraGrid>(ot, "grdVehiculo");
