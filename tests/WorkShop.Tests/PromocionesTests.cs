@@ -319,9 +319,7 @@ namespace WorkShop.Tests
             using (var dialogos = new Dialogos(DialogResult.Yes))
             using (var principal = new frmPrincipal())
             {
-                principal.Show();
-                ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
-                Form pantalla = principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+                Form pantalla = PromocionesPorSucursal(principal);
                 ClicEnCelda(Grid(pantalla, "grdPromociones"), "descripcion", descripcion, "descripcion");
                 UltraGrid productos = Grid(pantalla, "grdProductos");
                 DataGridView v = productos.Controls.OfType<DataGridView>().First();
@@ -377,6 +375,14 @@ namespace WorkShop.Tests
         }
 
         /// <summary>What the footer under a grid's rows shows, left to right: its caption, then each total.</summary>
+        /// <summary>Promociones por sucursal opened from the main window's menu.</summary>
+        private static Form PromocionesPorSucursal(frmPrincipal principal)
+        {
+            principal.Show();
+            ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
+            return principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+        }
+
         private static string Pie(UltraGrid grid)
         {
             Control pie = grid.Controls.Cast<Control>().Single(c => c.Dock == DockStyle.Bottom && c.Controls.OfType<Label>().Any());
@@ -399,9 +405,7 @@ namespace WorkShop.Tests
             using (var dialogos = new Dialogos(DialogResult.No))
             using (var principal = new frmPrincipal())
             {
-                principal.Show();
-                ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
-                Form pantalla = principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+                Form pantalla = PromocionesPorSucursal(principal);
                 ClicEnCelda(Grid(pantalla, "grdPromociones"), "descripcion", descripcion, "descripcion");
                 UltraGrid productos = Grid(pantalla, "grdProductos");
                 Assert.Equal("Totales | 2 | 5.00 | 3,025.00", Pie(productos));
@@ -429,9 +433,7 @@ namespace WorkShop.Tests
             using (var dialogos = new Dialogos(DialogResult.No))
             using (var principal = new frmPrincipal())
             {
-                principal.Show();
-                ((ToolStripMenuItem)principal.Menus["Promociones"]).DropDownItems["Promociones por sucursal"].PerformClick();
-                Form pantalla = principal.MdiChildren.OfType<frmMantenimientoPromociones>().Single();
+                Form pantalla = PromocionesPorSucursal(principal);
                 UltraGrid promociones = Grid(pantalla, "grdPromociones");
                 DataGridView v = promociones.Controls.OfType<DataGridView>().First();
                 Mensaje(v, 0x201, 1, ((v.Height - 10) << 16) | 60);

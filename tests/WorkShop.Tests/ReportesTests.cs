@@ -83,6 +83,19 @@ namespace WorkShop.Tests
             return orden;
         }
 
+        /// <summary>A branch of its own with the mechanics named (surname EST; the one named pBaja inactive), each with an order of a 300 sale.</summary>
+        private static string SucursalConMecanicos(string pBaja, params string[] pNombres)
+        {
+            string sucursal = "T" + U().Substring(0, 5);
+            foreach (string nombre in pNombres)
+            {
+                int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido, inactivo) VALUES (:p0, :p1, 'EST', :p2) RETURNING mecanicoid", sucursal, nombre, nombre == pBaja));
+                int vehiculo;
+                Valor("UPDATE taller.ordentrabajo SET sucursal = :p0 WHERE ordentrabajoid = :p1", sucursal, Orden(U(), "FRENOS", mecanico, out vehiculo));
+            }
+            return sucursal;
+        }
+
         /// <summary>An invoice of the order with one line per (product, price type, quantity, price, discount, cost).</summary>
         private static void Factura(string numero, int orden, params object[][] lineas)
         {
@@ -514,13 +527,7 @@ namespace WorkShop.Tests
         public void Estadisticas_CadaPeriodoMuestraSuTituloSobreSusColumnas()
         {
             // a branch of its own with 12 mechanics with a sale each: the grid shows its vertical bar too
-            string sucursal = "T" + U().Substring(0, 5);
-            for (int m = 0; m < 12; m++)
-            {
-                int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido) VALUES (:p0, :p1, 'EST') RETURNING mecanicoid", sucursal, "MEC" + U()));
-                int vehiculo;
-                Valor("UPDATE taller.ordentrabajo SET sucursal = :p0 WHERE ordentrabajoid = :p1", sucursal, Orden(U(), "FRENOS", mecanico, out vehiculo));
-            }
+            string sucursal = SucursalConMecanicos(null, Enumerable.Range(0, 12).Select(m => "MEC" + U()).ToArray());
             using (var d = new Dialogos())
             using (var frm = new frmEstadisticasTaller(Program.Conexion(), sucursal))
             {
@@ -567,13 +574,8 @@ namespace WorkShop.Tests
         [Fact]
         public void Estadisticas_ActivosSigueTrasCargarDatos()
         {
-            string sucursal = "T" + U().Substring(0, 5), activo = "ACT" + U(), baja = "BAJ" + U();
-            foreach (string nombre in new[] { activo, baja })
-            {
-                int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido, inactivo) VALUES (:p0, :p1, 'EST', :p2) RETURNING mecanicoid", sucursal, nombre, nombre == baja));
-                int vehiculo;
-                Valor("UPDATE taller.ordentrabajo SET sucursal = :p0 WHERE ordentrabajoid = :p1", sucursal, Orden(U(), "FRENOS", mecanico, out vehiculo));
-            }
+            string activo = "ACT" + U(), baja = "BAJ" + U();
+            string sucursal = SucursalConMecanicos(baja, activo, baja);
             using (var d = new Dialogos())
             using (var frm = new frmEstadisticasTaller(Program.Conexion(), sucursal))
             {
