@@ -361,6 +361,12 @@ namespace Galnelin.WorkShop.DataSets {
                 return rowdetalleRow;
             }
             
+            public detalleRow FindBycodigomecanicogrupoid(string codigomecanico, int grupoid) {
+                return ((detalleRow)(this.Rows.Find(new object[] {
+                            codigomecanico,
+                            grupoid})));
+            }
+            
             public override global::System.Data.DataTable Clone() {
                 detalleDataTable cln = ((detalleDataTable)(base.Clone()));
                 cln.InitVars();
@@ -411,6 +417,11 @@ namespace Galnelin.WorkShop.DataSets {
                 base.Columns.Add(this.columnmontosemanal);
                 this.columninactivo = new global::System.Data.DataColumn("inactivo", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columninactivo);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columncodigomecanico,
+                                this.columngrupoid}, true));
+                this.columncodigomecanico.AllowDBNull = false;
+                this.columngrupoid.AllowDBNull = false;
             }
             
             public detalleRow NewdetalleRow() {
@@ -1949,12 +1960,7 @@ namespace Galnelin.WorkShop.DataSets {
             
             public string codigomecanico {
                 get {
-                    try {
-                        return ((string)(this[this.tabledetalle.codigomecanicoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'codigomecanico\' de la tabla \'detalle\' es DBNull.", e);
-                    }
+                    return ((string)(this[this.tabledetalle.codigomecanicoColumn]));
                 }
                 set {
                     this[this.tabledetalle.codigomecanicoColumn] = value;
@@ -1963,12 +1969,7 @@ namespace Galnelin.WorkShop.DataSets {
             
             public int grupoid {
                 get {
-                    try {
-                        return ((int)(this[this.tabledetalle.grupoidColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("El valor de la columna \'grupoid\' de la tabla \'detalle\' es DBNull.", e);
-                    }
+                    return ((int)(this[this.tabledetalle.grupoidColumn]));
                 }
                 set {
                     this[this.tabledetalle.grupoidColumn] = value;
