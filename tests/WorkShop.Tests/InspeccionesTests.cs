@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
@@ -179,6 +180,51 @@ namespace WorkShop.Tests
             C<DevExpress.XtraGrid.Views.Grid.GridView>(tabla, "gridView1").FocusedRowHandle = filas.FindIndex(r => Convert.ToInt32(r["id"]) == idSistema);
             H(tabla, "chkContiene_CheckStateChanged", null, EventArgs.Empty);
             Assert.Equal(1L, Valor("select count(*) from taller_conf.sintomas_sistemas where id_sintoma = :p0 and id_sistema = :p1", idSintoma, idSistema));
+            hub.Close();
+        }
+
+        [Fact]
+        public void Servicio_se_agrega_y_se_vincula_a_un_sistema_con_un_clic_en_su_marca()
+        {
+            int idSistema = NuevoSistema(Unico("ESCAPE"));
+            Valor("insert into taller_conf.pruebas_carretera_tipos (descripcion) values (:p0)", Unico("CIUDAD "));
+            Valor("insert into taller_conf.servicios_grupos (descripcion) values (:p0)", Unico("MOTOR "));
+            var hub = Hub();
+            C<Button>(hub, "cmdServicios").PerformClick();
+            var servicios = C<Control>(hub, "ctl_Servicio_Principal1");
+            var dialogo = C<ctl_Dialogo_Agregar1>(servicios, "ctl_Dialogo_Agregar11");
+            string descripcion = Unico("CAMBIO DE SILENCIADOR ");
+            C<Button>(servicios, "cmdNuevo").PerformClick();
+            Texto(dialogo, "txtNombreLargo", descripcion);
+            H(dialogo, "picAceptar_Click", null, EventArgs.Empty);
+            int idServicio = Convert.ToInt32(Valor("select id_servicio from taller_conf.servicios where descripcion = :p0", descripcion));
+
+            var lista = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.hallazgos.ctl_Lista_Taller>(servicios, "ctl_Lista_Taller1").gridLista;
+            int filaServicio = lista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["descripcion"].Value) == descripcion).Index;
+            lista.FirstDisplayedScrollingRowIndex = filaServicio;
+            Rectangle celda = lista.GetCellDisplayRectangle(lista.Columns["descripcion"].Index, filaServicio, false);
+            GrillaUsuarioTests.Clic(lista, new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2));
+
+            // each table's tick column lies inside what its parents leave visible on screen
+            DataGridView sistemas = null;
+            foreach (string tabla in new[] { "ctl_Tabla_Sistemas", "ctl_Tabla_Prueba_Carretera", "ctl_Tabla_Grupo_Servicio" })
+            {
+                var g = C<Control>(C<Control>(servicios, tabla), "gridControl1").Controls.OfType<DataGridView>().First();
+                Rectangle visible = g.RectangleToScreen(g.ClientRectangle);
+                for (Control p = g.Parent; p != null; p = p.Parent)
+                    visible.Intersect(p.RectangleToScreen(p.ClientRectangle));
+                int marca = g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "contiene").Index;
+                Rectangle r = g.RectangleToScreen(g.GetCellDisplayRectangle(marca, 0, false));
+                Assert.True(visible.Contains(r), tabla + ": marca en " + r + ", visible " + visible);
+                if (sistemas == null) sistemas = g;
+            }
+
+            int fila = sistemas.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(((DataRowView)r.DataBoundItem)["id"]) == idSistema).Index;
+            sistemas.FirstDisplayedScrollingRowIndex = fila;
+            int columna = sistemas.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "contiene").Index;
+            celda = sistemas.GetCellDisplayRectangle(columna, fila, false);
+            GrillaUsuarioTests.Clic(sistemas, new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2));
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.servicios_sistemas where id_servicio = :p0 and id_sistema = :p1", idServicio, idSistema));
             hub.Close();
         }
 

@@ -45,6 +45,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEs
             botones.Controls.AddRange(new Control[] { chkActivos, cmdNuevo });
             panelDialogo = PaginaTaller.CrearPanelDialogo(this, ctl_Dialogo_Agregar11);
             TableLayoutPanel tablas = new TableLayoutPanel { Dock = DockStyle.Right, Width = 520, RowCount = 3, ColumnCount = 1 };
+            tablas.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
             for (int i = 0; i < 3; i++)
                 tablas.RowStyles.Add(new RowStyle(SizeType.Percent, 33.3f));
             foreach (ctl_Tabla_Producion t in new[] { ctl_Tabla_Sistemas, ctl_Tabla_Prueba_Carretera, ctl_Tabla_Grupo_Servicio })
