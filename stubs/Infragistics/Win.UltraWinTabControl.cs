@@ -154,6 +154,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
+            if (apagado) { Enabled = true; apagado = false; }
             base.OnSelecting(e);
             if (syncing || e.Cancel) return;
             var tab = (e.TabPage as UltraTabPageControl)?.Tab;
@@ -180,10 +181,21 @@ namespace Infragistics.Win.UltraWinTabControl
             set
             {
                 if (value?.TabPage == null || !TabPages.Contains(value.TabPage)) return;
+                enCodigo = true;
                 base.SelectedTab = value.TabPage;
+                enCodigo = false;
                 UpdateCurrent();
             }
         }
+        /// <summary>A tab picked in code leaves the focus where it is: the base control focuses itself between
+        /// Deselecting and Selecting, which it cannot do while disabled (for that moment only, unannounced).</summary>
+        bool enCodigo, apagado;
+        protected override void OnDeselecting(TabControlCancelEventArgs e)
+        {
+            base.OnDeselecting(e);
+            if (enCodigo && !e.Cancel && Enabled && !ContainsFocus) { apagado = true; Enabled = false; }
+        }
+        protected override void OnEnabledChanged(EventArgs e) { if (!apagado) base.OnEnabledChanged(e); }
         public UltraTab ActiveTab { get => SelectedTab; set => SelectedTab = value; }
 
         public bool PerformAction(UltraTabControlAction action)

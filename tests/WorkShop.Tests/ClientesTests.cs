@@ -584,6 +584,29 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
+        /// Mantenimiento de clientes from the main window: "Srs." typed in the title list and Enter show the company tab and
+        /// take the focus to its name box, so the name typed straight on (Enter, F9) is saved as the company's.
+        /// </summary>
+        [Fact]
+        public void SrsTecleadoLlevaAlNombreDeLaEmpresa()
+        {
+            string empresa = "EMPRESA " + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario);
+                principal.Abrir(frm);
+                GrillaUsuarioTests.Escribir("Srs."); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir(empresa); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Tecla(Keys.F9);
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.cliente where nombre_empresa = :e", "e", empresa));
+        }
+
+        /// <summary>
         /// The vehicle screen's colour: a new vehicle (as Crear Vehiculo opens the screen) saved without
         /// a pick is the screen's White.
         /// </summary>
