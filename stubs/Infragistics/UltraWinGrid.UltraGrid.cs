@@ -47,22 +47,13 @@ namespace Infragistics.Win.UltraWinGrid
         public bool FlatMode { get; set; }
         public UpdateMode UpdateMode { get; set; }
         public ImageList ImageList { get; set; }
-        /// <summary>
-        /// The view. The layout's add row is not the view's own new-row placeholder (under Mono that
-        /// adds and commits rows of its own): where the layout allows adding, Down on the last row, a
-        /// click below the rows or the code activating the template add row opens a new row.
-        /// </summary>
-        internal class VistaGrid : DataGridView
+        /// <summary>A view of a band's rows (the first band's and a child band's). The view (under Mono) shows whole columns from
+        /// the one its bar's value falls in, so at the bar's end the last ones could stay cut (beside a vertical bar): scrolled
+        /// right to the end (arrow, track or thumb), the bar's value goes on to the first column from which all the rest fit,
+        /// and the view shows from there when the bar ends its scroll.</summary>
+        internal class VistaDesplazable : DataGridView
         {
-            internal UltraGrid grid;
-            /// <summary>While the grid hides a row its filters leave out: the view (under Mono) reads its data position
-            /// through its BindingContext and refuses to hide the row that position stands on, even where no row passes.</summary>
-            internal bool sinPosicion;
-            public override BindingContext BindingContext { get => sinPosicion ? null : base.BindingContext; set => base.BindingContext = value; }
-            /// <summary>The view (under Mono) shows whole columns from the one its bar's value falls in, so at the bar's end the
-            /// last ones could stay cut (beside a vertical bar): scrolled right to the end (arrow, track or thumb), the bar's value
-            /// goes on to the first column from which all the rest fit, and the view shows from there when the bar ends its scroll.</summary>
-            internal VistaGrid()
+            internal VistaDesplazable()
             {
                 HorizontalScrollBar.Scroll += (s, e) =>
                 {
@@ -74,6 +65,19 @@ namespace Infragistics.Win.UltraWinGrid
                     if (izq > e.NewValue) HorizontalScrollBar.Value = e.NewValue = izq;
                 };
             }
+        }
+        /// <summary>
+        /// The view. The layout's add row is not the view's own new-row placeholder (under Mono that
+        /// adds and commits rows of its own): where the layout allows adding, Down on the last row, a
+        /// click below the rows or the code activating the template add row opens a new row.
+        /// </summary>
+        internal class VistaGrid : VistaDesplazable
+        {
+            internal UltraGrid grid;
+            /// <summary>While the grid hides a row its filters leave out: the view (under Mono) reads its data position
+            /// through its BindingContext and refuses to hide the row that position stands on, even where no row passes.</summary>
+            internal bool sinPosicion;
+            public override BindingContext BindingContext { get => sinPosicion ? null : base.BindingContext; set => base.BindingContext = value; }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
                 // a key the grid's KeyDown handlers handled, or answered by moving the cell, is not the view's to act on too
@@ -497,6 +501,7 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (var c in want)
                     if (ViewColOf(c) < 0 && !(c.DataType == typeof(byte[]) && c.Style == ColumnStyle.Default)) view.Columns.Add(MakeViewColumn(c));
                 ApplyColumnSettings();
+                columnasHijos?.Invoke();
             }
             finally { syncing = false; }
             ApplyRowStates();
@@ -1054,6 +1059,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// shown child band, below the rows (the user expands or collapses a row by double-clicking its header).</summary>
         readonly TabControl hijos = new TabControl { Dock = DockStyle.Bottom, Height = 150, Visible = false };
         UltraGridRow filaHijos;
+        /// <summary>Shows the columns of the child bands' views as their bands set them now.</summary>
+        Action columnasHijos;
         /// <summary>The add-new box above the rows: a button that adds a row to the first band.</summary>
         readonly Panel cajaAgregar = new Panel { Dock = DockStyle.Top, Height = 30, Visible = false };
         readonly Button botonAgregar = new Button { AutoSize = true, Location = new Point(4, 2) };
@@ -1077,17 +1084,19 @@ namespace Infragistics.Win.UltraWinGrid
             var bandas = new List<UltraGridChildBand>();
             if (r != null && r.Expanded && !r.IsTemplate && DisplayLayout.ViewStyle != ViewStyle.SingleBand)
                 foreach (var cb in r.ChildBands) if (!cb.Band.Hidden && cb.Rows.list != null) bandas.Add(cb);
-            if (bandas.Count == 0) { filaHijos = null; hijos.Visible = false; hijos.TabPages.Clear(); return; }
+            if (bandas.Count == 0) { filaHijos = null; hijos.Visible = false; hijos.TabPages.Clear(); columnasHijos = null; return; }
             if (filaHijos == r && hijos.Visible) return;
             filaHijos = r;
             hijos.TabPages.Clear();
+            columnasHijos = null;
             foreach (var cb in bandas)
             {
                 var banda = cb.Band;
                 // the child band's cells take edits where the layout and the band allow updates and the column's activation does
                 bool editable = DisplayLayout.Override.AllowUpdate != DefaultableBoolean.False && banda.Override.AllowUpdate != DefaultableBoolean.False;
-                var vista = new DataGridView { Dock = DockStyle.Fill, ReadOnly = !editable, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
-                vista.DataBindingComplete += (s, e) =>
+                var vista = new VistaDesplazable { Dock = DockStyle.Fill, ReadOnly = !editable, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
+                // the columns as the band sets them, when the rows are bound and again when the layout changes (a column hidden or shown)
+                Action columnas = () =>
                 {
                     foreach (DataGridViewColumn vc in vista.Columns)
                     {
@@ -1095,10 +1104,13 @@ namespace Infragistics.Win.UltraWinGrid
                         vc.Visible = c != null && !c.Hidden;
                         // as in the first band's view, a hidden column takes 2 px (the view scrolls sideways by their widths too)
                         if (!vc.Visible) { vc.MinimumWidth = 2; vc.Width = 2; }
-                        if (c != null) vc.HeaderText = c.Header.Caption ?? c.Key;
+                        else if (vc.Width == 2) vc.Width = 100;
+                        if (c != null) { vc.HeaderText = c.Header.Caption ?? c.Key; vc.DefaultCellStyle.Format = c.Format; }
                         if (editable) vc.ReadOnly = c == null || c.CellActivation == Activation.NoEdit || c.CellActivation == Activation.ActivateOnly || c.CellActivation == Activation.Disabled;
                     }
                 };
+                vista.DataBindingComplete += (s, e) => columnas();
+                columnasHijos += columnas;
                 // a tick is written to the row at once
                 vista.CellContentClick += (s, e) => { if (vista.CurrentCell is DataGridViewCheckBoxCell && vista.IsCurrentCellInEditMode) vista.CommitEdit(DataGridViewDataErrorContexts.Commit); };
                 // the child row the user goes to becomes the grid's active row

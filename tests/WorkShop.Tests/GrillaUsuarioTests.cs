@@ -252,7 +252,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>Expands the first row (a double click on its selector) and clicks the tab of the child rows that have the column.</summary>
-        private static DataGridView Hijos(UltraGrid grid, string columna)
+        internal static DataGridView Hijos(UltraGrid grid, string columna)
         {
             DataGridView v = Vista(grid);
             Rectangle selector = v.GetCellDisplayRectangle(-1, 0, false);

@@ -341,12 +341,19 @@ namespace WorkShop.Tests
             }
         }
 
+        /// <summary>
+        /// Ventas por bahía: the invoices made outside the system in their panel; the labour group opened shows its
+        /// branch rows formatted as their footers (a branch of six mechanics with a 300 sale each: 1,800), and scrolled
+        /// right to the end by the bar's arrow, the last Anual column whole beside the vertical bar of the branches.
+        /// </summary>
         [Fact]
-        public void VentasPorBahia_FacturasFueraDelSistema()
+        public void VentasPorBahia_FacturasFueraDelSistemaYFilasDeSucursales()
         {
             string u = U();
             string sucursal = "B" + u.Substring(0, 5);
             Valor("INSERT INTO public.facturas (numerofactura, sucursal, subtotal, descuento, total) VALUES (:p0, :p1, 80, 5, 75)", "F" + u, sucursal);
+            string taller = SucursalConMecanicos(null, Enumerable.Range(0, 6).Select(m => "MEC" + U()).ToArray());
+            for (int i = 0; i < 3; i++) SucursalConMecanicos(null, "MEC" + U());
 
             using (var d = new Dialogos())
             using (var frm = new frmEstadisticasTallerxBahia(Program.Conexion()))
@@ -360,6 +367,15 @@ namespace WorkShop.Tests
                 Assert.Equal(75m, Convert.ToDecimal(fila["monto_dia"]));
                 var ds = Campo<dsEstadisticasTaller>(frm, "dsEstadisticasTaller1");
                 Assert.Equal(2, ((DataSet)ds).Tables["encabezado_estadisticas_por_bahia"].Rows.Count);
+                DataGridView filas = GrillaUsuarioTests.Hijos(Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdDetalleEstadisticas"), "sucursal");
+                DataGridViewRow fila2 = filas.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["sucursal"].Value == taller);
+                Assert.Equal("1,800", fila2.Cells["anual_monto_venta"].FormattedValue);
+                Assert.Equal("300", fila2.Cells["anual_promedio_venta_por_hombre"].FormattedValue);
+                HScrollBar barra = filas.Controls.OfType<HScrollBar>().Single();
+                for (int i = 0; i < 40; i++) GrillaUsuarioTests.Clic(barra, new System.Drawing.Point(barra.Width - 5, barra.Height / 2));
+                VScrollBar vertical = filas.Controls.OfType<VScrollBar>().Single(b => b.Visible);
+                System.Drawing.Rectangle celda = filas.GetCellDisplayRectangle(filas.Columns["anual_promedio_venta_por_bahia"].Index, -1, false);
+                Assert.True(celda.Width == filas.Columns["anual_promedio_venta_por_bahia"].Width && celda.Right <= filas.ClientSize.Width - vertical.Width, celda.ToString());
                 Assert.Empty(d.Errores);
             }
         }
@@ -567,7 +583,8 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Estadísticas de mecánicos of a branch with an active and an inactive mechanic, a sale each: Activos ticked
+        /// Estadísticas de mecánicos of a branch with an active and an inactive mechanic, a sale each: a mechanic's detail
+        /// opened while Mostrar Montos is NO shows its Monto columns once it is set to SI; Activos ticked
         /// stays through Cargar Datos (the active one shown, the footer its total); the inactive one's name then typed
         /// in the search leaves no row that passes: none shown, the footer 0.
         /// </summary>
@@ -598,6 +615,14 @@ namespace WorkShop.Tests
                 };
                 cargar();
                 Assert.Equal("600", total());
+                // Mostrar Montos NO, the first mechanic's detail opened, then SI: the open detail shows its Monto columns
+                Func<string, RadioButton> montos = t => Todos(Campo<Control>(frm, "opOpcionMostrarMontos")).OfType<RadioButton>().Single(r => r.Text == t);
+                montos("NO").PerformClick();
+                DataGridView detalle = GrillaUsuarioTests.Hijos(grid, "montoanual");
+                Assert.False(detalle.Columns["montoanual"].Visible);
+                montos("SI").PerformClick();
+                Application.DoEvents();
+                Assert.True(detalle.Columns["montoanual"].Visible && detalle.Columns["montoanual"].Width > 2 && detalle.Columns["montodiario"].Visible);
                 Todos(frm).OfType<RadioButton>().Single(r => r.Text == "Activos").PerformClick();
                 cargar();
                 Assert.Equal(activo + " EST", mostrados());
