@@ -315,7 +315,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         /// <summary>
         /// Buttons side by side in a wide set, one under another in a tall one; a wide set whose
-        /// buttons do not fit in one row wraps them onto further rows.
+        /// buttons do not fit in one row wraps them onto further rows; buttons that then run below the
+        /// set are drawn in (Apretar).
         /// </summary>
         void Relayout()
         {
@@ -323,14 +324,44 @@ namespace Infragistics.Win.UltraWinEditors
             int ancho = 0;
             foreach (var rb in buttons) ancho += rb.PreferredSize.Width + Math.Max(ItemSpacingHorizontal, 4);
             bool filas = across && ancho > Width + Math.Max(ItemSpacingHorizontal, 4);
-            int x = 0, y = 0;
+            int x = 0, y = 0, lineas = 1;
             foreach (var rb in buttons)
             {
                 var size = rb.PreferredSize;
                 rb.AutoSize = false;
-                if (filas && x > 0 && x + size.Width > Width) { x = 0; y += size.Height + ItemSpacingVertical; }
+                if (filas && x > 0 && x + size.Width > Width) { x = 0; y += size.Height + ItemSpacingVertical; lineas++; }
                 rb.Bounds = new Rectangle(x, y, size.Width, across && !filas ? Math.Max(Height, 1) : size.Height);
                 if (across) x += size.Width + Math.Max(ItemSpacingHorizontal, 4); else y += size.Height + ItemSpacingVertical;
+            }
+            if (buttons.Count > 0 && buttons[buttons.Count - 1].Bottom > Height) Apretar(across ? lineas : buttons.Count);
+        }
+
+        /// <summary>
+        /// Buttons that run below the set: the rows come closer, down to a line of text each; where the
+        /// set holds fewer rows than that, the buttons go column by column in the rows it holds, each
+        /// column as wide as its widest button, the columns narrowed alike to the set's width.
+        /// </summary>
+        void Apretar(int lineas)
+        {
+            int caben = Math.Max(1, Height / TextRenderer.MeasureText("A", Font).Height), fila = -1, arriba = -1;
+            if (lineas <= caben)
+            {
+                foreach (var rb in buttons)
+                {
+                    if (rb.Top != arriba) { arriba = rb.Top; fila++; }
+                    rb.Bounds = new Rectangle(rb.Left, fila * Height / lineas, Math.Min(rb.Width, Width - rb.Left), Height / lineas);
+                }
+                return;
+            }
+            int columnas = (buttons.Count + caben - 1) / caben, espacio = ItemSpacingHorizontal;
+            var inicio = new int[columnas + 1];
+            for (int i = 0; i < buttons.Count; i++) inicio[i / caben + 1] = Math.Max(inicio[i / caben + 1], buttons[i].PreferredSize.Width + espacio);
+            for (int c = 1; c <= columnas; c++) inicio[c] += inicio[c - 1];
+            double escala = Math.Min(1.0, (double)Width / (inicio[columnas] - espacio));
+            for (int i = 0; i < buttons.Count; i++)
+            {
+                int c = i / caben, x = (int)(inicio[c] * escala);
+                buttons[i].Bounds = new Rectangle(x, i % caben * Height / caben, Math.Min((int)(inicio[c + 1] * escala), Width) - x, Height / caben);
             }
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); Relayout(); }

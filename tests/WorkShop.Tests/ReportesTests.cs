@@ -569,7 +569,8 @@ namespace WorkShop.Tests
         /// <summary>
         /// Estadísticas de mecánicos of a branch with an active and an inactive mechanic, a sale each: Activos ticked
         /// stays through Cargar Datos (the active one shown, the footer its total); the inactive one's name then typed
-        /// in the search leaves no row that passes: none shown, the footer 0.
+        /// in the search leaves no row that passes: none shown, the footer 0. The name erased, Todos clicked where it
+        /// shows in the option set and Cargar Datos: both shown again, the footer the total of both.
         /// </summary>
         [Fact]
         public void Estadisticas_ActivosSigueTrasCargarDatos()
@@ -606,6 +607,17 @@ namespace WorkShop.Tests
                 GrillaUsuarioTests.Escribir(baja);
                 Assert.Equal("", mostrados());
                 Assert.Equal("0", total());
+                // the name erased, then back to all: a click on Todos where it shows, within the option set's bounds
+                GrillaUsuarioTests.Escribir(new string('\b', baja.Length));
+                Control filtro = Campo<Control>(frm, "opActivos");
+                System.Drawing.Rectangle visto = System.Drawing.Rectangle.Intersect(filtro.Controls.OfType<RadioButton>().Single(r => r.Text == "Todos").Bounds, filtro.ClientRectangle);
+                Assert.False(visto.IsEmpty);
+                var sitio = new System.Drawing.Point(visto.X + 6, visto.Y + visto.Height / 2);
+                Control bajo = filtro.GetChildAtPoint(sitio);
+                GrillaUsuarioTests.Clic(bajo, new System.Drawing.Point(sitio.X - bajo.Left, sitio.Y - bajo.Top));
+                cargar();
+                Assert.Equal(new[] { activo + " EST", baja + " EST" }, mostrados().Split(',').OrderBy(n => n));
+                Assert.Equal("600", total());
                 Assert.Empty(d.Errores);
             }
         }
