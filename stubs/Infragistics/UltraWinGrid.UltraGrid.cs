@@ -343,7 +343,9 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Columns.Clear();
                 listas.Clear();
                 BuildViewColumns();
-                if (enlace == null) enlace = new Enlace(this);
+                // bound again to the same data (a fill added a column), the grid listens to it anew: the view does too, after it,
+                // so the grid sees a change first (a clear drops the pending new row's cell edit before the view moves off the row)
+                if (enlace == null) enlace = new Enlace(this); else enlace.DataSource = null;
                 enlace.DataSource = boundList;
                 if (boundList != null) view.DataSource = enlace;
             }

@@ -621,6 +621,8 @@ namespace WorkShop.Tests
         /// Mantenimiento de clientes from the main window, Nuevo: a name, a phone with its type typed (CASA), Ctrl+Enter, an
         /// e-mail being typed and F9 with its cell still in edit: the form (KeyPreview) saves the customer with the phone and its type.
         /// Before it, F9 and F8 with an address cell in edit go on the same way, and F12 closes the window at the end.
+        /// Then, after a saved customer recalled with F4: one saved with F9 from the e-mail grid's empty new row (no error
+        /// box), and the next one saved with its e-mail.
         /// </summary>
         [Fact]
         public void F9EnUnaCeldaEnEdicionGuardaElClienteConSuTelefono()
@@ -646,14 +648,44 @@ namespace WorkShop.Tests
                     GrillaUsuarioTests.Escribir("CALLE 7");
                     GrillaUsuarioTests.Tecla(k);
                 }
-                nuevo(apellido);
-                GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
-                GrillaUsuarioTests.Escribir("9" + new Random().Next(1000000, 9999999)); GrillaUsuarioTests.Tecla(Keys.Return);
-                GrillaUsuarioTests.Escribir("CASA"); GrillaUsuarioTests.Tecla(Keys.Return);
-                GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
+                // a customer with a phone (CASA), and Ctrl+Enter into the e-mail grid's new row
+                Action<string> conTelefono = a =>
+                {
+                    nuevo(a);
+                    GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
+                    GrillaUsuarioTests.Escribir("9" + new Random().Next(1000000, 9999999)); GrillaUsuarioTests.Tecla(Keys.Return);
+                    GrillaUsuarioTests.Escribir("CASA"); GrillaUsuarioTests.Tecla(Keys.Return);
+                    GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
+                };
+                conTelefono(apellido);
                 GrillaUsuarioTests.Escribir("ana");
                 GrillaUsuarioTests.Tecla(Keys.F9);
                 Assert.Empty(d.Errores);
+                // a saved customer recalled (F4), Nuevo, a customer saved from the e-mail grid's empty new row, then one with an e-mail
+                string recuperado = NuevoCliente("R" + Unico());
+                Valor("insert into taller.clientecorreoelectronico (clienteid, correoelectronico, tipo) values (:c, 'r@taller.hn', 'PERSONAL')", "c", recuperado);
+                d.AlAbrir = dialogo =>
+                {
+                    if (!(dialogo is frmClienteBuscar)) return;
+                    cBuscarCliente buscar = Campo<cBuscarCliente>(dialogo, "cBuscarCliente1");
+                    buscar.osCliente.CheckedIndex = 0;
+                    buscar.txtCliente.Text = recuperado;
+                    buscar.cmdBuscarCliente_Click(null, EventArgs.Empty);
+                    Clic(dialogo, "cmdAceptar_Click");
+                };
+                GrillaUsuarioTests.Tecla(Keys.F4);
+                conTelefono(apellido + "V");
+                GrillaUsuarioTests.Tecla(Keys.F9);
+                Assert.DoesNotContain(d.Vistos, v => v.StartsWith("Data Error"));
+                conTelefono(apellido + "E");
+                GrillaUsuarioTests.Escribir(apellido + "E@taller.hn"); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Escribir("PERSONAL"); GrillaUsuarioTests.Tecla(Keys.Return);
+                GrillaUsuarioTests.Tecla(Keys.Control | Keys.Return);
+                GrillaUsuarioTests.Tecla(Keys.F9);
+                Assert.Empty(d.Errores);
+                Assert.Equal(1L, Valor("select count(*) from taller.cliente where apellido1 = :a", "a", apellido + "V"));
+                Assert.Equal("PERSONAL", Valor("select tipo from taller.clientecorreoelectronico join taller.cliente using (clienteid) where apellido1 = :a and correoelectronico = :e",
+                                               "a", apellido + "E", "e", apellido + "E@taller.hn"));
                 GrillaUsuarioTests.Tecla(Keys.F12);
                 Assert.True(frm.IsDisposed);
             }
