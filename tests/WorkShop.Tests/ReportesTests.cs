@@ -494,8 +494,13 @@ namespace WorkShop.Tests
                 }
                 // the mechanic's detail opened, closed and opened again (double clicks on its selector): each group once, the same figures
                 DataGridViewRow filaMecanico = vista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["nombre"].FormattedValue) == "MEC" + u + " HILO");
-                System.Drawing.Rectangle selector = vista.GetCellDisplayRectangle(-1, filaMecanico.Index, false);
-                for (int vez = 0; vez < 3; vez++) GrillaUsuarioTests.Clic(vista, new System.Drawing.Point(selector.X + selector.Width / 2, selector.Y + selector.Height / 2), true);
+                for (int vez = 0; vez < 3; vez++)
+                {
+                    // the row found anew each time: the detail opened below narrows the grid
+                    vista.FirstDisplayedScrollingRowIndex = filaMecanico.Index;
+                    System.Drawing.Rectangle selector = vista.GetCellDisplayRectangle(-1, filaMecanico.Index, false);
+                    GrillaUsuarioTests.Clic(vista, new System.Drawing.Point(selector.X + selector.Width / 2, selector.Y + selector.Height / 2), true);
+                }
                 DataGridView detalle = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEstadisticasOT").Controls.OfType<TabControl>().First().TabPages[0].Controls.OfType<DataGridView>().First();
                 Assert.Equal("MANO DE OBRA 300,REPUESTOS 0", string.Join(",", detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["descripcion"].Value + " " + Convert.ToDecimal(r.Cells["montoanual"].Value).ToString("0"))));
                 Assert.Equal(0, ajenos);
