@@ -575,7 +575,8 @@ namespace Galnelin.WorkShop.CCatalogo
 			{
 				// Restricts the dropdown to the row's current group before the subgroup cell opens
 				// for editing.
-				CargarComboSubGrupo(System.Convert.ToInt32(grdData.ActiveRow.Cells["descripcion_grupo"].Value));
+				if(grdData.ActiveRow.Cells["descripcion_grupo"].Value!=null && grdData.ActiveRow.Cells["descripcion_grupo"].Value!=System.DBNull.Value)
+					CargarComboSubGrupo(System.Convert.ToInt32(grdData.ActiveRow.Cells["descripcion_grupo"].Value));
 			}
 		}
 		
@@ -612,10 +613,11 @@ namespace Galnelin.WorkShop.CCatalogo
 							MessageBox.Show("Se han guardado los cambios satisfactoriamente!","GALNELIN",MessageBoxButtons.OK,MessageBoxIcon.Information);
 							subgrupoidoriginal="";
 						}
-						catch(Exception)
+						catch(Exception ex)
 						{
-							MessageBox.Show("Se han guardado los cambios satisfactoriamente!","GALNELIN",MessageBoxButtons.OK,MessageBoxIcon.Information);
+							MessageBox.Show("No se pudieron guardar los cambios: " + ex.Message,"GALNELIN",MessageBoxButtons.OK,MessageBoxIcon.Error);
 							subgrupoidoriginal="";
+							e.Cancel=true;
 						}
 					}
 				}
