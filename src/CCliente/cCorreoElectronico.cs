@@ -231,9 +231,9 @@ namespace Galnelin.WorkShop.CCliente {
 			grdData.ActiveCell = row.Cells["correoelectronico"];
 			grdData.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
 
-			// The type list is reloaded from the types already stored on each entry, so Connection
-			// must be set before the grid gets focus.
-			Devart.Data.PostgreSql.PgSqlDataAdapter dataAdapter = new Devart.Data.PostgreSql.PgSqlDataAdapter("SELECT DISTINCT tipo FROM taller.clientecorreoelectronico;", this.pscConnection);
+			// The type list is reloaded on each entry from taller.tipocorreo and the types already
+			// stored, so Connection must be set before the grid gets focus.
+			Devart.Data.PostgreSql.PgSqlDataAdapter dataAdapter = new Devart.Data.PostgreSql.PgSqlDataAdapter("SELECT tipo FROM taller.tipocorreo UNION SELECT tipo FROM taller.clientecorreoelectronico;", this.pscConnection);
 			dataAdapter.Fill(dsClienteUtilidades1, "clientecorreoelectronico_tipo");
 		}
 
