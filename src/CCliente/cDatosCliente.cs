@@ -150,7 +150,7 @@ namespace Galnelin.WorkShop.CCliente
         }
         /// <summary>
         /// Copies the entered fields into the only customer row. It reuses row 0 when one exists,
-        /// and sets clienteid only on a newly created row.
+        /// and sets clienteid to the current code on either row.
         /// </summary>
         private void DataCliente()
         {
@@ -164,6 +164,7 @@ namespace Galnelin.WorkShop.CCliente
             else
             {
                 crow = (dsCliente.clienteRow)this.dsCliente1.cliente.Rows[0];
+                crow.clienteid = this.txtCodigo.Text;
             }
 
 
@@ -177,7 +178,8 @@ namespace Galnelin.WorkShop.CCliente
             crow.nombre_empresa = this.txtNombreEmpresa.Text;            
             crow.es_empresa = this.esEmpresa;
             
-            this.dsCliente1.cliente.AddclienteRow(crow);
+            if (crow.RowState == System.Data.DataRowState.Detached)
+                this.dsCliente1.cliente.AddclienteRow(crow);
             // AcceptChanges leaves row 0 in the Unchanged state.
             this.dsCliente1.cliente.Rows[0].AcceptChanges();            
 
