@@ -333,7 +333,7 @@ namespace Galnelin.WorkShop.CCliente
         }
 
         /// <summary>
-        /// Returns the name of the first other grid row whose phone equals telefono, or "" when
+        /// Returns the tipo of the first other grid row whose phone equals telefono, or "" when
         /// there is none.
         /// </summary>
         private string contacto(string telefono)
@@ -351,13 +351,13 @@ namespace Galnelin.WorkShop.CCliente
                         ugr.Cells["telefono"].Value.ToString() == telefono)
                     {
                         this.esContacto = true;
-                        return ugr.Cells["nombre"].Value.ToString() + " " + ugr.Cells["apellido"].Value.ToString();
+                        return ugr.Cells["tipo"].Value.ToString();
                     }
                     else if (ugr.Cells["telefono"].Value.ToString().Trim(charsToRemove) != "" &&
                         ugr.Cells["telefono"].Value.ToString() == telefono)
                     {
                         this.esContacto = true;
-                        return ugr.Cells["nombre"].Value.ToString() + " " + ugr.Cells["apellido"].Value.ToString();
+                        return ugr.Cells["tipo"].Value.ToString();
                     }
 
                 }
