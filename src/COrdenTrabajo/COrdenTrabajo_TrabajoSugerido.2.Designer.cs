@@ -78,7 +78,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo{
                     {
                         _ErrorCell = e.Cell;
                         e.Cancel = true;
-                        break;
+                        return;
                     }
                     else
                     {
@@ -203,6 +203,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo{
                                                                     UserActual,
                                                                     soSucursal.NumSucursal))
                                     {
+                                        tSugerido.Precio = precioOriginal;
                                         e.Cancel = true;
                                         this._ErrorCell = e.Cell;
                                     }
@@ -436,7 +437,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo{
             {
                 if (row.Activation == Infragistics.Win.UltraWinGrid.Activation.NoEdit)
                     continue;
-                if (row.Cells["codigoproducto"].Value.ToString().Trim() == pCodigoProducto)
+                if (row == this.grdTrabajoSugerido.ActiveRow || row.Cells["codigoproducto"].Value.ToString().Trim() == pCodigoProducto)
                     numeroRepetido++;
             }
             if (numeroRepetido > 1)
