@@ -424,6 +424,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
         private void CrearServicioMapper( HojaInspeccion_ServicioMapper sMapper )
         {
+            this.ArregloCantidades.Clear();
             foreach ( dsInspeccion.t_hojainspeccion_servicioRow servicioRow in dsInspeccion1.t_hojainspeccion_servicio.Rows )
             {
                 sMapper.Add(servicioRow.servicioid);
@@ -510,7 +511,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 aDetalleCotizacion.Sucursal = sSucursal;
                 aDetalleCotizacion.Producto = aProducto;
                 Inventario inv = new Inventario(psConnection);
-                inv.RecuperarRegistro( aOrdenTrabajoDetalle.CodigoProducto, this.sSucursal );
+                inv.RecuperarRegistro( dr.GetString(1), this.sSucursal );
                 
                 bool EsMenudeo = false;
                 Sucursal aSucursal = new Sucursal(psConnection);
@@ -580,7 +581,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 aDetalleCotizacion.Sucursal = sSucursal;
                 aDetalleCotizacion.Producto = aProducto;
                 Inventario inv = new Inventario(psConnection);
-                inv.RecuperarRegistro( aOrdenTrabajoDetalle.CodigoProducto, this.sSucursal );
+                inv.RecuperarRegistro( dr.GetString(1), this.sSucursal );
                 
                 bool EsMenudeo = false;
                 Sucursal aSucursal = new Sucursal(psConnection);
