@@ -123,7 +123,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                     {
                         // The cast assumes the cell holds an int; another type throws
                         // InvalidCastException, which this catch does not handle.
-                        if ((int)e.NewValue <= 0)
+                        if (e.NewValue == DBNull.Value || (int)e.NewValue <= 0)
                         {
                             e.Cancel = true;
                             AlertasSistema.Error("Cantidad no puede ser cero!");
@@ -231,7 +231,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                     }
                     // Leaving the switch here keeps any cancel set by the promotion checks and
                     // skips repricing.
-                    if (bReturn) break;
+                    if (bReturn || e.Cancel) break;
 
 
                     if (otDetalle.Producto != null)
@@ -322,8 +322,13 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                         break;
                     }
 
-                    // otDetalle.Producto must be set here; the price branch guards against null
-                    // but this one does not.
+                    // Without a product on the detail the discount edit is rejected, as in the
+                    // price branch.
+                    if (otDetalle.Producto == null)
+                    {
+                        e.Cancel = true;
+                        break;
+                    }
                     if (EsEspecial(otDetalle.Producto.CodigoProducto) == false)
                     {
 
@@ -559,7 +564,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             }
             Devart.Data.PostgreSql.PgSqlCommand comando = new Devart.Data.PostgreSql.PgSqlCommand("SELECT especial FROM producto WHERE codigoproducto = :codigoproducto;", this.pscConnection);
             comando.Parameters.Add("codigoproducto", Devart.Data.PostgreSql.PgSqlType.Char).Value = CodigoProducto;
-            if (Convert.ToBoolean(comando.ExecuteScalar()))
+            object especial = comando.ExecuteScalar();
+            if (especial != DBNull.Value && Convert.ToBoolean(especial))
             {
                 return true;
             }
