@@ -989,7 +989,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                                                                     UltraGridRow row = grdDetalle.Rows[miRow];
                                                                     if (row.Activation == Activation.NoEdit)
                                                                     {
-                                                                        if (Convert.ToInt32(grdDetalle.Rows[miRow].Cells["fila_padre_ordentrabajodetalleid"].Value) == OrdenTrabajoDetalleID)
+                                                                        if (grdDetalle.Rows[miRow].Cells["fila_padre_ordentrabajodetalleid"].Value != null && grdDetalle.Rows[miRow].Cells["fila_padre_ordentrabajodetalleid"].Value != DBNull.Value && Convert.ToInt32(grdDetalle.Rows[miRow].Cells["fila_padre_ordentrabajodetalleid"].Value) == OrdenTrabajoDetalleID)
                                                                         {
                                                                             try
                                                                             {
