@@ -123,6 +123,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             catch (GalnelinException)
             {
                 row.CancelUpdate();
+                this.otDetalle = otDetalleB;
+                grdDetalle.EventManager.SetEnabled(GridEventIds.InitializeRow, true);
                 return;
             }
 
@@ -255,6 +257,10 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
                         fila.Delete(false);
                     }
+                    else
+                    {
+                        txn.Rollback();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -295,6 +301,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             catch (GalnelinException)
             {
                 row.CancelUpdate();
+                this.otDetalle = otDetalleB;
                 return;
             }
 
@@ -332,7 +339,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 && tCliente == TipoFacturacion.Credito)
             {
                 if (e.Cells["objeto_promocion"].Value != null &&
-                    e.Cells["objeto_promocion"].Value != DBNull.Value && e.Cells["tipo"].Value != "C")
+                    e.Cells["objeto_promocion"].Value != DBNull.Value && !"C".Equals(e.Cells["tipo"].Value))
                 {
                     foreach (Promocion promo in
                         ((BolsonProductoEnPromocion.ProductoConfiguracionPromocion) e.Cells["objeto_promocion"]
@@ -401,6 +408,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             }
             catch (Exception e)
             {
+                grdDetalle.EventManager.SetEnabled(GridEventIds.InitializeRow, true);
+                grdDetalle.EventManager.SetEnabled(GridEventIds.BeforeCellUpdate, true);
             }
         }
 
