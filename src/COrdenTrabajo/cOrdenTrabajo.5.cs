@@ -106,10 +106,10 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             #region F2
             else if (e.KeyCode == System.Windows.Forms.Keys.F2)
             {
-                if (grdDetalle.ActiveRow != null)
+                if (grdDetalle.ActiveRow != null && grdDetalle.ActiveCell != null)
                 {
-                    // ActiveRow is checked but ActiveCell is not, so F2 on a row that has no
-                    // active cell dereferences null.
+                    // Both ActiveRow and ActiveCell are checked, so F2 on a row that has no
+                    // active cell does nothing.
                     switch (grdDetalle.ActiveCell.Column.Key)
                     {
                         case "codigoproducto":
@@ -360,6 +360,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             foreach (UltraGridRow row in e.Rows)
             {
                 int iCantidaEntregada = 0;
+                if (row.Cells["ordentrabajodetalleid"].Value == DBNull.Value)
+                    continue;
                 iCantidaEntregada = CantidadEntregada(Convert.ToInt32(row.Cells["ordentrabajoid"].Value), Convert.ToInt32(row.Cells["ordentrabajodetalleid"].Value));
 
 
@@ -530,16 +532,18 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             try
             {
                 ServicioAsociado temp;
-                PgSqlDataReader dr = cComando.ExecuteReader();
-                while (dr.Read())
+                using (PgSqlDataReader dr = cComando.ExecuteReader())
                 {
-                    bCont = true;
-                    temp = new ServicioAsociado();
-                    temp.CodigoProducto_B = sCodigoProducto.Trim();
-                    temp.Cantidad_B = 1;
-                    temp.CodigoProducto_R = dr.GetString(0).Trim();
-                    temp.Cantidad_R = dr.GetInt32(1);
-                    combo.Add(temp);
+                    while (dr.Read())
+                    {
+                        bCont = true;
+                        temp = new ServicioAsociado();
+                        temp.CodigoProducto_B = sCodigoProducto.Trim();
+                        temp.Cantidad_B = 1;
+                        temp.CodigoProducto_R = dr.GetString(0).Trim();
+                        temp.Cantidad_R = dr.GetInt32(1);
+                        combo.Add(temp);
+                    }
                 }
                 // Adding a code that is already in hCombos throws. This stays safe because
                 // CheckForCombo only calls this after checking Contains.
@@ -793,12 +797,13 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             try
             {
                 // If the product cannot be loaded, the new row is dropped and nothing is added. In
-                // that case otDetalle is not put back and keeps the empty object.
+                // that case otDetalle is put back before returning.
                 otDetalle.Producto = pCache.Get(sCodigo, true);
             }
             catch (GalnelinException)
             {
                 urNewRow.CancelUpdate();
+                otDetalle = temp;
                 return;
             }
 
