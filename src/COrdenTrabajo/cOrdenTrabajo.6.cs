@@ -34,7 +34,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
         {
             // The shared detail object is swapped for a fresh one and restored at the end, so
             // adding a child line does not overwrite the detail the caller is working on. An
-            // unknown code returns early and leaves the fresh object in place.
+            // unknown code returns early after restoring the previous object.
             OrdenTrabajoDetalle otDetalleAnterior = otDetalle;
 
             otDetalle = new OrdenTrabajoDetalle(this.pscConnection);
@@ -52,6 +52,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             catch (GalnelinException)
             {
                 oRow.CancelUpdate();
+                otDetalle = otDetalleAnterior;
                 return;
             }
 
