@@ -92,9 +92,9 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 				// Subtotal is quantity times the price net of the per-unit discount. For example,
 				// 3 × (100 − 10) = 270. It is computed here because the query does not return it.
 				drproducto.subtotal=drproducto.cantidad * (drproducto.precio-drproducto.descuento);
-				// The delivered-quantity function is given the work order id, not the line id, so
-				// every line receives the same scalar result.
-				cmdCantidadEntregada.Parameters["value"].Value = pOrdentrabajoID;
+				// The delivered-quantity function is given the line id, so each line receives
+				// its own scalar result.
+				cmdCantidadEntregada.Parameters["value"].Value = drproducto.ordentrabajodetalleid;
 				drproducto.cantidadentregada = Convert.ToInt32(cmdCantidadEntregada.ExecuteScalar());
 			}
 			
