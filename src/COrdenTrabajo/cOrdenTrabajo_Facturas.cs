@@ -123,6 +123,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             // Fill appends to existing rows, so clearing first keeps rows of a previously loaded
             // order out of the grid.
             this.dsFacturacion1.Clear();
+            NumFacSele = "";
 
             sqlSelect =
                             @"SELECT 
@@ -390,10 +391,10 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 objControl.Refresh();
             }
 
-            // Only the row count is checked. The invoice voided is whichever number
-            // grdFacturas_AfterRowActivate last put in NumFacSele, not necessarily the highlighted
-            // row.
-            if (grdFacturas.Rows.Count == 0)
+            // The row count and a stored number are checked. The invoice voided is whichever number
+            // grdFacturas_AfterRowActivate last put in NumFacSele since the last load, not
+            // necessarily the highlighted row.
+            if (grdFacturas.Rows.Count == 0 || NumFacSele == "")
             {
                 MessageBox.Show("Nada que anular!!");
                 return;
@@ -457,13 +458,13 @@ namespace Galnelin.WorkShop.COrdenTrabajo
         }
 
         /// <summary>
-        /// Uses the order id and invoice number captured on row activation, not the active row. No
+        /// Uses the current order id and the invoice number captured on row activation, not the active row. No
         /// event is raised after voiding, unlike adding and removing.
         /// </summary>
         private void AnularFactura()
         {
             PgSqlCommand cmdAnularFactura = new PgSqlCommand("select * from taller.sp_anular_factura_taller ( :ordentrabajoid , :numerofactura )", this.pscConnection);
-            cmdAnularFactura.Parameters.Add("ordentrabajoid", PgSqlType.Integer).Value = OrdTraSele;
+            cmdAnularFactura.Parameters.Add("ordentrabajoid", PgSqlType.Integer).Value = this.dsOrdenTrabajo1.ordentrabajo[0].ordentrabajoid;
             cmdAnularFactura.Parameters.Add("numerofactura", PgSqlType.VarChar).Value = NumFacSele;
 
             PgSqlTransaction myTrans = this.pscConnection.BeginTransaction();
