@@ -1098,7 +1098,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 // The dialog receives this plain DataSet with columns Codigo and Nombre, not
                 // dsMecanico1.
                 frmAsignarEncargado frm3 = new frmAsignarEncargado(dsMecanicos);
-                if (frm3.ShowDialog(this) == DialogResult.OK)
+                if (frm3.ShowDialog(this) == DialogResult.OK && grdHojaInspeccion.ActiveRow != null)
                 {
 
                     PgSqlCommand cmdUpdMecanico = new PgSqlCommand("UPDATE taller.hojainspeccion SET mecanicoid = :mecanicoid WHERE hojainspeccionid = :hojainspeccionid", pscConnection);
