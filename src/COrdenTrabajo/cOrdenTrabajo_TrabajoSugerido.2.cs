@@ -339,7 +339,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                             //Si flota y esta en promocion y es facturacion por detalle bloquear
                             if (this.ClienteExclusivo > 0 && this.tTipoFacturacion == Tools.TipoFacturacion.Detalle)
                             {
-                                if (row.Cells["objeto_promocion"].Value != null && row.Cells["objeto_promocion"].Value != DBNull.Value && row.Cells["tipo"].Value != "C")
+                                if (row.Cells["objeto_promocion"].Value != null && row.Cells["objeto_promocion"].Value != DBNull.Value && Convert.ToString(row.Cells["tipo"].Value) != "C")
                                 {
                                     foreach (Promocion promocion in p.PromocionesAsociadas)
                                     {
@@ -702,6 +702,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
         private void osOptionSugeridos_ValueChanged(object sender, EventArgs e)
         {
             this.grdTrabajoSugerido.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
+            this.grdTrabajoSugerido.PerformAction(UltraGridAction.ClearAllFilters);
             switch (this.osOptionSugeridos.CheckedIndex)
             {
                 case 1:
@@ -713,7 +714,6 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 case 0:
                     break;
             }
-            this.grdTrabajoSugerido.PerformAction(UltraGridAction.ClearAllFilters);
             this.grdTrabajoSugerido.PerformAction(UltraGridAction.CollapseAllGroupByRows);
             this.grdTrabajoSugerido.PerformAction(UltraGridAction.NextCell);
 
