@@ -96,13 +96,12 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
                     e.Cell.Row.Cells["descripcion"].Value = tSugerido.pProducto.Descripcion;
                     e.Cell.Row.Cells["unidadventa"].Value = tSugerido.pProducto.UnidadVenta;
-                    // The suggested-quantity cell starts at one sale unit, while
-                    // tSugerido.CantidadSugerida below is set to 1. The two agree only when
-                    // UnidadVenta is 1, until the quantity cell is edited and copied across.
+                    // The suggested-quantity cell starts at one sale unit, and
+                    // tSugerido.CantidadSugerida below is set to the same value.
                     e.Cell.Row.Cells["cantidadsugerida"].Value = tSugerido.pProducto.UnidadVenta;
                     e.Cell.Row.Cells["cantidadautorizada"].Value = 0;
 
-                    tSugerido.CantidadSugerida = 1;
+                    tSugerido.CantidadSugerida = Convert.ToInt32(tSugerido.pProducto.UnidadVenta);
                     tSugerido.CantidadAutorizada = 0;
                     // A row that came from the database as Select becomes Insert once its product
                     // changes. Rows already marked Insert or Update keep their state.
@@ -126,8 +125,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
                     // A credit customer whose price list covers this product gets that price and
                     // discount with both locked and shown in green-yellow. The return leaves the
-                    // handler at once, so promotions, credit discounts, combo checks, totals and
-                    // the save further down are all skipped for this row.
+                    // handler after the row total, the edit-mode events and the save, so
+                    // promotions, credit discounts and combo checks further down are skipped.
                     if (!string.IsNullOrEmpty(sCuentaCredito))
                     {
                         var cCliente = new Galnelin.Core.ClienteCredito(pscConnection);
@@ -151,6 +150,11 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                                 e.Cell.Row.Cells["descuento"].Activation = Activation.ActivateOnly;
                                 e.Cell.Row.Cells["precio"].Appearance.BackColor = Color.GreenYellow;
                                 e.Cell.Row.Cells["descuento"].Appearance.BackColor = Color.GreenYellow;
+                                CalcularTotalRow(e.Cell.Row);
+                                grdTrabajoSugerido.EventManager.SetEnabled(Infragistics.Win.UltraWinGrid.GridEventIds.AfterExitEditMode, true);
+                                grdTrabajoSugerido.EventManager.SetEnabled(Infragistics.Win.UltraWinGrid.GridEventIds.AfterEnterEditMode, true);
+                                if (tSugerido.OperacionSql == Galnelin.Core.Tools.OperacionSql.Update)
+                                    SaveRow(e.Cell.Row);
                                 return;
                             }
                         }
@@ -279,12 +283,11 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                         (new SistemaLealtad.Clases.Promocion(this.pscConnection).HayPromoHabAplicaTodosLosClientes(soSucursal.NumSucursal))
                     {
                         // Promotions apply only when a promotion object was stored, and never to
-                        // rows of type "C". This and the copy further down compare against "C"
-                        // with !=, which on two object references is a reference test rather than
-                        // a string comparison.
+                        // rows of type "C". This and the copy further down compare the cell's
+                        // text against "C".
                         if (e.Cell.Row.Cells["objeto_promocion"].Value != null
                         && e.Cell.Row.Cells["objeto_promocion"].Value != DBNull.Value
-                            && e.Cell.Row.Cells["tipo"].Value != (Object)"C")
+                            && Convert.ToString(e.Cell.Row.Cells["tipo"].Value) != "C")
                         {
                             foreach (SistemaLealtad.Clases.Promocion cPromocion in ((SistemaLealtad.Clases.BolsonProductoEnPromocion.ProductoConfiguracionPromocion)
                                                     e.Cell.Row.Cells["objeto_promocion"].Value).PromocionesAsociadas)
@@ -303,7 +306,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                                         PgSqlCommand conn_Cliente = new PgSqlCommand("select * from autorizaciones_precio.sp_devuelve_precio_costo_producto ( :codigoproducto, :sucursal )", pscConnection);
                                         conn_Cliente.Parameters.Add("codigoproducto", PgSqlType.VarChar).Value = e.Cell.Value;
                                         conn_Cliente.Parameters.Add("sucursal", PgSqlType.VarChar).Value = soSucursal.NumSucursal;
-                                        decimal PrecioLiquidacion = Math.Round(Convert.ToDecimal(conn_Cliente.ExecuteScalar())
+                                        object CostoLiquidacion = conn_Cliente.ExecuteScalar();
+                                        decimal PrecioLiquidacion = Math.Round(Convert.ToDecimal(CostoLiquidacion == DBNull.Value ? null : CostoLiquidacion)
                                                                     * (1.0M + (Convert.ToDecimal(cPromocion.Porcentaje_Utilidad_Adicional_Producto_En_Liquidacion) / Convert.ToDecimal(100)))
                                                                     , 2);
                                         e.Cell.Row.Cells["precio"].Value = PrecioLiquidacion;
@@ -566,7 +570,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                     {
                         if (e.Cell.Row.Cells["objeto_promocion"].Value != null
                             && e.Cell.Row.Cells["objeto_promocion"].Value != DBNull.Value
-                            && e.Cell.Row.Cells["tipo"].Value != (object)"C")
+                            && Convert.ToString(e.Cell.Row.Cells["tipo"].Value) != "C")
                         {
                             foreach (SistemaLealtad.Clases.Promocion cPromocion in ((SistemaLealtad.Clases.BolsonProductoEnPromocion.ProductoConfiguracionPromocion)
                                                                                     e.Cell.Row.Cells["objeto_promocion"].Value).PromocionesAsociadas)
