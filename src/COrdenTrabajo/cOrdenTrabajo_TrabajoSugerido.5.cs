@@ -97,12 +97,17 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             resultado = command.ExecuteReader();
 
             decimal lPorcentajeRetencion = 0;
-            if (resultado.Read())
+            try
             {
-                lPorcentajeRetencion = resultado.GetDecimal(0);
+                if (resultado.Read())
+                {
+                    lPorcentajeRetencion = resultado.GetDecimal(0);
+                }
             }
-
-            resultado.Close();
+            finally
+            {
+                resultado.Close();
+            }
 
             return lPorcentajeRetencion;
         }
