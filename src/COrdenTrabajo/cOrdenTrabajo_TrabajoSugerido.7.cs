@@ -247,12 +247,12 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 				int id = 0;
 				foreach (UltraGridRow r in grdTrabajoSugerido.Rows)
 				{
+					// The counter advances for every row, even rows skipped below, so that
+					// id - 1 stays equal to the row's position when the changes come back from
+					// the quick quote tool.
+					id++;
 					if (r.Cells["codigoproducto"].Value != DBNull.Value)
 					{
-						// The counter advances for every row with a product code, even rows
-						// skipped below, so that id - 1 stays equal to the row's position when the
-						// changes come back from the quick quote tool.
-						id++;
 						// Rows already moved into the work order are not offered to the quick
 						// quote tool. A null flag counts as not yet in the work order.
 						if (r.Cells["en_ordentrabajo"].Value == DBNull.Value || (bool) r.Cells["en_ordentrabajo"].Value == false)
@@ -326,6 +326,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 							}
 							catch (Exception doe)
 							{
+								psTransaction.Rollback();
 								AlertasSistema.Error("Error al guardar trabajos sugeridos desde Cotizador Rapido...");
 							}
 						}
