@@ -70,7 +70,9 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             }
             catch (Exception)
             {
-                // On failure, such as null cells, the method returns with events still disabled.
+                // On failure, such as null cells, the events are enabled again before returning.
+                grdTrabajoSugerido.EventManager.SetEnabled(GridEventIds.RowUpdating, true);
+                grdTrabajoSugerido.EventManager.SetEnabled(GridEventIds.CellChange, true);
                 return;
             }
         }
