@@ -35,8 +35,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 try
                 {
                     Galnelin.Core.Taller.TrabajoSugerido sugerencia = new Galnelin.Core.Taller.TrabajoSugerido(pscConnection);
-                    // If the record is not found, nothing is committed, the open transaction is
-                    // left as is, and the row stays in the grid.
+                    // If the record is not found, the transaction is rolled back and the row
+                    // stays in the grid.
                     if (sugerencia.RecuperarRegistro((int)fila.Cells["trabajosugeridoid"].Value))
                     {
                         sugerencia.BorrarRegistro();
@@ -46,6 +46,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                         // delete keeps the row visible.
                         fila.Delete(false);
                     }
+                    else
+                        transation.Rollback();
                 }
                 catch (Exception Ex)
                 {
@@ -92,6 +94,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
             }
             catch (Exception)
             {
+                grdTrabajoSugerido.EventManager.SetEnabled(GridEventIds.RowUpdating, true);
+                grdTrabajoSugerido.EventManager.SetEnabled(GridEventIds.CellChange, true);
              
             }
 
@@ -125,6 +129,7 @@ namespace Galnelin.WorkShop.COrdenTrabajo
 
                     Combos.Add(sa);
                 }
+                Datos.Close();
 
                 // Products with no components are not cached, so every check on them queries the
                 // database again.
@@ -157,7 +162,6 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                 if (tSugerido.iTipoPrecioAcordado == 0)
                     tSugerido.iTipoPrecioAcordado = ((DataSets.dsOrdenTrabajo.ordentrabajoRow)dsOrdenTrabajo1.ordentrabajo.Rows[0]).tipocliente;
 
-                PgSqlTransaction transaction = pscConnection.BeginTransaction();
                 tSugerido.CodigoProducto = Convert.ToString(fila.Cells["codigoproducto"].Value).Trim();
                 tSugerido.Descripcion = Convert.ToString(fila.Cells["descripcion"].Value).Trim();
                 tSugerido.CantidadSugerida = (int)fila.Cells["cantidadsugerida"].Value;
@@ -186,7 +190,19 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                     bInsert = true;
                 }
 
-                if (tSugerido.SalvarBaseDatos(transaction))
+                PgSqlTransaction transaction = pscConnection.BeginTransaction();
+                bool bSalvado;
+                try
+                {
+                    bSalvado = tSugerido.SalvarBaseDatos(transaction);
+                }
+                catch
+                {
+                    transaction.Rollback();
+                    throw;
+                }
+
+                if (bSalvado)
                 {
                     transaction.Commit();
                     if (bInsert)
@@ -240,9 +256,10 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                     // components is never marked or saved here.
                     if (!bSave)
                     {
-                        // A quantity of zero is saved as 1. The grid cell itself keeps its value.
+                        // A quantity of zero is saved as 1, and the grid cell is set to 1 to match.
                         if ((int)uCell.Row.Cells["cantidadsugerida"].Value == 0)
                         {
+                            uCell.Row.Cells["cantidadsugerida"].Value = 1;
                             tSugerido.CantidadSugerida = 1;
                         }
                         else
