@@ -172,7 +172,10 @@ where pp.promocionid = :promocionid";
 						if ( dr.Read() )
 						{
 							iCantidadPromociones ++;
-							dGranTotal += dr.GetDecimal(0);
+							if ( !dr.IsDBNull(0) )
+							{
+								dGranTotal += dr.GetDecimal(0);
+							}
 						}
 						
 						dr.Close();
@@ -436,6 +439,7 @@ where pp.promocionid = :promocionid";
 			//
 			// Ahora añadimos todos los servicios seleccionados a la hoja de inspeccion
 			//
+			this.ArregloCantidades.Clear();
 			foreach (Galnelin.WorkShop.DataSets.dsInspeccion.t_hojainspeccion_servicioRow nuevaLinea in this.dsInspeccion1.t_hojainspeccion_servicio.Rows)
 			{
 				sMapper.Add ( nuevaLinea.servicioid );
@@ -527,7 +531,10 @@ where pp.promocionid = :promocionid";
 				{
 					throw new Exception ("El objeto transaccion es nulo");
 				}
-				crTallerODetalle.SalvarBaseDatos ( this.psTrans );
+				if ( !crTallerODetalle.SalvarBaseDatos ( this.psTrans ) )
+				{
+					throw new Exception ( "\nNo se pudo salvar el producto en el detalle de orden de trabajo : " + strCodigoProducto + ", error: " + crTallerODetalle.Message );
+				}
 				
 				arregloOT.Add ( crTallerODetalle );
 			}
