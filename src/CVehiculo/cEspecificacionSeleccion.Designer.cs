@@ -770,7 +770,7 @@ namespace Galnelin.WorkShop.CVehiculo
                     myCommand.Parameters.Add("marca", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = mc.ExecuteScalar().ToString();
                 }
                 // pre-llenar version
-                if (cbxVersion.Value == null)
+                if (cbxVersion.Value == null || cbxVersion.Value == System.DBNull.Value)
                 {
                     try
                     {
@@ -897,7 +897,7 @@ namespace Galnelin.WorkShop.CVehiculo
                     Devart.Data.PostgreSql.PgSqlDataReader myInnerReader = myCommand2.ExecuteReader();
 
                     int i = 0;
-                    if (cbxAnio.Value != null)
+                    if (cbxAnio.Value != null && cbxAnio.Value != System.DBNull.Value)
                     {
                         i = (int)cbxAnio.Value;
                     }
@@ -908,6 +908,8 @@ namespace Galnelin.WorkShop.CVehiculo
                     {
                         cbxAnio.Items.Add(myInnerReader.GetInt32(0));
                     }
+
+                    myInnerReader.Close();
 
                     if (i > 0)
                     {
@@ -1021,6 +1023,8 @@ namespace Galnelin.WorkShop.CVehiculo
                         cbxTipo.Items.Add(myInnerReader.GetString(0));
                     }
 
+                    myInnerReader.Close();
+
                     // clear texto
                     txtEspecs.Text = cbxMarca.Text + " " + cbxVersion.Text + " " + cbxAnio.Text;
                 }
@@ -1057,7 +1061,7 @@ namespace Galnelin.WorkShop.CVehiculo
             {
                 Devart.Data.PostgreSql.PgSqlDataAdapter myAdapter = new Devart.Data.PostgreSql.PgSqlDataAdapter("SELECT * FROM taller.modelo WHERE anio = :anio " +
                                 "AND marcaid = :marcaid ", pscConnection);
-                myAdapter.SelectCommand.Parameters.Add("anio", Devart.Data.PostgreSql.PgSqlType.Int).Value = (int)cbxAnio.Value;
+                myAdapter.SelectCommand.Parameters.Add("anio", Devart.Data.PostgreSql.PgSqlType.Int).Value = Convert.ToInt32(cbxAnio.Value);
                 myAdapter.SelectCommand.Parameters.Add("marcaid", Devart.Data.PostgreSql.PgSqlType.Int).Value = marcaid;
 
                 try
