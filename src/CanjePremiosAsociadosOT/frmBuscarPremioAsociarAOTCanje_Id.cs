@@ -153,7 +153,8 @@ namespace Galnelin.WorkShop.CanjePremiosAsociadosOT
             }
             // The checks below run on the redemption last loaded by cargar_canje; the text box is
             // not read again.
-            if (canje1 == null || canje1.Recuperado == false)
+            if (canje1 == null || canje1.Recuperado == false || canje1.ProcesadoEnCaja != true || canje1.ContieneServicios != true
+                || cliente == null || !cliente.RecuperarRegistro(canje1.ClienteId))
             {
                 MessageBox.Show("¡No hay Ningun Canje de Premio Seleccionado!",
                                 "Error",
