@@ -63,7 +63,8 @@ namespace Galnelin.WorkShop.Clases
                 // database.
                 pscGetRecord.Parameters.Add("codigoempleado", PgSqlType.VarChar).Value = CodigoEmpleado.Trim();
 
-                PgSqlDataReader pr_tipomovimiento = pscGetRecord.ExecuteReader();
+                using (PgSqlDataReader pr_tipomovimiento = pscGetRecord.ExecuteReader())
+                {
 
                 // No matching row leaves every field, including RegistroRecuperado, with whatever
                 // it held before, so a failed lookup on a reused instance does not clear earlier
@@ -95,6 +96,7 @@ namespace Galnelin.WorkShop.Clases
                     // Sets the flag and the return value together; the flag is never reset to
                     // false anywhere in the class.
                     resultado = RegistroRecuperado = true;
+                }
                 }
             }
             catch (Exception ex)
@@ -130,7 +132,8 @@ namespace Galnelin.WorkShop.Clases
 
                 pscGetRecord.Parameters.Add("mecanico_id", PgSqlType.Int).Value = pMecanico_id;
 
-                PgSqlDataReader pr_tipomovimiento = pscGetRecord.ExecuteReader();
+                using (PgSqlDataReader pr_tipomovimiento = pscGetRecord.ExecuteReader())
+                {
 
                 if (pr_tipomovimiento.Read())
                 {
@@ -153,6 +156,7 @@ namespace Galnelin.WorkShop.Clases
                     Categoria = pr_tipomovimiento.GetString(8);
 
                     resultado = RegistroRecuperado = true;
+                }
                 }
             }
             catch (Exception ex)
