@@ -77,13 +77,19 @@ namespace Core.Clases.Taller
             // Errors go to a message box and are not rethrown, so the caller sees only false.
             try
             {
-                var dr = c.ExecuteReader();
-                recuperadorPropiedades(dr);
-                dr.Close();
+                using (var dr = c.ExecuteReader())
+                {
+                    recuperadorPropiedades(dr);
+                    dr.Close();
+                }
             }
             catch(Exception e)
             {
                 MessageBox.Show("Error al recuperar vehiculo" + e.Message);
+            }
+            finally
+            {
+                c.Dispose();
             }
             return Pro_recuperado;
         }
