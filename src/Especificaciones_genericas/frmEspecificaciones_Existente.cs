@@ -93,9 +93,10 @@ namespace Galnelin.WorkShop.Especificaciones_genericas
         }
 
         private void llenar() {
-            // Runs on every activation, so the labels follow the focused row; it needs at least
-            // one row, since an empty grid gives no focused row to read.
+            // Runs on every activation, so the labels follow the focused row; with an empty grid
+            // there is no focused row to read, so the labels are left as they are.
             dsEspecificacionExistentes.existenteRow currentItem = (dsEspecificacionExistentes.existenteRow)gridView2.GetFocusedDataRow();
+            if (currentItem == null) return;
             lblMarca.Text = currentItem.marca.ToString();
             lblVersion.Text = currentItem.version.ToString();
             lblAnio.Text = currentItem.anio.ToString();
