@@ -710,11 +710,14 @@ this.ResumeLayout(false);
         {
             dsHojaInspeccion1.Clear();
 
-            // A connection passed in directly is not pooled. If it is closed, this reopens from
-            // cpConnections, which is only set in the pooled constructor.
+            // A connection passed in directly is not pooled. If it is closed, a pooled one is
+            // taken again from cpConnections and a supplied one is reopened in place.
             if (pscConnection.State != System.Data.ConnectionState.Open)
             {
-                pscConnection = cpConnections.Open();
+                if (usaPool)
+                    pscConnection = cpConnections.Open();
+                else
+                    pscConnection.Open();
             }
             PgSqlDataAdapter adapter = new PgSqlDataAdapter(
                 "SELECT inspeccionid, descripcion, comentario, posicion_v FROM taller.inspeccion ORDER BY inspeccionid;",
@@ -732,7 +735,9 @@ this.ResumeLayout(false);
                 this.grdInspecciones.DisplayLayout.UIElement.ElementFromPoint(new System.Drawing.Point(e.X, e.Y));
 
             // ElementFromPoint can return null when the pointer is off every element, in which
-            // case GetContext throws a NullReferenceException.
+            // case no tooltip is set.
+            if (fUIElement == null)
+                return;
             UltraGridRow fRow = (UltraGridRow)fUIElement.GetContext(typeof(UltraGridRow));
             if(fRow != null)
             {
@@ -765,8 +770,10 @@ this.ResumeLayout(false);
         /// <param name="e"></param>
         private void grdDetalle_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            // The cast to int assumes the cell holds a value. A cleared cell gives DBNull, and the
-            // cast throws.
+            // The cast to int needs the cell to hold a value. A cleared cell gives DBNull, and the
+            // mapper entry is then left as it was.
+            if (e.Cell.Value == null || e.Cell.Value == DBNull.Value)
+                return;
             if (e.Cell.Column.Key == "tareainspeccionid")
             {
                 ((t_TareaInspeccion)itMapper[e.Cell.Row.Index]).iTareaInspeccionId = (int)e.Cell.Value;                
@@ -797,9 +804,10 @@ this.ResumeLayout(false);
 
         private void grdDetalle_BeforeRowCancelUpdate(object sender, Infragistics.Win.UltraWinGrid.CancelableRowEventArgs e)
         {
-            // Cancelling a pending row also drops its mapper entry. This keeps the entry added in
-            // AfterRowInsert from outliving the row.
-            itMapper.RemoveAt(e.Row.Index);
+            // Cancelling a row that is still being added also drops its mapper entry. This keeps
+            // the entry added in AfterRowInsert from outliving the row.
+            if (e.Row.IsAddRow)
+                itMapper.RemoveAt(e.Row.Index);
         }
 
         /// <summary>
@@ -820,6 +828,7 @@ this.ResumeLayout(false);
                     // The detail table is cleared before loading, so rows from the previous
                     // inspection do not get mixed with the newly selected one.
                     dsHojaInspeccion1.Tables["t_inspeccion_tareainspeccion"].Clear();
+                    itMapper = new Inspeccion_TareaInspeccionMapper(pscConnection);
 
                     // With no active row, ActiveRow is null and the NullReferenceException branch
                     // starts a new record instead.
@@ -881,7 +890,7 @@ this.ResumeLayout(false);
             iInspeccion.Comentario = txtMensaje.Text;
             // A position is required, and the save stops before any transaction is opened. The
             // cast that follows depends on this check.
-            if (cbxPosicion.Value == null || cbxPosicion.Value == DBNull.Value)
+            if (!(cbxPosicion.Value is int))
             {
                 AlertasSistema.Error("Debe asignarle una posicion a la inspección.");
                 return;
