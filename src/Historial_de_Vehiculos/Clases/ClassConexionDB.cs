@@ -6,8 +6,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases
     public static class ClassConexionDB
     {
         /// <summary>
-        /// Returns true when the connection is usable or was replaced; false only after the first
-        /// open and every retry failed. A replacement is written back through ref, so callers must
+        /// Returns true when the connection is usable or was replaced; false when it is null, or after
+        /// the first open and every retry failed. A replacement is written back through ref, so callers must
         /// pass the field they keep using.
         /// </summary>
         public static Boolean ConexionActiva(ref PgSqlConnection pConnection)
@@ -15,8 +15,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases
 
             if (pConnection == null)
             {
-                // A null connection is reported as active even though nothing can be opened.
-                return true;
+                // A null connection is reported as inactive since nothing can be opened.
+                return false;
             }
 
             if (pConnection?.State == System.Data.ConnectionState.Open)
