@@ -19,8 +19,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
             get { return psConnection; }
             set
             {
-                ClassConexionDB.ConexionActiva(ref psConnection);
                 psConnection = value;
+                ClassConexionDB.ConexionActiva(ref psConnection);
             }
         }
 
@@ -130,7 +130,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
                                                                                               :p_usuario
                                                                                             );";
 
-            PgSqlCommand dbCommand = new PgSqlCommand(sql, Pro_PsConnection);
+            PgSqlCommand dbCommand = new PgSqlCommand(sql, p_psConnection);
             dbCommand.Parameters.Add("p_id_contacto", PgSqlType.Int).Value = p_idContacto;
             dbCommand.Parameters.Add("p_id_ficha_ingreso", PgSqlType.Int).Value = p_idFichaIngreso;
             dbCommand.Parameters.Add("p_autoriza", PgSqlType.Int).Value = p_autoriza;
@@ -339,9 +339,10 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
                 @"SELECT * FROM area_servicio.ft_view_clientes_taller_recupera ( :p_id_cliente_taller);";
             PgSqlCommand dbCommand = new PgSqlCommand(sql, Pro_PsConnection);
             dbCommand.Parameters.Add("p_id_cliente_taller", PgSqlType.Int).Value = p_idCliente;
+            PgSqlDataReader dr = null;
             try
             {
-                PgSqlDataReader dr = dbCommand.ExecuteReader();
+                dr = dbCommand.ExecuteReader();
                 if (dr.Read())
                 {
                     Pro_idClienteTaller = dr.GetInt32("id_cliente_taller");
@@ -367,6 +368,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
             }
             catch (Exception ex)
             {
+                if (dr != null) dr.Close();
                 CajaDialogo.Error("Error al recuperar cliente" + ex.Message);
             }
             return Pro_recuperado;
@@ -508,6 +510,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
                     pro_nulo = dr.GetBoolean(2);
                     pro_recuperado = true;
                 }
+                dr.Close();
             }
             catch (Exception Ex)
             {
