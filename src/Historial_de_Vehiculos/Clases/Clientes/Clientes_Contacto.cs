@@ -116,6 +116,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
                 if (esRecursividad)
                 {
                     CajaDialogo.Error("Error al recuperar contacto, Error: " + e.Message);
+                    limpiar();
                     return false;
                 }
                 else
@@ -148,9 +149,9 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
 
             try
             {
-                // The reader is never closed here, which can block later commands on the same
-                // connection.
-                PgSqlDataReader dataReader = psCommand.ExecuteReader();
+                // The reader is closed when the block ends, so later commands on the same
+                // connection are not blocked.
+                using (PgSqlDataReader dataReader = psCommand.ExecuteReader())
                 if (dataReader.Read())
                 {
                     // Indexes follow the function's column order; a NULL in any text or boolean
