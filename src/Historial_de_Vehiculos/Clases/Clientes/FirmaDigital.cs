@@ -54,7 +54,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
         }
 
         /// <summary>
-        /// Errors are swallowed: an unset image or a bad path leaves no file and no signal.
+        /// Errors are passed on: an unset image or a bad path leaves no file and throws to the caller.
         /// </summary>
         public void guardarImagen()
         {
@@ -64,6 +64,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Clientes
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
