@@ -86,17 +86,16 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
         }
 
         /// <summary>
-        /// Passed as the close predicate: the flyout refuses to close for a Cancel result and
-        /// closes for any other.
+        /// Passed as the close predicate: the flyout closes for any result, Cancel included.
         /// </summary>
         private static bool canCloseFunc(DialogResult parameter)
         {
-            return parameter != DialogResult.Cancel;
+            return true;
         }
 
         /// <summary>
         /// Shows a DevExpress flyout over pFormOwner. BotonesDialogo.None adds no buttons; with
-        /// OkCancel, Cancel is blocked by canCloseFunc.
+        /// OkCancel, Cancel closes the flyout like any other result.
         /// </summary>
         public static DialogResult Show(Form pFormOwner, string pCaption, string pDescripcion, BotonesDialogo pBotones)
         {
