@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Mail;
@@ -37,14 +38,16 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
             command.Parameters.Add("p_email", PgSqlType.VarChar).Value = p_correo;
             try
             {
-                PgSqlDataReader counter = command.ExecuteReader();
-                if (counter.Read())
+                using (PgSqlDataReader counter = command.ExecuteReader())
                 {
-                    Pro_correo = counter.GetString("email");
-                    Pro_Pass = counter.GetString("password");
-                    Pro_Smtp = counter.GetString("smtp_server");
-                    Pro_port = counter.GetInt32("smtp_server_port");
-                    Pro_EnableSsl = counter.GetBoolean("ssl");
+                    if (counter.Read())
+                    {
+                        Pro_correo = counter.GetString("email");
+                        Pro_Pass = counter.GetString("password");
+                        Pro_Smtp = counter.GetString("smtp_server");
+                        Pro_port = counter.GetInt32("smtp_server_port");
+                        Pro_EnableSsl = counter.GetBoolean("ssl");
+                    }
                 }
                 return true;
             }
@@ -70,12 +73,17 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
             {
 
 
-                PgSqlDataReader correos = command.ExecuteReader();
-                while (correos.Read())
+                List<string> listaCorreos = new List<string>();
+                using (PgSqlDataReader correos = command.ExecuteReader())
                 {
-                    // The reader is still open while each send runs a new query on the same
+                    while (correos.Read())
+                        listaCorreos.Add(correos.GetString(0));
+                }
+                foreach (string correo in listaCorreos)
+                {
+                    // The reader is closed before each send runs a new query on the same
                     // connection.
-                    if (enviarFichaIngresoCorreo(reporte, correos.GetString(0), p_connection))
+                    if (enviarFichaIngresoCorreo(reporte, correo, p_connection))
                     {
                         enviandoCorreo = true;
                     }
