@@ -64,9 +64,9 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases
             command.Parameters.Add("p_id_notificacion", PgSqlType.Int).Value = p_idNotificacion;
             try
             {
-                PgSqlDataReader reader = command.ExecuteReader();
-                // Only the first row is read; extra rows are ignored and the reader is not closed
-                // here.
+                using (PgSqlDataReader reader = command.ExecuteReader())
+                // Only the first row is read; extra rows are ignored and the reader is closed when
+                // this block ends.
                 if (reader.Read())
                 {
                     Pro_idNotificacion = reader.GetInt32("id_notificaciones");
@@ -84,11 +84,11 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases
                     Pro_tipoNotificacion = (TIPO_NOTIFICACION)reader.GetInt32("id_tipo_notificacion");
                     Pro_sucursal = reader.GetString("sucursal");
                     Pro_idFichaIngreso = reader.GetInt32("id_ficha_ingreso");
-                    // Set before tipo_parametro and parametro are read, so a failure in those last
-                    // two still returns true.
-                    Pro_recuperada = true;
+                    // Set after tipo_parametro and parametro are read, so a failure in those last
+                    // two returns false.
                     Pro_tipo_parametro = (TIPO_PARAMETRO)reader.GetInt32("tipo_parametro");
                     Pro_parametro = reader.GetString("parametro");
+                    Pro_recuperada = true;
                 }
             }
             catch (Exception exc)
@@ -135,8 +135,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases
         }
 
         /// <summary>
-        /// Pro_tipo_parametro and Pro_parametro are not reset here, so after a failed read they
-        /// keep values from an earlier call.
+        /// Pro_tipo_parametro and Pro_parametro are reset here as well, so after a failed read they
+        /// do not keep values from an earlier call.
         /// </summary>
         private void limpiarPropiedades()
         {
@@ -154,6 +154,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases
             Pro_sucursal = null;
             Pro_idFichaIngreso = 0;
             Pro_recuperada = false;
+            Pro_tipo_parametro = TIPO_PARAMETRO.DEFAULT;
+            Pro_parametro = null;
         }
 
         /// <summary>
