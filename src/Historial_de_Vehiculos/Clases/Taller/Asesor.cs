@@ -146,9 +146,10 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Taller
                                FROM area_servicio.asesores ase
                                where ase.codigo_empleado = :p_codigo;", _pro_psConnection);
                 pfsCmmamd.Parameters.Add("p_codigo", PgSqlType.VarChar).Value = pCodigoEmpleado;
-                // The reader is never closed here, which can block later commands on the same
-                // connection.
-                PgSqlDataReader pfdReader = pfsCmmamd.ExecuteReader();
+                // The reader is closed on leaving this block so later commands on the same
+                // connection are not blocked.
+                using (PgSqlDataReader pfdReader = pfsCmmamd.ExecuteReader())
+                {
                 if (pfdReader.Read())
                 {
                     // Column indexes follow the SELECT order; a NULL in any column throws and
@@ -160,6 +161,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Taller
                     this.Pro_habilitado = pfdReader.GetBoolean(4);
                     this.Pro_codigo_vendedor = pfdReader.GetString(5);
                     this.Pro_Recuperado = true;
+                }
                 }
             }
             catch (Exception e)
