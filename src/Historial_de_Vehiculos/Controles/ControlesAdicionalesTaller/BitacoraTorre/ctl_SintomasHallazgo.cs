@@ -123,7 +123,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
                 // Hidden before the query, so it stays hidden if the read fails.
                 this.cmdMultimedia.Visible = false;
                 int contador = 0;
-                PgSqlDataReader dr = cmd.ExecuteReader();
+                using (PgSqlDataReader dr = cmd.ExecuteReader())
                 while (dr.Read())
                 {
 
