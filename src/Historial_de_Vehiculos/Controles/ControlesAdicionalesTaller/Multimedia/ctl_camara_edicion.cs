@@ -151,7 +151,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
                 v_consulta.Parameters.Add("p_id_punto_inspeccion_ficha", PgSqlType.Int).Value = pro_id_parametro;
                 v_consulta.Parameters.Add("p_formato_archivo", PgSqlType.VarChar).Value = c_formato;
                 v_consulta.Parameters.Add("p_ubicacion_multimedia", PgSqlType.VarChar).Value = v_ubicacion;
-                var v_result = v_consulta.ExecuteReader();
+                using (v_consulta)
+                using (var v_result = v_consulta.ExecuteReader())
                 if (v_result.Read())
                 {
                     // For database saves the sender is the first column of the first row, as a
@@ -179,7 +180,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
                 var v_consulta = new PgSqlCommand("SELECT * FROM area_servicio.ft_mant_insert_ficha_fotos_cono " + "(:p_tipo_archivo,:p_id_punto_inspeccion_ficha)", v_transaction);
                 v_consulta.Parameters.Add("p_tipo_archivo", PgSqlType.Int).Value = c_tipo_archivo;
                 v_consulta.Parameters.Add("p_id_punto_inspeccion_ficha", PgSqlType.Int).Value = pro_id_parametro;
-                var v_result = v_consulta.ExecuteReader();
+                using (v_consulta)
+                using (var v_result = v_consulta.ExecuteReader())
                 if (v_result.Read())
                 {
                     OnGuardarFotoScreen?.Invoke(v_result.GetString(0).ToString(), new EventArgs());
