@@ -222,7 +222,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
             if (v_tiempo_maximo == 0)
             {
                 tmr_tiempo_transcurrido.Stop();
-                Pro_Grabando = false;
+                Pro_Grabando = v_encendido = false;
 
                 guardar_grabacion();
             }
@@ -248,6 +248,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
             {
                 if (!IsWindows8OrNewer())
                 {
+                    Pro_Grabando = v_encendido = false;
                     MessageBox.Show("H264 high profile support on windows 8 only");
                     return;
                 }
@@ -262,14 +263,22 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
             _capture.OutputFile = Video_Tmp_Filename;
             _capture.Window = picVideo.Handle;
             _capture.Mode = VideoCapture.CaptureMode.VideoWithAudio;
-            // int.Parse throws on empty or non-numeric text, and this handler does not catch it.
-            _capture.Encoder.VideoBitrate = int.Parse(txtvideobitrate.Text);
+            // Empty or non-numeric text stops the start and releases Play.
+            int v_bitrate;
+            if (!int.TryParse(txtvideobitrate.Text, out v_bitrate))
+            {
+                Pro_Grabando = v_encendido = false;
+                MessageBox.Show("Bitrate de video no válido");
+                return;
+            }
+            _capture.Encoder.VideoBitrate = v_bitrate;
 
             // Start returns 1 on success. The negative codes below each have their own message,
             // and any other value is shown as the library's last error in hex.
             int result = _capture.Start();
             if (result != 1)
             {
+                Pro_Grabando = v_encendido = false;
                 if (result == -1)
                 {
                     MessageBox.Show("Video device failed");
