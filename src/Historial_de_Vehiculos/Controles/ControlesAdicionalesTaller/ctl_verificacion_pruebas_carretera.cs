@@ -112,7 +112,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
             comando.Parameters.Add("p_id_solicitud", PgSqlType.Int).Value = p_idSolicitud;
             try
             {
-                PgSqlDataReader l_psReader = comando.ExecuteReader();
+                using (PgSqlDataReader l_psReader = comando.ExecuteReader())
+                {
 
                 // Only the first row is read. If there is no row, the labels keep their designer
                 // text.
@@ -121,6 +122,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
 
                     this.lblCono.Text = l_psReader.GetString("cono");
                     this.lblVehiculo.Text = l_psReader.GetString("vehiculo");
+                }
                 }
             }
             catch (Exception ex)
