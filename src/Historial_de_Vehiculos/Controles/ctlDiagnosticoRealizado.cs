@@ -215,7 +215,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
             contentWidth = Math.Max(0, contentWidth);
             contentHeight = Math.Max(0, contentHeight);
 
-            Width = scrollInfo.VScrollSize + 1;
+            Width = contentWidth + scrollInfo.VScrollSize + 1;
             // The expanded height is the content height plus 100. For example, 300 px of rows
             // gives a 400 px control.
             Height = contentHeight + 100;
@@ -255,7 +255,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
         {
             DataSet.dsDiagnosticoRealizado.dtDiagnosticoRealizadoRow RowDiagnostico = gvDiagnosticoRealizado.GetFocusedDataRow() as DataSet.dsDiagnosticoRealizado.dtDiagnosticoRealizadoRow;
 
-            if (RowDiagnostico.moa) {
+            if (RowDiagnostico != null && RowDiagnostico.moa) {
 
                 // The sender is the data row, not this control.
                 OnClickMoa?.Invoke(RowDiagnostico, e);
