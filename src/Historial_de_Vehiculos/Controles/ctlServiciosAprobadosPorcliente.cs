@@ -100,7 +100,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
             int height = viewInfo.CalcRealViewHeight(new System.Drawing.Rectangle(0, 0, 10000, 10000), true);
             totalWidth = Math.Max(0, totalWidth);
             height = Math.Max(0, height);
-            this.Width = si.VScrollSize + 1;
+            this.Width = totalWidth + si.VScrollSize + 1;
             // Overrides the height just set with the rows' height plus 100.
             this.Height = height + 100;
             this.gvServiciosAprobadosPorCliente.LayoutChanged();
