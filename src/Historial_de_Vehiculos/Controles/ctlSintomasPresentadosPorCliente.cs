@@ -149,7 +149,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
             #endregion Obtener el Ancho y Alto
 
             // Configura el tamaño del control
-            Width = rowScroll.VScrollSize + 1;
+            Width = width + rowScroll.VScrollSize + 1;
             // This overrides the height restored just before, so the expanded size follows the
             // number of loaded rows.
             Height = height + 100;
