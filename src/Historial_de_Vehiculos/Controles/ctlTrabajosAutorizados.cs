@@ -78,7 +78,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
             v_height = v_info.CalcRealViewHeight(new Rectangle(0, 0, 10000, 10000), true);
             v_width = Math.Max(0, v_width);
             v_height = Math.Max(0, v_height);
-            this.Width = vScrollInfo.VScrollSize + 1;
+            this.Width = v_width + vScrollInfo.VScrollSize + 1;
             // The 100 pixels add room for the header band and footer above and below the measured
             // rows.
             this.Height = v_height + 100;
