@@ -108,7 +108,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles
             height = viewInfo.CalcRealViewHeight(new Rectangle(0, 0, 10000, 10000), true);
             width = Math.Max(0, width);
             height = Math.Max(0, height);
-            this.Width = scrollInfo.VScrollSize + 1;
+            this.Width = width + scrollInfo.VScrollSize + 1;
             // The height follows the measured grid content plus a fixed 100.
             this.Height = height + 100;
             gridView1.LayoutChanged();
