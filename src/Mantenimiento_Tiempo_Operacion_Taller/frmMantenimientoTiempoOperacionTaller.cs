@@ -136,12 +136,12 @@ namespace Galnelin.WorkShop.Mantenimiento_Tiempo_Operacion_Taller
 
                 try
                 {
-                    // Only the first four characters of the display text are parsed. For example,
-                    // "10.25" becomes "10.2" and "5.5" stays 5.5. Empty text leaves tiempo at 0,
+                    // The whole display text is parsed. For example, "10.25" stays 10.25 and
+                    // "5.5" stays 5.5. Empty text leaves tiempo at 0,
                     // and that value is still sent.
                     if (txt.Length > 0 && txt.Length >= 4)
                     {
-                        txt = txt.Substring(0, 4);
+                        txt = txt.Substring(0, txt.Length);
                         tiempo = Convert.ToDouble(txt.Trim());
                     }
                     else if (txt.Length > 0 && txt.Length <= 4)
@@ -268,20 +268,37 @@ namespace Galnelin.WorkShop.Mantenimiento_Tiempo_Operacion_Taller
                 {
                     if (MessageBox.Show("Esta seguro que desea actualizar todas las subclases que aparecen en pantalla con el tiempo?", "Actualizar subclases tiempo", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
+                        double tiempoSuma;
+                        if (!Double.TryParse(this.txtSuma.Text.Trim(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out tiempoSuma))
+                        {
+                            MessageBox.Show("Tiene que Ingresar la hora primero! Ejemp: 10.5, 5.25");
+                            return;
+                        }
                         // The loop reads the focused row, so focus must start at the first row and
                         // advance once per iteration.
                         this.gridView1.MoveFirst();
+                        PgSqlTransaction tx = this.pscConnection.BeginTransaction();
+                        try
+                        {
                         for (int i = 0; i <= this.gridView1.RowCount - 1; i++)
                         {
                             dsMantenimientoTiempoOperacion.tiemposRow rs = (dsMantenimientoTiempoOperacion.tiemposRow)this.gridView1.GetFocusedDataRow();
                             PgSqlCommand psc = new PgSqlCommand("select * from taller.ft_actualiza_tiempo_hora_para_subclase(@p_tiempo,@p_familia,@p_categoria,@p_clase,@p_subclase) ", this.pscConnection);
-                            ((System.Data.Common.DbParameter)(psc.Parameters.Add("@p_tiempo", PgSqlType.Numeric))).Value = this.txtSuma.Text.Trim();
+                            psc.Transaction = tx;
+                            ((System.Data.Common.DbParameter)(psc.Parameters.Add("@p_tiempo", PgSqlType.Numeric))).Value = tiempoSuma;
                             ((System.Data.Common.DbParameter)(psc.Parameters.Add("@p_familia", PgSqlType.VarChar))).Value = rs.fam.Substring(0, 2);
                             ((System.Data.Common.DbParameter)(psc.Parameters.Add("@p_categoria", PgSqlType.VarChar))).Value = rs.cat.Substring(0, 2);
                             ((System.Data.Common.DbParameter)(psc.Parameters.Add("@p_clase", PgSqlType.VarChar))).Value = rs.cl.Substring(0, 2);
                             ((System.Data.Common.DbParameter)(psc.Parameters.Add("@p_subclase", PgSqlType.VarChar))).Value = rs.scl.Substring(0, 2);
                             psc.ExecuteScalar();
                             gridView1.MoveNext();
+                        }
+                            tx.Commit();
+                        }
+                        catch (Exception ex)
+                        {
+                            tx.Rollback();
+                            CajaDialogo.Error("Error al intentar actualizar el tiempo en las subclases, Error:", ex);
                         }
                         // The reload shows the stored times and drops the colour marks.
                         this.actual(); 
@@ -311,14 +328,16 @@ namespace Galnelin.WorkShop.Mantenimiento_Tiempo_Operacion_Taller
 
             private void cmdEditarManoObra_Click(object sender, EventArgs e)
             {
-                this.popupBusqueda.ShowPopup();
                 var rs = gridView1.GetFocusedDataRow() as dsMantenimientoTiempoOperacion.tiemposRow;
+                if (rs == null)
+                    return;
                 // OnAceptarManoObra reads these four codes later, so they must hold the focused
                 // row when the popup's accept event fires.
                 this.v_familia = rs.fam.Substring(0, 2);
                 this.v_categoria = rs.cat.Substring(0, 2);
                 this.v_clase = rs.cl.Substring(0, 2);
                 this.v_subclase = rs.scl.Substring(0, 2);
+                this.popupBusqueda.ShowPopup();
             }
 
             private void cmdActualizaManoObra_Click(object sender, EventArgs e)

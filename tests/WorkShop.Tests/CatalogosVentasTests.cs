@@ -161,8 +161,8 @@ namespace WorkShop.Tests
                 Assert.Contains(d.Vistos, x => x.Contains("Tiene que Ingresar la hora primero"));
                 Assert.Empty(d.Errores);
             }
-            // the screen reads the first four characters of the text: 12.75 is stored as 12.7
-            Assert.Equal("1.50 12.70", Valor("select string_agg(tiempo::text, ' ' order by subclase) from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1", familia, categoria));
+            // the screen reads the whole text: 12.75 is stored as 12.75
+            Assert.Equal("1.50 12.75", Valor("select string_agg(tiempo::text, ' ' order by subclase) from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1", familia, categoria));
         }
 
         // ---------------------------------------------------------------- item 4
