@@ -87,9 +87,8 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 PgSqlCommand pgsCmd = new PgSqlCommand("Select * from taller_conf.ft_mant_insert_delete_sintomas_pruebas_carretera(:p_id_sintoma,:p_id_prueba_carretera);", pro_pgsConnection);
                 pgsCmd.Parameters.Add("p_id_sintoma", PgSqlType.Int).Value = p_id_sintoma;
                 pgsCmd.Parameters.Add("p_id_prueba_carretera", PgSqlType.Int).Value = p_id_prueba_carretera;
-                // The reader is never closed, so the connection stays occupied by it until it is
-                // garbage collected or the connection is closed.
-                pgsCmd.ExecuteReader();
+                // The reader is closed right away, so the connection is free for the next command.
+                pgsCmd.ExecuteReader().Close();
                 return true;
             }
             catch (Exception e)
@@ -108,8 +107,8 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 PgSqlCommand pgsCmd = new PgSqlCommand("Select * from taller_conf.ft_mant_insert_delete_servicios_pruebas_carretera(:p_id_servicio,:p_id_prueba_carretera);", pro_pgsConnection);
                 pgsCmd.Parameters.Add("p_id_servicio", PgSqlType.Int).Value = p_id_servicio;
                 pgsCmd.Parameters.Add("p_id_prueba_carretera", PgSqlType.Int).Value = p_id_prueba_carretera;
-                // Same rule as the symptom link: the reader is left open after the call.
-                pgsCmd.ExecuteReader();
+                // Same rule as the symptom link: the reader is closed after the call.
+                pgsCmd.ExecuteReader().Close();
                 return true;
             }
             catch (Exception e)
