@@ -173,8 +173,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
         /// </summary>
         public bool ActualizaPuntoInspeccionCuadrantes(int id_punto_inspeccion, ArrayList p_nivel, ArrayList p_cuadrante)
         {
+            PgSqlTransaction transaccion = null;
             try
             {
+                transaccion = pro_pgsConnection.BeginTransaction();
                 PgSqlCommand pgsCmd = new PgSqlCommand(
                     @"select * from taller_conf.ft_mant_delete_inspecciones_puntos_cuadrante_nivel(
                                                                                                               :id_punto_inspeccion
@@ -188,9 +190,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
             catch (Exception error)
             {
 
-                // A failed delete only shows a dialog; the inserts still run on top of the old
-                // rows.
+                // A failed delete shows a dialog and returns false without running the inserts.
+                if (transaccion != null) transaccion.Rollback();
                 CajaDialogo.Error("Error: " + error);
+                return false;
             }
             
 
@@ -223,9 +226,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                     }
                     catch (Exception error)
                     {
+                        transaccion.Rollback();
                         CajaDialogo.Error("Error: " + error);
-                        // The first failing insert stops the loop and returns false; pairs already
-                        // written stay, since there is no transaction.
+                        // The first failing insert stops the loop and returns false; the delete and
+                        // the pairs already written are rolled back.
                         return false;
                     }
                     
@@ -234,6 +238,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 
             }
 
+            transaccion.Commit();
             return true;
 
         }
