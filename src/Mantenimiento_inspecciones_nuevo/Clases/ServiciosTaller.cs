@@ -153,10 +153,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 Comando.Parameters.Add("p_id_hallazgo", PgSqlType.Int).Value = p_id_hallazgo;
                 Comando.Parameters.Add("p_id_servicio", PgSqlType.Int).Value = p_id_servicio;
 
-                // The reader is never closed or disposed. With a single shared connection, an open
+                // The reader is closed at once. With a single shared connection, an open
                 // reader can make the next command on that connection fail until the reader is
                 // released.
-                Comando.ExecuteReader();
+                Comando.ExecuteReader().Close();
 
                 return true;
             }
@@ -177,8 +177,8 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
 
                 Comando.Parameters.Add("p_id_servicio", PgSqlType.Int).Value = p_id_servicio;
 
-                // The reader is left open here as well, which matters for the shared connection.
-                Comando.ExecuteReader();
+                // The reader is closed here as well, which matters for the shared connection.
+                Comando.ExecuteReader().Close();
 
                 return true;
             }
@@ -293,9 +293,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 Comando.Parameters.Add("p_id_servicio", PgSqlType.Int).Value = p_id_servicio;
                 Comando.Parameters.Add("p_id_sistema", PgSqlType.Int).Value = p_id_sistema;
 
-                // The reader is not closed, which can block later commands on the shared
+                // The reader is closed so it does not block later commands on the shared
                 // connection.
-                Comando.ExecuteReader();
+                Comando.ExecuteReader().Close();
 
                 return true;
 
