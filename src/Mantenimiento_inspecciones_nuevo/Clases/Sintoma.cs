@@ -230,7 +230,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
         }
 
         /// <summary>
-        /// Executes through a reader that is never read or closed; success means only that no
+        /// Executes through a reader that is closed without being read; success means only that no
         /// exception was raised.
         /// </summary>
         public bool insertaSintomaSsistemas(int p_id_sintoma, int p_id_sistema)
@@ -240,7 +240,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 PgSqlCommand pgsCommand = new PgSqlCommand("Select * from taller_conf.ft_mant_insert_delete_sintomas_sistemas(:p_id_sintoma,:p_id_sistema);", pro_pgsConnection);
                 pgsCommand.Parameters.Add("p_id_sintoma", PgSqlType.Int).Value = p_id_sintoma;
                 pgsCommand.Parameters.Add("p_id_sistema", PgSqlType.Int).Value = p_id_sistema;
-                pgsCommand.ExecuteReader();
+                pgsCommand.ExecuteReader().Close();
                 return true;
             }
             catch (Exception ex)
@@ -253,8 +253,8 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
         }
 
         /// <summary>
-        /// Like insertaSintomaSsistemas, the reader from this call is left open, which matters for
-        /// later commands on this connection.
+        /// Like insertaSintomaSsistemas, the reader from this call is closed at once, so later
+        /// commands on this connection can run.
         /// </summary>
         public bool insertaSintomaHallazgo(int p_id_hallazgo, int p_id_sintoma)
         {
@@ -263,7 +263,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 PgSqlCommand pgsCommand = new PgSqlCommand("Select * from taller_conf.ft_mant_insert_prueba_carretera_observ_puntos(:p_id_hallazgo,:p_id_sintoma);", pro_pgsConnection);
                 pgsCommand.Parameters.Add("p_id_hallazgo", PgSqlType.Int).Value = p_id_hallazgo;
                 pgsCommand.Parameters.Add("p_id_sintoma", PgSqlType.Int).Value = p_id_sintoma;
-                pgsCommand.ExecuteReader();
+                pgsCommand.ExecuteReader().Close();
                 return true;
             }
             catch (Exception ex)
