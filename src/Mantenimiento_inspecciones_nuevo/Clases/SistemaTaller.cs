@@ -94,7 +94,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 pgsComm.Parameters.Add(":p_id_sistema", PgSqlType.VarChar).Value = p_id_sistema;
 
                 // Lector de datos
-                PgSqlDataReader lector = pgsComm.ExecuteReader();
+                using (PgSqlDataReader lector = pgsComm.ExecuteReader())
 
                 // If several rows come back, the fields keep the last one. If no row comes back,
                 // the fields keep their old values and the method still returns true, so true does
