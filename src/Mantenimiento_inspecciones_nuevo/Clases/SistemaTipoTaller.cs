@@ -91,7 +91,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 pgsComm.Parameters.Add(":p_id_sistema_tipo", PgSqlType.Int).Value = p_id_sistema_tipo;
 
                 // Lector de datos
-                PgSqlDataReader lector = pgsComm.ExecuteReader();
+                using (PgSqlDataReader lector = pgsComm.ExecuteReader())
 
                 // The last row wins. If no row comes back, the old field values stay and the
                 // method still returns true.
@@ -134,7 +134,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 pgsComm.Parameters.Add(":p_id_sistema_opciones", PgSqlType.Int).Value = p_id_sistema_opcional;
 
                 // Lector de datos
-                PgSqlDataReader lector = pgsComm.ExecuteReader();
+                using (PgSqlDataReader lector = pgsComm.ExecuteReader())
 
                 while (lector.Read())
                 {
