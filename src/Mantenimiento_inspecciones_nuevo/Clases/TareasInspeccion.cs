@@ -54,10 +54,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Clases
                 
                 pgsCommand.Parameters.Add("p_id_punto_inspeccion", PgSqlType.Int).Value = p_id_punto_inspeccion;
                 pgsCommand.Parameters.Add("p_activo", PgSqlType.Boolean).Value = p_activo;
-                // The reader is not closed here, and a connection cannot run another command while
-                // a reader is open on it.
-                PgSqlDataReader pgsReader = pgsCommand.ExecuteReader();
-
+                // The reader is closed before leaving, since a connection cannot run another command
+                // while a reader is open on it.
+                using (PgSqlDataReader pgsReader = pgsCommand.ExecuteReader())
                 while (pgsReader.Read())
                 {
                     pro_id_inspeccion_tarea = pgsReader.GetInt32("id_inspeccion_punto");
