@@ -190,20 +190,25 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Product
             try
             {
                 // Only the first column of the first row is used. If no row comes back, the
-                // description box is left as it was.
+                // description box is cleared.
                 if (Lector.Read())
                 {
                     txtDescripcion.Text = Lector.GetString(0);
                     
                 }
+                else
+                    txtDescripcion.Text = "";
 
-                Lector.Close();
                 Comando.Dispose();
             }
             catch (Exception ex)
             {
 
                 CajaDialogo.Error("Algo salió mal en el momento de buscar la descripción del producto. " + ex.Message);
+            }
+            finally
+            {
+                Lector.Close();
             }
         }
 
@@ -277,7 +282,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Product
 
             if (fila != null)
             {
-                if (fila.tiene_foto)
+                if (!fila.Istiene_fotoNull() && fila.tiene_foto)
                 {
                     // The popup is shown before the images load, then the viewer gets the product
                     // code, branch and connection.
