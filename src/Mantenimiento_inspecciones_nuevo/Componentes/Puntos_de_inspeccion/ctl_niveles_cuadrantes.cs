@@ -59,11 +59,13 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Puntos_
             // again, and it ends up removed from the list.
             for (int i = 0; i <= array_niveles.Count - 1; i++)
             {
+                array_niveles[i] = Convert.ToInt32(array_niveles[i]);
                 pintarNivel(Convert.ToInt32(array_niveles[i]));
             }
 
             for (int i = 0; i<= array_cuadrantes.Count-1; i++)
             {
+                array_cuadrantes[i] = Convert.ToInt32(array_cuadrantes[i]);
                 pintarCuadrante(Convert.ToInt32(array_cuadrantes[i]));
             }
         }
