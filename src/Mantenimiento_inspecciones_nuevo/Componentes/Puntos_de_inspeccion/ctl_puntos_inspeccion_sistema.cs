@@ -69,7 +69,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Puntos_
             // is loaded here directly; otherwise the assignment below fires
             // toggleSistemasHabilitado_EditValueChanged, which clears and reloads.
             if (toggleSistemasHabilitado.IsOn == pro_habilitado) {
-                cargarPuntosInspeccion(true);
+                cargarPuntosInspeccion(pro_habilitado);
             }
             else {
                 toggleSistemasHabilitado.IsOn = pro_habilitado;
@@ -108,6 +108,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Puntos_
                     pro_cuadrante.Add(Convert.ToInt32(_pgs.GetString("cuadrante")));
                 }
             }
+            _pgs.Close();
         }
 
         private void obtenerDatosSistema() {
