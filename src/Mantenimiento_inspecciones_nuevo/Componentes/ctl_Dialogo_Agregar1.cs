@@ -111,6 +111,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes
             picCheckHOBD.BackColor = Color.White;
             time.EditValue = p_tiempo;
             toggEs_removible.Visible = false;
+            panelNombreCorto.Visible = true;
             panelCodigoProducto.Visible = false;
             txtNombreCorto.Focus();
             time.Visible = false;
