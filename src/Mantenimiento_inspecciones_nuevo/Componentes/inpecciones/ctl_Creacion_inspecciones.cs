@@ -84,7 +84,7 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
 
             Sistema = new SistemaTaller(pro_pgsConnection);
             // true reads active systems, false reads inactive ones.
-            var v_lector = Sistema.recuperarSistemas(activo); //activo/inactivo
+            using (var v_lector = Sistema.recuperarSistemas(activo)) //activo/inactivo
             while (v_lector.Read())
             {
                 ctl_item_sistema v_control_sistema = new ctl_item_sistema();
