@@ -64,7 +64,10 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.inpecci
                 // shown image is a 120x100 thumbnail.
                 if (pro_icono != null)
                 {
-                    picIconoInspeccion.Image = System.Drawing.Image.FromFile(pro_icono).GetThumbnailImage(120,100,null,new IntPtr());
+                    using (var v_imagenCompleta = System.Drawing.Image.FromFile(pro_icono))
+                    {
+                        picIconoInspeccion.Image = v_imagenCompleta.GetThumbnailImage(120,100,null,new IntPtr());
+                    }
                 }
             }
             catch (Exception)
