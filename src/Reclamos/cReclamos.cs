@@ -598,6 +598,8 @@ namespace Galnelin.WorkShop.Reclamos
         fReclamo.NumeroFactura	= dataRow.numerofactura;
 
       foreach( Galnelin.WorkShop.DataSets.dsReclamo.t_reclamo_razonRow x in this.dsReclamo1.t_reclamo_razon.Rows ) {
+        if( x.RowState == DataRowState.Deleted )
+          continue;
         Galnelin.Core.Taller.Reclamo_RazonMapper.Reclamo_Razon  dataRowRazon = new Galnelin.Core.Taller.Reclamo_RazonMapper.Reclamo_Razon();
 
         if( x.IsNull("razonid") )
@@ -633,6 +635,7 @@ namespace Galnelin.WorkShop.Reclamos
         // the code held by fReclamo after the commit.
         this.txtCodigo.Value = fReclamo.Codigo;
         ((Galnelin.WorkShop.DataSets.dsReclamo.reclamoRow)this.dsReclamo1.reclamo.Rows[0]).reclamoid = fReclamo.Codigo;
+        this.dsReclamo1.reclamo.Rows[0].AcceptChanges();
         return true;
       }
       else {
@@ -695,11 +698,11 @@ namespace Galnelin.WorkShop.Reclamos
         command.Parameters.Add("value", PgSqlType.Integer).Value = sRazon;
 
         try {
-          PgSqlDataReader dataReader = command.ExecuteReader();
-
-          while ( dataReader.Read() )
-            if( this.dsReclamo3.posibles_soluciones.Select("solucion = '" + dataReader.GetString(0).Replace("'", "''") + "'").Length == 0 )
-              this.dsReclamo3.posibles_soluciones.Addposibles_solucionesRow(dataReader.GetString(0));
+          using( PgSqlDataReader dataReader = command.ExecuteReader() ) {
+            while ( dataReader.Read() )
+              if( this.dsReclamo3.posibles_soluciones.Select("solucion = '" + dataReader.GetString(0).Replace("'", "''") + "'").Length == 0 )
+                this.dsReclamo3.posibles_soluciones.Addposibles_solucionesRow(dataReader.GetString(0));
+          }
         }
         catch(Devart.Data.PostgreSql.PgSqlException) {}
       }
