@@ -25,6 +25,8 @@ namespace Galnelin.WorkShop.Reportes
 		private Infragistics.Win.Misc.UltraButton cmdCerrar;
 		private bool usaPool;
 		private Galnelin.Core.ConnectionPool cpPool = null;
+		private int iHijosAbiertos = 0;
+		private bool bCierrePendiente = false;
 
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
@@ -96,9 +98,16 @@ namespace Galnelin.WorkShop.Reportes
 			if (usaPool)
 			{
 				// Report or e-mail windows opened from this form were given the same connection,
-				// so this affects any that are still open.
-				cpPool.Close(pscConnection);
-				pscConnection = null;
+				// so while any is still open the connection is returned when the last one closes.
+				if (iHijosAbiertos > 0)
+				{
+					bCierrePendiente = true;
+				}
+				else
+				{
+					cpPool.Close(pscConnection);
+					pscConnection = null;
+				}
 			}
 			if ( disposing )
 			{
@@ -110,6 +119,23 @@ namespace Galnelin.WorkShop.Reportes
 			base.Dispose( disposing );
 		}
 
+
+		private void RegistrarHijo(Form frm)
+		{
+			iHijosAbiertos++;
+			frm.FormClosed += new FormClosedEventHandler(Hijo_FormClosed);
+		}
+
+		private void Hijo_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			iHijosAbiertos--;
+			if (bCierrePendiente && iHijosAbiertos == 0)
+			{
+				bCierrePendiente = false;
+				cpPool.Close(pscConnection);
+				pscConnection = null;
+			}
+		}
 
 		#region Windows Form Designer generated code
 		/// <summary>
@@ -622,6 +648,7 @@ namespace Galnelin.WorkShop.Reportes
                 Rpt.Run();
                 Galnelin.Reportes.frmReporteador frmrep = new Galnelin.Reportes.frmReporteador(Rpt, System.Configuration.ConfigurationSettings.AppSettings.Get("laser_printer1"));
                 frmrep.MdiParent = this.MdiParent;
+                RegistrarHijo(frmrep);
                 frmrep.Show();
             }
             else
@@ -654,6 +681,7 @@ namespace Galnelin.WorkShop.Reportes
                 return;
             }
             frmEmailHistorialVehiculo frm = new frmEmailHistorialVehiculo(pscConnection, sSucursal, this.cBuscarVehiculo1.placa, (DateTime)this.cmbfechadesde.Value, this.cBuscarVehiculo1.SelectedVehiculo,  (bool)Opcion.Value);
+            RegistrarHijo(frm);
             frm.Show();
         }
 
@@ -786,6 +814,7 @@ namespace Galnelin.WorkShop.Reportes
             Rpt.Document.Printer.PrinterName = System.Configuration.ConfigurationSettings.AppSettings.Get("laser1");
             Galnelin.Reportes.frmReporteador frmrep = new Galnelin.Reportes.frmReporteador(Rpt);
             frmrep.MdiParent = this.MdiParent;
+            RegistrarHijo(frmrep);
             frmrep.Show();
         }
 
@@ -793,6 +822,7 @@ namespace Galnelin.WorkShop.Reportes
         {
             frmEmailHistorialVehiculo frm = new frmEmailHistorialVehiculo(pscConnection, sSucursal, this.cmbVinEncontrados.Text.Trim(),  (DateTime)this.cmbDesde.Value, Convert.ToInt32(this.cmbVinEncontrados.Value),       	(bool)Opcion2.Value);
             frm.MdiParent = this.MdiParent;
+            RegistrarHijo(frm);
             frm.Show();
         }
 
