@@ -93,7 +93,7 @@ namespace Galnelin.WorkShop.Reportes
 
 			psc.Parameters.Add("inspeccionid",		 PgSqlType.Integer).Value	 = this.iInspeccionId;
 
-			psc.ExecuteReader();
+			psc.ExecuteReader().Close();
 
       rptHojaInspeccion_Tareas rptTareas;
 
