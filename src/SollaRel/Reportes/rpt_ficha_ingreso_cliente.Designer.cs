@@ -215,7 +215,8 @@ namespace SollaRel.Reportes
 
             try
             {
-                Devart.Data.PostgreSql.PgSqlDataReader dr = cmd.ExecuteReader();
+                using (cmd)
+                using (Devart.Data.PostgreSql.PgSqlDataReader dr = cmd.ExecuteReader())
                 if (dr.Read())
                 {
                     lblNombreValue.Text = dr.GetString("nombre_cliente");
@@ -372,7 +373,7 @@ namespace SollaRel.Reportes
             cmd.Parameters.Add("p_id_ficha_ingreso", Devart.Data.PostgreSql.PgSqlType.Integer).Value = p_ficha_ingreso;
             try
             {
-                Devart.Data.PostgreSql.PgSqlDataReader dr = cmd.ExecuteReader();
+                using (Devart.Data.PostgreSql.PgSqlDataReader dr = cmd.ExecuteReader())
                 while (dr.Read())
                 {
                     apiladorInterna((PARTE_INSPECCION)dr.GetInt32("id_parte"),dr.GetString("descripcion"),dr.GetBoolean("estado")); 
