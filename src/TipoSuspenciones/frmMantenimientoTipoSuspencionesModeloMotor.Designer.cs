@@ -95,7 +95,7 @@ namespace Galnelin.WorkShop.TipoSuspenciones
             appearanceBorrarButton.ImageHAlign = Infragistics.Win.HAlign.Center;
             appearanceBorrarButton.ImageVAlign = Infragistics.Win.VAlign.Middle;
             colBorrar.CellButtonAppearance = appearanceBorrarButton;
-            colBorrar.EditorComponent = this.ultraComboEditor1;
+            colBorrar.EditorComponent = null;
             colBorrar.Header.Caption = "Borrar";
             colBorrar.Header.VisiblePosition = 3;
             colBorrar.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
