@@ -131,7 +131,7 @@ namespace Galnelin.WorkShop.ValidacionVINGerencia
                 // is highlighted.
                 pgsaAdaptador.Fill(this.dsValidacionVinJT1.comparador_vin);
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { global::Core.Clases.CajaDialogo.CajaDialogo.Error(ex.Message); }
 
         }
         private void cmdCerrar_Click(object sender, EventArgs e)
