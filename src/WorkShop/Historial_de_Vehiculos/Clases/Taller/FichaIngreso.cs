@@ -480,12 +480,10 @@ namespace WorkShop.Historial_de_Vehiculos.Clases.Taller
                     Pro_Cono = r.GetString(7);
                     Pro_fechaExpectativaCliente = r.GetDateTime(8);
                     Pro_LuzCheckEngineEncendida = r.GetBoolean(9);
-                    // Column 10 is cantidad_de_copas in the select list, so this property receives
-                    // that value and not a rims column. Pro_copas_completas is never filled here,
-                    // so after a read followed by an update, cantidad_de_copas is written back
-                    // from whatever Pro_copas_completas held before.
-                    Pro_RinesDeLujo = r.GetBoolean(10);
-                    Pro_LlantaRepuesto= r.GetBoolean(11);
+                    // Column 10 is llanta_repuesto and column 11 is cantidad_de_copas in the select
+                    // list. Pro_RinesDeLujo has no column in this select and is not filled here.
+                    Pro_LlantaRepuesto = r.GetBoolean(10);
+                    Pro_copas_completas = r.GetBoolean(11);
                     Pro_RadioFunciona = r.GetBoolean(12);
                     Pro_Ac_funciona = r.GetBoolean(13);
                     Pro_Id_cliente = r.GetInt32(14);
@@ -528,10 +526,9 @@ namespace WorkShop.Historial_de_Vehiculos.Clases.Taller
                     Pro_fecha_hora_promesa_entrega = r.GetDateTime("fecha_hora_promesa_entrega");
                     Pro_fecha_promesa_espectativa_final = r.GetDateTime("fecha_promesa_espectativa_final");
                     // The cotizador subquery has no COALESCE around the whole result, so it yields
-                    // NULL when the advisor has no row in asesor_cotizador, and GetString then
-                    // throws. That lands in the catch, and the whole record reports as not
-                    // recovered.
-                    Pro_cotizador = r.GetString("cotizador");
+                    // NULL when the advisor has no row in asesor_cotizador; that is read as an
+                    // empty string.
+                    Pro_cotizador = r.IsDBNull(r.GetOrdinal("cotizador")) ? string.Empty : r.GetString("cotizador");
                     Cliente_Taller c = new Cliente_Taller(Pro_PsConnection);
                     if(c.recuperarCliente(Pro_Id_cliente.ToString()))
                     {
