@@ -43,8 +43,9 @@ namespace WorkShop.Historial_de_Vehiculos.Clases.Taller
         /// <returns>Devuelve un valor si ha sido correctamente recuperado</returns>
         public bool RecuperarRegistro(int p_id_tipo)
         {
-            // pro_recuperado is only ever set to true here. If no row is found or an error occurs,
-            // it and the other properties keep their previous values.
+            // pro_recuperado is reset here and set to true only when a row is read. If no row is found
+            // or an error occurs, the other properties keep their previous values.
+            pro_recuperado = false;
             try
             {
                 String var_sql = @"SELECT id_tipo_espera,
