@@ -164,10 +164,12 @@ namespace WorkShop.Historial_de_Vehiculos.Clases.Taller
 
             try
             {
-                PgSqlDataReader dr = cmd.ExecuteReader();
-                // Properties and Pro_recuperado change only if the function returned a row.
-                recuperadorPropiedades(dr);
-                dr.Close();
+                using (PgSqlDataReader dr = cmd.ExecuteReader())
+                {
+                    // Properties and Pro_recuperado change only if the function returned a row.
+                    recuperadorPropiedades(dr);
+                    dr.Close();
+                }
                 
             }
             catch (Exception ex)
