@@ -1574,7 +1574,7 @@ namespace Galnelin.WorkShop
             
                 
             
-            if (txtCliente.Text != "")
+            if (txtCliente.Text.Trim() != "")
             {
                 // The phone search runs first. If it finds any customer, its results are kept and
                 // the name search is skipped. Otherwise the customer table is still empty and the
