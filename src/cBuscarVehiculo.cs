@@ -105,8 +105,10 @@ namespace Galnelin.WorkShop {
                     BuscarPorPlaca();
 
                 // Hacer la busqueda en base a el NumeroSerieChasis
-                else if (osVehiculo.CheckedIndex == 1)
-                    BuscarPorVin();
+                else if (osVehiculo.CheckedIndex == 1) {
+                    try { BuscarPorVin(); }
+                    catch (Exception ex) { MessageBox.Show(ex.Message + ex.StackTrace + ex.Source); }
+                }
 
                 // Sorting the default views by id gives a stable order for anything bound to these
                 // views.
@@ -171,7 +173,7 @@ namespace Galnelin.WorkShop {
 
             cmdtransmision = @"SELECT * FROM taller.vehiculotransmision WHERE transmisionid in (SELECT transmisionid FROM taller.especificacion WHERE especificacionid in (SELECT especificacionid FROM taller.vehiculo " + sWhere + "));";
             cmdtrendmanejo = @"SELECT * FROM taller.vehiculotrenmanejo WHERE trenmanejoid in (SELECT trenmanejoid FROM taller.especificacion WHERE especificacionid in (SELECT especificacionid FROM taller.vehiculo " + sWhere + "));";
-            cmdfrenos = BusquedaCliente_Vehiculo.Frenos() + @" WHERE frenosid in (SELECT frenosid FROM taller.especificacion WHERE especificacionid in (SELECT especificacionid FROM taller.vehiculo WHERE placa LIKE :placa));";
+            cmdfrenos = BusquedaCliente_Vehiculo.Frenos() + @" WHERE frenosid in (SELECT frenosid FROM taller.especificacion WHERE especificacionid in (SELECT especificacionid FROM taller.vehiculo " + sWhere + "));";
             
             //los de estas tablas no son iguales que en los otros viene .sqh
             cmdtsuspencion_d = @"SELECT * FROM taller.vehiculosuspencion_d WHERE suspencion_did in (SELECT suspencion_did FROM taller.especificacion WHERE especificacionid in (SELECT especificacionid FROM taller.vehiculo " + sWhere + "));";
@@ -305,8 +307,8 @@ namespace Galnelin.WorkShop {
             PgSqlDataAdapter da_Cliente = new PgSqlDataAdapter(cmdC, pscConnection);
             da_Cliente.SelectCommand.Parameters.Add("vin", PgSqlType.VarChar).Value = txtVehiculo.Text.Trim();
             // This fill has no catch in this method. When the VIN option calls this directly from
-            // the click handler, an error here reaches the click handler, which has no catch
-            // either.
+            // the click handler, an error here reaches the click handler, which shows the
+            // message.
             da_Cliente.Fill(dsCliente1, "cliente");
 
             da_Cliente.SelectCommand.CommandText = cmdV;
