@@ -1909,8 +1909,12 @@ namespace Galnelin.WorkShop
         private void cmdVerHistorial_Click(object sender, EventArgs e)
         {
             // LoadCliente loads the vehicle by iVehiculo, so Rows[0] is expected to be that
-            // vehicle. With no vehicle row loaded, the index throws. The plate is trimmed before
+            // vehicle. With no vehicle row loaded, nothing is opened. The plate is trimmed before
             // it is passed on.
+            if (this.grdVehiculo.Rows.Count == 0)
+            {
+                return;
+            }
             var frm = new Reportes.frmOpcionesHistorialVehiculo(this.pscConnection, Convert.ToInt32(this.grdVehiculo.Rows[0].Cells["vehiculoid"].Value), this.grdVehiculo.Rows[0].Cells["placa"].Value.ToString().Trim());
             frm.ShowDialog();
         }
