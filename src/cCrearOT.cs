@@ -411,7 +411,7 @@ namespace Galnelin.WorkShop
                 case "diascredito":
                     // Zero or negative days are flagged only on credit invoices. The value is not
                     // rejected.
-                    if (Convert.ToInt32(e.NewValue) <= 0 && Convert.ToInt32(e.Cell.Row.Cells["tipofactura"].Value) == (int)Tools.TiposFactura.Credito)
+                    if (e.NewValue != System.DBNull.Value && Convert.ToInt32(e.NewValue) <= 0 && Convert.ToInt32(e.Cell.Row.Cells["tipofactura"].Value) == (int)Tools.TiposFactura.Credito)
                     {
                         _ErrorCell = e.Cell;
                         AlertasSistema.Error("La cantidad de dias de credito debe ser mayor que cero.");
@@ -910,12 +910,18 @@ namespace Galnelin.WorkShop
             // chosen.
             if (this.cEncabezadoFactura1.FormaPago != null && this.cEncabezadoFactura1.FormaPago != DBNull.Value)
             {
-                this.grdOT.ActiveRow.Cells["tipopago"].Value = (Tools.TiposPago)this.cEncabezadoFactura1.FormaPago;
+                if (this.grdOT.ActiveRow != null)
+                    this.grdOT.ActiveRow.Cells["tipopago"].Value = (Tools.TiposPago)this.cEncabezadoFactura1.FormaPago;
                 this.MetodoPagoCliente = (Tools.TiposPago)this.cEncabezadoFactura1.FormaPago;
                 this.NumMesesExtraFinaciamiento = this.cEncabezadoFactura1.NumMeses;
                 this.CodigoEmisorExtraFinanciamiento = this.cEncabezadoFactura1.CodigoEmisorExtraF;
                 this.TasaComisionExtra = this.cEncabezadoFactura1.TasaInteresExtraF;
                 this.cEncabezadoFactura1.cmbFormaPago.ReadOnly = true;
+            }
+
+            if (this.grdOT.ActiveRow == null)
+            {
+                return;
             }
 
             this.grdOT.ActiveRow.Cells["tipocliente"].Value = 1;
