@@ -644,7 +644,6 @@ namespace Galnelin.WorkShop
 
 		private void grdVehiculo_FilterRow(object sender, Infragistics.Win.UltraWinGrid.FilterRowEventArgs e)
 		{
-			int r=e.Row.ListIndex;
 			try
 			{
 				// Only the first row that passes the filter sets iVehiculo. The public flag stays
@@ -652,7 +651,7 @@ namespace Galnelin.WorkShop
 				if(!e.RowFilteredOut && !BVehiculoSeleccionado)
 				{
 					// Cells[0] is vehiculoid, the first column added to the vehiculo band.
-					iVehiculo=Convert.ToInt32(grdVehiculo.Rows[r].Cells[0].Value);
+					iVehiculo=Convert.ToInt32(e.Row.Cells[0].Value);
 					BVehiculoSeleccionado=true;
 					
 				}
