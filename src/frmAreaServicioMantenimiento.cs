@@ -372,9 +372,12 @@ namespace Galnelin.WorkShop {
 			// second time.
 			this.dsHojaInspeccion1.Clear();
 
-			// A closed connection is replaced with a fresh one from the pool before the query
-			// runs.
-			if(this.pscConnection.State != System.Data.ConnectionState.Open) this.pscConnection = this.cpConnections.Open();
+			// A closed connection is replaced with a fresh one from the pool, or reopened when it
+			// came from the caller, before the query runs.
+			if(this.pscConnection.State != System.Data.ConnectionState.Open) {
+				if(this.usaPool) this.pscConnection = this.cpConnections.Open();
+				else this.pscConnection.Open();
+			}
 			Devart.Data.PostgreSql.PgSqlDataAdapter daAreaServicio = new PgSqlDataAdapter("SELECT areaservicioid, descripcion FROM taller.areaservicio;", this.pscConnection);
 			daAreaServicio.Fill(this.dsHojaInspeccion1, "areaservicio");
 		}
@@ -401,8 +404,12 @@ namespace Galnelin.WorkShop {
 					}
 				} catch(System.IndexOutOfRangeException) {  //No hay registros en blanco
 					this.asServicio.AgregarRegistro();
+					this.txtCodigo.Text      = "";
+					this.txtDescripcion.Text = "";
 				} catch(System.NullReferenceException) {	//No ha seleccionado ningun registro.
 					this.asServicio.AgregarRegistro();
+					this.txtCodigo.Text      = "";
+					this.txtDescripcion.Text = "";
 				} finally {
 					this.txtDescripcion.Focus();
 				}
