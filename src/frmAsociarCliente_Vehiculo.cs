@@ -542,11 +542,16 @@ namespace Galnelin.WorkShop
 				case 4:
 					if(this.pscConnection.State != ConnectionState.Open)
 					{
-						this.pscConnection = this.cpPool.Open();
+						if(usaPool)
+							this.pscConnection = this.cpPool.Open();
+						else
+							this.pscConnection.Open();
 					}
 					// The ownership change is written as soon as the last tab opens, but it stays
 					// inside this transaction. It is committed only when the user answers Yes in
 					// cmdSiguiente_Click; otherwise Dispose rolls it back.
+					if(pstTrans != null)
+						pstTrans.Rollback();
 					pstTrans = this.pscConnection.BeginTransaction();
 					// The new owner comes from the client search on the first tab. The vehicle
 					// comes from the vehicle search.
@@ -578,7 +583,8 @@ namespace Galnelin.WorkShop
 			{
 				case 1:
 					// Only the steps that need a prior selection are guarded. Tab 1 needs a
-					// client, and tab 3 needs a vehicle, where id 0 means none is selected.
+					// client, and tab 3 needs a vehicle, where id 0 means none is selected. Tab 4
+					// also needs a client.
 					if(cBuscarCliente1.SelectedCliente == null || cBuscarCliente1.SelectedCliente == "")
 					{
 						e.Cancel = true;
@@ -586,6 +592,12 @@ namespace Galnelin.WorkShop
 					break;
 				case 3:
 					if(cBuscarVehiculo1.SelectedVehiculo == 0)
+					{
+						e.Cancel = true;
+					}
+					break;
+				case 4:
+					if(cBuscarCliente1.SelectedCliente == null || cBuscarCliente1.SelectedCliente == "")
 					{
 						e.Cancel = true;
 					}
