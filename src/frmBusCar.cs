@@ -514,6 +514,7 @@ namespace Galnelin.WorkShop
 			this.cBuscarCliente1.Name = "cBuscarCliente1";
 			this.cBuscarCliente1.Size = new System.Drawing.Size(648, 182);
 			this.cBuscarCliente1.TabIndex = 14;
+			this.cBuscarCliente1.GridKeyDown += new Galnelin.WorkShop.cBuscarCliente.GridKeyDownHandler(this.cBuscarCliente1_GridKeyDown_2);
 			// 
 			// frmBusCar
 			// 
