@@ -519,6 +519,7 @@ namespace Galnelin.WorkShop
 		private void cTelefonos1_Error()
 		{
 			htValid["cTelefonos1"] = false;
+			cmdGuardar.Enabled = false;
 		}
 
 		private void cTelefonos1_NoError()
@@ -608,11 +609,21 @@ namespace Galnelin.WorkShop
 			// transaction itself and returns false, so the later steps never run. Commit happens
 			// only when all five succeed.
 			PgSqlTransaction pstTrans = pscConnection.BeginTransaction();
-			if (	SaveCliente(pstTrans) &&
+			bool bGuardado;
+			try
+			{
+				bGuardado = SaveCliente(pstTrans) &&
 					SaveDirecciones(pstTrans) && 
 					SaveTelefonos(pstTrans) &&
 					SaveEmail(pstTrans) &&
-					SaveContactos(pstTrans))
+					SaveContactos(pstTrans);
+			}
+			catch
+			{
+				pstTrans.Rollback();
+				throw;
+			}
+			if (bGuardado)
 			{
 				pstTrans.Commit();
 				AlertasSistema.Saved();
@@ -976,7 +987,10 @@ namespace Galnelin.WorkShop
 					cmdNuevo_Click(sender, EventArgs.Empty);
 					break;
 				case Keys.F9:
-					cmdGuardar_Click(sender, EventArgs.Empty);
+					if (cmdGuardar.Enabled)
+					{
+						cmdGuardar_Click(sender, EventArgs.Empty);
+					}
 					break;
 				case Keys.F12:
 					cmdCerrar_Click(sender, EventArgs.Empty);
