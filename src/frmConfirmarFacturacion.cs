@@ -322,7 +322,7 @@ namespace Galnelin.WorkShop
             {
                 AlertasSistema.Error(
                     "No puede pagarse una factura al credito con Extra Financiamiento, no esta permitido por la gerencia.");
-                Close();
+                Shown += (s, e) => Close();
                 return;
             }
             // Copy() duplicates schema and rows, so the repricing below changes only the second
@@ -554,7 +554,7 @@ namespace Galnelin.WorkShop
             {
                 AlertasSistema.Error(
                     "No puede pagarse una factura al credito con tarjeta de credito, no esta permitido por la gerencia.");
-                Close();
+                Shown += (s, e) => Close();
                 return;
             }
             // Copy() duplicates schema and rows, so the repricing below changes only the second
@@ -603,8 +603,7 @@ namespace Galnelin.WorkShop
                     lCotizacionDetalle.Sucursal = soSucursal.NumSucursal;
                     // This is the row's discount before any promotion rewrites it. The CantPorc
                     // rule converts it to a percentage of the sale price; for example, a discount
-                    // of 25 on a price of 250 gives 10. A PrecioVenta of zero makes that division
-                    // throw DivideByZeroException, which is not a GalnelinException.
+                    // of 25 on a price of 250 gives 10. A PrecioVenta of zero gives 0.
                     decimal lDescuentoInicial = lFilaOTD.descuento;
                     if (lFilaOTD.tipoprecioacordado == 1)
                     {
@@ -696,8 +695,9 @@ namespace Galnelin.WorkShop
                                                     }
                                                     break;
                                                 case SistemaLealtad.Clases.Promocion.Tipo_Promocion_Enum.CantPorc:
-                                                    lPorcentajeDescuento =
-                                                        lDescuentoInicial/lCotizacionDetalle.PrecioVenta*100;
+                                                    lPorcentajeDescuento = lCotizacionDetalle.PrecioVenta != 0
+                                                        ? lDescuentoInicial/lCotizacionDetalle.PrecioVenta*100
+                                                        : 0;
                                                     if (prom.AplicaACualquierFormaDePago)
                                                     {
                                                         lEncontroPromocion = false;
@@ -815,6 +815,7 @@ namespace Galnelin.WorkShop
             catch (GalnelinException ex)
             {
                 AlertasSistema.Error(ex.Message);
+                cmdFacturaNueva.Enabled = false;
                 return;
             }
             grdDetalle2.DataSource = dsOrdenTrabajo2;
@@ -999,6 +1000,8 @@ namespace Galnelin.WorkShop
                     // On failure the cash button rolls back and closes the form, while the second
                     // button keeps it open.
                     lTransaction.Rollback();
+                    SeFacturo = false;
+                    FacturaCreada = "";
                     AlertasSistema.Error("Error al generar factura desde orden de trabajo.\n" + ex.Message);
                     Close();
                 }
@@ -1180,6 +1183,8 @@ namespace Galnelin.WorkShop
                 catch (Exception ex)
                 {
                     lTransaction.Rollback();
+                    SeFacturo = false;
+                    FacturaCreada = "";
                     MessageBox.Show("Error al generar factura desde orden de trabajo.\n" + ex.Message);
                 }
                 if (SeFacturo)
