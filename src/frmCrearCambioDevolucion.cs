@@ -456,8 +456,12 @@ namespace Galnelin.WorkShop
             else
                 pscInsert.Parameters.Add("tipo", Devart.Data.PostgreSql.PgSqlType.Char).Value   = "D";
 
+            Devart.Data.PostgreSql.PgSqlCommand pscSavepoint = new Devart.Data.PostgreSql.PgSqlCommand("SAVEPOINT sp_cambiodevolucion;", pscConnection, pstTrans);
+            bool bSavepoint = false;
             try
             {
+                pscSavepoint.ExecuteNonQuery();
+                bSavepoint = true;
                 pscInsert.ExecuteNonQuery();
 
                 bool bExiste = false;
@@ -487,6 +491,8 @@ namespace Galnelin.WorkShop
                 {
                     // The dialog stays open with focus on the number, so the user can retry or
                     // cancel.
+                    pscSavepoint.CommandText = "ROLLBACK TO SAVEPOINT sp_cambiodevolucion;";
+                    pscSavepoint.ExecuteNonQuery();
                     Galnelin.Bodega.AlertasSistema.Error("No se pudo verificar la existencia de los productos en el Cambio/Devolucion.");
                     txtCambio.Focus();
                 }
@@ -495,6 +501,11 @@ namespace Galnelin.WorkShop
             {
                 // Only PostgreSQL errors are reported here; any other exception escapes the click
                 // handler.
+                if (bSavepoint)
+                {
+                    pscSavepoint.CommandText = "ROLLBACK TO SAVEPOINT sp_cambiodevolucion;";
+                    pscSavepoint.ExecuteNonQuery();
+                }
                 Galnelin.Bodega.AlertasSistema.NotSaved(ex.Message);
                 txtCambio.Focus();
             }
