@@ -530,9 +530,9 @@ namespace Galnelin.WorkShop
                     {
                         PgSqlCommand pgSqlCommand  = new PgSqlCommand("select correo_sucursal from public.localidades where sucursal = :sucursal ", psConnection);
                         pgSqlCommand.Parameters.Add("sucursal", PgSqlType.Char).Value =sSucursal;
-                        // If the branch has no row, ExecuteScalar returns null and ToString
-                        // throws. The catch then shows the error and nothing is sent.
-                        string sCorreoSucursal = pgSqlCommand.ExecuteScalar().ToString().Trim();
+                        // If the branch has no row, ExecuteScalar returns null and the branch
+                        // address is left empty.
+                        string sCorreoSucursal = Convert.ToString(pgSqlCommand.ExecuteScalar()).Trim();
                         GrapeCity.ActiveReports.Export.Pdf.Section.PdfExport ClsExportPDf = new PdfExport();
 
                         // GetFolderPath returns no trailing separator, so one is added before a
