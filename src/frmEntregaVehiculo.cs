@@ -609,7 +609,7 @@ namespace Galnelin.WorkShop
             appearance3.ImageVAlign = Infragistics.Win.VAlign.Top;
             this.cmdEntregar.Appearance = appearance3;
             this.cmdEntregar.Cursor = System.Windows.Forms.Cursors.Arrow;
-            this.cmdEntregar.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.cmdEntregar.DialogResult = System.Windows.Forms.DialogResult.None;
             this.cmdEntregar.ImageList = this.ilImages;
             this.cmdEntregar.Location = new System.Drawing.Point(308, 4);
             this.cmdEntregar.Name = "cmdEntregar";
@@ -972,6 +972,7 @@ namespace Galnelin.WorkShop
             try
             {
                 pcOrden.ExecuteScalar();
+                this.DialogResult = DialogResult.OK;
             }
             catch (PgSqlException ex)
             {
