@@ -2071,8 +2071,9 @@ namespace Galnelin.WorkShop
 			PgSqlCommand cmd = new PgSqlCommand("select mecanicoid from taller.ordentrabajo where ordentrabajoid = :ordentrabajoid;", pscConnection);
 			cmd.Parameters.Add("ordentrabajoid", PgSqlType.Int).Value = grdOrdenes.ActiveRow.Cells["ordentrabajoid"].Value;
 			// A delivery can only be created once the order has a mechanic assigned, meaning
-			// mecanicoid is non-zero. A null result converts to 0 and is refused.
-			if (Convert.ToInt32(cmd.ExecuteScalar()) != 0) {
+			// mecanicoid is non-zero. A null result is refused.
+			object oMecanico = cmd.ExecuteScalar();
+			if (!Convert.IsDBNull(oMecanico) && oMecanico != null && Convert.ToInt32(oMecanico) != 0) {
 				// Reloading first discards any unsaved rows, so each New starts from the stored
 				// deliveries plus one fresh row.
 				cmdRecargar_Click(sender,e);
@@ -2213,7 +2214,9 @@ namespace Galnelin.WorkShop
 
 		private void cmdRecargar_Detalle_Click(object sender, System.EventArgs e)
 		{
- 			grdOrdenes_AfterRowActivate(sender, System.EventArgs.Empty);
+ 			if(grdOrdenes.ActiveRow != null) {
+				grdOrdenes_AfterRowActivate(sender, System.EventArgs.Empty);
+			}
 		}
 
 		private void txtFiltro_ValueChanged(object sender, System.EventArgs e)
@@ -2248,13 +2251,15 @@ namespace Galnelin.WorkShop
 			if(e.KeyCode == Keys.Enter) {
 				if(e.Control) {
 					// Ctrl+Enter discards the edits in the current row before focus moves to Save.
-					this.grdEntregas.ActiveRow.CancelUpdate();
+					if(this.grdEntregas.ActiveRow != null) {
+						this.grdEntregas.ActiveRow.CancelUpdate();
+					}
 					this.cmdGuardar.Focus();
 				}
 				else {
 					// Enter on the mechanic cell, the last editable column, commits the row.
 					// Everywhere else, Enter moves to the next cell.
-					if((string)this.grdEntregas.ActiveCell.Column.Key == "mecanicoid") {
+					if(this.grdEntregas.ActiveCell != null && (string)this.grdEntregas.ActiveCell.Column.Key == "mecanicoid") {
 						this.grdEntregas.ActiveRow.Update();
 						this.cmdGuardar.Focus();
 					}
@@ -2268,8 +2273,9 @@ namespace Galnelin.WorkShop
 		private void frmEntregas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// F8 works anywhere on the form because KeyPreview is on. It has the same
-			// preconditions as the New button, even while that button is disabled.
-			if(e.KeyCode == Keys.F8) {
+			// preconditions as the New button, even while that button is disabled, and does
+			// nothing until an order and a line item are selected.
+			if(e.KeyCode == Keys.F8 && this.grdOrdenes.ActiveRow != null && this.grdDetalle.ActiveRow != null) {
 				this.cdmNuevo_Click(sender,System.EventArgs.Empty);
 			}
  		}
