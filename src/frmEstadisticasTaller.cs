@@ -212,8 +212,9 @@ namespace Galnelin.WorkShop
             {
                 // Fill adds to whatever the table already holds, so it is emptied first to avoid
                 // mixing loads.
-                dsEstadisticasTaller1.estadisticas_vehiculos_ingresaron.Clear();
-                pgSQLDA.Fill(dsEstadisticasTaller1.estadisticas_vehiculos_ingresaron);
+                System.Data.DataTable dtVehiculos = dsEstadisticasTaller1.estadisticas_vehiculos_ingresaron.Clone();
+                pgSQLDA.Fill(dtVehiculos);
+                this.Invoke((MethodInvoker)delegate { dsEstadisticasTaller1.estadisticas_vehiculos_ingresaron.Clear(); dsEstadisticasTaller1.estadisticas_vehiculos_ingresaron.Merge(dtVehiculos); });
             }
             catch (Exception exception)
             {
@@ -254,8 +255,9 @@ namespace Galnelin.WorkShop
             PgSqlDataAdapter pgSQLDA = new PgSqlDataAdapter(psSQLCmdAux);
             try
             {
-                this.dsEstadisticasTaller1.encabezadosinspecciones.Clear();
-                pgSQLDA.Fill(this.dsEstadisticasTaller1.encabezadosinspecciones);
+                System.Data.DataTable dtInspecciones = this.dsEstadisticasTaller1.encabezadosinspecciones.Clone();
+                pgSQLDA.Fill(dtInspecciones);
+                this.Invoke((MethodInvoker)delegate { this.dsEstadisticasTaller1.encabezadosinspecciones.Clear(); this.dsEstadisticasTaller1.encabezadosinspecciones.Merge(dtInspecciones); });
             }
             catch (Exception exception)
             {
@@ -503,7 +505,7 @@ namespace Galnelin.WorkShop
             this.Invoke((MethodInvoker)delegate { this.Text = "Reporte de Estadisticas Taller GALNELIN - [ " + this.cmbSucursal.Value + " ] [ A la Fecha: " + Convert.ToDateTime(this.cmbFecha.Value).ToLongDateString() + " ]"; });
             // Clearing the whole data set also drops the detalle rows that earlier expansions
             // fetched for the previous date.
-            this.dsEstadisticasTaller1.Clear();
+            this.Invoke((MethodInvoker)delegate { this.dsEstadisticasTaller1.Clear(); });
             String sSQL = " select codigomecanico,        \r\n" +
                           "                                 nombre,                  \r\n" +
                           "                                 unidadesdiarias,         \r\n" +
@@ -525,7 +527,9 @@ namespace Galnelin.WorkShop
             PgSqlDataAdapter psSqlDataAdapter = new PgSqlDataAdapter(psSqlCmdAux);
             try
             {
-                psSqlDataAdapter.Fill(this.dsEstadisticasTaller1.encabezados);
+                System.Data.DataTable dtEncabezados = this.dsEstadisticasTaller1.encabezados.Clone();
+                psSqlDataAdapter.Fill(dtEncabezados);
+                this.Invoke((MethodInvoker)delegate { this.dsEstadisticasTaller1.encabezados.Merge(dtEncabezados); });
             }
             catch (Exception excepcion)
             {
