@@ -123,6 +123,7 @@ using System.Windows.Forms;
             cmdSql.Parameters.Add("fecha", PgSqlType.Date).Value = cmdFecha.Value;
             cmdSql.Parameters.Add("opcionreporte", PgSqlType.Int).Value = 2;//detalle
             PgSqlDataAdapter dadaptador = new PgSqlDataAdapter(cmdSql);
+            dsEstadisticasTaller1.detalle_estadistica_por_bahia.Clear();
             dadaptador.Fill(dsEstadisticasTaller1.detalle_estadistica_por_bahia);
             // The percentage columns are not in the query, so they are filled in here, after the
             // detail rows are in the grid.
