@@ -1150,18 +1150,24 @@ namespace Galnelin.WorkShop
 		/// </summary>
 		private void CargarDatosVehiculo2 (string clienteid, int vehiculoid)
 		{
-			Devart.Data.PostgreSql.PgSqlCommand pCommand = new Devart.Data.PostgreSql.PgSqlCommand("select veh.clienteid, \t\t veh.placa, \t\t veh.vehiculoid, \t\t taller.tools_sp_especificacion (veh.especificacionid) as descripcion, \t\t cli.nombre1 || ' ' || cli.nombre2 || ' ' || cli.apellido1 || ' ' || cli.apellido2 as nombre from taller.vehiculo veh, \t   taller.cliente cli where  veh.clienteid = cli.clienteid and \t\t vehiculoid = :vehiculoid",psConnection);
+			Devart.Data.PostgreSql.PgSqlCommand pCommand = new Devart.Data.PostgreSql.PgSqlCommand("select veh.clienteid, \t\t veh.placa, \t\t veh.vehiculoid, \t\t taller.tools_sp_especificacion (veh.especificacionid) as descripcion, \t\t coalesce(cli.nombre1,'') || ' ' || coalesce(cli.nombre2,'') || ' ' || coalesce(cli.apellido1,'') || ' ' || coalesce(cli.apellido2,'') as nombre from taller.vehiculo veh, \t   taller.cliente cli where  veh.clienteid = cli.clienteid and \t\t vehiculoid = :vehiculoid",psConnection);
 			pCommand.Parameters.Add("vehiculoid",Devart.Data.PostgreSql.PgSqlType.Int).Value = vehiculoid;
 			Devart.Data.PostgreSql.PgSqlDataReader psDataReader = pCommand.ExecuteReader();
-			if (psDataReader.Read()) 
+			try
 			{
-				this.txtClienteId2.Value=psDataReader.GetString(0);
-				this.txtPlaca2.Value=psDataReader.GetString(1);
-				this.txtVehiculoId2.Value=psDataReader.GetInt32(2);
-				this.txtEspecificacion2.Value=psDataReader.GetString(3);
-				this.txtNombreCliente2.Value=psDataReader.GetString(4);
+				if (psDataReader.Read()) 
+				{
+					this.txtClienteId2.Value=psDataReader.GetString(0);
+					this.txtPlaca2.Value=psDataReader.GetString(1);
+					this.txtVehiculoId2.Value=psDataReader.GetInt32(2);
+					this.txtEspecificacion2.Value=psDataReader.GetString(3);
+					this.txtNombreCliente2.Value=psDataReader.GetString(4);
+				}
 			}
-			psDataReader.Close();
+			finally
+			{
+				psDataReader.Close();
+			}
 		}
 		/// <summary>
 		/// Fills the vehicle #1 boxes for the given vehiculoid by joining vehicle and client. If no
@@ -1170,20 +1176,26 @@ namespace Galnelin.WorkShop
 		private void CargarDatosVehiculo1 (string clienteid, int vehiculoid)
 		{
 			// In PostgreSQL, || gives NULL if any of the four name parts is NULL.
-			Devart.Data.PostgreSql.PgSqlCommand pCommand = new Devart.Data.PostgreSql.PgSqlCommand("select veh.clienteid, \t\t veh.placa, \t\t veh.vehiculoid, \t\t taller.tools_sp_especificacion (veh.especificacionid) as descripcion, \t\t cli.nombre1 || ' ' || cli.nombre2 || ' ' || cli.apellido1 || ' ' || cli.apellido2 as nombre from taller.vehiculo veh, \t   taller.cliente cli where  veh.clienteid = cli.clienteid and \t\t vehiculoid = :vehiculoid",psConnection);
+			Devart.Data.PostgreSql.PgSqlCommand pCommand = new Devart.Data.PostgreSql.PgSqlCommand("select veh.clienteid, \t\t veh.placa, \t\t veh.vehiculoid, \t\t taller.tools_sp_especificacion (veh.especificacionid) as descripcion, \t\t coalesce(cli.nombre1,'') || ' ' || coalesce(cli.nombre2,'') || ' ' || coalesce(cli.apellido1,'') || ' ' || coalesce(cli.apellido2,'') as nombre from taller.vehiculo veh, \t   taller.cliente cli where  veh.clienteid = cli.clienteid and \t\t vehiculoid = :vehiculoid",psConnection);
 			pCommand.Parameters.Add("vehiculoid",Devart.Data.PostgreSql.PgSqlType.Int).Value = vehiculoid;
 			Devart.Data.PostgreSql.PgSqlDataReader psDataReader = pCommand.ExecuteReader();
-			if (psDataReader.Read()) 
+			try
 			{
-				this.txtClienteId1.Value=psDataReader.GetString(0);
-				this.txtPlaca1.Value=psDataReader.GetString(1);
-				this.txtVehiculoId1.Value=psDataReader.GetInt32(2);
-				this.txtEspecificacion1.Value=psDataReader.GetString(3);
-				this.txtNombreCliente1.Value=psDataReader.GetString(4);
+				if (psDataReader.Read()) 
+				{
+					this.txtClienteId1.Value=psDataReader.GetString(0);
+					this.txtPlaca1.Value=psDataReader.GetString(1);
+					this.txtVehiculoId1.Value=psDataReader.GetInt32(2);
+					this.txtEspecificacion1.Value=psDataReader.GetString(3);
+					this.txtNombreCliente1.Value=psDataReader.GetString(4);
+				}
 			}
-			// Closing the reader frees the connection before CargarDatosVehiculo2 runs its own
-			// command.
-			psDataReader.Close();
+			finally
+			{
+				// Closing the reader frees the connection before CargarDatosVehiculo2 runs its own
+				// command.
+				psDataReader.Close();
+			}
 		}
 		private void cmdSalir_Click(object sender, System.EventArgs e)
 		{
