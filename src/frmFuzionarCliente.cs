@@ -232,7 +232,7 @@ namespace Galnelin.WorkShop
             if (dr.Read())
             {
                 this.txtClienteId2.Value = dr.GetString(0);
-                this.txtNombreCliente2.Value = dr.GetString(1);
+                this.txtNombreCliente2.Value = dr.IsDBNull(1) ? (object)DBNull.Value : dr.GetString(1);
             }
             dr.Close();
         }
@@ -256,7 +256,7 @@ namespace Galnelin.WorkShop
             if (dr.Read())
             {
                 this.txtClienteId1.Value = dr.GetString(0);
-                this.txtNombreCliente1.Value = dr.GetString(1);
+                this.txtNombreCliente1.Value = dr.IsDBNull(1) ? (object)DBNull.Value : dr.GetString(1);
             }
             dr.Close();
         }
