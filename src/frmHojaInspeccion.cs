@@ -1186,9 +1186,9 @@ namespace Galnelin.WorkShop
                 
                 foreach (DataRow sRow in sRows)
                 {
-                    // The tooltip text combines description and comment. A DBNull comment would
-                    // make the string cast throw.
-                    UltraTreeNode nodoServicio = Virtual.Nodes.Add(CreateServicioKey(Convert.ToInt32(sRow["servicioid"])), (string)sRow["descripcion"] + "\n" + (string)sRow["comentario"]);
+                    // The tooltip text combines description and comment. A DBNull comment is
+                    // shown as empty text.
+                    UltraTreeNode nodoServicio = Virtual.Nodes.Add(CreateServicioKey(Convert.ToInt32(sRow["servicioid"])), (string)sRow["descripcion"] + "\n" + sRow["comentario"].ToString());
                     nodoServicio.Override.NodeStyle = NodeStyle.CheckBox;
                     nodoServicio.Override.TipStyleNode = TipStyleNode.Show;
                     nodoServicio.Override.NodeAppearance.ForeColor = System.Drawing.Color.Green;
@@ -1198,7 +1198,7 @@ namespace Galnelin.WorkShop
                 Virtual = Nodo.Nodes.Add(SiKey(), "Sintomas");
                 foreach (DataRow cRow in cRows)
                 {
-                    UltraTreeNode nodoSintoma = Virtual.Nodes.Add(CreateSintomaKey(Convert.ToInt32(cRow["sintomaid"])), (string)cRow["descripcion"] + "\n" + (string)cRow["comentario"]);
+                    UltraTreeNode nodoSintoma = Virtual.Nodes.Add(CreateSintomaKey(Convert.ToInt32(cRow["sintomaid"])), (string)cRow["descripcion"] + "\n" + cRow["comentario"].ToString());
                     nodoSintoma.Override.NodeStyle = NodeStyle.CheckBox;
                     nodoSintoma.Override.NodeStyle = NodeStyle.CheckBox;
                     nodoSintoma.Override.TipStyleNode = TipStyleNode.Show;
@@ -2046,10 +2046,11 @@ namespace Galnelin.WorkShop
             pCommand.Parameters.Add("value", PgSqlType.Int).Value = ((Galnelin.WorkShop.DataSets.dsReclamo.reclamoRow)dReclamo.reclamo.Rows[0]).reclamoid;
             // The text ends with "# " and no order number is appended here.
             txtObservaciones.Text = "Hoja de Inspeccion creada por el reclamo # "+ ((Galnelin.WorkShop.DataSets.dsReclamo.reclamoRow)dReclamo.reclamo.Rows[0]).reclamoid.ToString()+" sobre la orden de trabajo # ";
+            PgSqlDataReader pReturn = null;
             try
             {
                 
-                PgSqlDataReader pReturn = pCommand.ExecuteReader();
+                pReturn = pCommand.ExecuteReader();
                 while (pReturn.Read())
                 {
                     DataRow[] dRow = dsHojaInspeccion1.sintoma.Select("sintomaid = '" + ((Int32)pReturn.GetInt32(0)).ToString() + "'");
@@ -2069,6 +2070,13 @@ namespace Galnelin.WorkShop
             {
                 AlertasSistema.Error(pex.Message);
             }
+            finally
+            {
+                if (pReturn != null)
+                {
+                    pReturn.Close();
+                }
+            }
             grdServicios.Focus();
 
         }
@@ -2083,15 +2091,22 @@ namespace Galnelin.WorkShop
         private void frmHojaInspeccion_Load(object sender, EventArgs e)
         {
             // Cargando servicios preselecionados de parametros del servicio.
+            PgSqlDataReader pdrDato = null;
             try
             {
                 PgSqlCommand pscServ = new PgSqlCommand("select * from taller.ft_carga_servicio_preseleccioando();",this.pscConnection);
-                PgSqlDataReader pdrDato = pscServ.ExecuteReader();
+                pdrDato = pscServ.ExecuteReader();
+                ArrayList llaves = new ArrayList();
                 while (pdrDato.Read())
                 {
-                    string sTemp1 = pdrDato.GetString(0);
-                    string sTemp2 = pdrDato.GetString(1);
-                    string sTemp3 = pdrDato.GetString(2);
+                    llaves.Add(new string[] { pdrDato.GetString(0), pdrDato.GetString(1), pdrDato.GetString(2) });
+                }
+                pdrDato.Close();
+                foreach (string[] llave in llaves)
+                {
+                    string sTemp1 = llave[0];
+                    string sTemp2 = llave[1];
+                    string sTemp3 = llave[2];
                     // The group key in the second column has to match the generated "seKey_n".
                     // Those numbers depend on the order the tree was built in.
                     this.tAreas.ActiveNode = this.tAreas.Nodes[sTemp1].Nodes[sTemp2].Nodes[sTemp3];
@@ -2105,6 +2120,13 @@ namespace Galnelin.WorkShop
             catch (Exception ex)
             {
                 CajaDialogo.Error("No se pudo cargar los key del servicio Seleccionado por defecto!", ex);
+            }
+            finally
+            {
+                if (pdrDato != null)
+                {
+                    pdrDato.Close();
+                }
             }
         }
 
