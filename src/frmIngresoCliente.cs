@@ -1372,25 +1372,33 @@ namespace Galnelin.WorkShop
 		/// <summary>
 		/// Saves every section in one transaction. Each Save step rolls back and reports on its own
 		/// failure and returns false, so the chain stops at the first failure and Commit runs only
-		/// when all five succeed. If an exception escapes a step, no rollback or commit happens
-		/// here.
+		/// when all five succeed. If an exception escapes a step, the transaction is rolled back
+		/// here and the error is reported.
 		/// </summary>
 		private void cmdGuardar_Click(object sender, EventArgs e)
 		{
 			PgSqlTransaction pstTrans = pscConnection.BeginTransaction();
-			if(SaveCliente(pstTrans))
-			if(SaveDirecciones(pstTrans))
-			if(SaveTelefonos(pstTrans))
-			if(SaveEmail(pstTrans))
-			if(SaveContactos(pstTrans))
+			try
 			{
-				pstTrans.Commit();
-				AlertasSistema.Saved();
-				if(isDialog)
+				if(SaveCliente(pstTrans))
+				if(SaveDirecciones(pstTrans))
+				if(SaveTelefonos(pstTrans))
+				if(SaveEmail(pstTrans))
+				if(SaveContactos(pstTrans))
 				{
-					DialogResult = System.Windows.Forms.DialogResult.OK;
-					Close();
+					pstTrans.Commit();
+					AlertasSistema.Saved();
+					if(isDialog)
+					{
+						DialogResult = System.Windows.Forms.DialogResult.OK;
+						Close();
+					}
 				}
+			}
+			catch(Exception ex)
+			{
+				pstTrans.Rollback();
+				AlertasSistema.Error(ex.Message);
 			}
 		}
 		
@@ -1399,7 +1407,13 @@ namespace Galnelin.WorkShop
 			cCliente = new Cliente(pscConnection);
 			
 			// Assumes exactly one customer row, at index 0. With an empty table (no Nuevo and no
-			// CargarCliente) this throws instead of returning false.
+			// CargarCliente) the save is rolled back and false is returned.
+			if(dsCliente1.cliente.Rows.Count == 0)
+			{
+				pstTrans.Rollback();
+				AlertasSistema.Error("No hay datos del cliente para guardar.");
+				return false;
+			}
 			Galnelin.WorkShop.DataSets.dsCliente.clienteRow crRow = (Galnelin.WorkShop.DataSets.dsCliente.clienteRow)dsCliente1.cliente.Rows[0];
 			cCliente.Codigo = crRow.clienteid;
 			cCliente.Saludo = crRow.saludo;
@@ -2110,12 +2124,14 @@ namespace Galnelin.WorkShop
 			if(e.KeyCode == Keys.Return && e.Control)
 			{
 				// Ctrl+Enter ends phone entry. A trailing row with an empty number is cancelled
-				// first so it does not block moving on to e-mails. An empty grid makes Rows[-1]
-				// throw.
-				Infragistics.Win.UltraWinGrid.UltraGridRow ulastRow = grdTelefonos.Rows[grdTelefonos.Rows.Count - 1];
-				if(((ulastRow.Cells["telefono"].Value).ToString() == ""))
+				// first so it does not block moving on to e-mails. An empty grid skips that step.
+				if(grdTelefonos.Rows.Count > 0)
 				{
-					ulastRow.CancelUpdate();
+					Infragistics.Win.UltraWinGrid.UltraGridRow ulastRow = grdTelefonos.Rows[grdTelefonos.Rows.Count - 1];
+					if(((ulastRow.Cells["telefono"].Value).ToString() == ""))
+					{
+						ulastRow.CancelUpdate();
+					}
 				}
 				grdEmail.DisplayLayout.Bands[0].AddNew();
 			}
@@ -2219,10 +2235,13 @@ namespace Galnelin.WorkShop
 			{
 				// Same flow as the phone grid: discard an empty trailing row, then move on to
 				// contacts.
-				Infragistics.Win.UltraWinGrid.UltraGridRow ulastRow = grdEmail.Rows[grdEmail.Rows.Count - 1];
-				if(((ulastRow.Cells["correoelectronico"].Value).ToString() == ""))
+				if(grdEmail.Rows.Count > 0)
 				{
-					ulastRow.CancelUpdate();
+					Infragistics.Win.UltraWinGrid.UltraGridRow ulastRow = grdEmail.Rows[grdEmail.Rows.Count - 1];
+					if(((ulastRow.Cells["correoelectronico"].Value).ToString() == ""))
+					{
+						ulastRow.CancelUpdate();
+					}
 				}
 				grdContactos.DisplayLayout.Bands[0].AddNew();
 			}
