@@ -180,6 +180,7 @@ namespace Galnelin.WorkShop
             catch (PgSqlException p)
             {
                 MessageBox.Show(p.Message + p.Source + p.StackTrace);
+                return;
             }
             this.DialogResult = DialogResult.OK;
             this.Close();
