@@ -699,10 +699,17 @@ namespace Galnelin.WorkShop
                     		string clienteidnuevo = miform.codigocliente;
                             int vehiculoviejo = System.Convert.ToInt32(sVehiculoId);
                             string clienteviejo1 = clienteviejo;
+                            bool recargarPrevio = bRecargar;
+                            bRecargar = false;
                     		cambiarvehiculoordentrabajo(vehiculoidnuevo,clienteidnuevo, vehiculoviejo, clienteviejo1);                         
                     		// sVehiculoId is replaced only after the work order has been moved.
                     		// From then on, ValidarVIN, the daily-average check and the update
                     		// commands in cmdOk_Click all refer to the new vehicle.
+                    		if (!bRecargar)
+                    		{
+                    			bRecargar = recargarPrevio;
+                    			break;
+                    		}
                     		sVehiculoId = vehiculoidnuevo;
                     		bRecargar = true;
 					    	Vehiculo recordset = new Vehiculo(pscConnection);
