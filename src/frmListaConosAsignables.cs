@@ -179,7 +179,7 @@ namespace Galnelin.WorkShop
 		{
             // Offers cones at this branch with en_uso true whose number is on none of the branch's
             // work orders with an estado other than 7.
-            PgSqlCommand cmd = new PgSqlCommand("select conito from taller.cono where conito not in (select conito from taller.ordentrabajo ot where estado != 7 and sucursal = :s1 order by conito) and en_uso = true and sucursal = :s2", this.psConnection);
+            PgSqlCommand cmd = new PgSqlCommand("select conito from taller.cono where conito not in (select conito from taller.ordentrabajo ot where estado != 7 and sucursal = :s1 and conito is not null order by conito) and en_uso = true and sucursal = :s2", this.psConnection);
             // The branch is bound twice because s1 and s2 are separate parameters.
             cmd.Parameters.Add("s1", PgSqlType.VarChar).Value = this.sSucursal.Trim();
             cmd.Parameters.Add("s2", PgSqlType.VarChar).Value = this.sSucursal.Trim();
