@@ -370,7 +370,7 @@ namespace Galnelin.WorkShop
             {
                 Bodega.V2.Busqueda.frmConsultaProducto frm = new Bodega.V2.Busqueda.frmConsultaProducto(psConnection, sSucursal.NumSucursal, psConnection.UserId, 0);
 
-                if (frm.ShowDialog() == DialogResult.OK)
+                if (frm.ShowDialog() == DialogResult.OK && grdListaPrecios.ActiveRow != null)
                 {
                     // Setting Value raises BeforeCellUpdate and AfterCellUpdate, so the chosen
                     // code is checked and its description is filled in.
@@ -400,7 +400,7 @@ namespace Galnelin.WorkShop
                 case "descuento":
                     // This keeps precio_total in step with what the query computes as precio -
                     // descuento.
-                    e.Cell.Row.Cells["precio_total"].Value = Convert.ToDecimal(e.Cell.Row.Cells["precio"].Value) - Convert.ToDecimal(e.Cell.Row.Cells["descuento"].Value);
+                    e.Cell.Row.Cells["precio_total"].Value = Convert.ToDecimal(e.Cell.Row.Cells["precio"].Value) - (e.Cell.Row.Cells["descuento"].Value == DBNull.Value ? 0m : Convert.ToDecimal(e.Cell.Row.Cells["descuento"].Value));
                     break;
 
             }
