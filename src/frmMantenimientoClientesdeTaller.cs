@@ -1577,10 +1577,9 @@ namespace Galnelin.WorkShop
                     txtIdcliente.Value = dr.GetString(0);
                     sSucursal = dr.GetString(1);
                     cmbTitulo2.Value = dr.GetString(2);
-                    // The loaded company name is rebuilt by joining nombre1, nombre2, apellido1
-                    // and apellido2 with single spaces. For example, "TALLER", "NORTE", "", ""
-                    // gives "TALLER NORTE  " in the text box.
-                    txtNombreEmpresa.Text = dr.GetString(3) + " " + dr.GetString(4) + " " + dr.GetString(5) + " " + dr.GetString(6);
+                    // The loaded company name is read from nombre_empresa, where SalvarCliente
+                    // keeps the whole name of a company.
+                    txtNombreEmpresa.Text = dr.GetString(9);
                     chkFlota2.Checked = dr.GetBoolean(10);
                     this.txtFechaIngreso2.Text = dr.GetDateTime(7).ToString();
                     this.txtFechaIngreso.Text = dr.GetDateTime(7).ToString();
@@ -2624,7 +2623,7 @@ namespace Galnelin.WorkShop
                     this.cmbTitulo.Focus();
                     return;
                 }
-                if ((this.txtPrimerNombre.Text.Trim() + " " + this.txtSegundoNombre.Text.Trim() + " " + this.txtPrimerApellido.Text.Trim() + " " + this.txtSegundoApellido.Text.Trim()) == "")
+                if ((this.txtPrimerNombre.Text.Trim() + " " + this.txtSegundoNombre.Text.Trim() + " " + this.txtPrimerApellido.Text.Trim() + " " + this.txtSegundoApellido.Text.Trim()).Trim() == "")
                 {
                     MessageBox.Show("Debe ingresar nombre completo del cliente!!!!");
                     this.txtPrimerNombre.Focus();
@@ -2698,6 +2697,10 @@ namespace Galnelin.WorkShop
                 {
                     this.DialogResult = DialogResult.OK;
                     Close();
+                }
+                else
+                {
+                    this.CargarCliente(this.sCliente);
                 }
             }
             catch (Exception ex)
@@ -3051,7 +3054,7 @@ namespace Galnelin.WorkShop
                 else
                 {
                     PgSqlCommand pCmd = new PgSqlCommand("delete from taller.clientetelefonos where id_telefono = :id_telefono", psConnection);
-                    pCmd.Parameters.Add("id_telefono", PgSqlType.Int).Value = (int)e.Rows[0].Cells["id_telefono"].Value;
+                    pCmd.Parameters.Add("id_telefono", PgSqlType.Int).Value = e.Rows[0].Cells["id_telefono"].Value;
                     try
                     {
                         pCmd.ExecuteNonQuery();
@@ -3207,11 +3210,11 @@ namespace Galnelin.WorkShop
         }
 
         /// <summary>
-        /// Same reload pattern for contacts, run only after an edit of the telefono column.
+        /// Same reload pattern for contacts, run only after an edit of the celular column.
         /// </summary>
         private void grdContactos_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            if (e.Cell.Column.Key == "telefono")
+            if (e.Cell.Column.Key == "celular")
             {
                 if (bCargarDatos)
                 {
