@@ -395,6 +395,15 @@ namespace Galnelin.WorkShop
                 txtUltimoOdometro.Value = grDetalle.Rows[0].Cells["kilometraje"].Value;
                 
             }
+            else if (grDetalle.Rows.Count == 0)
+            {
+                cmbFechaOdometroInicial.Value = DBNull.Value;
+                cmbFechaUltimoOdometro.Value = DBNull.Value;
+                txtOdometroInicial.Value = 0;
+                txtUltimoOdometro.Value = 0;
+                txtTiempoTranscurrido.Value = 0;
+                txtDistanciaRecorrida.Value = 0;
+            }
             else
             {
                 // With two or more rows this replaces the vehicle-record average set by the
