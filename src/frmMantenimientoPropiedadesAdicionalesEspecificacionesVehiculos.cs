@@ -135,7 +135,8 @@ namespace Galnelin.WorkShop {
                 System.Windows.Forms.DialogResult odresul = CajaDialogo.Question("¿Desea Guardar / Modificar las propiedades de este Vehiculo?");
                 // Discards any uncommitted edit in the active row, such as a half-filled add row,
                 // so only rows already accepted by BeforeRowUpdate are saved.
-                grdDetalle.ActiveRow.CancelUpdate();
+                if (grdDetalle.ActiveRow != null)
+                    grdDetalle.ActiveRow.CancelUpdate();
                 if (odresul == System.Windows.Forms.DialogResult.Yes)
                 {
                     PgSqlTransaction opgsqltran = psConnection.BeginTransaction();
