@@ -120,6 +120,7 @@ namespace Galnelin.WorkShop
                     int Id = sDataReader.GetInt32(0);
                     txtMarcaID.Text = Id.ToString();
                     string marca = sDataReader.GetString(1);
+                    sDataReader.Close();
                     LlenarModelo(marca);
                 }
                 else
@@ -283,6 +284,7 @@ namespace Galnelin.WorkShop
             {
                 cmbTransmision.Items.Add(sDataReader.GetString(0));
             }
+            sDataReader.Close();
 
         }
 
@@ -302,6 +304,7 @@ namespace Galnelin.WorkShop
             {
                 cmbTraccion.Items.Add(sDataReader.GetString(0));
             }
+            sDataReader.Close();
         }
 
 
