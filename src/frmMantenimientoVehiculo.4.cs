@@ -336,7 +336,7 @@ namespace Galnelin.WorkShop
         {
             // The maintenance dialog is opened only for a resolved engine model with a positive
             // id.
-            if (Convert.ToInt32(txtModeloMotorID.Value) > 0){
+            if (txtModeloMotorID.Value != DBNull.Value && Convert.ToInt32(txtModeloMotorID.Value) > 0){
                 Galnelin.WorkShop.TipoSuspenciones.frmMantenimientoTipoSuspencionesModeloMotor tipoMantenimiento = new TipoSuspenciones.frmMantenimientoTipoSuspencionesModeloMotor(psConnection, Convert.ToInt32(txtModeloMotorID.Value));
                 tipoMantenimiento.ShowDialog();
                 //Capturando el seleccionado en la lista
