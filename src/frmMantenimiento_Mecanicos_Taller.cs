@@ -743,7 +743,7 @@ namespace Galnelin.WorkShop
         {
             if (e.KeyCode == Keys.Enter)
             {
-                if (txt_codigomecanico.Text != "")
+                if (txt_codigomecanico.Text == "")
                 {
                     DialogResult result = MessageBox.Show("Desea ingresar un nuevo mecanico?", "GALNELIN", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     if (result == DialogResult.Yes)
