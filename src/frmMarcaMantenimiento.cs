@@ -549,6 +549,7 @@ namespace Galnelin.WorkShop
             {
                 cbxVersion.Items.Add(rdr.GetString(0));
             }
+            rdr.Close();
         }
 
         private void utTab_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
@@ -621,6 +622,7 @@ namespace Galnelin.WorkShop
                 // rows. Switching to the grid tab then resets mMarca.
                 this.CargarTablaPrincipal();
                 utTab.SelectedTab = utTab.Tabs["grid"];
+                mMarca = new Galnelin.Core.Taller.Marca(this.pscConnection);
             }
             else
             {
