@@ -641,6 +641,7 @@ namespace Galnelin.WorkShop
 			{
 				this.cbxEstilo.Items.Add(dr.GetString(0));
 			}
+			dr.Close();
 		}
 	
 		private void utTab_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
@@ -711,6 +712,7 @@ namespace Galnelin.WorkShop
 				// Going back to the grid tab fires the handler that replaces mMarca with an empty
 				// Modelo and disables Guardar.
 				this.utTab.SelectedTab = this.utTab.Tabs["grid"];
+				this.mMarca = new Galnelin.Core.Taller.Modelo( this.pscConnection );
 			}
 			else
 			{
@@ -765,6 +767,10 @@ namespace Galnelin.WorkShop
 			}
 			if( AlertasSistema.Question("Esto eliminara el registro actual, esta seguro que desea borralo?") == System.Windows.Forms.DialogResult.Yes )
 			{
+				this.txtDescripcion.Text = this.mMarca.Descripcion;
+				this.cbxMarca.Value = this.mMarca.Marca.Codigo;
+				this.txtAnio.Value = this.mMarca.Anio;
+				this.cbxEstilo.Text = this.mMarca.Estilo;
 				this.mMarca.BorrarRegistro();
 				// The delete is written through the same save path, so it is committed or rolled
 				// back in the same way as an edit.
@@ -842,7 +848,10 @@ namespace Galnelin.WorkShop
 			switch( e.KeyCode )
 			{
 				case System.Windows.Forms.Keys.F9:
-					this.cmdGuardar_Click( sender, EventArgs.Empty );
+					if( this.cmdGuardar.Enabled )
+					{
+						this.cmdGuardar_Click( sender, EventArgs.Empty );
+					}
 					break;
 				case System.Windows.Forms.Keys.F8:
 					this.cmdNuevo_Click( sender, EventArgs.Empty );
