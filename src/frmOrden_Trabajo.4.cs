@@ -56,9 +56,9 @@ namespace Galnelin.WorkShop
       cOrdenTrabajo2.CuentaCredito = dsOrdenTrabajo1.ordentrabajo.Rows[0]["cuentacredito"].ToString();
       txtCuentaCredito.Value = cOrdenTrabajo2.CuentaCredito;
 
-      // The value is a string here, so this branch is taken even when it is empty; the else branch
-      // is only reached when the assignment produced null.
-      if (txtCuentaCredito.Value != null && txtCuentaCredito.Value != DBNull.Value)
+      // The value is a string here, so an empty account is treated like a missing one and takes
+      // the else branch.
+      if (txtCuentaCredito.Value != null && txtCuentaCredito.Value != DBNull.Value && txtCuentaCredito.Value.ToString() != "")
       {
         Core.ClienteCredito oClienteCredito = new Core.ClienteCredito(pscConnection);
         oClienteCredito.RecuperarRegistro(txtCuentaCredito.Value.ToString());
