@@ -61,7 +61,8 @@ namespace Galnelin.WorkShop
 
             FichaIngreso pfichaIngreso = new FichaIngreso(pscConnection);
             // The id check comes first, so RecuperarRegistro is never called with 0. If the lookup
-            // fails, FichaIngresoLigada keeps whatever record it held before.
+            // fails, FichaIngresoLigada stays cleared.
+            this.FichaIngresoLigada = null;
             if (v_id_ficha_ingreso != 0 && pfichaIngreso.RecuperarRegistro(v_id_ficha_ingreso))
             {
                 txtNumeroDeLlanta.Text = pfichaIngreso.ProNumeroLlanta;
