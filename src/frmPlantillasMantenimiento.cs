@@ -884,6 +884,10 @@ namespace Galnelin.WorkShop
 
         private void cmdGuardar_Click(object sender, EventArgs e)
         {
+            if (dsPlantillas2.plantilla.Rows.Count == 0)
+            {
+                return;
+            }
             Plantilla plantilla = new Plantilla(pscConnection);
             // Assumes exactly one plantilla row, which FillDataSet or NewDataSet leaves after
             // clearing the set.
@@ -967,6 +971,9 @@ namespace Galnelin.WorkShop
             try
             {
                 cmd.ExecuteNonQuery();
+                LoadTables();
+                dsPlantillas2.Clear();
+                utTab.SelectedTab = utTab.Tabs["grid"];
             }
             catch (PgSqlException pe)
             {
