@@ -799,9 +799,11 @@ namespace Galnelin.WorkShop
             if(AlertasSistema.Question("Esta seguro que desea borrar el registo?") == DialogResult.Yes) {
                 var pscCmd = new PgSqlCommand("DELETE FROM taller.razon "
                                               + "WHERE razonid = :value;", pscConnection);
-                if(utTab.SelectedTab.Key == "razones")
+                if(utTab.SelectedTab.Key == "razones") {
+                    if(grdRazones.ActiveRow == null)
+                        return;
                     pscCmd.Parameters.Add("value", PgSqlType.Integer).Value = (int) grdRazones.ActiveRow.Cells["razonid"].Value;
-                else
+                } else
                     pscCmd.Parameters.Add("value", PgSqlType.Integer).Value = Convert.ToInt32(txtCodigo.Value);
 
                 try {
@@ -877,7 +879,7 @@ namespace Galnelin.WorkShop
                 if(!e.Control) {
                     grdSintomas.PerformAction(UltraGridAction.AddNew);
                 } else {
-                    if(!grdSintomas.ActiveRow.Update())
+                    if(grdSintomas.ActiveRow != null && !grdSintomas.ActiveRow.Update())
                         grdSintomas.ActiveRow.CancelUpdate();
                     cmdGuardar.Focus();
                 }
@@ -908,7 +910,7 @@ namespace Galnelin.WorkShop
                         (int) grdRazones.ActiveRow.Cells["razonid"].Value,
                         (string) grdRazones.ActiveRow.Cells["descripcion"].Value,
                         0,
-                        (string) grdRazones.ActiveRow.Cells["notas"].Value,
+                        grdRazones.ActiveRow.Cells["notas"].Value as string,
                         (int) grdRazones.ActiveRow.Cells["areaservicioid"].Value
                         );
 
