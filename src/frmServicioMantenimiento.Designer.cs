@@ -816,15 +816,25 @@ namespace Galnelin.WorkShop {
 
         private void grdInspecciones_AfterRowInsert(object sender, RowEventArgs e) {
             siMapper.Add(null);
-            e.Row.Cells["servicioid"].Value = Convert.ToInt32(txtCodigo.Text);
+            int codigo;
+            if (int.TryParse(txtCodigo.Text, out codigo)) {
+                e.Row.Cells["servicioid"].Value = codigo;
+            }
         }
 
         private void grdInspecciones_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) {
+            e.DisplayPromptMsg = false;
+            if (Galnelin.Bodega.AlertasSistema.Question("¿Desea eliminar la inspección seleccionada?") != DialogResult.Yes) {
+                e.Cancel = true;
+                return;
+            }
             siMapper.RemoveAt(e.Rows[0].Index);
         }
 
         private void grdInspecciones_BeforeRowCancelUpdate(object sender, CancelableRowEventArgs e) {
-            siMapper.RemoveAt(e.Row.Index);
+            if (e.Row.IsAddRow) {
+                siMapper.RemoveAt(e.Row.Index);
+            }
         }
 
         private void grdInspecciones_Error(object sender, ErrorEventArgs e) {
