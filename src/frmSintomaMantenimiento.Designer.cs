@@ -884,12 +884,19 @@ namespace Galnelin.WorkShop
 
 		private void grdInspecciones_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
 		{
+			e.DisplayPromptMsg = false;
+			if(Bodega.AlertasSistema.Question("Esto eliminara la inspección seleccionada, esta seguro?") != DialogResult.Yes)
+			{
+				e.Cancel = true;
+				return;
+			}
 			siMapper.RemoveAt(e.Rows[0].Index);
 		}
 
 		private void grdInspecciones_BeforeRowCancelUpdate(object sender, Infragistics.Win.UltraWinGrid.CancelableRowEventArgs e)
 		{
-			siMapper.RemoveAt(e.Row.Index);
+			if(e.Row.IsAddRow)
+				siMapper.RemoveAt(e.Row.Index);
 		}
 
 		private void grdInspecciones_Error(object sender, Infragistics.Win.UltraWinGrid.ErrorEventArgs e)
