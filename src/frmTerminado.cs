@@ -181,10 +181,17 @@ namespace Galnelin.WorkShop
 			// open.
 			if( Bodega.AlertasSistema.Question( "Desea Terminar Esta Orden de Trabajo" ) == DialogResult.Yes )
 			{
-				PgSqlCommand Command = new PgSqlCommand( "Update taller.ordentrabajo set estado = '8' where ordentrabajoid = :ot", pscConection );
-				Command.Parameters.Add( "ot", PgSqlType.Int ).Value = Convert.ToInt32( ultraCombo1.Text );
-				Command.ExecuteNonQuery();
-				Close();
+				try
+				{
+					PgSqlCommand Command = new PgSqlCommand( "Update taller.ordentrabajo set estado = '8' where ordentrabajoid = :ot", pscConection );
+					Command.Parameters.Add( "ot", PgSqlType.Int ).Value = Convert.ToInt32( ultraCombo1.Text );
+					Command.ExecuteNonQuery();
+					Close();
+				}
+				catch ( System.Exception ex )
+				{
+					MessageBox.Show( ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop );
+				}
 			}
 		}
 
