@@ -95,8 +95,9 @@ namespace Galnelin.WorkShop
 
 			// Clase Pool de Conexiones Singleton
 			this.cpPool = Galnelin.Core.ConnectionPool.InstanceOf(sConnectionString);
-			// The connection opened above is replaced by a pooled one, and only the pooled one is
-			// returned in Dispose.
+			// The connection opened above is closed and replaced by a pooled one, and only the
+			// pooled one is returned in Dispose.
+			pscConnection.Close();
 			this.pscConnection = cpPool.Open();
 			this.usandoPool = true;
 
