@@ -1349,7 +1349,7 @@ namespace Galnelin.WorkShop
             //clientetelefonos
             string consultatiposclemail = "SELECT DISTINCT tipo FROM taller.clientetelefonos;";
             //clientecorreoelectronico
-            string consultatiposcleref = "SELECT DISTINCT tipo FROM taller.clientecorreoelectronico;";
+            string consultatiposcleref = "SELECT tipo FROM taller.tipocorreo UNION SELECT tipo FROM taller.clientecorreoelectronico;";
             // One adapter is reused for all seven lookups by swapping only the CommandText. Each
             // table name must match the DataMember of its dropdown.
             PgSqlDataAdapter adapterUtilidades = new PgSqlDataAdapter(consultacliente, pscConnection);
