@@ -680,5 +680,44 @@ namespace WorkShop.Tests
             Assert.Equal(1L, Valor("SELECT count(*) FROM taller.clientetelefonos WHERE clienteid = :p0", cliente));
             Assert.Equal(correo + " PERSONAL", Valor("SELECT string_agg(correoelectronico || ' ' || tipo, ',') FROM taller.clientecorreoelectronico WHERE clienteid = :p0", cliente));
         }
+
+        /// <summary>
+        /// Clientes, Mantenimiento de clientes, Nuevo: an e-mail type of taller.tipocorreo that no stored e-mail
+        /// uses yet is offered in the e-mail grid; the customer is saved with an e-mail of that type.
+        /// </summary>
+        [Fact]
+        public void CorreoConTipoQueNingunCorreoUsaAun()
+        {
+            string tipo = "Z" + new string(Guid.NewGuid().ToString("N").Substring(0, 5).Select(ch => (char)('A' + ch % 26)).ToArray());
+            Valor("INSERT INTO taller.tipocorreo (tipo) VALUES (:p0)", tipo);
+            string apellido = "Z" + new string(Guid.NewGuid().ToString("N").Substring(0, 8).Select(ch => (char)('A' + ch % 26)).ToArray());
+            string correo = apellido.ToLower() + "@correo.hn";
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                var frm = new frmClienteMantenimiento(Program.ConnectionString, Program.Sucursal, Program.Usuario);
+                principal.Abrir(frm);
+                Esperar();
+                Tecla(Keys.F8);
+                Escribir("Sr."); Tecla(Keys.Return);
+                Escribir("JUAN"); Tecla(Keys.Return); Tecla(Keys.Return);
+                Escribir(apellido); Tecla(Keys.Return); Tecla(Keys.Return);
+                Tecla(Keys.Control | Keys.Return);
+                Escribir("99887766"); Tecla(Keys.Return);
+                Escribir("C"); Tecla(Keys.Return);
+                Tecla(Keys.Control | Keys.Return);
+                DataGridView correos = Vista(C<UltraGrid>(C<Control>(frm, "cCorreoElectronico1"), "grdData"));
+                Clic(correos, new Point(correos.Width / 2, correos.Height - 5));
+                Tecla(Keys.F2); Escribir(correo); Tecla(Keys.Return);
+                Escribir(tipo); Tecla(Keys.Return);
+                Tecla(Keys.Control | Keys.Return);
+                Tecla(Keys.F9);
+                Assert.Empty(d.Errores);
+                frm.Close();
+            }
+            string cliente = Convert.ToString(Valor("SELECT clienteid FROM taller.cliente WHERE apellido1 = :p0", apellido));
+            Assert.Equal(correo + " " + tipo, Valor("SELECT string_agg(correoelectronico || ' ' || tipo, ',') FROM taller.clientecorreoelectronico WHERE clienteid = :p0", cliente));
+        }
     }
 }
