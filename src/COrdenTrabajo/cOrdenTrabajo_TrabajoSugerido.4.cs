@@ -583,7 +583,8 @@ namespace Galnelin.WorkShop.COrdenTrabajo
                                         conn_Cliente.Parameters.Add("sucursal", PgSqlType.VarChar).Value = soSucursal.NumSucursal;
                                         // Same formula as the liquidation case above: cost × (1 +
                                         // margin / 100), rounded to 2 places.
-                                        decimal PrecioLiquidacion = Math.Round(Convert.ToDecimal(conn_Cliente.ExecuteScalar())
+                                        object CostoLiquidacion = conn_Cliente.ExecuteScalar();
+                                        decimal PrecioLiquidacion = Math.Round(Convert.ToDecimal(CostoLiquidacion == DBNull.Value ? null : CostoLiquidacion)
                                                                     * (1.0M + (Convert.ToDecimal(cPromocion.Porcentaje_Utilidad_Adicional_Producto_En_Liquidacion) / Convert.ToDecimal(100)))
                                                                     , 2);
                                         e.Cell.Row.Cells["precio"].Value = PrecioLiquidacion;
