@@ -531,6 +531,7 @@ namespace Galnelin.WorkShop
             catch (GalnelinException ex)
             {
                 AlertasSistema.Error(ex.Message);
+                cmdFacturaNueva.Enabled = false;
                 return;
             }
             grdDetalle2.DataSource = dsOrdenTrabajo2;
