@@ -314,6 +314,28 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
+        /// Clearing the authorized quantity of an authorized line is refused: the line keeps it.
+        /// </summary>
+        [Fact]
+        public void TrabajoSugeridoCantidadAutorizadaVaciaSeRechaza()
+        {
+            string u = Unico();
+            int ot = NuevaOrden(u);
+            NuevoProducto("A" + u, 100);
+            Valor("insert into taller.trabajosugerido (ordentrabajoid, codigoproducto, descripcion, cantidadsugerida, cantidadautorizada, precio, autorizado) values " +
+                  "(:o, :a, 'PASTILLAS', 2, 2, 100, true)", "o", ot, "a", "A" + u);
+            var padre = Principal();
+            using (var c = Program.Conexion())
+            {
+                UltraGrid grid = Campo<UltraGrid>(TrabajoSugerido(c, ot, padre), "grdTrabajoSugerido");
+                grid.ActiveRow = grid.Rows[0];
+                using (new Dialogos(DialogResult.OK)) grid.Rows[0].Cells["cantidadautorizada"].Value = DBNull.Value;
+                Assert.Equal(2, grid.Rows[0].Cells["cantidadautorizada"].Value);
+            }
+            padre.Close();
+        }
+
+        /// <summary>
         /// Quotes: with none, the tab opens a new quotation; it is linked to the order and listed;
         /// modifying it (two lines) keeps the one link and saves the new amounts; recovered into the
         /// suggested work, each of its lines is stored there once.
