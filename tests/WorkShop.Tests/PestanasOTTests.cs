@@ -336,6 +336,31 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
+        /// Deleting a line that someone else already removed leaves the connection usable.
+        /// </summary>
+        [Fact]
+        public void TrabajoSugeridoBorrarLineaYaBorradaDejaLaConexionUsable()
+        {
+            string u = Unico();
+            int ot = NuevaOrden(u);
+            NuevoProducto("A" + u, 100);
+            int id = Convert.ToInt32(Valor("insert into taller.trabajosugerido (ordentrabajoid, codigoproducto, descripcion, cantidadsugerida, cantidadautorizada, precio) values " +
+                                           "(:o, :a, 'PASTILLAS', 2, 0, 100) returning trabajosugeridoid", "o", ot, "a", "A" + u));
+            var padre = Principal();
+            using (var c = Program.Conexion())
+            {
+                var ctl = TrabajoSugerido(c, ot, padre);
+                UltraGrid grid = Campo<UltraGrid>(ctl, "grdTrabajoSugerido");
+                grid.ActiveRow = grid.Rows[0];
+                Valor("delete from taller.trabajosugerido where trabajosugeridoid = :t", "t", id);
+                using (new Dialogos(DialogResult.Yes))
+                    ctl.GetType().GetMethod("grdTrabajoSugerido_KeyDown", Todo).Invoke(ctl, new object[] { grid, new KeyEventArgs(Keys.Delete) });
+                c.BeginTransaction().Rollback();
+            }
+            padre.Close();
+        }
+
+        /// <summary>
         /// Quotes: with none, the tab opens a new quotation; it is linked to the order and listed;
         /// modifying it (two lines) keeps the one link and saves the new amounts; recovered into the
         /// suggested work, each of its lines is stored there once.
