@@ -2199,7 +2199,9 @@ namespace Galnelin.WorkShop
 
 		private void cmdRecargar_Click(object sender, System.EventArgs e)
 		{
-			grdDetalle_AfterRowActivate(this, System.EventArgs.Empty);
+			if(grdDetalle.ActiveRow != null) {
+				grdDetalle_AfterRowActivate(this, System.EventArgs.Empty);
+			}
 		}
 
 		private void cmdRecargarOrdenes_Click(object sender, System.EventArgs e)
