@@ -1010,7 +1010,7 @@ namespace Galnelin.WorkShop.CVehiculo
 
                 Devart.Data.PostgreSql.PgSqlCommand myCommand2 = new Devart.Data.PostgreSql.PgSqlCommand(
                     "SELECT DISTINCT estilo FROM taller.modelo WHERE marcaid = :marcaid AND anio = :anio;", pscConnection);
-                myCommand2.Parameters.Add("anio", Devart.Data.PostgreSql.PgSqlType.Int).Value = (int)cbxAnio.Value;
+                myCommand2.Parameters.Add("anio", Devart.Data.PostgreSql.PgSqlType.Int).Value = Convert.ToInt32(cbxAnio.Value);
                 myCommand2.Parameters.Add("marcaid", Devart.Data.PostgreSql.PgSqlType.Int).Value = marcaid;
                 try
                 {
