@@ -564,5 +564,24 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(Valor("SELECT count(*) FROM taller.entrega WHERE ordentrabajodetalleid = :p0", o.Linea)));
         }
+
+        /// <summary>An order whose mechanic was never assigned (NULL): New is refused with the message, as for no mechanic.</summary>
+        [Fact]
+        public void EntregaConEncargadoSinAsignar()
+        {
+            Orden o = CrearOrden();
+            Valor("UPDATE taller.ordentrabajo SET mecanicoid = NULL WHERE ordentrabajoid = :p0", o.OT);
+            using (var frm = new frmEntregas(Program.ConnectionString, Sucursal, Program.Usuario))
+            {
+                frm.Show();
+                Activar(C<UltraGrid>(frm, "grdOrdenes"), "ordentrabajoid", o.OT);
+                LineaActiva(frm, o.Linea);
+                using (var d = new Dialogos(DialogResult.OK))
+                {
+                    C<UltraButton>(frm, "cmdNuevo").PerformClick();
+                    Assert.Contains(d.Vistos, v => v.Contains("hasta que se asigne un Encargado"));
+                }
+            }
+        }
     }
 }
