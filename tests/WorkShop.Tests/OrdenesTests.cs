@@ -181,5 +181,21 @@ namespace WorkShop.Tests
                 Assert.Contains("<td>" + ot + "</td>", pagina);
             }
         }
+
+        /// <summary>An open order of the branch that has no cone yet does not hide the free cones.</summary>
+        [Fact]
+        public void ConosLibresConOrdenSinCono()
+        {
+            string sucursal = Unico("S");
+            Valor("INSERT INTO public.localidades (sucursal, descripcion) VALUES (:p0, 'Pruebas conos')", sucursal);
+            Valor("INSERT INTO taller.cono (sucursal, conito, tipo, orden, used, en_uso) VALUES (:p0, 'M1', 'S', 1, now(), true), (:p0, 'M2', 'S', 2, now(), true)", sucursal);
+            Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito) VALUES (1, :p0, 'M2'), (1, :p0, NULL)", sucursal);
+            using (PgSqlConnection c = Program.Conexion())
+            using (var frm = new frmListaConosAsignables(c, sucursal, 0))
+            {
+                frm.Show();
+                Assert.Equal(new[] { "M1" }, C<UltraCombo>(frm, "cmbConos").Rows.Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+            }
+        }
     }
 }
