@@ -301,5 +301,26 @@ namespace WorkShop.Tests
                 }
             }
         }
+
+        [Fact]
+        public void VisitaDeUnAsesorSinCotizadorMuestraElEncabezado()
+        {
+            var v = new Visita();
+            Valor("DELETE FROM taller_conf.asesor_cotizador WHERE codigo_asesor = (SELECT codigo_empleado_asesor FROM area_servicio.ficha_ingreso WHERE id_ficha_ingreso = :p0)", v.Ficha);
+            using (var d = new Dialogos())
+            {
+                var h = Contenedor(v, out Form frm);
+                using (frm)
+                {
+                    C<Button>(C<ctlHistorialVisitas>(h, "ctlHistorialVisitas1"), "cmdVer").PerformClick();
+                    Application.DoEvents();
+                    var detalle = C<ctlPrincipal>(h, "ctlPrincipal1");
+                    Assert.Equal("CARLOS REYES", C<Control>(detalle.ctlEncabezado1, "lblDescripcionNegociador").Text);
+                    Assert.Equal("", C<Control>(detalle.ctlEncabezado1, "lblDescripcionCotizador").Text);
+                }
+                Assert.Empty(d.Vistos);
+            }
+        }
+
     }
 }
