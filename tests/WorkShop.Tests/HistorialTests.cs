@@ -322,5 +322,18 @@ namespace WorkShop.Tests
             }
         }
 
+        [Fact]
+        public void FichaLeidaTraeLaLlantaDeRepuestoYLasCopasDeSusColumnas()
+        {
+            var v = new Visita();
+            Valor("UPDATE area_servicio.ficha_ingreso SET llanta_repuesto = true, cantidad_de_copas = false WHERE id_ficha_ingreso = :p0", v.Ficha);
+            using (var d = new Dialogos())
+            {
+                var ficha = new global::WorkShop.Historial_de_Vehiculos.Clases.Taller.FichaIngreso(Program.Conexion());
+                Assert.True(ficha.Function_RecuperarRegistro(v.Ficha));
+                Assert.True(ficha.Pro_LlantaRepuesto);
+                Assert.False(ficha.Pro_copas_completas);
+            }
+        }
     }
 }
