@@ -383,6 +383,7 @@ namespace WorkShop.Historial_de_Vehiculos.Clases.Taller
         {
             // Every GetString, GetInt32 or GetDateTime throws on a NULL column, so one NULL
             // anywhere in the read columns aborts the whole load.
+            Pro_Recuperado = false;
             try
             {
                 string SQL = "select\r\n" +
@@ -566,8 +567,7 @@ namespace WorkShop.Historial_de_Vehiculos.Clases.Taller
                         pro_NombreAsesor = a.Pro_nombre + " " + a.Pro_apellido;
                     }
                     // When no row matches pIdFicha the loop body never runs, and the method
-                    // returns whatever _Recuperado held from an earlier call, not necessarily
-                    // false.
+                    // returns false.
                     Pro_Recuperado = true;
                 }
                 
