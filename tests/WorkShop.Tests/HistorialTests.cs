@@ -335,5 +335,24 @@ namespace WorkShop.Tests
                 Assert.False(ficha.Pro_copas_completas);
             }
         }
+
+        [Fact]
+        public void VideoSeGrabaTrasCorregirUnBitrateVacio()
+        {
+            var v = new Visita();
+            using (var d = new Dialogos())
+            using (var frm = new frmDiagnosticoRealizadoMultimedia(Program.Conexion(), v.Punto))
+            {
+                frm.Show();
+                frm.cmdVideo.PerformClick();
+                C<Control>(frm.ctlVideo1, "txtvideobitrate").Text = "";
+                H(frm.ctlVideo1, "cmdPLay_Click", frm.ctlVideo1, EventArgs.Empty);
+                C<Control>(frm.ctlVideo1, "txtvideobitrate").Text = "1000000";
+                H(frm.ctlVideo1, "cmdPLay_Click", frm.ctlVideo1, EventArgs.Empty);
+                for (int segundo = 0; segundo <= 15; segundo++)
+                    H(frm.ctlVideo1, "tmr_tiempo_transcurrido_Tick", frm.ctlVideo1, EventArgs.Empty);
+                Assert.Equal(1L, Valor("SELECT count(*) FROM area_servicio.inspeccion_puntos_ficha_multimedia WHERE id_punto_inspeccion_ficha = :p0 AND id_tipo_multimedia = 2", v.Punto));
+            }
+        }
     }
 }
