@@ -746,5 +746,27 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Valor("select count(*) from taller.modelo where modeloid = :p0", modelo));
         }
+
+        /// <summary>An area edited and saved, then the edit tab opened with no row chosen: saving adds no copy of it.</summary>
+        [Fact]
+        public void AreaGuardadaNoSeCopiaAlAbrirLaFichaSinFila()
+        {
+            string nombre = Unico("AREA");
+            int area = Id("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", nombre);
+            using (var frm = Abrir(new frmAreaServicioMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdAreas");
+                var tabs = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in grid.Rows)
+                    if (Convert.ToInt32(r.Cells["areaservicioid"].Value) == area) grid.ActiveRow = r;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                grid.ActiveRow = null;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                C<Button>(frm, "cmdGuardar").PerformClick();
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.areaservicio where descripcion = :p0", nombre));
+        }
     }
 }
