@@ -768,5 +768,22 @@ namespace WorkShop.Tests
             }
             Assert.Equal(1L, Valor("select count(*) from taller.areaservicio where descripcion = :p0", nombre));
         }
+
+        /// <summary>A position typed that is none of the list's: the inspection is not saved, and the save does not fail.</summary>
+        [Fact]
+        public void InspeccionConPosicionEscritaFueraDeLaListaNoSeGuarda()
+        {
+            string nombre = Unico("INSPECCION");
+            using (var frm = Abrir(new frmInspeccionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cbxPosicion").Text = "Lateral";
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("posicion"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.inspeccion where descripcion = :p0", nombre));
+        }
     }
 }
