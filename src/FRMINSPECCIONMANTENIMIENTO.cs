@@ -859,10 +859,16 @@ this.ResumeLayout(false);
                 catch (IndexOutOfRangeException)
                 {
                     iInspeccion.AgregarRegistro();
+                    txtCodigo.Text = "";
+                    txtDescripcion.Text = "";
+                    txtMensaje.Text = "";
                 }
                 catch (System.NullReferenceException)
                 {
                     iInspeccion.AgregarRegistro();
+                    txtCodigo.Text = "";
+                    txtDescripcion.Text = "";
+                    txtMensaje.Text = "";
                 }
                 finally
                 {
