@@ -774,5 +774,38 @@ namespace WorkShop.Tests
                 Assert.Equal(codigo, Convert.ToInt32(Valor("select vendedorid from taller.ordentrabajo where ordentrabajoid = :o", "o", ot)));
             }
         }
+
+        /// <summary>A general service and symptom with no comment are shown in the new inspection sheet's tree.</summary>
+        [Fact]
+        public void HojaInspeccionConServicioYSintomaSinComentario()
+        {
+            string u = Unico();
+            int ot = NuevaOrden(u);
+            int area = Convert.ToInt32(Valor("insert into taller.areaservicio (descripcion) values (:d) returning areaservicioid", "d", "MOTOR " + u));
+            int servicio = Convert.ToInt32(Valor("insert into taller.servicio (areaservicioid, descripcion, general) values (:a, :d, true) returning servicioid", "a", area, "d", "AFINADO " + u));
+            int sintoma = Convert.ToInt32(Valor("insert into taller.sintoma (areaservicioid, descripcion, general) values (:a, :d, true) returning sintomaid", "a", area, "d", "TIRONEA " + u));
+            var padre = Principal();
+            using (var c = Program.Conexion())
+            {
+                var ctl = new cOrdenTrabajo_HojaInspeccion { UserActual = Program.UsuarioActual };
+                Alojar(ctl, padre);
+                ctl.Connection = c;
+                ctl.Cliente = Cliente(c, ot);
+                ctl.DsMecanico = new dsMecanico();
+                ctl.DsOrdenTrabajo = Orden(c, ot);
+                ctl.DsVehiculoEspecificacion = Especificacion(c, ot);
+                ctl.User = Program.Usuario;
+                ctl.LoadData();
+                Infragistics.Win.UltraWinTree.UltraTree arbol = null;
+                using (var d = new Dialogos(DialogResult.Cancel))
+                {
+                    d.AlAbrir = frm => { if (frm is frmHojaInspeccion) arbol = Campo<Infragistics.Win.UltraWinTree.UltraTree>(frm, "tAreas"); };
+                    ctl.cmdNuevoHojaInspeccion_Click(ctl, EventArgs.Empty);
+                }
+                Assert.NotNull(arbol.GetNodeByKey("S_" + servicio));
+                Assert.NotNull(arbol.GetNodeByKey("Si_" + sintoma));
+            }
+            padre.Close();
+        }
     }
 }
