@@ -613,7 +613,8 @@ namespace Galnelin.WorkShop.Reclamos
       }
 			
       foreach( Galnelin.WorkShop.DataSets.dsReclamo.reclamo_solucionRow x in this.dsReclamo1.reclamo_solucion.Rows )
-        fReclamo_Soluciones.Add(x.solucion);
+        if( x.RowState != DataRowState.Deleted )
+          fReclamo_Soluciones.Add(x.solucion);
 			
       // Rows filled by LoadData are not Added, so they are saved as an update. Only a row from
       // AddNew is inserted.
