@@ -260,7 +260,7 @@ namespace SollaRel.Reportes
 
             try
             {
-                Devart.Data.PostgreSql.PgSqlDataReader dr = cmd.ExecuteReader();
+                using (Devart.Data.PostgreSql.PgSqlDataReader dr = cmd.ExecuteReader())
                 while (dr.Read())
                 {
                     cargarImagenesFromHDD((TIPO_IMAGEN)dr.GetInt32("tipo_imagen"),dr.GetString("imagen"));
