@@ -879,7 +879,9 @@ namespace Galnelin.WorkShop
 		private void grdInspecciones_AfterRowInsert(object sender, Infragistics.Win.UltraWinGrid.RowEventArgs e)
 		{
 			siMapper.Add(null);
-			e.Row.Cells["sintomaid"].Value = Convert.ToInt32(txtCodigo.Text);
+			int codigo;
+			if(int.TryParse(txtCodigo.Text, out codigo))
+				e.Row.Cells["sintomaid"].Value = codigo;
 		}
 
 		private void grdInspecciones_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
