@@ -785,5 +785,23 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Valor("select count(*) from taller.inspeccion where descripcion = :p0", nombre));
         }
+
+        [Fact]
+        public void RazonSinNotasSeAbreParaEditar()
+        {
+            int area = Id("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", Unico("AREA"));
+            string nombre = Unico("RAZON");
+            int razon = Id("insert into taller.razon (areaservicioid, descripcion) values (:p0, :p1) returning razonid", area, nombre);
+            using (var frm = Abrir(new frmRazonMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdRazones");
+                grid.ActiveRow = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => Convert.ToInt32(r.Cells["razonid"].Value) == razon);
+                var tabs = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                Assert.Empty(d.Errores);
+                Assert.Equal(nombre, C<Control>(frm, "txtDescripcion").Text);
+            }
+        }
     }
 }
