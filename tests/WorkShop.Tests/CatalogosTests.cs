@@ -803,5 +803,24 @@ namespace WorkShop.Tests
                 Assert.Equal(nombre, C<Control>(frm, "txtDescripcion").Text);
             }
         }
+
+        [Fact]
+        public void TiempoVacioNoSeAsignaALasSubclases()
+        {
+            string familia = Guid.NewGuid().ToString("N").Substring(0, 2).ToUpper();
+            string resto = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'PASTILLA')", familia + "-" + resto + "-01");
+            using (var frm = Abrir(new Galnelin.WorkShop.Mantenimiento_Tiempo_Operacion_Taller.frmMantenimientoTiempoOperacionTaller(Program.Conexion())))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                C<Control>(frm, "txtFamilia").Text = familia;
+                C<Control>(frm, "txtCategoria").Text = resto.Substring(0, 2);
+                C<Button>(frm, "cmdBuscar").PerformClick();
+                C<Control>(frm, "txtSuma").Text = "";
+                C<Button>(frm, "cmdActualizaTiempos").PerformClick();
+                Assert.Contains(d.Vistos, x => x.Contains("Tiene que Ingresar la hora primero"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1", familia, resto.Substring(0, 2)));
+        }
     }
 }
