@@ -822,5 +822,34 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Valor("select count(*) from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1", familia, resto.Substring(0, 2)));
         }
+        }
+
+
+        [Fact]
+        public void PlantillaGuardarDesdeElListadoNoFalla()
+        {
+            object antes = Valor("select count(*) from taller.plantilla");
+            using (var frm = Abrir(new frmPlantillasMantenimiento(Program.ConnectionString, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Empty(d.Errores);
+            }
+            Assert.Equal(antes, Valor("select count(*) from taller.plantilla"));
+        }
+
+        [Fact]
+        public void ModeloF9EnElListadoNoGuarda()
+        {
+            object antes = Valor("select count(*) from taller.modelo");
+            using (var frm = Abrir(new frmModeloMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                H(frm, "frmModeloMantenimiento_KeyDown", frm, new KeyEventArgs(Keys.F9));
+                Assert.Empty(d.Errores);
+                Assert.Empty(d.Vistos);
+            }
+            Assert.Equal(antes, Valor("select count(*) from taller.modelo"));
+        }
     }
 }
