@@ -287,5 +287,23 @@ namespace WorkShop.Tests
             fila.Cells["seleccionar"].Value = true;
             fila.Update();
         }
+
+        [Fact]
+        public void Reclamo_GuardadoDosVeces_QuedaUnSoloReclamo()
+        {
+            int ot = Convert.ToInt32(Valor("insert into taller.ordentrabajo (sucursal) values (:p0) returning ordentrabajoid", Program.Sucursal));
+            int area = Convert.ToInt32(Valor("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", "AREA " + Unico()));
+            using (var d = new Dialogos())
+            using (PgSqlConnection c = Program.Conexion())
+            using (var editor = new Galnelin.WorkShop.Reclamos.cReclamos { Connection = c })
+            {
+                editor.AddNew();
+                editor.DsReclamo.reclamo[0].areaservicioid = area;
+                Assert.True(editor.Salvar(ot));
+                Assert.True(editor.Salvar(ot));
+                Assert.Empty(d.Errores);
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.reclamo where reclamo_ordentrabajoid = :p0", ot));
+        }
     }
 }
