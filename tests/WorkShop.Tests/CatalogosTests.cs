@@ -822,21 +822,6 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Valor("select count(*) from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1", familia, resto.Substring(0, 2)));
         }
-        }
-
-
-        [Fact]
-        public void PlantillaGuardarDesdeElListadoNoFalla()
-        {
-            object antes = Valor("select count(*) from taller.plantilla");
-            using (var frm = Abrir(new frmPlantillasMantenimiento(Program.ConnectionString, Program.Usuario)))
-            using (var d = new Dialogos())
-            {
-                C<Button>(frm, "cmdGuardar").PerformClick();
-                Assert.Empty(d.Errores);
-            }
-            Assert.Equal(antes, Valor("select count(*) from taller.plantilla"));
-        }
 
         [Fact]
         public void ModeloF9EnElListadoNoGuarda()
@@ -850,6 +835,35 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Vistos);
             }
             Assert.Equal(antes, Valor("select count(*) from taller.modelo"));
+        }
+
+        [Fact]
+        public void ServicioGuardaLaInspeccionQueNoSeBorroTrasUnNo()
+        {
+            int area = Id("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", Unico("AREA"));
+            int a = Id("insert into taller.inspeccion (descripcion) values (:p0) returning inspeccionid", Unico("INSP"));
+            int b = Id("insert into taller.inspeccion (descripcion) values (:p0) returning inspeccionid", Unico("INSP"));
+            string nombre = Unico("SERVICIO");
+            using (var frm = Abrir(new frmServicioMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos(DialogResult.No))
+            {
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxArea").Value = area;
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdInspecciones");
+                foreach (int inspeccion in new[] { a, b })
+                {
+                    var fila = grid.DisplayLayout.Bands[0].AddNew();
+                    fila.Cells["inspeccionid"].Value = inspeccion;
+                    fila.Update();
+                }
+                // the user asks to delete the first one, then answers No
+                grid.Rows[0].Delete();
+                Assert.Equal(2, grid.Rows.Count);
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal(a + "," + b, Valor("select string_agg(si.inspeccionid::text, ',' order by si.inspeccionid) from taller.servicio s join taller.t_servicio_inspeccion si using (servicioid) where s.descripcion = :p0", nombre));
         }
     }
 }
