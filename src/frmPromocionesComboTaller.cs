@@ -654,6 +654,7 @@ namespace Galnelin.WorkShop
 
         private void CrearServicioMapper(Galnelin.Core.Taller.HojaInspeccion_ServicioMapper sMapper)
         {
+            ArregloCantidades.Clear();
             foreach (dsInspeccion.t_hojainspeccion_servicioRow item in dsInspeccion1.t_hojainspeccion_servicio.Rows)
             {
                 try
