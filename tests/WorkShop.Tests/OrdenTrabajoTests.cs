@@ -516,5 +516,29 @@ namespace WorkShop.Tests
                 foreach (Form f in principal.MdiChildren) f.Close();
             }
         }
+
+        [Fact]
+        public void Lineas_BorrarLaCantidadSeRechazaComoUnaCantidadCero()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u);
+            NuevoProducto("L" + u, 100m);
+            int l = NuevaLinea(orden, "L" + u, 3);
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                cOrdenTrabajo lineas = Lineas(Abrir(principal, orden));
+                UltraGrid grid = Campo<UltraGrid>(lineas, "grdDetalle");
+                UltraGridRow fila = Fila(grid, "L" + u);
+                fila.Activate();
+                grid.ActiveCell = fila.Cells["cantidad"];
+                fila.Cells["cantidad"].Value = DBNull.Value;
+                Assert.Contains(d.Vistos, v => v.Contains("Cantidad no puede ser cero"));
+                Llamar(lineas, "cmdGuardar_Click", null, EventArgs.Empty);
+                foreach (Form form in principal.MdiChildren) form.Close();
+            }
+            Assert.Equal(3m, Convert.ToDecimal(Valor("select cantidad from taller.ordentrabajodetalle where ordentrabajodetalleid = :l", "l", l)));
+        }
     }
 }
