@@ -540,5 +540,38 @@ namespace WorkShop.Tests
             }
             Assert.Equal(3m, Convert.ToDecimal(Valor("select cantidad from taller.ordentrabajodetalle where ordentrabajodetalleid = :l", "l", l)));
         }
+
+        [Fact]
+        public void CanjePremio_UnCanjeSinLiberarNoSeAgregaAlPulsarAgregar()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u);
+            NuevoProducto("K" + u, 120m);
+            int clienteLealtad = Convert.ToInt32(Valor("insert into lealtad.clientes (nombres, apellido1) values ('LEAL', :u) returning cliente_id", "u", u));
+            int sinLiberar = Convert.ToInt32(Valor("insert into lealtad_premios.canjes (cliente_id, procesado_en_caja, contiene_servicios) values (:c, false, true) returning canje_id", "c", clienteLealtad));
+            Valor("insert into lealtad_premios.canjes_detalle (canje_id, codigoproducto, cantidad) values (:c, :p, 1)", "c", sinLiberar, "p", "K" + u);
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                cOrdenTrabajo lineas = Lineas(Abrir(principal, orden));
+                d.AlAbrir = f =>
+                {
+                    if (!(f is Galnelin.WorkShop.CanjePremiosAsociadosOT.frmBuscarPremioAsociarAOTCanje_Id)) return;
+                    Campo<Control>(f, "txtCanje_id").Text = sinLiberar.ToString();
+                    Dentro(d, () => Llamar(f, "cargar_canje"));
+                    // Dentro's Dialogos answered this dialog as well; it stays open for Agregar, which
+                    // closes it with OK only if it took the redemption
+                    f.DialogResult = DialogResult.None;
+                    Dentro(d, () => Llamar(f, "cmdEfectuarCanje_Click", null, EventArgs.Empty));
+                    if (f.DialogResult == DialogResult.OK) d.Respuesta = DialogResult.OK;
+                };
+                Llamar(lineas, "button1_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("No ha sido Liberado en Caja"));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+            Assert.Equal(0L, Convert.ToInt64(Valor("select count(*) from taller.ordentrabajodetalle where ordentrabajoid = :o", "o", orden)));
+            Assert.IsType<DBNull>(Valor("select ordentrabajoid from lealtad_premios.canjes where canje_id = :c", "c", sinLiberar));
+        }
     }
 }
