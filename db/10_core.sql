@@ -1,4 +1,4 @@
--- The maker's basic libraries (issue 7): users and their permissions, branches, currencies,
+-- The maker's basic libraries: users and their permissions, branches, currencies,
 -- sellers and employees, product prices, credit accounts, commissions, loyalty clients and
 -- promotions, televentas tickets, reward exchanges, card issuers. Products, stock, invoices,
 -- quotations, special price lists and user passwords are in 30_bodega.sql.

@@ -1,4 +1,4 @@
--- Mail and page settings that the stand-ins of stubs/smtp and stubs/web serve (issue 6).
+-- Mail and page settings that the stand-ins of stubs/smtp and stubs/web serve.
 
 -- Sending accounts that Historial_de_Vehiculos/Clases/Herramientas/Mensajero reads to mail the
 -- intake sheet. On this machine the account points at the local SMTP receiver

@@ -1,4 +1,4 @@
--- Customers and vehicles screens (issue 12): what their SQL uses beyond the earlier files.
+-- Customers and vehicles screens: what their SQL uses beyond the earlier files.
 -- Customer entry (frmMantenimientoClientesdeTaller), merges (frmFuzionarCliente,
 -- frmFusionarVehiculos), odometer history (frmMantenimientoOdometros), vehicle catalogue and
 -- suspension types (frmMantenimientoVehiculo, frmMantenimientoTipoSuspencionesModeloMotor,

@@ -1,4 +1,4 @@
--- Creating work orders, cones, finished orders, order search, odometer/VIN (issue 13): what the
+-- Creating work orders, cones, finished orders, order search, odometer/VIN: what the
 -- SQL of frmCrearOT, frmCrearOrdenTrabajo, frmBuscarOrdenTrabajo, frmliberarcono and
 -- frmKilometrajeVin runs that the earlier files lack.
 

@@ -1,4 +1,4 @@
--- The work-order screen's other tabs (issue 15): suggested work and its estimate, quotes,
+-- The work-order screen's other tabs: suggested work and its estimate, quotes,
 -- deliveries, invoices, history, inspection sheets and claims. Tables, columns and functions
 -- that the SQL of COrdenTrabajo/cOrdenTrabajo_{TrabajoSugerido,Cotizaciones,Entregas,Facturas,
 -- Historial,HojaInspeccion,Reclamo}, Reclamos/cReclamos, frmHojaInspeccion and

@@ -1,4 +1,4 @@
--- Catalogue and master-data screens (issue 17): what their SQL calls that the earlier files lack.
+-- Catalogue and master-data screens: what their SQL calls that the earlier files lack.
 
 -- Mechanics (frmMantenimiento_Mecanicos_Taller) ---------------------------------------------------
 

@@ -1,4 +1,4 @@
--- Catalogo de inspecciones (issue 18): sistemas, tipos y opciones de sistema, puntos de
+-- Catalogo de inspecciones: sistemas, tipos y opciones de sistema, puntos de
 -- inspeccion con sus niveles/cuadrantes, hallazgos y sus productos, sintomas, servicios, pruebas
 -- de carretera, codigos de falla, marcas/modelos del catalogo, productos adicionales, mano de obra
 -- adicional y combos de los sistemas, permisos de modulos, deteccion de productos en el

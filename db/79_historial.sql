@@ -1,4 +1,4 @@
--- Historial de vehiculos (issue 19): una visita es una ficha de ingreso (area_servicio.ficha_ingreso)
+-- Historial de vehiculos: una visita es una ficha de ingreso (area_servicio.ficha_ingreso)
 -- con su orden de trabajo, sus lineas, su hoja de inspeccion y el trabajo sugerido; el diagnostico
 -- son los puntos de inspeccion de la ficha con sus sintomas, hallazgos, multimedia y medidas;
 -- ademas las pruebas de carretera y la validacion del VIN.

@@ -1,4 +1,4 @@
--- Reports, statistics and mailed documents (issue 20): the functions that the printed documents
+-- Reports, statistics and mailed documents: the functions that the printed documents
 -- run (the work-order and estimate functions are in 74_orden_trabajo.sql).
 
 -- Vehicle history (rptHistorialVehiculo): the vehicle's work orders from a date on, one row per

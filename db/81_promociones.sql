@@ -1,4 +1,4 @@
--- Promociones, combos y listas de precios (issue 21): lo que usan sus pantallas y que los
+-- Promociones, combos y listas de precios: lo que usan sus pantallas y que los
 -- archivos anteriores no crean.
 
 -- Hoja de inspeccion creada al elegir combos y promociones para la orden de una cita

@@ -1,4 +1,4 @@
--- Filas sin las que no arrancan los trabajos del historial (issue 19): la carpeta de esta maquina
+-- Filas sin las que no arrancan los trabajos del historial: la carpeta de esta maquina
 -- donde van las fotos y videos de los puntos de inspeccion, y las direcciones de los reportes web
 -- de la ficha (servidor de paginas local; el id de la ficha va al final).
 INSERT INTO area_servicio.configuracion_multimedia (id, directorio)

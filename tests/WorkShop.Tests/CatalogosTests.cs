@@ -726,7 +726,7 @@ namespace WorkShop.Tests
             Assert.Equal(antes, Valor("select count(*) from taller.marca"));
         }
 
-        /// <summary>Issue 33 item 1: Borrar from the list tab of a freshly opened Modelos window deletes the model picked.</summary>
+        /// <summary>Borrar from the list tab of a freshly opened Modelos window deletes the model picked.</summary>
         [Fact]
         public void ModeloBorradoDesdeElListadoDeUnaVentanaNueva()
         {

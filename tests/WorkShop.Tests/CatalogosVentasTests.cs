@@ -10,7 +10,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Catalogue screens of issue 29: catalogue from the sales (dates, vehicle group rows), labour times per
+    /// Catalogue screens: catalogue from the sales (dates, vehicle group rows), labour times per
     /// subclass (typed hours saved as the row is left), the existing generic specification picked from the
     /// step-by-step screen, and the product search dialog opened with F2 from the vehicle catalogue.
     /// </summary>
@@ -79,7 +79,6 @@ namespace WorkShop.Tests
             return new[] { marca, modelo, modelomotor };
         }
 
-        // ---------------------------------------------------------------- item 2
         /// <summary>A product invoiced today on two vehicles: the default dates (today, with the clock time) find
         /// both sales, and the grid shows them under a caption row per vehicle.</summary>
         [Fact]
@@ -125,7 +124,6 @@ namespace WorkShop.Tests
             }
         }
 
-        // ---------------------------------------------------------------- item 3
         /// <summary>Hours typed in a row are saved as the user leaves it (Return, a click on another row), typed
         /// text replaces the "0" of a cell just entered even after a click inside it, and "abc" is refused with
         /// the screen's message.</summary>
@@ -165,7 +163,6 @@ namespace WorkShop.Tests
             Assert.Equal("1.50 12.75", Valor("select string_agg(tiempo::text, ' ' order by subclase) from taller.tiempo_operacion_subclase where familia = :p0 and categoria = :p1", familia, categoria));
         }
 
-        // ---------------------------------------------------------------- item 4
         /// <summary>Brand, model, engine, transmission and traction of a stored specification: leaving Tracción
         /// lists it, and the user's pick fills in its parts.</summary>
         [Fact]
@@ -219,7 +216,6 @@ namespace WorkShop.Tests
             }
         }
 
-        // ---------------------------------------------------------------- item 5
         /// <summary>F2 on the product code of the vehicle catalogue: the search dialog shows its buttons inside
         /// the window, and Seleccionar puts the product found into the row.</summary>
         [Fact]

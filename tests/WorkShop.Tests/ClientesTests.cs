@@ -11,7 +11,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Customers and vehicles (issue 12): each job run through its screen as the menu or its opener
+    /// Customers and vehicles: each job run through its screen as the menu or its opener
     /// creates it, on rows made here with unique names.
     /// </summary>
     public class ClientesTests
@@ -79,7 +79,7 @@ namespace WorkShop.Tests
                                          "c", clienteid, "e", especificacion, "p", placa, "v", "VIN" + placa));
         }
 
-        /// <summary>Job 1: a new customer typed into the customer screen is saved with its phone.</summary>
+        /// <summary>A new customer typed into the customer screen is saved with its phone.</summary>
         [Fact]
         public void MantenimientoDeClientesGuardaClienteConTelefono()
         {
@@ -121,7 +121,7 @@ namespace WorkShop.Tests
             MantenimientoDeClientesGuardaClienteConTelefono();
         }
 
-        /// <summary>Job 3: the vehicle's owner is changed to the customer picked in the search.</summary>
+        /// <summary>The vehicle's owner is changed to the customer picked in the search.</summary>
         [Fact]
         public void ModificarClienteCambiaElDuenioDelVehiculo()
         {
@@ -151,7 +151,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 4: merging two customers keeps the principal and moves the other's vehicles to it.</summary>
+        /// <summary>Merging two customers keeps the principal and moves the other's vehicles to it.</summary>
         [Fact]
         public void FusionarClientesMueveLosVehiculosAlPrincipal()
         {
@@ -197,7 +197,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 2: the quick entry refuses a person without a phone and saves one with it.</summary>
+        /// <summary>The quick entry refuses a person without a phone and saves one with it.</summary>
         [Fact]
         public void IngresoRapidoPideTelefonoYGuardaCliente()
         {
@@ -252,7 +252,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 3 (edit): the customer opened from "Modificar Cliente" is saved with the new name.</summary>
+        /// <summary>The customer opened from "Modificar Cliente" is saved with the new name.</summary>
         [Fact]
         public void MantenimientoClientesDeTallerGuardaCambios()
         {
@@ -289,7 +289,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 5: merging two vehicles keeps the principal and moves the other's work orders to it.</summary>
+        /// <summary>Merging two vehicles keeps the principal and moves the other's work orders to it.</summary>
         [Fact]
         public void FusionarVehiculosDejaElPrincipal()
         {
@@ -315,7 +315,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 6: the vehicle found by plate passes to the customer picked first.</summary>
+        /// <summary>The vehicle found by plate passes to the customer picked first.</summary>
         [Fact]
         public void TraspasarVehiculoAOtroCliente()
         {
@@ -343,7 +343,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 9: the phone search lists the customer who owns the number.</summary>
+        /// <summary>The phone search lists the customer who owns the number.</summary>
         [Fact]
         public void BuscarPorTelefonoEncuentraAlCliente()
         {
@@ -373,7 +373,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Job 7: a new brand and version, model, engine and specification entered in the vehicle
+        /// A new brand and version, model, engine and specification entered in the vehicle
         /// catalogue are saved; entering the same specification again offers to modify it instead.
         /// </summary>
         [Fact]
@@ -458,7 +458,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 9: the workshop vehicle search returns the vehicle found by plate, with its specification, on Enter.</summary>
+        /// <summary>The workshop vehicle search returns the vehicle found by plate, with its specification, on Enter.</summary>
         [Fact]
         public void BuscarVehiculosDelTallerDevuelveElVehiculo()
         {
@@ -479,7 +479,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Job 8: a customer's vehicle opened in the vehicle screen (as the customer confirmation
+        /// A customer's vehicle opened in the vehicle screen (as the customer confirmation
         /// opens it) is saved with the odometer entered, and keeps its colour (Red) that was not touched.
         /// </summary>
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Rules of the maker's basic classes (issue 7): permissions, prices and credit checks. Each
+    /// Rules of the maker's basic classes: permissions, prices and credit checks. Each
     /// test writes its rows inside a transaction and rolls it back.
     /// </summary>
     public class CoreReglasTests

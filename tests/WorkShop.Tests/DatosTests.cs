@@ -21,7 +21,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// What the screens read and write that db/ and the typed DataSets hold (issue 27): each job run
+    /// What the screens read and write that db/ and the typed DataSets hold: each job run
     /// through its screen as the menu opens it, on rows made here.
     /// </summary>
     public class DatosTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WorkShop.Tests
 {
-    /// <summary>Issue 26: error paths, editors and disposal of the stand-ins, run through the screens as a user does.</summary>
+    /// <summary>Error paths, editors and disposal of the stand-ins, run through the screens as a user does.</summary>
     public class ErroresEdicionTests
     {
         private static T C<T>(object pantalla, string nombre)

@@ -16,7 +16,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Invoicing a work order, deliveries to mechanics, handing the vehicle back (issue 16). The
+    /// Invoicing a work order, deliveries to mechanics, handing the vehicle back. The
     /// screens are opened as their openers do (cOrdenTrabajo.almacenes, frmOrden_Trabajo, the menu),
     /// with the order's DataSets filled from the database the way frmOrden_Trabajo fills them, for
     /// an order that each test makes in the test branch T16.
@@ -137,7 +137,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Job 1: options (seller, cash), then confirm at cash prices for a fleet customer: the
+        /// Options (seller, cash), then confirm at cash prices for a fleet customer: the
         /// invoice is saved as a fleet invoice in the order's customer name with its line, the seller's commission (the fleet
         /// 1 % of 180) and the mechanic's commission row, and the order line is marked invoiced
         /// with the invoice number.
@@ -184,7 +184,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Job 1 with extra financing: the options ask for the card issuer and term (the branch's
+        /// With extra financing: the options ask for the card issuer and term (the branch's
         /// plans), and the invoice confirmed at the financed prices keeps issuer, months and rate.
         /// </summary>
         [Fact]
@@ -235,7 +235,7 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// Job 1 tax-exempt: the exemption asks for its document (an exempt purchase order), the
+        /// Tax-exempt: the exemption asks for its document (an exempt purchase order), the
         /// options refuse to go on while the purchase order number is empty, and the invoice
         /// confirmed as the opener passes the document on carries no tax, the document type and
         /// its number.
@@ -357,7 +357,7 @@ namespace WorkShop.Tests
             }
         }
 
-        /// <summary>Job 2: the deliveries screen (as the menu opens it) lists the branch's order, and a delivery of one unit of its line to the mechanic is recorded.</summary>
+        /// <summary>The deliveries screen (as the menu opens it) lists the branch's order, and a delivery of one unit of its line to the mechanic is recorded.</summary>
         [Fact]
         public void RegistrarEntrega()
         {
@@ -432,7 +432,7 @@ namespace WorkShop.Tests
             return new frmEntregaVehiculo(c, ds, dsC, dsV, pUsuario ?? Program.Usuario, dsE);
         }
 
-        /// <summary>Job 3: an order whose line is invoiced and fully delivered is closed (state 7) when the vehicle is handed back.</summary>
+        /// <summary>An order whose line is invoiced and fully delivered is closed (state 7) when the vehicle is handed back.</summary>
         [Fact]
         public void EntregarVehiculoCierraLaOrden()
         {

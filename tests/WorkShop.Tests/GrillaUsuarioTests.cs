@@ -297,7 +297,7 @@ namespace WorkShop.Tests
             Assert.Equal(v1, Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente)));
         }
     
-        // ------------------------------------------------------------------ issue 29, 1. child rows take edits
+        // ------------------------------------------------------------------ child rows take edits
         /// <summary>
         /// Product catalogue by vehicle, tab Eliminar: the vehicle loaded, the user expands it and ticks
         /// "borrar" on two of its three products; Guardar deletes those two.
@@ -552,7 +552,7 @@ namespace WorkShop.Tests
             Assert.Equal(1L, Valor("SELECT count(*) FROM taller.ordentrabajo WHERE clienteid = :p0 AND vehiculoid = :p1", cliente, Vehiculo(placa)));
         }
 
-        // ------------------------------------------------------------------ issue 32, 6. child row picked again after a refusal
+        // ------------------------------------------------------------------ child row picked again after a refusal
         /// <summary>Merging vehicles from the main window: the same vehicle picked twice is refused; the user then clicks the other vehicle and the two are merged.</summary>
         [Fact]
         public void FusionarTrasElegirElMismoVehiculo()
@@ -591,7 +591,7 @@ namespace WorkShop.Tests
             Assert.Equal(v1, Convert.ToInt32(Valor("SELECT vehiculoid FROM taller.vehiculo WHERE clienteid = :p0", cliente)));
         }
 
-        // ------------------------------------------------------------------ issue 32, 2. a row refused in BeforeRowUpdate
+        // ------------------------------------------------------------------ a row refused in BeforeRowUpdate
         /// <summary>
         /// Catálogos → Crear catálogo (today's sales of a branch): the user ticks three products; the one
         /// with no group is refused as the user leaves its row (its tick undone, the user goes on), and
@@ -638,7 +638,7 @@ namespace WorkShop.Tests
             Assert.Equal(productos[0] + "," + productos[2], Valor("SELECT string_agg(codigoproducto, ',' ORDER BY codigoproducto) FROM taller.catalogo WHERE modelomotorid = :p0", motor));
         }
 
-        // ------------------------------------------------------------------ issue 32, 4. a click into an untouched new row
+        // ------------------------------------------------------------------ a click into an untouched new row
         /// <summary>
         /// Clientes → Mantenimiento de clientes, Nuevo: a name, a phone with its type, Ctrl+Enter, a click
         /// into the empty body of the e-mail grid (which has opened its new row), the e-mail typed with its

@@ -17,7 +17,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Issue 28, items 1-4: the vehicle history's visit detail opened twice, its VIN tab, a system's
+    /// The vehicle history's visit detail opened twice, its VIN tab, a system's
     /// icon in the inspection hub, and pending redemptions added to a work order from the menu entry.
     /// </summary>
     public class HistorialCanjesTests
@@ -91,8 +91,6 @@ namespace WorkShop.Tests
             Application.DoEvents();
         }
 
-        // Item 1 -------------------------------------------------------------------------------------
-
         [Fact]
         public void DetalleDeLaVisitaNombraAlClienteYSeAbreOtraVezTrasAtras()
         {
@@ -111,8 +109,6 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
         }
-
-        // Item 2 -------------------------------------------------------------------------------------
 
         [Fact]
         public void PestanaVinSeMuestraYSenalaLaPosicionEnQueDifierenDosVin()
@@ -145,8 +141,6 @@ namespace WorkShop.Tests
                 }
             }
         }
-
-        // Item 3 -------------------------------------------------------------------------------------
 
         [Fact]
         public void IconoElegidoParaUnSistemaSeGuardaEnLaCarpetaYSeMuestra()
@@ -182,8 +176,6 @@ namespace WorkShop.Tests
             Assert.StartsWith(carpeta + Path.DirectorySeparatorChar + "sis_" + nombre, icono);
             Assert.True(File.Exists(icono), icono);
         }
-
-        // Item 4 -------------------------------------------------------------------------------------
 
         [Fact]
         public void DosCanjesElegidosSeAgreganALaOrdenIndicada()

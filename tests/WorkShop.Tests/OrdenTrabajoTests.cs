@@ -13,7 +13,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// The work-order screen and its order lines (issue 14): each job run through frmOrden_Trabajo
+    /// The work-order screen and its order lines: each job run through frmOrden_Trabajo
     /// and cOrdenTrabajo as the menu opens them, on a customer, vehicle and order made here.
     /// </summary>
     public class OrdenTrabajoTests

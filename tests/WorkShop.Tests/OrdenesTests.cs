@@ -12,7 +12,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Creating work orders, cones, finished orders, order search, odometer/VIN (issue 13). The
+    /// Creating work orders, cones, finished orders, order search, odometer/VIN. The
     /// screens are opened as the menu or their opener does, against the database of App.config;
     /// each test makes its own rows in the test branch T13 with unique cone and plate values.
     /// </summary>

@@ -18,7 +18,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Issue 28, items 5 to 8: the wizard's contacts and the open-orders cones, the invoice search
+    /// The wizard's contacts and the open-orders cones, the invoice search
     /// dialog, four slips (promotion sub-total, inspections chart, quick entry F9, repeated phone)
     /// and dates typed day-first under the users' culture. Each screen is opened as the program
     /// opens it.
@@ -78,7 +78,7 @@ namespace WorkShop.Tests
             return producto;
         }
 
-        #region Item 5: contacts of an order made by the wizard
+        #region Contacts of an order made by the wizard
 
         /// <summary>
         /// Runs the wizard for the vehicle with plate pPlaca (cards cancelled, no inspection sheet),
@@ -179,7 +179,7 @@ namespace WorkShop.Tests
 
         #endregion
 
-        #region Item 6: the invoice search dialog
+        #region The invoice search dialog
 
         /// <summary>
         /// Facturados → Agregar Factura: the search dialog, as the invoices tab opens it, shows
@@ -213,7 +213,7 @@ namespace WorkShop.Tests
 
         #endregion
 
-        #region Item 7: four slips
+        #region Four slips
 
         /// <summary>
         /// Promociones por sucursal: a product typed into a promotion, then its quantity and its
@@ -322,7 +322,7 @@ namespace WorkShop.Tests
 
         #endregion
 
-        #region Item 8: dates under the users' culture
+        #region Dates under the users' culture
 
         /// <summary>
         /// Under the users' culture (es-HN, as scripts/start.sh and scripts/test.sh run the

@@ -13,7 +13,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// The work-order screen's other tabs (issue 15): each control made and fed the way
+    /// The work-order screen's other tabs: each control made and fed the way
     /// frmOrden_Trabajo hosts it (connection, the order's DataSets, LoadData), its buttons pressed,
     /// and the rows it saved checked. Every test makes its own customer, vehicle and order.
     /// </summary>

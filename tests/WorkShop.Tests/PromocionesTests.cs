@@ -341,7 +341,7 @@ namespace WorkShop.Tests
             Assert.Equal("2,2", Valor("select string_agg(cantidad::text, ',') from taller.promo_productos where promocionid = :p0", promocion));
         }
 
-        // ------------------------------------------------------------------ footer totals (issue 36)
+        // ------------------------------------------------------------------ footer totals
         /// <summary>A message to a control as the message loop hands it over, then the window's own messages.</summary>
         private static void Mensaje(Control c, int msg, int wParam, int lParam)
         {

@@ -18,7 +18,7 @@ using Xunit;
 namespace WorkShop.Tests
 {
     /// <summary>
-    /// Reports, statistics and mailed documents (issue 20): each screen made as the menu makes it,
+    /// Reports, statistics and mailed documents: each screen made as the menu makes it,
     /// its controls set and its button pressed; the documents run on the record they are given and
     /// their text (the PDF export) checked. Every test makes its own rows.
     /// </summary>
