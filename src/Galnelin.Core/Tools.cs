@@ -72,7 +72,7 @@ namespace Galnelin.Core
 
         public enum TipoTransaccionVenta { NoEspecificado = 0 }
 
-        /// <summary>Propiedades de la aplicación (frmOrden_Trabajo.3 lo nombra como alias Empresa).</summary>
+        /// <summary>Propiedades de la aplicación (frmOrden_Trabajo.Designer lo nombra como alias Empresa).</summary>
         public static class PropertiesApp
         {
         }
