@@ -16,6 +16,11 @@ if ! locale -a | grep -qx 'es_HN.utf8'; then
 fi
 pg_lsclusters -h | grep -q '^15 *main' || pg_createcluster 15 main >/dev/null
 pg_ctlcluster 15 main start 2>/dev/null || true
+# The tests open every screen in one process, and the screens keep their connections: room for them.
+if [ "$(su postgres -c "psql -Atc 'SHOW max_connections'")" != 300 ]; then
+  su postgres -c "psql -qc 'ALTER SYSTEM SET max_connections = 300'"
+  pg_ctlcluster 15 main restart
+fi
 for i in $(seq 1 30); do pg_isready -h 127.0.0.1 -q && break; sleep 1; done
 su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD 'workshop'\""
 if ! pgrep -f 'Xvfb :99' >/dev/null; then

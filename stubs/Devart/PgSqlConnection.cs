@@ -187,6 +187,8 @@ namespace Devart.Data.PostgreSql
                         npg.Password = valor; break;
                     case "pooling":
                         npg.Pooling = Convert.ToBoolean(valor); break;
+                    case "maxpoolsize":
+                        npg.MaxPoolSize = Convert.ToInt32(valor); break;
                     case "connectiontimeout":
                     case "connecttimeout":
                         npg.Timeout = Convert.ToInt32(valor); break;
