@@ -128,7 +128,7 @@ namespace WorkShop.Tests
         /// contactos", where a contact is then set on it.
         /// </summary>
         [Fact]
-        public void Item5_ContactosDeOrdenDelAsistente()
+        public void ContactosDeOrdenDelAsistente()
         {
             string sucursal = Unico("S");
             Valor("INSERT INTO public.localidades (sucursal, descripcion) VALUES (:p0, 'Pruebas contactos asistente')", sucursal);
@@ -186,7 +186,7 @@ namespace WorkShop.Tests
         /// Aceptar and Cancelar inside the window; an invoice found is picked with Aceptar.
         /// </summary>
         [Fact]
-        public void Item6_BuscarFacturaMuestraSusBotones()
+        public void BuscarFacturaMuestraSusBotones()
         {
             string numero = Unico("FV");
             Valor("insert into public.facturas (numerofactura, sucursal, nombrecliente, subtotal, total) values (:p0, :p1, 'CLIENTE BUSCADO', 100, 115)", numero, Program.Sucursal);
@@ -220,7 +220,7 @@ namespace WorkShop.Tests
         /// price; the Sub-Total shown is quantity × price, and the line is saved with the price.
         /// </summary>
         [Fact]
-        public void Item7_SubTotalDelProductoEsCantidadPorPrecio()
+        public void SubTotalDelProductoEsCantidadPorPrecio()
         {
             string producto = Producto();
             int promocion = Convert.ToInt32(Valor("insert into taller.promociones (sucursal, descripcion, fechainicio, fechafin) values (:p0, :p1, current_date, current_date + 30) returning promocionid", Program.Sucursal, Unico("PROMO ")));
@@ -248,7 +248,7 @@ namespace WorkShop.Tests
         /// the inspection sheets of each mechanic of the branch.
         /// </summary>
         [Fact]
-        public void Item7_GraficoDeInspeccionesPorMecanico()
+        public void GraficoDeInspeccionesPorMecanico()
         {
             string sucursal = Unico("G");
             string nombre = Unico("MEC");
@@ -272,7 +272,7 @@ namespace WorkShop.Tests
 
         /// <summary>Clientes → Ingreso rápido: F9 refuses a customer with no phone, as the Guardar button does.</summary>
         [Fact]
-        public void Item7_IngresoRapidoF9PideUnTelefono()
+        public void IngresoRapidoF9PideUnTelefono()
         {
             string apellido = Unico("F");
             using (var d = new Dialogos(DialogResult.OK))
@@ -296,7 +296,7 @@ namespace WorkShop.Tests
         /// phone grid brings the "ya existe" question; answered No, the repeated phone is not kept.
         /// </summary>
         [Fact]
-        public void Item7_TelefonoRepetidoPreguntaSiAgregarlo()
+        public void TelefonoRepetidoPreguntaSiAgregarlo()
         {
             string apellido = Unico("T");
             using (var d = new Dialogos(DialogResult.No))
@@ -330,7 +330,7 @@ namespace WorkShop.Tests
         /// with those days.
         /// </summary>
         [Fact]
-        public void Item8_FechaTecleadaDiaPrimeroSeGuardaEseDia()
+        public void FechaTecleadaDiaPrimeroSeGuardaEseDia()
         {
             CultureInfo antes = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("es-HN");
