@@ -86,8 +86,8 @@ namespace Galnelin.WorkShop
             UserActual = pUserActual;
 			PgSqlDataAdapter sqlAdapter1 = new PgSqlDataAdapter("SELECT * FROM taller.mecanico;", this.pscConnection);
             sqlAdapter1.Fill(this.dsMecanico1, "mecanico");
-            // The mechanic list fills both data sets: dsMecanico1 feeds ddMecanico,
-            // dsOrdenTrabajo1 feeds cbxMecanico.
+            // The mechanic list fills both data sets: dsMecanico1 feeds ddMecanico and
+            // cbxMecanico, whose list each search leaves as it is.
             sqlAdapter1.Fill(this.dsOrdenTrabajo1, "mecanico");
             this.ts = false;
 
@@ -1488,6 +1488,7 @@ namespace Galnelin.WorkShop
             // 
             this.cbxMecanico.CheckedListSettings.CheckStateMember = "";
             this.cbxMecanico.DataMember = "mecanico";
+            this.cbxMecanico.DataSource = this.dsMecanico1;
             this.cbxMecanico.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
             this.cbxMecanico.DisplayLayout.ColScrollRegions.Add(colScrollRegion1);
             this.cbxMecanico.DisplayLayout.ColScrollRegions.Add(colScrollRegion2);

@@ -151,5 +151,34 @@ namespace WorkShop.Tests
                 orden.Close();
             }
         }
+
+        /// <summary>
+        /// Searching work orders by mechanic: the mechanic list offers the mechanics, and the
+        /// mechanic chosen there finds the open order assigned to him, search after search.
+        /// </summary>
+        [Fact]
+        public void BuscarOrdenesPorMecanico()
+        {
+            object[] c = SucursalConClienteYVehiculo(Unico("M"));
+            string apellido = Unico("Prueba");
+            int mecanico = Convert.ToInt32(Valor("INSERT INTO taller.mecanico (sucursal, nombre, apellido) VALUES (:p0, 'Mario', :p1) RETURNING mecanicoid", c[0], apellido));
+            int orden = Convert.ToInt32(Valor("INSERT INTO taller.ordentrabajo (estado, sucursal, conito, clienteid, vehiculoid, mecanicoid, tipoorden) VALUES (2, :p0, :p1, :p2, :p3, :p4, 'S') RETURNING ordentrabajoid", c[0], c[1], c[3], c[4], mecanico));
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var frm = new frmBuscarOrdenTrabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual))
+            {
+                frm.Show();
+                C<UltraOptionSet>(frm, "osOptions").CheckedIndex = 3;
+                UltraCombo mecanicos = C<UltraCombo>(frm, "cbxMecanico");
+                UltraGrid grid = C<UltraGrid>(frm, "grdOrdenes");
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Contains(mecanicos.Rows, r => Convert.ToString(r.Cells["nombre_completo"].Value) == "Mario " + apellido);
+                    mecanicos.Value = mecanico;
+                    C<UltraButton>(frm, "cmdBuscar").PerformClick();
+                    Assert.Equal(new[] { orden }, grid.Rows.Select(r => Convert.ToInt32(r.Cells["ordentrabajoid"].Value)).ToArray());
+                }
+                Assert.Empty(d.Errores);
+            }
+        }
     }
 }
