@@ -1290,7 +1290,7 @@ namespace Galnelin.WorkShop
 
             // The cone assignment, the order insert, the promotion detail and the authorization
             // flags all share this transaction, so the order and its cone either both land or both
-            // roll back. A failing step that raises a PgSqlException is rolled back and reported.
+            // roll back. A failing step is rolled back and reported.
             PgSqlTransaction tx = pscConnection.BeginTransaction();
             bool conitoManual = false;
 
@@ -1362,8 +1362,8 @@ namespace Galnelin.WorkShop
                         cmdCono.Parameters.Add("conito", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = otTrabajo.Conito;
                         cmdCono.Parameters.Add("sucursal", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = sSucursal;
 
-                        // Convert.ToDateTime throws if the query returns no row or a null value,
-                        // and that exception is not a PgSqlException.
+                        // Convert.ToDateTime throws if the query returns no row or a null value;
+                        // the order is then rolled back.
                         DateTime fechaOT = Convert.ToDateTime(cmdCono.ExecuteScalar());
 
                         PgSqlCommand cmdOT = new PgSqlCommand(sqlOT, pscConnection);
@@ -1421,7 +1421,7 @@ namespace Galnelin.WorkShop
                     AlertasSistema.Error("No se pudo crear la orden de trabajo.\n" + otTrabajo.Message);
                 }
             }
-            catch (PgSqlException ex)
+            catch (Exception ex)
             {
                 if (tx != null)
                     tx.Rollback();

@@ -180,5 +180,72 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
         }
+
+        /// <summary>
+        /// A save of the wizard that fails part-way (the hand-picked cone has no "used" stamp, so
+        /// its date cannot be read) leaves nothing behind: the order is not saved, and the next
+        /// try, with the cone given out by the branch, saves the order.
+        /// </summary>
+        [Fact]
+        public void CrearOrdenTrasUnGuardadoFallido()
+        {
+            string placa = Unico("O");
+            object[] c = SucursalConClienteYVehiculo(placa);
+            string sucursal = (string)c[0];
+            Valor("UPDATE taller.cono SET en_uso = true WHERE sucursal = :p0", sucursal);
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                // The card dialogs are cancelled; the cone list is answered with the branch's
+                // cone; the wizard's questions are answered Yes, but no new inspection sheet.
+                d.AlAbrir = f =>
+                {
+                    if (f is frmListaConosAsignables)
+                    {
+                        C<UltraCombo>(f, "cmbConos").Text = c[1].ToString();
+                        C<UltraButton>(f, "cmdAceptar").PerformClick();
+                        d.Respuesta = DialogResult.OK;
+                    }
+                    else
+                        d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                    : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                };
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(crear);
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                Esperar(() => crear.IsDisposed);
+
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                C<UltraTextEditor>(ot, "txtVehiculo").Text = placa;
+                C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
+                UltraGrid vehiculos = C<UltraGrid>(ot, "grdVehiculo");
+                vehiculos.ActiveRow = vehiculos.Rows[0];
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
+                encabezado.cEncabezadoFactura1.txtNombreCliente.Text = "Jorge Factura";
+                typeof(cCrearOT).GetMethod("cEncabezadoFactura1_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(encabezado, new object[] { encabezado.cEncabezadoFactura1, EventArgs.Empty });
+                C<UltraComboEditor>(ot, "cmbTipoOrden").Value = "S";
+                C<UltraCombo>(ot, "cmbVendedor").Value = c[2];
+
+                // The hand-picked cone: the save fails and nothing of it stays.
+                encabezado.chkConoManual.Checked = true;
+                siguiente.PerformClick();
+                Assert.DoesNotContain(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo"));
+                Assert.False(ot.IsDisposed);
+                Assert.Null(Valor("SELECT ordentrabajoid FROM taller.ordentrabajo WHERE sucursal = :p0", sucursal));
+
+                // The cone given out by the branch: saved.
+                Valor("UPDATE taller.cono SET en_uso = false WHERE sucursal = :p0", sucursal);
+                encabezado.chkConoManual.Checked = false;
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo") && v.Contains(c[1].ToString()));
+                Assert.True(ot.IsDisposed);
+                Assert.NotNull(Valor("SELECT ordentrabajoid FROM taller.ordentrabajo WHERE sucursal = :p0 AND conito = :p1 AND vehiculoid = :p2 AND estado = 1", sucursal, c[1], c[4]));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+        }
     }
 }
