@@ -830,7 +830,7 @@ namespace Galnelin.WorkShop
                     // The owner's name is built from the first client row. This throws if no
                     // client is loaded, and null name parts show up as extra spaces before the
                     // trim.
-                    cCrearOT1.txtDueñoVehiculo.Value = ((dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow).saludo + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow).nombre1 + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow).nombre2 + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow).apellido1 + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow).apellido2).Trim();
+                    cCrearOT1.txtDueñoVehiculo.Value = ((dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow)["saludo"] + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow)["nombre1"] + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow)["nombre2"] + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow)["apellido1"] + " " + (dsCliente1.cliente.Rows[0] as DataSets.dsCliente.clienteRow)["apellido2"]).Trim();
 
                     cCrearOT1.cEncabezadoFactura1.chkFacturarANombreDelDueño.Visible = true;
                     cCrearOT1.txtPlaca.Value = dsCliente1.vehiculo[0].placa;

@@ -247,5 +247,39 @@ namespace WorkShop.Tests
                 foreach (Form f in principal.MdiChildren) f.Close();
             }
         }
+
+        /// <summary>
+        /// The wizard for a customer with no second name nor second surname (both empty in the
+        /// database): the order step opens and shows the owner by the names he has.
+        /// </summary>
+        [Fact]
+        public void CrearOrdenClienteSinSegundoNombre()
+        {
+            string placa = Unico("O");
+            object[] c = SucursalConClienteYVehiculo(placa);
+            Valor("UPDATE taller.cliente SET nombre2 = NULL, apellido2 = NULL WHERE clienteid = :p0", c[3]);
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel : DialogResult.Yes;
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, (string)c[0], Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(crear);
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                Esperar(() => crear.IsDisposed);
+
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                C<UltraTextEditor>(ot, "txtVehiculo").Text = placa;
+                C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
+                UltraGrid vehiculos = C<UltraGrid>(ot, "grdVehiculo");
+                vehiculos.ActiveRow = vehiculos.Rows[0];
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Equal("Sr. Jorge  Prueba" + c[3], C<UltraTextEditor>(ot, "txtDueñoVehiculo").Text);
+                Assert.Equal(placa, C<UltraTextEditor>(ot, "txtPlaca").Text);
+                ot.Close();
+            }
+        }
     }
 }
