@@ -354,5 +354,29 @@ namespace WorkShop.Tests
                 Assert.Equal(1L, Valor("SELECT count(*) FROM area_servicio.inspeccion_puntos_ficha_multimedia WHERE id_punto_inspeccion_ficha = :p0 AND id_tipo_multimedia = 2", v.Punto));
             }
         }
+
+        [Fact]
+        public void MedidaDeVencimientoIncompletaSeGuardaYSeVuelveACargarComoMala()
+        {
+            var v = new Visita();
+            int fecha = Convert.ToInt32(Valor("INSERT INTO area_servicio.inspeccion_puntos_ficha_medidas (id_punto_inspeccion_ficha, nombre_medida, unidad, tipo_nominal, valor_nominal, mascara) VALUES (:p0, 'VENCIMIENTO', 'FECHA', 'MIN', '0626', 'NNNN') RETURNING id_medida", v.Punto));
+            Valor("DELETE FROM area_servicio.inspeccion_puntos_ficha_medidas WHERE id_medida = :p0", v.Medida);
+            using (var d = new Dialogos())
+            {
+                var ctl = new ctl_captura_medidas();
+                var f = new Form(); f.Controls.Add(ctl); f.Show();
+                using (f)
+                {
+                    ctl.cargarMedidas(v.Punto, Program.Conexion(), 1, "BATERIA");
+                    Escribir(C<Control>(ctl, "gridControl1"), 0, "valor_medida", "07");
+                    H(ctl, "cmdAceptar_Click", ctl, EventArgs.Empty);
+                    Assert.True(ctl.Pro_MedidaMala);
+                    Assert.Equal("07", Valor("SELECT valor_medida FROM area_servicio.inspeccion_puntos_ficha_medidas WHERE id_medida = :p0", fecha));
+
+                    ctl.cargarMedidas(v.Punto, Program.Conexion(), 1, "BATERIA");
+                    Assert.True(ctl.Pro_MedidaMala);
+                }
+            }
+        }
     }
 }

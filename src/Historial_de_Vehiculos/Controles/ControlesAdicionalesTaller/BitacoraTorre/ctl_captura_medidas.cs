@@ -268,8 +268,18 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
                         // The value is read as two-digit month then two-digit year, so "0726"
                         // gives month 7 and year 26; only the year's last two digits are compared,
                         // with no century.
-                        int anyo_ingresado = Convert.ToInt32(actualRow.valor_medida.Substring(2, 2));
-                        int anyo_minimo = Convert.ToInt32(actualRow.valor_nominal.Substring(2, 2));
+                        int anyo_ingresado, anyo_minimo;
+                        try
+                        {
+                            anyo_ingresado = Convert.ToInt32(actualRow.valor_medida.Substring(2, 2));
+                            anyo_minimo = Convert.ToInt32(actualRow.valor_nominal.Substring(2, 2));
+                        }
+                        catch (Exception)
+                        {
+                            // A value shorter than month and year cannot be read as a date.
+                            malaMedida = true;
+                            break;
+                        }
 
                         //Anyo Menor
                         if (anyo_minimo > anyo_ingresado)
