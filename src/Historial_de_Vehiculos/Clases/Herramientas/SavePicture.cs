@@ -62,7 +62,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
             }
         }
         /// <summary>
-        /// The database row is written before the file; if saving the file fails, the row stays.
+        /// The file is written before the database row, so a file that cannot be saved leaves no row.
         /// </summary>
         private void InsertaRowPicture(int p_ficha_ingreso, string p_nombreFirma, TipoFoto pTipo, int pIdPage, Image img)
         {
@@ -91,8 +91,8 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
 
             try
             {
-                command.ExecuteNonQuery();
                 this.guardarImagen();
+                command.ExecuteNonQuery();
             }
             catch (Exception e)
             {
