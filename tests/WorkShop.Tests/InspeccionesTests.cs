@@ -403,5 +403,46 @@ namespace WorkShop.Tests
             Assert.DoesNotContain(pagina.gridProductos.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["codigoproducto"].Value) == codigo);
             hub.Close();
         }
+
+        [Fact]
+        public void Producto_de_un_hallazgo_se_agrega_llamando_una_sola_vez_a_la_base()
+        {
+            string codigo = Unico("PH");
+            Valor("insert into public.producto (codigoproducto, descripcion) values (:p0, 'PASTILLAS DE FRENO')", codigo);
+            int id = NuevoSistema(Unico("FRE"));
+            int idOpcion = Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_sistema_opcion(:p0, 'DISCO', 'FRENO DE DISCO', 'T1')", id));
+            int idTarea = Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_update_inspecciones_tareas(:p0, false, 0, false)", Unico("REVISAR PASTILLAS ")));
+            int idHallazgo = Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_update_inspecciones_hallazgos(:p0, 0)", Unico("DESGASTE ")));
+            int idPunto = Convert.ToInt32(Valor("select taller_conf.ft_mant_insert_inspecciones_puntos(:p0, (select id_inspeccion from taller_conf.sistemas_opciones where id_sistema_opciones = :p1), 1)", idTarea, idOpcion));
+            Valor("select taller_conf.ft_mant_insert_inspeccion_puntos_hallazgos(:p0, :p1)", idPunto, idHallazgo);
+
+            var hub = Hub();
+            var puntos = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.Puntos_de_inspeccion.ctl_puntos_inspeccion_principal>(hub, "ctl_puntos_inspeccion_principal1");
+            puntos.ctl_puntos_inspeccion_sistema1.pro_id_inspeccion_punto = idPunto;
+            H(hub, "ctl_puntos_inspeccion_principal1_ON_conf_puntos_inspeccion", puntos.ctl_puntos_inspeccion_sistema1, EventArgs.Empty);
+            var hallazgos = C<Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEstructuraTaller.Hallazgos.ctl_Hallazgos_Principal>(hub, "ctl_Hallazgos_Principal1");
+            hallazgos.gridHallazgos.CurrentCell = hallazgos.gridHallazgos.Rows[0].Cells["descripcion"];
+            hallazgos.cmdProductos.PerformClick();
+            var productos = hallazgos.ctl_ProductosRelacionadosHallazgos1;
+
+            // the calls of the screen's own connection are counted by the server
+            PgSqlConnection conexion = productos.ProConexion;
+            new PgSqlCommand("set track_functions = 'pl'", conexion).ExecuteNonQuery();
+            Func<long> llamadas = () =>
+            {
+                new PgSqlCommand("select pg_stat_force_next_flush()", conexion).ExecuteNonQuery();
+                return Convert.ToInt64(new PgSqlCommand("select coalesce(sum(calls), 0) from pg_stat_user_functions where schemaname = 'taller_conf' and funcname = 'ft_mant_insertar_productos_hallazgos'", conexion).ExecuteScalar());
+            };
+            long antes = llamadas();
+            using (var d = new Dialogos())
+            {
+                Texto(productos, "memoCodigoProducto", codigo);
+                H(productos, "cmd_AgregarProducto_Click", null, EventArgs.Empty);
+                Assert.Contains(d.Vistos, v => v.Contains("Producto Ingresado"));
+            }
+            Assert.Equal(1L, llamadas() - antes);
+            Assert.Equal(1L, Valor("select count(*) from taller_conf.inspecciones_puntos_hallazgos_productos where codigoproducto = :p0", codigo));
+            hub.Close();
+        }
     }
 }

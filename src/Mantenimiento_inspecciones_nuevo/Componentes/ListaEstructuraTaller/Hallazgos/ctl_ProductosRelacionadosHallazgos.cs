@@ -53,8 +53,9 @@ namespace Galnelin.WorkShop.Mantenimiento_inspecciones_nuevo.Componentes.ListaEs
                 cmdmaximo.Parameters.Add("p_codigoproducto", SqlDbType.VarChar).Value = memoCodigoProducto.Text;
 
                 PgSqlDataReader dr = cmdmaximo.ExecuteReader();
-                // A false first column means the typed code was not found.
-                if (!Convert.ToBoolean(cmdmaximo.ExecuteScalar()))
+                // A false first column means the typed code was not found. It is read from this
+                // reader: running the command again would call the insert function twice.
+                if (!dr.Read() || !Convert.ToBoolean(dr[0]))
                 {
                     CajaDialogo.Information("El producto ingresado no existe");
                 }
