@@ -958,7 +958,8 @@ namespace Galnelin.WorkShop
 		#region KEY DOWN + FUNCTION KEYS
 		/// <summary>
 		/// KeyPreview is on, so these keys reach the form from any child control. F4, F8, F9 and
-		/// F12 call the handlers wired to the buttons (the _1 suffix).
+		/// F12 call the handlers wired to the buttons (the _1 suffix). F9 saves only while no
+		/// editor reports an error (every htValid flag true), as CheckValid requires of Save.
 		/// </summary>
 		private void frmClienteMantenimiento_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -971,7 +972,8 @@ namespace Galnelin.WorkShop
 					cmdNuevo_Click_1(sender,EventArgs.Empty);
 					break;
 				case Keys.F9:
-					cmdGuardar_Click_1(sender,EventArgs.Empty);
+					if(!htValid.ContainsValue(false))
+						cmdGuardar_Click_1(sender,EventArgs.Empty);
 					break;
 				case Keys.F12:
 					cmdCerrar_Click_1(sender,EventArgs.Empty);

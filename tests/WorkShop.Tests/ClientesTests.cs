@@ -714,5 +714,42 @@ namespace WorkShop.Tests
             }
             Assert.Equal("CASA", Valor("select tipo from taller.clientetelefonos join taller.cliente using (clienteid) where apellido1 = :a", "a", apellido));
         }
+
+        /// <summary>
+        /// Quick entry: a person with a phone whose type is then cleared in the phone grid (the grid warns and
+        /// Guardar is disabled); F9 pressed then saves nothing, as the disabled Guardar button would not.
+        /// </summary>
+        [Fact]
+        public void IngresoRapidoF9NoGuardaConUnTelefonoSinTipo()
+        {
+            string apellido = "N" + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimientoExpress(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                DataSet ds = Campo<DataSet>(f, "dsCliente1");
+                datos.cbxTitulo.Text = "Sra.";
+                datos.txtPrimerNombre.Text = "ANA";
+                datos.txtPrimerApellido.Text = apellido;
+                // leaving the last name box validates it (Guardar is enabled) and gives the customer a code
+                Llamar(datos, "txtPrimerApellido_Validating", datos.txtPrimerApellido, new System.ComponentModel.CancelEventArgs());
+                Clic(datos, "txtPrimerApellido_Validated");
+                Assert.True(Campo<Control>(f, "cmdGuardar").Enabled);
+                Llamar(datos, "txtSegundoApellido_KeyDown", null, new KeyEventArgs(Keys.Return));
+                DataRow tel = ds.Tables["clientetelefonos"].NewRow();
+                tel["clienteid"] = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                tel["telefono"] = "(504)6666-" + apellido.Substring(1, 5);
+                tel["tipo"] = "CASA";
+                ds.Tables["clientetelefonos"].Rows.Add(tel);
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(Campo<cTelefonos>(f, "cTelefonos1"), "grdData");
+                grid.Rows[0].Cells["tipo"].Value = "";
+                Assert.Contains(d.Vistos, v => v.Contains("Ambos campos son requeridos"));
+                Assert.False(Campo<Control>(f, "cmdGuardar").Enabled);
+                Llamar(f, "OnKeyDown", new KeyEventArgs(Keys.F9));
+                Assert.Empty(d.Errores);
+                Assert.Equal(0L, Valor("select count(*) from taller.cliente where apellido1 = :a", "a", apellido));
+            }
+        }
     }
 }
