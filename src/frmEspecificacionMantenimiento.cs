@@ -1668,8 +1668,16 @@ namespace Galnelin.WorkShop
             // tab saves the template links. On the list tab the button does nothing.
             if ((string)utTab.SelectedTab.Key == "agregar_modificar")
             {
-                // Every combo value is cast straight to int. An empty selection, which is DBNull,
-                // throws here before any transaction is started.
+                // Every combo value is cast straight to int below. Validating checks only the combo
+                // being left, so an empty one (Nuevo empties them all) is refused here.
+                foreach (UltraCombo cbx in new UltraCombo[] { cbxModelo, cbxTransmision, cbxTren, cbxFrenos, cbxSuspencion_D, cbxSuspencion_T, cbxDireccion, cbxInyeccion })
+                {
+                    if (cbx.Value == null || cbx.Value is DBNull)
+                    {
+                        AlertasSistema.Error("Existen campos sin seleccionar, debe seleccionar un valor valido en cada uno.");
+                        return;
+                    }
+                }
                 eEspecificacion.Modelo.RecuperarRegistro((int)cbxModelo.Value);
                 eEspecificacion.Chasis = cbxChasis.Text;
                 eEspecificacion.Combustible = cbxEnergia.Text;

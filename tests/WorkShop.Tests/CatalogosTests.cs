@@ -865,5 +865,27 @@ namespace WorkShop.Tests
             }
             Assert.Equal(a + "," + b, Valor("select string_agg(si.inspeccionid::text, ',' order by si.inspeccionid) from taller.servicio s join taller.t_servicio_inspeccion si using (servicioid) where s.descripcion = :p0", nombre));
         }
+
+        /// <summary>
+        /// Especificaciones: Nuevo, a model picked and Guardar clicked with the other lists left empty: the
+        /// screen asks for them (no error) and saves nothing.
+        /// </summary>
+        [Fact]
+        public void EspecificacionNuevaConListasVaciasNoSeGuarda()
+        {
+            int[] v = Vehiculo();
+            using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEspecs").ActiveRow = null;
+                C<Button>(frm, "cmdNuevo").PerformClick();
+                C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxModelo").Value = v[1];
+                C<Control>(frm, "cbxMotor").Text = "1.6 L4";
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, x => x.Contains("sin seleccionar"));
+            }
+            Assert.Equal(0L, Valor("select count(*) from taller.especificacion where modeloid = :p0", v[1]));
+        }
     }
 }
