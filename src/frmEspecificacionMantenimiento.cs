@@ -1960,7 +1960,7 @@ namespace Galnelin.WorkShop
 							cbxModelo.Value = row2.modeloid;
 							cbxChasis.Text = row2.chasis;
 							cbxTransmision.Value = row2.transmisionid;
-							txtPeso.Value = row2.peso;
+							txtPeso.Value = row2.IspesoNull() ? (object)"" : row2.peso;
 							cbxMotor.Text = row2.motor;
 							cbxTren.Value = row2.trenmanejoid;
 							cbxTraccion.Text = row2.traccion;

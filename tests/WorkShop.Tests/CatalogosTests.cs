@@ -887,5 +887,35 @@ namespace WorkShop.Tests
             }
             Assert.Equal(0L, Valor("select count(*) from taller.especificacion where modeloid = :p0", v[1]));
         }
+
+        /// <summary>
+        /// Especificaciones: a specification saved without a weight (as the vehicle screen saves them) opens on
+        /// Agregar/Modificar with its parts, and is saved again from there.
+        /// </summary>
+        [Fact]
+        public void EspecificacionSinPesoSeAbreYSeGuarda()
+        {
+            int[] v = Vehiculo();
+            Valor("insert into taller.vehiculotransmision (descripcion) values ('MANUAL'); insert into taller.vehiculotrenmanejo (descripcion) values ('FWD'); insert into taller.vehiculofrenos (descripcion) values ('DISCO'); " +
+                "insert into taller.vehiculodireccion (descripcion) values ('HIDRAULICA'); insert into taller.vehiculoinyeccion (descripcion) values ('MPFI'); insert into taller.vehiculosuspencion_d (descripcion) values ('MCPHERSON'); " +
+                "insert into taller.vehiculosuspencion_t (descripcion) values ('EJE')");
+            int especificacion = Especificacion(v, "1.6 L4");
+            Valor("update taller.especificacion set peso = null where especificacionid = :p0", especificacion);
+            using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEspecs");
+                foreach (var r in grid.Rows) if (Convert.ToInt32(r.Cells["especificacionid"].Value) == especificacion) grid.ActiveRow = r;
+                var tab = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                tab.SelectedTab = tab.Tabs["agregar_modificar"];
+                Application.DoEvents();
+                Assert.Equal(v[1], Convert.ToInt32(C<Infragistics.Win.UltraWinGrid.UltraCombo>(frm, "cbxModelo").Value));
+                C<Control>(frm, "cbxTraccion").Text = "4X4";
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, x => x.Contains("se guardaron"));
+            }
+            Assert.Equal("4X4", Valor("select traccion from taller.especificacion where especificacionid = :p0", especificacion));
+        }
     }
 }
