@@ -428,9 +428,9 @@ namespace Galnelin.WorkShop
 
                 case "precio":
                 case "descuento":
-                    // A zero is refused for both precio and descuento, and the cell stays active
-                    // so the value can be re-entered.
-                    if (Convert.ToDecimal(e.NewValue) == 0)
+                    // A zero precio is refused, and the cell stays active so the value can be
+                    // re-entered. A zero descuento is a price without discount.
+                    if (e.Cell.Column.Key == "precio" && Convert.ToDecimal(e.NewValue) == 0)
                     {
                         e.Cancel = true;
                         grdListaPrecios.ActiveCell = e.Cell;

@@ -448,5 +448,22 @@ namespace WorkShop.Tests
                 pantalla.Close();
             }
         }
+
+        /// <summary>A negotiated price whose discount the user sets back to 0 is saved without discount.</summary>
+        [Fact]
+        public void ListaNegociadaGuardaPrecioSinDescuento()
+        {
+            string[] c = ClienteCredito();
+            using (var dialogos = new Dialogos(DialogResult.OK))
+            using (var pantalla = PantallaListaPrecios(c[0]))
+            {
+                Assert.True(Negociar(pantalla, c[1], 1000m, 150m));
+                UltraGridRow fila = Grid(pantalla, "grdListaPrecios").Rows.Cast<UltraGridRow>().Single();
+                fila.Cells["descuento"].Value = 0m;
+                Assert.True(fila.Update());
+                Assert.Empty(dialogos.Errores);
+            }
+            Assert.Equal("1000.00|0.00", Valor("select precio || '|' || descuento from public.clientescredito_listaprecio_detalle where cuentacredito = :p0 and codigoproducto = :p1", c[0], c[1]));
+        }
     }
 }
