@@ -1455,7 +1455,7 @@ namespace Galnelin.WorkShop
 				// carries the same value as its vehicle row, 0 when there is none.
 				data[6] = pTipoSuspencion;
 				data[7] = dr.GetInt32(7);
-				data[8] = dr.GetString(8);
+				data[8] = dr.GetValue(8);
 				data[9] = dr.GetValue(9);
 				try{
 					dsCatalogoProducto2.listadoproductosvehiculos.Rows.Add(data);

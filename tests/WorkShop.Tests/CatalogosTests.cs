@@ -917,5 +917,26 @@ namespace WorkShop.Tests
             }
             Assert.Equal("4X4", Valor("select traccion from taller.especificacion where especificacionid = :p0", especificacion));
         }
+
+        /// <summary>The Borrar tab lists the products of a vehicle whose entry carries no extra description.</summary>
+        [Fact]
+        public void CatalogoListaProductoSinDescripcionAdicional()
+        {
+            int[] v = Vehiculo();
+            string producto = Producto();
+            Valor("insert into taller.catalogo (codigoproducto, modelomotorid, clasificacion_item_catalogo) values (:p0, :p1, '1')", producto, v[2]);
+            using (var frm = Abrir(new frmMantenimientoCatalogo(Program.Conexion(), Program.Sucursal, Program.Usuario)))
+            using (var d = new Dialogos())
+            {
+                var pestanas = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "ultraTabControl1");
+                pestanas.SelectedTab = pestanas.Tabs[1];
+                d.AlAbrir = ElegirVehiculo(v);
+                d.Respuesta = DialogResult.OK;
+                C<Button>(frm, "cmdAgregar2").PerformClick();
+                var productos = C<System.Data.DataSet>(frm, "dsCatalogoProducto2").Tables["listadoproductosvehiculos"];
+                Assert.Equal(producto, Assert.Single(productos.Rows.Cast<System.Data.DataRow>())["codigoproducto"]);
+                Assert.Empty(d.Errores);
+            }
+        }
     }
 }
