@@ -179,7 +179,7 @@ namespace Galnelin.WorkShop
 			uint codigo;
 			if (txtCodigo.Value == null || txtCodigo.Value == DBNull.Value)
 			{
-				cbxMecanico.Value = Convert.ToUInt32(txtCodigo.Value);
+				cbxMecanico.Value = DBNull.Value;
 			}
 			else if (uint.TryParse(Convert.ToString(txtCodigo.Value), out codigo))
 			{
