@@ -232,7 +232,7 @@ namespace Galnelin.WorkShop
 
 		private void cbxMecanico_ValueChanged(object sender, System.EventArgs e)
 		{
-			if (cbxMecanico.Value != DBNull.Value)
+			if (cbxMecanico.Value != null && cbxMecanico.Value != DBNull.Value)
 			{
 				txtCodigo.Text = cbxMecanico.Value.ToString();
 				this.iMecanico = Convert.ToInt32(cbxMecanico.Value);

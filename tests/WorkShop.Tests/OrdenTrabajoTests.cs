@@ -573,5 +573,32 @@ namespace WorkShop.Tests
             Assert.Equal(0L, Convert.ToInt64(Valor("select count(*) from taller.ordentrabajodetalle where ordentrabajoid = :o", "o", orden)));
             Assert.IsType<DBNull>(Valor("select ordentrabajoid from lealtad_premios.canjes where canje_id = :c", "c", sinLiberar));
         }
+
+        [Fact]
+        public void AsignarEncargado_BorrarElMecanicoElegidoNoFalla_YSeGuardaElQueSeEligeDespues()
+        {
+            string u = Unico();
+            int orden = NuevaOrden(u, 1);
+            int primero = Convert.ToInt32(Valor("insert into taller.mecanico (sucursal, nombre, apellido) values (:s, 'PRIMERO', :u) returning mecanicoid", "s", Program.Sucursal, "u", u));
+            int segundo = Convert.ToInt32(Valor("insert into taller.mecanico (sucursal, nombre, apellido) values (:s, 'SEGUNDO', :u) returning mecanicoid", "s", Program.Sucursal, "u", u));
+            frmOrden_Trabajo frm = new frmOrden_Trabajo(Program.ConnectionString, Program.Sucursal, Program.Usuario, Program.UsuarioActual);
+            frm.RecuperarOrdenTrabajo(orden);
+            using (var d = new Dialogos(DialogResult.OK))
+            {
+                d.AlAbrir = f =>
+                {
+                    if (!(f is frmAsignarEncargado)) return;
+                    UltraCombo mecanico = Campo<UltraCombo>(f, "cbxMecanico");
+                    mecanico.Value = primero;
+                    // The user deletes the chosen name, then picks another mechanic
+                    mecanico.Text = "";
+                    mecanico.Value = segundo;
+                };
+                frm.uExplorer_ItemClick(frm.uExplorer, new ItemEventArgs(frm.uExplorer.Groups["ordentrabajo"].Items["encargado"]));
+                Assert.Empty(d.Errores);
+            }
+            Assert.Equal(segundo, Convert.ToInt32(Valor("select mecanicoid from taller.ordentrabajo where ordentrabajoid = :o", "o", orden)));
+            frm.Dispose();
+        }
     }
 }
