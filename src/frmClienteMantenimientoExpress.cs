@@ -89,6 +89,7 @@ namespace Galnelin.WorkShop
 			//Connection requerido antes de setear el dataset
 			cDatosCliente1.Connection=cTelefonos1.Connection=cContactos1.Connection=pscConnection;
 			cTelefonos1.DsCliente=cContactos1.DsCliente=cDatosCliente1.DsCliente=dsCliente1;
+			cDatosCliente1.Fecha=Tools.Now(pscConnection);
 
 
 
@@ -116,6 +117,7 @@ namespace Galnelin.WorkShop
 			//Connection requerido antes de setear el dataset
 			cDatosCliente1.Connection=cTelefonos1.Connection=cContactos1.Connection=pscConnection;
 			cTelefonos1.DsCliente=cContactos1.DsCliente=cDatosCliente1.DsCliente=dsCliente1;
+			cDatosCliente1.Fecha=Tools.Now(pscConnection);
 
 
 
@@ -144,6 +146,7 @@ namespace Galnelin.WorkShop
 			//Connection requerido antes de setear el dataset
 			cDatosCliente1.Connection=cTelefonos1.Connection=cContactos1.Connection=pscConnection;
 			cTelefonos1.DsCliente=cContactos1.DsCliente=cDatosCliente1.DsCliente=dsCliente1;
+			cDatosCliente1.Fecha=Tools.Now(pscConnection);
 
 		}
 
@@ -166,8 +169,6 @@ namespace Galnelin.WorkShop
 			//Connection requerido antes de setear el dataset
 			cDatosCliente1.Connection=cTelefonos1.Connection=cContactos1.Connection=pscConnection;
 			cTelefonos1.DsCliente=cContactos1.DsCliente=cDatosCliente1.DsCliente=dsCliente1;
-			// Only this overload sets the entry date from the database clock. The other overloads
-			// keep the date the designer set.
 			cDatosCliente1.Fecha=Tools.Now(pscConnection);
 			cDatosCliente1.chkesflota.Enabled=false;
 
@@ -827,6 +828,7 @@ namespace Galnelin.WorkShop
 			cDatosCliente1.txtSegundoApellido.Enabled=false;
 			cDatosCliente1.txtSegundoNombre.Enabled=false;
 			CargarTitulos();
+			cDatosCliente1.Fecha=Tools.Now(pscConnection);
 			cTelefonos1.Enabled=false;
 			cContactos1.Enabled=false;
 			cDatosCliente1.Focus();
@@ -1183,6 +1185,7 @@ namespace Galnelin.WorkShop
 			cTelefonos1.Enabled=false;
 			cContactos1.Enabled=false;
 			CargarTitulos();
+			cDatosCliente1.Fecha=Tools.Now(pscConnection);
 			cDatosCliente1.Focus();
 		}
 

@@ -751,5 +751,35 @@ namespace WorkShop.Tests
                 Assert.Equal(0L, Valor("select count(*) from taller.cliente where apellido1 = :a", "a", apellido));
             }
         }
+
+        /// <summary>
+        /// Quick entry, from the menu: a new person typed and saved with F9 enters on today's date
+        /// (it was saved on the form's fixed date, 27/02/2005).
+        /// </summary>
+        [Fact]
+        public void IngresoRapidoGuardaElClienteConLaFechaDeHoy()
+        {
+            string apellido = "H" + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimientoExpress(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                DataSet ds = Campo<DataSet>(f, "dsCliente1");
+                datos.cbxTitulo.Text = "Sra.";
+                datos.txtPrimerNombre.Text = "ANA";
+                datos.txtPrimerApellido.Text = apellido;
+                Clic(datos, "txtPrimerApellido_Validated");
+                Llamar(datos, "txtSegundoApellido_KeyDown", null, new KeyEventArgs(Keys.Return));
+                DataRow tel = ds.Tables["clientetelefonos"].NewRow();
+                tel["clienteid"] = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                tel["telefono"] = "(504)4444-" + apellido.Substring(1, 5);
+                tel["tipo"] = "CASA";
+                ds.Tables["clientetelefonos"].Rows.Add(tel);
+                Llamar(f, "OnKeyDown", new KeyEventArgs(Keys.F9));
+                Assert.Empty(d.Errores);
+                Assert.Equal(true, Valor("select fechaingreso::date = current_date from taller.cliente where apellido1 = :a", "a", apellido));
+            }
+        }
     }
 }
