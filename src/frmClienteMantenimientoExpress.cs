@@ -608,8 +608,14 @@ namespace Galnelin.WorkShop
 		{
 			cCliente = new Galnelin.Core.Taller.Cliente(pscConnection);
 			Galnelin.Core.Taller.Cliente cClienteExistente = new Galnelin.Core.Taller.Cliente(pscConnection);
-			// This needs at least one cliente row in dsCliente1. With an empty table, Rows[0]
-			// throws before any rollback happens.
+			// This needs at least one cliente row in dsCliente1. With an empty table the save is
+			// rolled back and refused before Rows[0] is read.
+			if(dsCliente1.cliente.Rows.Count==0)
+			{
+				pstTrans.Rollback();
+				AlertasSistema.Warning("Debe Digitar los Datos Generales del Cliente");
+				return false;
+			}
 			DataSets.dsCliente.clienteRow dtrCliente = (DataSets.dsCliente.clienteRow)dsCliente1.cliente.Rows[0];
 			cCliente.Codigo=sCliente=dtrCliente.clienteid;
 			cCliente.Saludo=cDatosCliente1.Titulo;
