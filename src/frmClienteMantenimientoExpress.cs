@@ -780,7 +780,10 @@ namespace Galnelin.WorkShop
 					cContactoNuevo.Codigo=dtrContacto.contactoid;
 					cContactoNuevo.CodigoCliente=dtrContacto.clienteid;
 					cContactoNuevo.Nombre=dtrContacto.nombre;
-					cContactoNuevo.Apellido=dtrContacto.apellido;
+					if(dtrContacto.IsapellidoNull())
+						cContactoNuevo.Apellido="";
+					else
+						cContactoNuevo.Apellido=dtrContacto.apellido;
 					if(dtrContacto.IstelefonoNull())
 						cContactoNuevo.Telefono="";
 					else

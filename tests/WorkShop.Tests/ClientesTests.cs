@@ -781,5 +781,37 @@ namespace WorkShop.Tests
                 Assert.Equal(true, Valor("select fechaingreso::date = current_date from taller.cliente where apellido1 = :a", "a", apellido));
             }
         }
+
+        /// <summary>
+        /// Quick entry: a company whose contact is typed with a name and a phone but no surname is
+        /// saved with F9 with that contact (reading the empty surname threw inside the open transaction).
+        /// </summary>
+        [Fact]
+        public void IngresoRapidoGuardaUnContactoSinApellido()
+        {
+            string empresa = "EMPRESA " + Unico();
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmClienteMantenimientoExpress(Program.ConnectionString, Program.Sucursal, Program.Usuario))
+            {
+                f.Show();
+                cDatosCliente datos = Campo<cDatosCliente>(f, "cDatosCliente1");
+                DataSet ds = Campo<DataSet>(f, "dsCliente1");
+                datos.cbxTitulo.Text = "Srs.";
+                datos.txtNombreEmpresa.Text = empresa;
+                Clic(datos, "txtNombreEmpresa_Validated");
+                Llamar(datos, "txtNombreEmpresa_KeyDown", null, new KeyEventArgs(Keys.Return));
+                string codigo = Convert.ToString(ds.Tables["cliente"].Rows[0]["clienteid"]);
+                DataRow contacto = ds.Tables["contacto"].NewRow();
+                contacto["contactoid"] = 1;
+                contacto["clienteid"] = codigo;
+                contacto["nombre"] = "LUIS";
+                contacto["telefono"] = "(504)3333-" + empresa.Substring(8, 5);
+                contacto["borrar"] = false;
+                ds.Tables["contacto"].Rows.Add(contacto);
+                Llamar(f, "OnKeyDown", new KeyEventArgs(Keys.F9));
+                Assert.Empty(d.Errores);
+                Assert.Equal("LUIS", Valor("select nombre from taller.contacto where clienteid = :c", "c", codigo));
+            }
+        }
     }
 }
