@@ -378,5 +378,20 @@ namespace WorkShop.Tests
                 }
             }
         }
+
+        [Fact]
+        public void GuardarMedidasDeUnPuntoSinMedidasVuelveAlPunto()
+        {
+            var v = new Visita();
+            Valor("DELETE FROM area_servicio.inspeccion_puntos_ficha_medidas WHERE id_medida = :p0", v.Medida);
+            using (var d = new Dialogos())
+            using (var frm = new frmDiagnosticoRealizadoMultimedia(Program.Conexion(), v.Punto))
+            {
+                frm.Show();
+                frm.cmdMedidas.PerformClick();
+                H(frm.ctlCapturaMedidas1, "cmdAceptar_Click", frm.ctlCapturaMedidas1, EventArgs.Empty);
+                Assert.True(frm.ctlSintomasHallazgo1.Visible);
+            }
+        }
     }
 }
