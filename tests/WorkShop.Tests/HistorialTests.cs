@@ -393,5 +393,21 @@ namespace WorkShop.Tests
                 Assert.True(frm.ctlSintomasHallazgo1.Visible);
             }
         }
+
+        [Fact]
+        public void MedidaDeRangoDejadaVaciaSeGuardaSinValor()
+        {
+            var v = new Visita();
+            using (var d = new Dialogos())
+            using (var frm = new frmDiagnosticoRealizadoMultimedia(Program.Conexion(), v.Punto))
+            {
+                frm.Show();
+                frm.cmdMedidas.PerformClick();
+                Escribir(C<Control>(frm.ctlCapturaMedidas1, "gridControl1"), 0, "valor_medida", "");
+                H(frm.ctlCapturaMedidas1, "cmdAceptar_Click", frm.ctlCapturaMedidas1, EventArgs.Empty);
+                Assert.Equal(DBNull.Value, Valor("SELECT valor_medida FROM area_servicio.inspeccion_puntos_ficha_medidas WHERE id_medida = :p0", v.Medida));
+                Assert.True(frm.ctlSintomasHallazgo1.Visible);
+            }
+        }
     }
 }

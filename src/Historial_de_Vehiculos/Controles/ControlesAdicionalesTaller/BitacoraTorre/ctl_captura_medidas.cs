@@ -213,7 +213,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Controles.ControlesAdicionale
         {
             var actualRow = gridView1.GetFocusedDataRow() as DataSet.dsCapturaMedida.medidasRow;
 
-            if (actualRow?.valor_medida == null)
+            if (string.IsNullOrEmpty(actualRow?.valor_medida))
             {
                 return;
             }
