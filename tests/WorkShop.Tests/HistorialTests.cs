@@ -409,5 +409,12 @@ namespace WorkShop.Tests
                 Assert.True(frm.ctlSintomasHallazgo1.Visible);
             }
         }
+
+        [Fact]
+        public void FichaDeIngresoSinCorreoEnviadoNoSeDaPorEnviada()
+        {
+            var v = new Visita();
+            Assert.False(Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas.Mensajero.enviarFichaIngresoCliente(new DevExpress.XtraReports.UI.XtraReport(), v.Ficha, Program.Conexion()));
+        }
     }
 }

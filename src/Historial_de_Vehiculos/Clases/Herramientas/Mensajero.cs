@@ -59,7 +59,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
 
         /// <summary>
         /// Sends the report to every address the function returns for the intake sheet. True if at
-        /// least one send succeeded; a query error also returns true.
+        /// least one send succeeded; a query error returns false.
         /// </summary>
         public static bool enviarFichaIngresoCliente(XtraReport reporte, int p_id_ficha_ingreso, PgSqlConnection p_connection)
         {
@@ -92,7 +92,7 @@ namespace Galnelin.WorkShop.Historial_de_Vehiculos.Clases.Herramientas
             }
             catch (Exception exc)
             {
-                enviandoCorreo = true;
+                enviandoCorreo = false;
             }
 
             return enviandoCorreo;
