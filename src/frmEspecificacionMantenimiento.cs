@@ -1725,10 +1725,13 @@ namespace Galnelin.WorkShop
 
                 Plantilla_EspecificacionMapper mapper = new Plantilla_EspecificacionMapper(pscConnection);
                 // Every row currently in the grid table is queued, so the saved set matches the
-                // grid's contents.
+                // grid's contents. Rows deleted in the grid are left out (their values cannot be read).
                 foreach(dsPlantillas.t_plantilla_especificacionRow row in dsPlantillas1.t_plantilla_especificacion.Rows)
                 {
-                    mapper.Add(row.plantillaid);
+                    if (row.RowState != DataRowState.Deleted)
+                    {
+                        mapper.Add(row.plantillaid);
+                    }
                 }
 
                 PgSqlTransaction transaccion = pscConnection.BeginTransaction();

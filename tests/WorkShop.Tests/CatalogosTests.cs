@@ -938,5 +938,37 @@ namespace WorkShop.Tests
                 Assert.Empty(d.Errores);
             }
         }
+
+        /// <summary>
+        /// Especificaciones, Plantillas tab: of a specification's two templates the user deletes one in the grid
+        /// and clicks Guardar: the other one stays linked, the deleted one is gone.
+        /// </summary>
+        [Fact]
+        public void PlantillaBorradaDeLaEspecificacionSeQuita()
+        {
+            int[] v = Vehiculo();
+            Valor("insert into taller.vehiculotransmision (descripcion) values ('MANUAL'); insert into taller.vehiculotrenmanejo (descripcion) values ('FWD'); insert into taller.vehiculofrenos (descripcion) values ('DISCO'); " +
+                "insert into taller.vehiculodireccion (descripcion) values ('HIDRAULICA'); insert into taller.vehiculoinyeccion (descripcion) values ('MPFI'); insert into taller.vehiculosuspencion_d (descripcion) values ('MCPHERSON'); " +
+                "insert into taller.vehiculosuspencion_t (descripcion) values ('EJE')");
+            int especificacion = Especificacion(v, "1.6 L4");
+            int borrada = Id("insert into taller.plantilla (nombre) values (:p0) returning plantillaid", Unico("PLANTILLA"));
+            int queda = Id("insert into taller.plantilla (nombre) values (:p0) returning plantillaid", Unico("PLANTILLA"));
+            Valor("insert into taller.t_plantilla_especificacion (especificacionid, plantillaid) values (:p0, :p1), (:p0, :p2)", especificacion, borrada, queda);
+            using (var frm = Abrir(new frmEspecificacionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos(DialogResult.Yes))
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdEspecs");
+                foreach (var r in grid.Rows) if (Convert.ToInt32(r.Cells["especificacionid"].Value) == especificacion) grid.ActiveRow = r;
+                var tab = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                tab.SelectedTab = tab.Tabs["plantillas"];
+                Application.DoEvents();
+                var plantillas = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdPlantillas");
+                foreach (var r in plantillas.Rows.ToArray()) if (Convert.ToInt32(r.Cells["plantillaid"].Value) == borrada) r.Delete();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, x => x.Contains("se guardaron"));
+            }
+            Assert.Equal((long)queda, Convert.ToInt64(Valor("select string_agg(plantillaid::text, ',') from taller.t_plantilla_especificacion where especificacionid = :p0", especificacion)));
+        }
     }
 }
