@@ -1491,8 +1491,8 @@ namespace Galnelin.WorkShop
 		}
 		private bool SaveDirecciones(PgSqlTransaction pstTrans)
 		{
-			// Deleted rows throw DeletedRowInaccessibleException on the first column read and are
-			// skipped by the catch. They are never sent as deletions.
+			// Deleted rows throw DeletedRowInaccessibleException on the first column read; the catch
+			// deletes them by their original direccionid (a deleted new row has already left the table).
 			foreach(Galnelin.WorkShop.DataSets.dsCliente.clientedireccionRow cdrRow in dsCliente1.clientedireccion.Rows)
 			{
 				try
@@ -1565,7 +1565,15 @@ namespace Galnelin.WorkShop
 				}
 				catch(DeletedRowInaccessibleException)
 				{
-					continue;
+					ClienteDireccion cdir = new ClienteDireccion(pscConnection);
+					cdir.Codigo = (int)cdrRow["direccionid", DataRowVersion.Original];
+					cdir.BorrarRegistro();
+					if(!cdir.SalvarBaseDatos(pstTrans))
+					{
+						pstTrans.Rollback();
+						AlertasSistema.Error(cdir.Message);
+						return false;
+					}
 				}
 			}
 			return true;

@@ -813,5 +813,30 @@ namespace WorkShop.Tests
                 Assert.Equal("LUIS", Valor("select nombre from taller.contacto where clienteid = :c", "c", codigo));
             }
         }
+
+        /// <summary>
+        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: of its two addresses the
+        /// user deletes one in the address grid and clicks Guardar; the deleted address is gone, the other one stays.
+        /// </summary>
+        [Fact]
+        public void IngresoClienteBorraLaDireccionQuitada()
+        {
+            string cliente = NuevoCliente("D" + Unico());
+            string direcciones = "insert into taller.clientedireccion (clienteid, calle, avenida, barrio, estado, ciudad, pais) values (:c, :calle, '2', 'CENTRO', 'FM', 'TEGUCIGALPA', 'HONDURAS')";
+            Valor(direcciones, "c", cliente, "calle", "CALLE BORRADA");
+            Valor(direcciones, "c", cliente, "calle", "CALLE QUE QUEDA");
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmIngresoCliente(Program.Conexion(), Program.Sucursal, Program.Usuario, true))
+            {
+                f.Show();
+                f.CargarCliente(cliente);
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdDireccion");
+                foreach (var r in grid.Rows.All) if (Convert.ToString(r.Cells["calle"].Value) == "CALLE BORRADA") r.Delete();
+                Clic(f, "cmdGuardar_Click");
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal("CALLE QUE QUEDA", Valor("select string_agg(calle, ',') from taller.clientedireccion where clienteid = :c", "c", cliente));
+        }
     }
 }
