@@ -1686,7 +1686,17 @@ namespace Galnelin.WorkShop
 				}
 				catch(DeletedRowInaccessibleException)
 				{
-					continue;
+					// A deleted row (read from the database; a deleted new row has left the table)
+					// is deleted there by its original contactoid.
+					Contacto mcont = new Contacto(pscConnection);
+					mcont.Codigo = (int)contRow["contactoid", DataRowVersion.Original];
+					mcont.BorrarRegistro();
+					if(!mcont.SalvarBaseDatos(pstTrans))
+					{
+						pstTrans.Rollback();
+						AlertasSistema.Error(mcont.Message);
+						return false;
+					}
 				}
 			}
 

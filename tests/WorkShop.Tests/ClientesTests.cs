@@ -838,5 +838,30 @@ namespace WorkShop.Tests
             }
             Assert.Equal("CALLE QUE QUEDA", Valor("select string_agg(calle, ',') from taller.clientedireccion where clienteid = :c", "c", cliente));
         }
+
+        /// <summary>
+        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: of its two contacts the
+        /// user deletes one in the contact grid and clicks Guardar; the deleted contact is gone, the other one stays.
+        /// </summary>
+        [Fact]
+        public void IngresoClienteBorraElContactoQuitado()
+        {
+            string cliente = NuevoCliente("K" + Unico());
+            string contactos = "insert into taller.contacto (clienteid, nombre, apellido, telefono) values (:c, :n, 'LOPEZ', '22334455')";
+            Valor(contactos, "c", cliente, "n", "BORRADO");
+            Valor(contactos, "c", cliente, "n", "QUEDA");
+            using (var d = new Dialogos(DialogResult.Yes))
+            using (var f = new frmIngresoCliente(Program.Conexion(), Program.Sucursal, Program.Usuario, true))
+            {
+                f.Show();
+                f.CargarCliente(cliente);
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdContactos");
+                foreach (var r in grid.Rows.All) if (Convert.ToString(r.Cells["nombre"].Value) == "BORRADO") r.Delete();
+                Clic(f, "cmdGuardar_Click");
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal("QUEDA", Valor("select string_agg(nombre, ',') from taller.contacto where clienteid = :c", "c", cliente));
+        }
     }
 }
