@@ -1641,9 +1641,10 @@ namespace Galnelin.WorkShop
 			{
 				try
 				{
-					// Only clienteid, the names and the phones are copied. contactoid and the
-					// other contact columns are not passed to the mapper.
+					// Only contactoid (the row an update changes), clienteid, the names and the phones
+					// are copied. The other contact columns are not passed to the mapper.
 					Contacto mcont = new Contacto(pscConnection);
+					mcont.Codigo = contRow.contactoid;
 					mcont.CodigoCliente = contRow.clienteid;
 					mcont.Nombre = contRow.nombre;
 					mcont.Apellido = contRow.apellido;

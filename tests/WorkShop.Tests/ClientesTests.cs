@@ -863,5 +863,29 @@ namespace WorkShop.Tests
             }
             Assert.Equal("QUEDA", Valor("select string_agg(nombre, ',') from taller.contacto where clienteid = :c", "c", cliente));
         }
+
+        /// <summary>
+        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: the user changes its
+        /// contact's phone in the contact grid and clicks Guardar; the contact is saved with the new phone.
+        /// </summary>
+        [Fact]
+        public void IngresoClienteGuardaElContactoModificado()
+        {
+            string cliente = NuevoCliente("M" + Unico());
+            Valor("insert into taller.contacto (clienteid, nombre, apellido, telefono) values (:c, 'LUIS', 'LOPEZ', '22334455')", "c", cliente);
+            using (var d = new Dialogos(DialogResult.OK))
+            using (var f = new frmIngresoCliente(Program.Conexion(), Program.Sucursal, Program.Usuario, true))
+            {
+                f.Show();
+                f.CargarCliente(cliente);
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdContactos");
+                grid.Rows[0].Cells["telefono"].Value = "99887766";
+                grid.Rows[0].Update();
+                Clic(f, "cmdGuardar_Click");
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal("99887766", Valor("select telefono from taller.contacto where clienteid = :c", "c", cliente));
+        }
     }
 }
