@@ -1530,8 +1530,9 @@ namespace Galnelin.WorkShop
                     break;
                 case "crear":
                     // Going back from the order tab throws away the order row built there. It is
-                    // added again on the next visit.
+                    // added again when Next leaves the confirmation, so the tree may not jump there.
                     cCrearOT1.OrdenTrabajo.Clear();
+                    this.ActivateTab[3] = false;
                     cCrearOT1.cEncabezadoFactura1.bTeclaF8Presionada = true;
                     cCrearOT1.User_Actual = UserActual;
                     this.utTab.SelectedTab = utTab.Tabs["confirmacion"];

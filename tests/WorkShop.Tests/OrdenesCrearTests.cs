@@ -281,5 +281,55 @@ namespace WorkShop.Tests
                 ot.Close();
             }
         }
+
+        /// <summary>
+        /// Back from the order step throws its order row away: the side tree then no longer jumps
+        /// straight to that step, and Next from the confirmation opens it again with a new row, so
+        /// the order is saved.
+        /// </summary>
+        [Fact]
+        public void CrearOrdenTrasVolverAtrasDelPasoDeLaOrden()
+        {
+            string placa = Unico("O");
+            object[] c = SucursalConClienteYVehiculo(placa);
+            string sucursal = (string)c[0];
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(crear);
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                Esperar(() => crear.IsDisposed);
+
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                C<UltraTextEditor>(ot, "txtVehiculo").Text = placa;
+                C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
+                UltraGrid vehiculos = C<UltraGrid>(ot, "grdVehiculo");
+                vehiculos.ActiveRow = vehiculos.Rows[0];
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+                C<UltraCombo>(ot, "cmbVendedor").Value = c[2];
+
+                // Back to the confirmation, then the tree's order step, then Next.
+                C<UltraButton>(ot, "cmdAtras").PerformClick();
+                Infragistics.Win.UltraWinTree.UltraTree arbol = C<Infragistics.Win.UltraWinTree.UltraTree>(ot, "uTree");
+                arbol.ActiveNode = arbol.GetNodeByKey("crear");
+                siguiente.PerformClick();
+
+                cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
+                encabezado.cEncabezadoFactura1.txtNombreCliente.Text = "Jorge Factura";
+                typeof(cCrearOT).GetMethod("cEncabezadoFactura1_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(encabezado, new object[] { encabezado.cEncabezadoFactura1, EventArgs.Empty });
+                C<UltraComboEditor>(ot, "cmbTipoOrden").Value = "S";
+                C<UltraCombo>(ot, "cmbVendedor").Value = c[2];
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo"));
+                Assert.NotNull(Valor("SELECT ordentrabajoid FROM taller.ordentrabajo WHERE sucursal = :p0 AND vehiculoid = :p1 AND vendedorid = :p2 AND estado = 1", sucursal, c[4], c[2]));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+        }
     }
 }
