@@ -2485,7 +2485,11 @@ namespace Galnelin.WorkShop
 		private void grdOrdenes_AfterRowActivate(object sender, System.EventArgs e)
 		{
 			//recupera los datos del encabezado de la orden de trabajo
-			this.iOrdenTrabajo=System.Convert.ToInt32(this.grdOrdenes.ActiveRow.Cells["ordentrabajoid"].Value);
+			// The rows under an inspection sheet or a detail line have no order column: their
+			// order is that of the row above them that has one.
+			UltraGridRow fila=this.grdOrdenes.ActiveRow;
+			while(!fila.Band.Columns.Exists("ordentrabajoid")) fila=fila.ParentRow;
+			this.iOrdenTrabajo=System.Convert.ToInt32(fila.Cells["ordentrabajoid"].Value);
         }
 
 		private void grdOrdenes_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
