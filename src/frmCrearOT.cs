@@ -1136,6 +1136,8 @@ namespace Galnelin.WorkShop
                     utTab.SelectedTab = utTab.Tabs["crear"];
                     // The row is added after the tab switch. Entering the tab clears and reloads
                     // the header, and the new row is then filtered to this customer and vehicle.
+                    // A row left from an earlier visit (the tree led away) is thrown away first.
+                    cCrearOT1.OrdenTrabajo.Clear();
                     cCrearOT1.AddRow();
                     cCrearOT1.cmbVendedor.Value = null;
                     cCrearOT1.DoFilter(sCliente, iVehiculo);

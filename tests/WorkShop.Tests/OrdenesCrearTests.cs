@@ -331,5 +331,60 @@ namespace WorkShop.Tests
                 foreach (Form f in principal.MdiChildren) f.Close();
             }
         }
+
+        /// <summary>
+        /// From the order step the side tree leads back to the search, where the user takes
+        /// another vehicle of the customer and comes to the order step again with Next: the order
+        /// is saved for the vehicle chosen last.
+        /// </summary>
+        [Fact]
+        public void CrearOrdenConOtroVehiculoElegidoDesdeElArbol()
+        {
+            string placa = Unico("O");
+            object[] c = SucursalConClienteYVehiculo(placa);
+            string sucursal = (string)c[0];
+            string otraPlaca = Unico("P");
+            int especificacion = Convert.ToInt32(Valor("INSERT INTO taller.especificacion (motor) VALUES ('2.0') RETURNING especificacionid"));
+            int otroVehiculo = Convert.ToInt32(Valor("INSERT INTO taller.vehiculo (clienteid, especificacionid, placa, tipo_odometro, kilometraje) VALUES (:p0, :p1, :p2, 'K', 12000) RETURNING vehiculoid", c[3], especificacion, otraPlaca));
+            using (var d = new Dialogos(DialogResult.Cancel))
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                d.AlAbrir = f => d.Respuesta = f is Galnelin.Bodega.V2.Facturacion.Forms.frmDeslizarTarjeta ? DialogResult.Cancel
+                                             : d.Vistos.Last().Contains("hojas de inspeccion") ? DialogResult.No : DialogResult.Yes;
+                var crear = new frmCrearOrdenTrabajo(Program.ConnectionString, sucursal, Program.Usuario, Program.UsuarioActual);
+                principal.Abrir(crear);
+                frmCrearOT ot = principal.MdiChildren.OfType<frmCrearOT>().Last();
+                Esperar(() => crear.IsDisposed);
+
+                UltraButton siguiente = C<UltraButton>(ot, "cmdSiguiente");
+                UltraGrid vehiculos = C<UltraGrid>(ot, "grdVehiculo");
+                C<UltraTextEditor>(ot, "txtVehiculo").Text = placa;
+                C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
+                vehiculos.ActiveRow = vehiculos.Rows[0];
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+
+                // The tree's search step, the other vehicle, then Next to the order step again.
+                Infragistics.Win.UltraWinTree.UltraTree arbol = C<Infragistics.Win.UltraWinTree.UltraTree>(ot, "uTree");
+                arbol.ActiveNode = arbol.GetNodeByKey("busqueda");
+                C<UltraTextEditor>(ot, "txtVehiculo").Text = otraPlaca;
+                C<UltraButton>(ot, "cmdBuscarVehiculo").PerformClick();
+                vehiculos.ActiveRow = vehiculos.Rows[0];
+                siguiente.PerformClick();
+                siguiente.PerformClick();
+
+                cCrearOT encabezado = C<cCrearOT>(ot, "cCrearOT1");
+                encabezado.cEncabezadoFactura1.txtNombreCliente.Text = "Jorge Factura";
+                typeof(cCrearOT).GetMethod("cEncabezadoFactura1_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(encabezado, new object[] { encabezado.cEncabezadoFactura1, EventArgs.Empty });
+                C<UltraComboEditor>(ot, "cmbTipoOrden").Value = "S";
+                C<UltraCombo>(ot, "cmbVendedor").Value = c[2];
+                siguiente.PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("Se ha creado la orden de trabajo"));
+                Assert.Equal(otroVehiculo.ToString(), Convert.ToString(Valor("SELECT string_agg(vehiculoid::text, ',') FROM taller.ordentrabajo WHERE sucursal = :p0", sucursal)));
+                foreach (Form f in principal.MdiChildren) f.Close();
+            }
+        }
     }
 }
