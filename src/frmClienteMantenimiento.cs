@@ -70,6 +70,7 @@ namespace Galnelin.WorkShop
 			// the sections edited.
 			cDatosCliente1.Connection = cDirecciones1.Connection = cTelefonos1.Connection = cContactos1.Connection = cCorreoElectronico1.Connection = pscConnection;
 			cDatosCliente1.DsCliente = cDirecciones1.DsCliente = cTelefonos1.DsCliente = cContactos1.DsCliente = cCorreoElectronico1.DsCliente = dsCliente1;
+			cDatosCliente1.Fecha = Tools.Now(pscConnection);
 		}
 
 		public frmClienteMantenimiento(string sConnectionString, string pSucursal, string pUser, bool pDialog)
@@ -94,6 +95,7 @@ namespace Galnelin.WorkShop
 			htValid.Add("cContactos1", true);
 			cDatosCliente1.Connection = cDirecciones1.Connection = cTelefonos1.Connection = cContactos1.Connection = cCorreoElectronico1.Connection = pscConnection;
 			cDatosCliente1.DsCliente = cDirecciones1.DsCliente = cTelefonos1.DsCliente = cContactos1.DsCliente = cCorreoElectronico1.DsCliente = dsCliente1;
+			cDatosCliente1.Fecha = Tools.Now(pscConnection);
 		}
 
 		public frmClienteMantenimiento(PgSqlConnection pConnection, string pSucursal, string pUser)
@@ -119,6 +121,7 @@ namespace Galnelin.WorkShop
 			CargarTitulos();
 			cDatosCliente1.Connection = cDirecciones1.Connection = cTelefonos1.Connection = cContactos1.Connection = cCorreoElectronico1.Connection = pscConnection;
 			cDatosCliente1.DsCliente = cDirecciones1.DsCliente = cTelefonos1.DsCliente = cContactos1.DsCliente = cCorreoElectronico1.DsCliente = dsCliente1;
+			cDatosCliente1.Fecha = Tools.Now(pscConnection);
 		}
 
 		public frmClienteMantenimiento(PgSqlConnection pConnection, string pSucursal, string pUser, bool pDialog)
@@ -142,6 +145,7 @@ namespace Galnelin.WorkShop
 			CargarTitulos();
 			cDatosCliente1.Connection = cDirecciones1.Connection = cTelefonos1.Connection = cContactos1.Connection = cCorreoElectronico1.Connection = pscConnection;
 			cDatosCliente1.DsCliente = cDirecciones1.DsCliente = cTelefonos1.DsCliente = cContactos1.DsCliente = cCorreoElectronico1.DsCliente = dsCliente1;
+			cDatosCliente1.Fecha = Tools.Now(pscConnection);
 		}
 
 		protected override void Dispose( bool disposing )
@@ -877,6 +881,7 @@ namespace Galnelin.WorkShop
 		{
 			dsCliente1.Clear();
 			cDatosCliente1.Clear();
+			cDatosCliente1.Fecha = Tools.Now(pscConnection);
 			//DesHabilitando textbox de apellidos y segunndo nombre
 			cDatosCliente1.txtPrimerApellido.Enabled = false;
 			cDatosCliente1.txtPrimerNombre.Enabled = false;

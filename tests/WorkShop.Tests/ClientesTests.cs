@@ -79,7 +79,7 @@ namespace WorkShop.Tests
                                          "c", clienteid, "e", especificacion, "p", placa, "v", "VIN" + placa));
         }
 
-        /// <summary>A new customer typed into the customer screen is saved with its phone.</summary>
+        /// <summary>A new customer typed into the customer screen is saved with its phone, on today's date.</summary>
         [Fact]
         public void MantenimientoDeClientesGuardaClienteConTelefono()
         {
@@ -103,6 +103,7 @@ namespace WorkShop.Tests
                 Clic(f, "cmdGuardar_Click");
                 Assert.Equal(apellido, Valor("select apellido1 from taller.cliente where clienteid = :c", "c", codigo));
                 Assert.Equal(1L, Valor("select count(*) from taller.clientetelefonos where clienteid = :c", "c", codigo));
+                Assert.Equal(true, Valor("select fechaingreso::date = current_date from taller.cliente where clienteid = :c", "c", codigo));
             }
         }
 
