@@ -677,6 +677,9 @@ namespace Galnelin.WorkShop {
         private void utTab_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e) {
             if (e.Tab.Key == "agregar_modificar") {
                 try {
+                    dsHojaInspeccion1.t_servicio_inspeccion.Clear();
+                    siMapper = new Galnelin.Core.Taller.Servicio_InspeccionMapper(pscConnection);
+                    txtCodigo.Text = txtDescripcion.Text = txtComentario.Text = "";
                     if (sServicio.RecuperarRegistro(Convert.ToInt32(grdServicios.ActiveRow.Cells["servicioid"].Value))) {
                         sServicio.ModificarRegistro();
                         siMapper.RecuperarRegistros(sServicio.Codigo);

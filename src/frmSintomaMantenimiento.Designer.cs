@@ -710,6 +710,9 @@ namespace Galnelin.WorkShop
 			{
 				try
 				{
+					dsHojaInspeccion1.t_sintoma_inspeccion.Clear();
+					siMapper = new Sintoma_InspeccionMapper(pscConnection);
+					txtCodigo.Text = txtDescripcion.Text = txtComentario.Text = "";
 					if(sSintoma.RecuperarRegistro(Convert.ToInt32(this.grdServicios.ActiveRow.Cells["sintomaid"].Value)))
 					{
 						sSintoma.ModificarRegistro();

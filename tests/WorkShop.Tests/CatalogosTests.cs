@@ -970,5 +970,34 @@ namespace WorkShop.Tests
             }
             Assert.Equal((long)queda, Convert.ToInt64(Valor("select string_agg(plantillaid::text, ',') from taller.t_plantilla_especificacion where especificacionid = :p0", especificacion)));
         }
+
+        /// <summary>
+    
+
+        /// <summary>A symptom opened for editing, then the edit tab opened with no row chosen: saving adds no copy of it.</summary>
+        [Fact]
+        public void SintomaAbiertoNoSeCopiaAlAbrirLaFichaSinFila()
+        {
+            int area = Id("insert into taller.areaservicio (descripcion) values (:p0) returning areaservicioid", Unico("AREA"));
+            int inspeccion = Id("insert into taller.inspeccion (descripcion) values (:p0) returning inspeccionid", Unico("INSP"));
+            string nombre = Unico("SINTOMA");
+            int sintoma = Id("insert into taller.sintoma (areaservicioid, descripcion) values (:p0, :p1) returning sintomaid", area, nombre);
+            Valor("insert into taller.t_sintoma_inspeccion (sintomaid, inspeccionid) values (:p0, :p1)", sintoma, inspeccion);
+            using (var frm = Abrir(new frmSintomaMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdServicios");
+                var tabs = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in grid.Rows)
+                    if (Convert.ToInt32(r.Cells["sintomaid"].Value) == sintoma) grid.ActiveRow = r;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                tabs.SelectedTab = tabs.Tabs["grid"];
+                grid.ActiveRow = null;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                C<Button>(frm, "cmdGuardar").PerformClick();
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.sintoma where descripcion = :p0", nombre));
+            Assert.Equal(1L, Valor("select count(*) from taller.t_sintoma_inspeccion where inspeccionid = :p0", inspeccion));
+        }
     }
 }
