@@ -758,9 +758,11 @@ this.ResumeLayout(false);
             // by row index.
             itMapper.Add(nuevaTarea);
 
-            // The child row takes the code shown in txtCodigo. Convert.ToInt32 throws if that text
-            // is empty or not numeric.
-            e.Row.Cells["inspeccionid"].Value = Convert.ToInt32(txtCodigo.Text);
+            // The child row takes the code shown in txtCodigo. A new record with no code shown
+            // leaves it empty; the save links the rows by the saved inspection's code.
+            int codigo;
+            if (int.TryParse(txtCodigo.Text, out codigo))
+                e.Row.Cells["inspeccionid"].Value = codigo;
         }
 
         /// <summary>

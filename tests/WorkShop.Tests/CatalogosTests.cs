@@ -999,5 +999,30 @@ namespace WorkShop.Tests
             Assert.Equal(1L, Valor("select count(*) from taller.sintoma where descripcion = :p0", nombre));
             Assert.Equal(1L, Valor("select count(*) from taller.t_sintoma_inspeccion where inspeccionid = :p0", inspeccion));
         }
+
+
+        /// <summary>Agregar/Modificar opened with no inspection chosen: a new one is saved with the task added to it.</summary>
+        [Fact]
+        public void InspeccionNuevaSinFilaElegidaSeGuardaConSuTarea()
+        {
+            int tarea = Id("insert into taller.tareainspeccion (descripcion) values (:p0) returning tareainspeccionid", Unico("TAREA"));
+            string nombre = Unico("INSPECCION");
+            using (var frm = Abrir(new frmInspeccionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                var tabs = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdInspecciones").ActiveRow = null;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                C<Control>(frm, "txtDescripcion").Text = nombre;
+                C<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm, "cbxPosicion").SelectedIndex = 0;
+                var fila = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdDetalle").DisplayLayout.Bands[0].AddNew();
+                fila.Cells["tareainspeccionid"].Value = tarea;
+                fila.Update();
+                C<Button>(frm, "cmdGuardar").PerformClick();
+                Assert.Empty(d.Errores);
+                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
+            }
+            Assert.Equal((long)tarea, Convert.ToInt64(Valor("select t.tareainspeccionid from taller.inspeccion i join taller.t_inspeccion_tareainspeccion t using (inspeccionid) where i.descripcion = :p0", nombre)));
+        }
     }
 }
