@@ -839,6 +839,7 @@ this.ResumeLayout(false);
                             AlertasSistema.Error("No se puede recuperar el registro especificado.\n" + iInspeccion.Message);
                             // If loading fails, the edit tab falls back to adding a new record.
                             iInspeccion.AgregarRegistro();
+                            txtCodigo.Text = txtDescripcion.Text = txtMensaje.Text = "";
                         }
                     else
                     {

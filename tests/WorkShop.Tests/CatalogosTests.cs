@@ -1024,5 +1024,31 @@ namespace WorkShop.Tests
             }
             Assert.Equal((long)tarea, Convert.ToInt64(Valor("select t.tareainspeccionid from taller.inspeccion i join taller.t_inspeccion_tareainspeccion t using (inspeccionid) where i.descripcion = :p0", nombre)));
         }
+
+        /// <summary>An inspection opened for editing, then one that can no longer be loaded: saving adds no copy of the first.</summary>
+        [Fact]
+        public void InspeccionAbiertaNoSeCopiaSiLaSiguienteNoSeRecupera()
+        {
+            string nombre = Unico("INSPECCION");
+            int abierta = Id("insert into taller.inspeccion (descripcion, posicion_v) values (:p0, 1) returning inspeccionid", nombre);
+            int borrada = Id("insert into taller.inspeccion (descripcion, posicion_v) values (:p0, 1) returning inspeccionid", Unico("INSPECCION"));
+            using (var frm = Abrir(new frmInspeccionMantenimiento(Program.ConnectionString)))
+            using (var d = new Dialogos())
+            {
+                var grid = C<Infragistics.Win.UltraWinGrid.UltraGrid>(frm, "grdInspecciones");
+                var tabs = C<Infragistics.Win.UltraWinTabControl.UltraTabControl>(frm, "utTab");
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in grid.Rows)
+                    if (Convert.ToInt32(r.Cells["inspeccionid"].Value) == abierta) grid.ActiveRow = r;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                tabs.SelectedTab = tabs.Tabs["grid"];
+                // another user deletes the next one while this list still shows it
+                Valor("delete from taller.inspeccion where inspeccionid = :p0", borrada);
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in grid.Rows)
+                    if (Convert.ToInt32(r.Cells["inspeccionid"].Value) == borrada) grid.ActiveRow = r;
+                tabs.SelectedTab = tabs.Tabs["agregar_modificar"];
+                C<Button>(frm, "cmdGuardar").PerformClick();
+            }
+            Assert.Equal(1L, Valor("select count(*) from taller.inspeccion where descripcion = :p0", nombre));
+        }
     }
 }
