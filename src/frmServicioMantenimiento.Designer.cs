@@ -664,7 +664,10 @@ namespace Galnelin.WorkShop {
         private void CargarTablaPrincipal() {
             dsHojaInspeccion1.Clear();
             if (pscConnection.State != ConnectionState.Open) {
-                pscConnection = cpConnections.Open();
+                if (usaPool)
+                    pscConnection = cpConnections.Open();
+                else
+                    pscConnection.Open();
             }
             Devart.Data.PostgreSql.PgSqlDataAdapter psda_tabla = new Devart.Data.PostgreSql.PgSqlDataAdapter("SELECT * FROM taller.areaservicio;", pscConnection);
             psda_tabla.Fill(dsHojaInspeccion1, "areaservicio");

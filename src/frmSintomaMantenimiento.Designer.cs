@@ -692,7 +692,12 @@ namespace Galnelin.WorkShop
 			this.dsHojaInspeccion1.Clear();
 
 			if(pscConnection.State != ConnectionState.Open)
-				pscConnection = cpConnections.Open();
+			{
+				if(usaPool)
+					pscConnection = cpConnections.Open();
+				else
+					pscConnection.Open();
+			}
 
 			PgSqlDataAdapter da = new PgSqlDataAdapter("SELECT * FROM taller.areaservicio;",pscConnection);			
 			da.Fill(dsHojaInspeccion1,"areaservicio");
