@@ -971,9 +971,6 @@ namespace WorkShop.Tests
             Assert.Equal((long)queda, Convert.ToInt64(Valor("select string_agg(plantillaid::text, ',') from taller.t_plantilla_especificacion where especificacionid = :p0", especificacion)));
         }
 
-        /// <summary>
-    
-
         /// <summary>A symptom opened for editing, then the edit tab opened with no row chosen: saving adds no copy of it.</summary>
         [Fact]
         public void SintomaAbiertoNoSeCopiaAlAbrirLaFichaSinFila()
@@ -999,7 +996,6 @@ namespace WorkShop.Tests
             Assert.Equal(1L, Valor("select count(*) from taller.sintoma where descripcion = :p0", nombre));
             Assert.Equal(1L, Valor("select count(*) from taller.t_sintoma_inspeccion where inspeccionid = :p0", inspeccion));
         }
-
 
         /// <summary>Agregar/Modificar opened with no inspection chosen: a new one is saved with the task added to it.</summary>
         [Fact]
