@@ -662,7 +662,7 @@ namespace Galnelin.WorkShop
 			cCliente.Apellido2       = cDatosCliente1.SegundoApellido;
 			cCliente.NombreEmpresa   = cDatosCliente1.NombreEmpresa;
 			cCliente.Es_Empresa      = cDatosCliente1.EsEmpresa;
-			cCliente.es_flota        = cDatosCliente1.chkesflota.Checked;
+			cCliente.es_flota        = cDatosCliente1.chkesflota.CheckState == CheckState.Checked;
 			// Whether the code already exists in the database decides between insert and update.
 			if (!cCliente.isValid(cCliente.Codigo))
 			{

@@ -629,7 +629,7 @@ namespace Galnelin.WorkShop
 				cCliente.Apellido2=cDatosCliente1.SegundoApellido;
 				cCliente.NombreEmpresa="";
 				cCliente.Es_Empresa=cDatosCliente1.EsEmpresa;
-				cCliente.es_flota=cDatosCliente1.chkesflota.Checked;
+				cCliente.es_flota=cDatosCliente1.chkesflota.CheckState==CheckState.Checked;
 			}
 			else
 			{
@@ -639,7 +639,7 @@ namespace Galnelin.WorkShop
 				cCliente.Apellido2="";
 				cCliente.NombreEmpresa=cDatosCliente1.NombreEmpresa;
 				cCliente.Es_Empresa=cDatosCliente1.EsEmpresa;
-				cCliente.es_flota=cDatosCliente1.chkesflota.Checked;
+				cCliente.es_flota=cDatosCliente1.chkesflota.CheckState==CheckState.Checked;
 			}
 			// The operation depends on whether the code already exists in the database. For
 			// example, an existing code gives UPDATE and an unknown code gives INSERT.
