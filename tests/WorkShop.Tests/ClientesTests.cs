@@ -816,38 +816,17 @@ namespace WorkShop.Tests
         }
 
         /// <summary>
-        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: of its two addresses the
-        /// user deletes one in the address grid and clicks Guardar; the deleted address is gone, the other one stays.
+        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: of its two addresses and
+        /// two contacts the user deletes one of each in the grids, changes the other contact's phone and clicks
+        /// Guardar; the deleted ones are gone and the other contact has its new phone.
         /// </summary>
         [Fact]
-        public void IngresoClienteBorraLaDireccionQuitada()
+        public void IngresoClienteBorraLoQuitadoYGuardaElContactoModificado()
         {
             string cliente = NuevoCliente("D" + Unico());
             string direcciones = "insert into taller.clientedireccion (clienteid, calle, avenida, barrio, estado, ciudad, pais) values (:c, :calle, '2', 'CENTRO', 'FM', 'TEGUCIGALPA', 'HONDURAS')";
             Valor(direcciones, "c", cliente, "calle", "CALLE BORRADA");
             Valor(direcciones, "c", cliente, "calle", "CALLE QUE QUEDA");
-            using (var d = new Dialogos(DialogResult.Yes))
-            using (var f = new frmIngresoCliente(Program.Conexion(), Program.Sucursal, Program.Usuario, true))
-            {
-                f.Show();
-                f.CargarCliente(cliente);
-                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdDireccion");
-                foreach (var r in grid.Rows.All) if (Convert.ToString(r.Cells["calle"].Value) == "CALLE BORRADA") r.Delete();
-                Clic(f, "cmdGuardar_Click");
-                Assert.Empty(d.Errores);
-                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
-            }
-            Assert.Equal("CALLE QUE QUEDA", Valor("select string_agg(calle, ',') from taller.clientedireccion where clienteid = :c", "c", cliente));
-        }
-
-        /// <summary>
-        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: of its two contacts the
-        /// user deletes one in the contact grid and clicks Guardar; the deleted contact is gone, the other one stays.
-        /// </summary>
-        [Fact]
-        public void IngresoClienteBorraElContactoQuitado()
-        {
-            string cliente = NuevoCliente("K" + Unico());
             string contactos = "insert into taller.contacto (clienteid, nombre, apellido, telefono) values (:c, :n, 'LOPEZ', '22334455')";
             Valor(contactos, "c", cliente, "n", "BORRADO");
             Valor(contactos, "c", cliente, "n", "QUEDA");
@@ -856,37 +835,20 @@ namespace WorkShop.Tests
             {
                 f.Show();
                 f.CargarCliente(cliente);
-                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdContactos");
-                foreach (var r in grid.Rows.All) if (Convert.ToString(r.Cells["nombre"].Value) == "BORRADO") r.Delete();
+                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdDireccion");
+                foreach (var r in grid.Rows.All) if (Convert.ToString(r.Cells["calle"].Value) == "CALLE BORRADA") r.Delete();
+                grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdContactos");
+                foreach (var r in grid.Rows.All)
+                {
+                    if (Convert.ToString(r.Cells["nombre"].Value) == "BORRADO") r.Delete();
+                    else { r.Cells["telefono"].Value = "99887766"; r.Update(); }
+                }
                 Clic(f, "cmdGuardar_Click");
                 Assert.Empty(d.Errores);
                 Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
             }
-            Assert.Equal("QUEDA", Valor("select string_agg(nombre, ',') from taller.contacto where clienteid = :c", "c", cliente));
-        }
-
-        /// <summary>
-        /// The customer dialog (as the order wizard opens it) with a saved customer loaded: the user changes its
-        /// contact's phone in the contact grid and clicks Guardar; the contact is saved with the new phone.
-        /// </summary>
-        [Fact]
-        public void IngresoClienteGuardaElContactoModificado()
-        {
-            string cliente = NuevoCliente("M" + Unico());
-            Valor("insert into taller.contacto (clienteid, nombre, apellido, telefono) values (:c, 'LUIS', 'LOPEZ', '22334455')", "c", cliente);
-            using (var d = new Dialogos(DialogResult.OK))
-            using (var f = new frmIngresoCliente(Program.Conexion(), Program.Sucursal, Program.Usuario, true))
-            {
-                f.Show();
-                f.CargarCliente(cliente);
-                var grid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "grdContactos");
-                grid.Rows[0].Cells["telefono"].Value = "99887766";
-                grid.Rows[0].Update();
-                Clic(f, "cmdGuardar_Click");
-                Assert.Empty(d.Errores);
-                Assert.Contains(d.Vistos, v => v.Contains("se guardaron"));
-            }
-            Assert.Equal("99887766", Valor("select telefono from taller.contacto where clienteid = :c", "c", cliente));
+            Assert.Equal("CALLE QUE QUEDA", Valor("select string_agg(calle, ',') from taller.clientedireccion where clienteid = :c", "c", cliente));
+            Assert.Equal("QUEDA 99887766", Valor("select string_agg(nombre || ' ' || telefono, ',') from taller.contacto where clienteid = :c", "c", cliente));
         }
     }
 }
